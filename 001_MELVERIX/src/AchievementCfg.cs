@@ -1,0 +1,1 @@
+using System;namespace MELVERIX{public class AchievementCfg:CfgBase{public Int16 PreAchievement;public Int32 Star1Progress;public Int32 Star2Progress;public Int32 Star3Progress;public Int32 Star1Reward;public Int32 Star1RewardNum;public Int32 Star2Reward;public Int32 Star2RewardNum;public Int32 Star3Reward;public Int32 Star3RewardNum;}}

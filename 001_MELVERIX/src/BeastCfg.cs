@@ -1,0 +1,1 @@
+using System;namespace MELVERIX{public class BeastCfg:CfgBase{public Int16 Model;public Int16 PlayerLevel;public Int16 BeastLevel;public Int16 ItemNum;public Int32 ItemId;public Int32 SkillId;public Single Scale;public String SkillName;public String Sound;}}

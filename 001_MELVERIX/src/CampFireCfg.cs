@@ -1,0 +1,1 @@
+using System;using ProtoBuf;using System.Collections.Generic;using ProtoBuf.Meta;namespace MELVERIX{public class CampFireCfg:CfgBase{public Int32 CurrencyType;public Int32 CurrencyNum;public Int32 FireExp;}}

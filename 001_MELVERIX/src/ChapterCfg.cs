@@ -1,0 +1,1 @@
+using System;namespace MELVERIX{public class ChapterCfg:CfgBase{public Int16 MaxLevel;public Int16 MaxHardLevel;public Int16 ChapterReward1;public Int16 Reward1Type;public Int16 ChapterReward2;public Int16 Reward2Type;public Int16 ChapterReward3;public Int16 Reward3Type;public Int32 Droppack1;public Int32 Droppack2;public Int32 Droppack3;}}

@@ -1,0 +1,1 @@
+using System;namespace MELVERIX{public class DailyChallengeCfg:CfgBase{public Int32 RewardId1;public Int32 RewardNum1;public Int32 RewardId2;public Int32 RewardNum2;public Int32 RewardId3;public Int32 RewardNum3;}}

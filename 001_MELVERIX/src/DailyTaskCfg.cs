@@ -1,0 +1,1 @@
+using System;namespace MELVERIX{public class DailyTaskCfg:CfgBase{public Int16 RequireProgress;public Int16 Shortcut;public Int16 DecideType;public Int32 Reward1;public Int32 Reward1Num;public Int32 Reward2;public Int32 Reward2Num;public Int32 DecidePara;public String IconName;}}

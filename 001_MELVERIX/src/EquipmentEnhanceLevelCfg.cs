@@ -1,0 +1,1 @@
+using System;namespace MELVERIX{public class EquipmentEnhanceLevelCfg:CfgBase{public Int16 Progress;public Int32 CostGold;public Int32 CostEssence;}}

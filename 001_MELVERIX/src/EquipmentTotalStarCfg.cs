@@ -1,0 +1,1 @@
+using System;namespace MELVERIX{public class EquipmentTotalStarCfg:CfgBase{}}

@@ -1,0 +1,1 @@
+using System;namespace MELVERIX{public class EternalTowerCfg:CfgBase{public Int16 IsBoss;public String TimeLimitReward;public String Reward1;public String Reward2;public String Reward3;public String ShowMonster;public String DescribeMonster;}}

@@ -1,0 +1,1 @@
+using System;namespace MELVERIX{public class FallenWelfareCfg:CfgBase{public Int32 NpcId;public Int32 MapId;public Int32 TotalLimit;public Int32 EachLimit;public String PositionRange;public String OpenFx;}}

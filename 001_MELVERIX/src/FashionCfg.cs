@@ -1,0 +1,1 @@
+using System;namespace MELVERIX{public class FashionCfg:CfgBase{public Int16 LevelLimit;public Int16 Professional;public Int16 SortId;public Int16 FashionType;public Int16 Title;public Int16 ShowType;public Int32 ItemId;public Int32 ItemId1;public Int32 ItemId2;public Int32 ItemId3;public Int32 RequireVipLv;}}

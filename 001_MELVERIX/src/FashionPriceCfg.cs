@@ -1,0 +1,1 @@
+using System;namespace MELVERIX{public class FashionPriceCfg:CfgBase{public Int16 GroupId;public Int16 TimeType;public Int16 DiamondType;public Int32 CharmCost;public Int32 DiamondCost;public Int32 SoldGold;public String LastTime;}}

@@ -1,0 +1,1 @@
+using System;namespace MELVERIX{public class GuildLevelCfg:CfgBase{public Int16 MemberLimit;public Int16 TraineeLimit;public Int16 ScienceLimit;public Int32 LvlUpRequiredBuildDegree;public Int32 ServiceCharge;}}

@@ -1,0 +1,1 @@
+using System;namespace MELVERIX{public class GuildTaskComboRewardCfg:CfgBase{public Int16 ComboGoal;public Int32 Reward;}}

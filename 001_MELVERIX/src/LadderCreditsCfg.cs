@@ -1,0 +1,1 @@
+using System;namespace MELVERIX{public class LadderCreditsCfg:CfgBase{public Int16 RewardCredits;public Int32 StartRank;}}

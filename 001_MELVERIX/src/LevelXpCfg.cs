@@ -1,0 +1,1 @@
+using System;namespace MELVERIX{public class LevelXpCfg:CfgBase{public Int32 PlayerXp;public Int32 PetSkillXp1;public Int32 PetSkillXp2;public Int32 PetSkillXp3;public Int32 PetSkillXp4;public Int32 PetSkillXp11;public Int32 PetSkillXp12;public Int32 PetSkillXp13;public Int32 PetSkillXp14;}}

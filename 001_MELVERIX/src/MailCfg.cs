@@ -1,0 +1,1 @@
+using System;namespace MELVERIX{public class MailCfg:CfgBase{public Int16 Num1;public Int16 Num2;public Int16 Num3;public Int16 Num4;public Int16 Num5;public Int32 Item1;public Int32 Item2;public Int32 Item3;public Int32 Item4;public Int32 Item5;}}

@@ -1,0 +1,1 @@
+using System;namespace MELVERIX{public class MarryCfg:CfgBase{public Int32 CurrencyType;public Int32 Price;public Int32 SubscribeNotice;public Int32 InvitationId;public Int32 InvitationNum;public String RingId;public String FashionId1;public String FashionId2;public String Title;public String TitleItem;}}

@@ -1,0 +1,1 @@
+using System;namespace MELVERIX{public class NewbieGuideCfg:CfgBase{public Int16 TriggerStartType;public Int16 TriggerEndType;public Int16 GuideId;public Int16 CompleteType;public Int16 Steps;public Int32 TaskLowerRange;public Int32 TaskHigherRange;public String TriggerStartValue;public String TriggerEndValue;}}

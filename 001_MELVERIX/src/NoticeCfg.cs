@@ -1,0 +1,1 @@
+using System;namespace MELVERIX{public class NoticeCfg:CfgBase{public Int16 Type;}}

@@ -1,0 +1,1 @@
+using System;namespace MELVERIX{public class PetPromotionCfg:CfgBase{public Int16 QualificationLvl;public Int16 MaxQualification;public Int16 ItemCost1;public Int16 ItemNum2;public Int16 RequirePlayerLvl;public Int32 MinPetId;public Int32 MaxPetId;public Int32 ItemNum1;public Int32 ItemCost2;public Int32 PetCostMinId;public Int32 PetCostMaxId;public Int32 ChallengeId;}}

@@ -1,0 +1,1 @@
+using System;using ProtoBuf;using System.Collections.Generic;using ProtoBuf.Meta;namespace MELVERIX{public class RechargeRewardCfg:CfgBase{public Int32 Group;public Int32 NeedMoney;public String Reward1;public String Reward2;public String TitleNameIcon;}}

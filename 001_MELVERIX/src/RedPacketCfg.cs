@@ -1,0 +1,1 @@
+using System;using ProtoBuf;using System.Collections.Generic;using ProtoBuf.Meta;namespace MELVERIX{public class RedPacketCfg:CfgBase{public Int16 Icon;public Int32 Type;public Int32 MinUnit;public Int32 MaxUnit;public Int32 InitGlamour;}}

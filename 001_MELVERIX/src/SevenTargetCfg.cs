@@ -1,0 +1,1 @@
+using System;namespace MELVERIX{public class SevenTargetCfg:CfgBase{public Int16 StageType;public Int16 TargetType;public Int16 TargetPara1;public Int16 TargetPara2;public Int16 Shortcut;public Int32 RewardId1;public Int32 RewardNum1;public Int32 RewardId2;public Int32 RewardNum2;public Int32 RewardId3;public Int32 RewardNum3;}}

@@ -1,0 +1,1 @@
+using System;namespace MELVERIX{public class SignInCfg:CfgBase{public Int32 ItemId1;public Int32 ItemCount1;public Int32 ItemId2;public Int32 ItemCount2;public Int32 SeniorItemId1;public Int32 SeniorItemCount1;public Int32 SeniorItemId2;public Int32 SeniorItemCount2;public Int32 SeniorItemId3;public Int32 SeniorItemCount3;}}

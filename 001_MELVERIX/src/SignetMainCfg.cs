@@ -1,0 +1,1 @@
+using System;namespace MELVERIX{public class SignetMainCfg:CfgBase{public Int16 Icon;public Int16 Type;public Int16 Quality;public Int16 Load;public Int16 Num;public Int16 SellPrice;public Int16 SellGold;public Int16 Binding;public Int32 Exp;}}

@@ -1,0 +1,1 @@
+using System;namespace MELVERIX{public class SkillLvUpCfg:CfgBase{public Int16 Profession;public Int16 Talent;public Int16 Type;public Int16 RequireSkillnode;public Int16 Serial;public Int32 RequireItemId;public Int32 RequireItemNum;public Int32 NextSkillId;}}

@@ -1,0 +1,1 @@
+using System;namespace MELVERIX{public class TreasureEventCfg:CfgBase{public String Map;public String Position;}}

@@ -1,0 +1,1 @@
+using System;namespace MELVERIX{public class WorldBossRewardCfg:CfgBase{public Int16 GroupId;public Int16 ItemNum1;public Int16 ItemNum2;public Int16 ItemNum3;public Int32 PlayerRankStart;public Int32 PlayerRankEnd;public Int32 ItemId1;public Int32 ItemId2;public Int32 ItemId3;}}

@@ -1,0 +1,16 @@
+using System;
+using ProtoBuf;
+
+namespace ProtoBuf
+{
+    /// <summary>
+    /// Has no fields and acts only as an acknowledgement. Its encoded body is empty.
+    /// </summary>
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"EquipEquipmentResponse")]
+    public class EquipEquipmentResponse : global::ProtoBuf.IExtensible
+    {
+        private IExtension extensionObject;
+        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+}

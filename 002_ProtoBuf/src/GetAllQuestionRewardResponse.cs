@@ -1,0 +1,17 @@
+using System;
+using ProtoBuf;
+
+namespace ProtoBuf
+{
+    /// <summary>
+    /// No fields; the reply carries nothing beyond its message type.
+    /// </summary>
+    [Serializable, ProtoContract(Name = @"GetAllQuestionRewardResponse")]
+    public class GetAllQuestionRewardResponse : IExtensible
+    {
+
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+            => Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+}

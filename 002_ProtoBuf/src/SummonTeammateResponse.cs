@@ -1,0 +1,16 @@
+using System;
+using ProtoBuf;
+
+namespace ProtoBuf
+{
+    /// <summary>
+    /// No fields; the reply carries nothing beyond its message type.
+    /// </summary>
+    [Serializable, ProtoContract(Name = @"SummonTeammateResponse")]
+    public class SummonTeammateResponse : IExtensible
+    {
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+            => Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+}
