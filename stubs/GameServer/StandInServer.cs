@@ -1,0 +1,478 @@
+// Stand-in for the game's server (its login, game and chat servers), which is not part of this program.
+// It speaks the client's framing (QMessageEncoder's frames: magic 0x7fab, id, length, protobuf body)
+// and the client's message-id table (QMessageTable), keeps its accounts and players in memory and
+// answers each request with the reply that shares its id, filled from the request and that state.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using MELVERIX;
+using ProtoBuf;
+
+namespace GameServer
+{
+    /// <summary>settings.txt: one "key value" a line; "account NAME" lines list the sign-in accounts.</summary>
+    public class ServerSettings
+    {
+        public string Host = "127.0.0.1";
+        public int LoginPort = 29001;
+        public int GamePort = 29002;
+        public int ChatPort = 29003;
+        public int IdleTimeout = 30;
+        public int StartMap = 16;
+        public List<string> Accounts = new List<string>();
+
+        public static ServerSettings Load(string path)
+        {
+            ServerSettings s = new ServerSettings();
+            foreach (string raw in File.ReadAllLines(path))
+            {
+                string line = raw.Trim();
+                if (line.Length == 0 || line.StartsWith("#"))
+                {
+                    continue;
+                }
+                string[] kv = line.Split(new[] { ' ', '\t' }, 2, StringSplitOptions.RemoveEmptyEntries);
+                string value = kv.Length > 1 ? kv[1].Trim() : "";
+                switch (kv[0])
+                {
+                    case "host": s.Host = value; break;
+                    case "login_port": s.LoginPort = int.Parse(value); break;
+                    case "game_port": s.GamePort = int.Parse(value); break;
+                    case "chat_port": s.ChatPort = int.Parse(value); break;
+                    case "idle_timeout": s.IdleTimeout = int.Parse(value); break;
+                    case "start_map": s.StartMap = int.Parse(value); break;
+                    case "account": s.Accounts.Add(value); break;
+                    default: throw new InvalidDataException("settings: unknown key " + kv[0]);
+                }
+            }
+            return s;
+        }
+    }
+
+    public class StandInServer
+    {
+        private class Account
+        {
+            public int Id;
+            public string Name;
+            public string Code;
+            public List<PlayerDto> Roles = new List<PlayerDto>();
+        }
+
+        private class Session
+        {
+            public int Link;
+            public TcpClient Client;
+            public NetworkStream Stream;
+            public Account Account;
+            public PlayerDto Player;
+            public readonly object WriteLock = new object();
+        }
+
+        private readonly ServerSettings settings;
+        private readonly TcpListener[] listeners = new TcpListener[3];
+        private readonly Dictionary<string, Account> accounts = new Dictionary<string, Account>();
+        private readonly List<Session> sessions = new List<Session>();
+        private readonly object state = new object();
+        private readonly QMessageEncoder encoder = new QMessageEncoder();
+        private int nextPlayerId = 10001;
+        private volatile bool stopped;
+
+        /// <summary>Where the server writes what it does (Console.Out unless set).</summary>
+        public TextWriter Log = Console.Out;
+
+        public StandInServer(ServerSettings settings)
+        {
+            this.settings = settings;
+            for (int i = 0; i < settings.Accounts.Count; i++)
+            {
+                accounts[settings.Accounts[i]] = new Account { Id = i + 1, Name = settings.Accounts[i] };
+            }
+        }
+
+        public int LoginPort { get { return Port(QMessageService.LINK_LOGIN); } }
+        public int GamePort { get { return Port(QMessageService.LINK_GAME); } }
+        public int ChatPort { get { return Port(QMessageService.LINK_CHAT); } }
+
+        private int Port(int link)
+        {
+            return ((IPEndPoint)listeners[link].LocalEndpoint).Port;
+        }
+
+        public void Start()
+        {
+            int[] ports = { settings.LoginPort, settings.GamePort, settings.ChatPort };
+            for (int link = 0; link < 3; link++)
+            {
+                listeners[link] = new TcpListener(IPAddress.Parse(settings.Host), ports[link]);
+                listeners[link].Start();
+                int l = link;
+                StartThread(() => AcceptLoop(l));
+            }
+            Write("listening on " + settings.Host + ": login " + LoginPort + ", game " + GamePort + ", chat " + ChatPort);
+        }
+
+        public void Stop()
+        {
+            stopped = true;
+            foreach (TcpListener listener in listeners)
+            {
+                if (listener != null)
+                {
+                    listener.Stop();
+                }
+            }
+            lock (state)
+            {
+                foreach (Session s in sessions)
+                {
+                    s.Client.Close();
+                }
+                sessions.Clear();
+            }
+        }
+
+        private static void StartThread(ThreadStart run)
+        {
+            Thread t = new Thread(run);
+            t.IsBackground = true;
+            t.Start();
+        }
+
+        private void Write(string line)
+        {
+            lock (Log)
+            {
+                Log.WriteLine("[GameServer] " + line);
+            }
+        }
+
+        private void AcceptLoop(int link)
+        {
+            while (!stopped)
+            {
+                TcpClient client;
+                try
+                {
+                    client = listeners[link].AcceptTcpClient();
+                }
+                catch (Exception)
+                {
+                    return;
+                }
+                client.NoDelay = true;
+                Session s = new Session { Link = link, Client = client, Stream = client.GetStream() };
+                lock (state)
+                {
+                    sessions.Add(s);
+                }
+                StartThread(() => ReadLoop(s));
+            }
+        }
+
+        private void ReadLoop(Session s)
+        {
+            byte[] header = new byte[6];
+            try
+            {
+                while (!stopped)
+                {
+                    if (!s.Client.Client.Poll(settings.IdleTimeout * 1000000, SelectMode.SelectRead))
+                    {
+                        Write("link " + s.Link + " idle for " + settings.IdleTimeout + " s: closed");
+                        break;
+                    }
+                    if (!ReadFull(s, header, 0, 6))
+                    {
+                        break;
+                    }
+                    int magic = (header[0] << 8) | header[1];
+                    int id = (header[2] << 8) | header[3];
+                    int length = (header[4] << 8) | header[5];
+                    if (magic != QMessageDecoder.MAGIC_NUMBER)
+                    {
+                        Write("bad magic number " + magic + ": link closed");
+                        break;
+                    }
+                    byte[] body = new byte[length];
+                    int got = 0;
+                    while (got < length && s.Client.Client.Poll((int)(QMessageService.FRAME_WAIT_TIME * 1000000), SelectMode.SelectRead))
+                    {
+                        int n = s.Stream.Read(body, got, length - got);
+                        if (n <= 0)
+                        {
+                            break;
+                        }
+                        got += n;
+                    }
+                    if (got < length)
+                    {
+                        Write("message #" + id + " cut short: " + got + " of " + length + " bytes");
+                        continue;
+                    }
+                    Type type = QMessageTable.GetRequestType(id);
+                    if (type == null)
+                    {
+                        Write("message #" + id + " is no request");
+                        continue;
+                    }
+                    object request;
+                    try
+                    {
+                        request = Serializer.NonGeneric.Deserialize(type, new MemoryStream(body));
+                    }
+                    catch (Exception e)
+                    {
+                        Write("message #" + id + " unreadable: " + e.Message);
+                        continue;
+                    }
+                    lock (state)
+                    {
+                        Handle(s, id, request);
+                    }
+                }
+            }
+            catch (Exception e)
+            {
+                if (!stopped)
+                {
+                    Write("link " + s.Link + ": " + e.Message);
+                }
+            }
+            lock (state)
+            {
+                sessions.Remove(s);
+            }
+            s.Client.Close();
+        }
+
+        private static bool ReadFull(Session s, byte[] buffer, int offset, int count)
+        {
+            while (count > 0)
+            {
+                int n = s.Stream.Read(buffer, offset, count);
+                if (n <= 0)
+                {
+                    return false;
+                }
+                offset += n;
+                count -= n;
+            }
+            return true;
+        }
+
+        private void Send(Session s, int id, object msg)
+        {
+            QProtoMessage qm = QProtoMessage.Create();
+            qm.Id = (ushort)id;
+            qm.Usedfor = 1;
+            qm.Msg = (IExtensible)msg;
+            MemoryStream frame = new MemoryStream();
+            encoder.Encode(new BinaryWriter(frame), qm);
+            qm.Dispose();
+            try
+            {
+                lock (s.WriteLock)
+                {
+                    s.Stream.Write(frame.GetBuffer(), 0, (int)frame.Length);
+                }
+            }
+            catch (Exception e)
+            {
+                Write("send #" + id + " failed: " + e.Message);
+            }
+        }
+
+        private static int Now()
+        {
+            return (int)(DateTime.UtcNow - new DateTime(1970, 1, 1)).TotalSeconds;
+        }
+
+        /// <summary>Answers one request (under the state lock).</summary>
+        private void Handle(Session s, int id, object request)
+        {
+            switch (id)
+            {
+                case QMessageTable.HEART_BEAT:
+                    Send(s, id, new HeartBeatResponse { now_time = Now() });
+                    return;
+
+                case QMessageTable.LOGIN_LS:
+                    {
+                        LoginLsRequest req = (LoginLsRequest)request;
+                        string name = req.win_login_info != null ? req.win_login_info.account_name
+                            : req.third_platform_login_info != null ? req.third_platform_login_info.account_name : null;
+                        Account account;
+                        LoginLsResultPush push = new LoginLsResultPush();
+                        if (name != null && accounts.TryGetValue(name, out account))
+                        {
+                            account.Code = Guid.NewGuid().ToString("N");
+                            push.result = LoginLsResultPush.Result.OK;
+                            push.identifying_code = account.Code;
+                            push.account_id = account.Id;
+                            Write("account " + name + " signed in");
+                        }
+                        else
+                        {
+                            push.result = LoginLsResultPush.Result.ERROR_ACCOUNT_OR_PWD;
+                            Write("account " + name + " refused");
+                        }
+                        Send(s, id, push);
+                        return;
+                    }
+
+                case QMessageTable.LOGIN_GS:
+                    {
+                        LoginGsRequest req = (LoginGsRequest)request;
+                        s.Account = FindAccount(req.account_id, req.identifying_code);
+                        Send(s, id, new LoginGsResponse { result = s.Account != null ? LoginGsResponse.Result.OK : LoginGsResponse.Result.FAIL });
+                        if (s.Account != null)
+                        {
+                            Send(s, QMessageTable.GET_PLAYER_LIST, PlayerList(s.Account));
+                        }
+                        return;
+                    }
+
+                case QMessageTable.GET_PLAYER_LIST:
+                    if (s.Account != null)
+                    {
+                        Send(s, id, PlayerList(s.Account));
+                    }
+                    return;
+
+                case QMessageTable.GET_RANDOM_NAME:
+                    Send(s, id, new GetRandomNameResponse { name = "Player" + nextPlayerId });
+                    return;
+
+                case QMessageTable.CREATE_PLAYER:
+                    {
+                        CreatePlayerRequest req = (CreatePlayerRequest)request;
+                        CreatePlayerResponse rsp = new CreatePlayerResponse();
+                        bool taken = false;
+                        foreach (Account a in accounts.Values)
+                        {
+                            taken |= a.Roles.Exists(p => p.public_info.name == req.player_name);
+                        }
+                        if (s.Account != null && !taken)
+                        {
+                            PlayerDto player = new PlayerDto
+                            {
+                                public_info = new PublicPlayerInfo { id = nextPlayerId++, name = req.player_name, profession = req.profession_id, level = 1 },
+                                scene_id = settings.StartMap,
+                            };
+                            s.Account.Roles.Add(player);
+                            rsp.result = CreatePlayerResult.SUCCESS;
+                            rsp.player_id = player.public_info.id;
+                        }
+                        else
+                        {
+                            rsp.result = CreatePlayerResult.SAME_NAME_EXISTED;
+                        }
+                        Send(s, id, rsp);
+                        return;
+                    }
+
+                case QMessageTable.ENTER_GAME:
+                    {
+                        EnterGameRequest req = (EnterGameRequest)request;
+                        s.Player = s.Account != null ? s.Account.Roles.Find(p => p.public_info.id == req.player_id) : null;
+                        Send(s, id, new EnterGameResponse { result = s.Player != null ? EnterGameResponse.Result.OK : EnterGameResponse.Result.FAIL, open_time = Now() });
+                        return;
+                    }
+
+                case QMessageTable.ENTER_SCENE:
+                    {
+                        EnterSceneRequest req = (EnterSceneRequest)request;
+                        if (s.Player != null)
+                        {
+                            s.Player.scene_id = req.scene_id;
+                        }
+                        Send(s, id, new EnterSceneResponse());
+                        return;
+                    }
+
+                case QMessageTable.GET_PLAYER_INFO:
+                    Send(s, id, new GetPlayerInfoResponse { player = s.Player });
+                    return;
+
+                case QMessageTable.GET_SERVER_TIME:
+                    Send(s, id, new GetServerTimeResponse { now_time = Now(), time_zone = (int)TimeZoneInfo.Local.BaseUtcOffset.TotalHours });
+                    return;
+
+                case QMessageTable.LOGIN_CHAT_SERVER:
+                    {
+                        LoginChatServerRequest req = (LoginChatServerRequest)request;
+                        foreach (Account a in accounts.Values)
+                        {
+                            PlayerDto player = a.Roles.Find(p => p.public_info.id == req.player_id);
+                            if (player != null && a.Code != null && a.Code == req.identifying_code)
+                            {
+                                s.Account = a;
+                                s.Player = player;
+                            }
+                        }
+                        Send(s, id, new LoginChatServerResponse { result = s.Player != null ? LoginChatServerResponse.Result.OK : LoginChatServerResponse.Result.FAIL });
+                        return;
+                    }
+
+                case QMessageTable.SEND_CHAT:
+                    {
+                        SendChatRequest req = (SendChatRequest)request;
+                        Send(s, id, new SendChatResponse { result = SendChatResponse.Result.OK });
+                        ChatDto chat = new ChatDto
+                        {
+                            channel = req.channel,
+                            msg = req.msg,
+                            map_id = req.map_id,
+                            sound_time = req.sound_time,
+                            sound = req.sound,
+                        };
+                        chat.hyper_link.AddRange(req.hyper_link);
+                        if (s.Player != null)
+                        {
+                            chat.player_id = s.Player.public_info.id;
+                            chat.player_name = s.Player.public_info.name;
+                            chat.pro_id = s.Player.public_info.profession;
+                        }
+                        foreach (Session other in sessions)
+                        {
+                            if (other.Link == QMessageService.LINK_CHAT)
+                            {
+                                Send(other, QMessageTable.RECEIVE_CHAT_PUSH, new ReceiveChatPush { chat = chat });
+                            }
+                        }
+                        return;
+                    }
+            }
+
+            // Everything else (payment included: nothing is ever credited) gets the empty reply of its id.
+            Type reply = QMessageTable.GetReplyType(id);
+            if (reply != null)
+            {
+                Send(s, id, Activator.CreateInstance(reply));
+            }
+        }
+
+        private Account FindAccount(int accountId, string code)
+        {
+            foreach (Account a in accounts.Values)
+            {
+                if (a.Id == accountId && a.Code != null && a.Code == code)
+                {
+                    return a;
+                }
+            }
+            return null;
+        }
+
+        private static GetPlayerListResponse PlayerList(Account account)
+        {
+            GetPlayerListResponse rsp = new GetPlayerListResponse();
+            rsp.player.AddRange(account.Roles);
+            return rsp;
+        }
+    }
+}
