@@ -329,19 +329,19 @@ namespace GameServer
                         LoginGsRequest req = (LoginGsRequest)request;
                         s.Account = FindAccount(req.account_id, req.identifying_code);
                         Send(s, id, new LoginGsResponse { result = s.Account != null ? LoginGsResponse.Result.OK : LoginGsResponse.Result.FAIL });
-                        if (s.Account != null)
-                        {
-                            Send(s, QMessageTable.GET_PLAYER_LIST, PlayerList(s.Account));
-                        }
                         return;
                     }
 
                 case QMessageTable.GET_PLAYER_LIST:
-                    if (s.Account != null)
                     {
-                        Send(s, id, PlayerList(s.Account));
+                        GetPlayerListResponse rsp = new GetPlayerListResponse();
+                        if (s.Account != null)
+                        {
+                            rsp.player.AddRange(s.Account.Roles);
+                        }
+                        Send(s, id, rsp);
+                        return;
                     }
-                    return;
 
                 case QMessageTable.GET_RANDOM_NAME:
                     Send(s, id, new GetRandomNameResponse { name = "Player" + nextPlayerId });
@@ -466,13 +466,6 @@ namespace GameServer
                 }
             }
             return null;
-        }
-
-        private static GetPlayerListResponse PlayerList(Account account)
-        {
-            GetPlayerListResponse rsp = new GetPlayerListResponse();
-            rsp.player.AddRange(account.Roles);
-            return rsp;
         }
     }
 }

@@ -62,7 +62,7 @@ namespace Tests.Client
         {
             StartServer();
             QYGlobalData data = QYGlobalData.Instance;
-            service.Connect(QMessageService.LINK_GAME, "127.0.0.1", server.GamePort);
+            service.ConnectGameServer("127.0.0.1", server.GamePort);
             Assert.True(Pump(() => service.IsConnected(QMessageService.LINK_GAME), 5));
 
             int now = (int)(DateTime.UtcNow - new DateTime(1970, 1, 1)).TotalSeconds;
@@ -82,7 +82,7 @@ namespace Tests.Client
             service.RegisterMsg(QMessageTable.GET_SERVER_TIME, handler);
             try
             {
-                service.Connect(QMessageService.LINK_GAME, "127.0.0.1", ((IPEndPoint)peer.LocalEndpoint).Port);
+                service.ConnectGameServer("127.0.0.1", ((IPEndPoint)peer.LocalEndpoint).Port);
                 using (TcpClient client = peer.AcceptTcpClient())
                 {
                     NetworkStream stream = client.GetStream();
@@ -119,7 +119,7 @@ namespace Tests.Client
             // The stand-in closes a link idle for longer than its idle timeout; the client sends
             // nothing but the heartbeat (every GameConfig.HEART_BEAT_TIME seconds).
             StartServer(idleTimeout: (int)GameConfig.HEART_BEAT_TIME + 2);
-            service.Connect(QMessageService.LINK_GAME, "127.0.0.1", server.GamePort);
+            service.ConnectGameServer("127.0.0.1", server.GamePort);
             Assert.True(Pump(() => service.IsConnected(QMessageService.LINK_GAME), 5));
 
             Pump(() => false, GameConfig.HEART_BEAT_TIME + 4);

@@ -236,6 +236,12 @@ namespace ProtoBuf
         public const int MSG_OPEN_PET_TARGET_PANEL_REQUEST = MELVERIX.QMessageTable.OPEN_PET_TARGET_PANEL;
         public const int MSG_OPEN_PET_TARGET_PANEL_RESPONSE = MELVERIX.QMessageTable.OPEN_PET_TARGET_PANEL;
         public const int MSG_POKEDEX_INFO_PUSH = MELVERIX.QMessageTable.POKEDEX_INFO_PUSH;
+        public const int LoginLs = MELVERIX.QMessageTable.LOGIN_LS;
+        public const int LoginLsResultPush = MELVERIX.QMessageTable.LOGIN_LS;
+        public const int LoginGs = MELVERIX.QMessageTable.LOGIN_GS;
+        public const int GetPlayerList = MELVERIX.QMessageTable.GET_PLAYER_LIST;
+        public const int CreatePlayer = MELVERIX.QMessageTable.CREATE_PLAYER;
+        public const int EnterGame = MELVERIX.QMessageTable.ENTER_GAME;
         public const int eGetCombatEffectiveness = MELVERIX.QMessageTable.GET_COMBAT_EFFECTIVENESS;
         public const int eGetPlayerInfo = MELVERIX.QMessageTable.GET_PLAYER_INFO;
         public const int eGetOtherPlayerInfo = MELVERIX.QMessageTable.GET_OTHER_PLAYER_INFO;

@@ -18,7 +18,7 @@ namespace MELVERIX
     {
         public delegate void Message_Handler(QProtoMessage msg);
 
-        /// <summary>Link numbers, as IsConnected and Connect take them.</summary>
+        /// <summary>Link numbers, as IsConnected takes them.</summary>
         public const int LINK_LOGIN = 0;
         public const int LINK_GAME = 1;
         public const int LINK_CHAT = 2;
@@ -169,23 +169,52 @@ namespace MELVERIX
 
         #region links
 
+        public bool ConnectLoginServer(string host, int port)
+        {
+            return Connect(LINK_LOGIN, host, port);
+        }
+
+        public bool ConnectGameServer(string host, int port)
+        {
+            return Connect(LINK_GAME, host, port);
+        }
+
+        public bool ConnectChatServer(string host, int port)
+        {
+            return Connect(LINK_CHAT, host, port);
+        }
+
         /// <summary>
-        /// Opens a link (LINK_LOGIN, LINK_GAME or LINK_CHAT) to host:port, closing the link of that
-        /// type first. The result arrives as events in a later Update.
+        /// Opens a link to host:port (closing the link of that type first) and starts reading it. The
+        /// connection events follow in the next Update.
         /// </summary>
-        public void Connect(int linkType, string host, int port)
+        private bool Connect(int linkType, string host, int port)
         {
             CloseLink(linkType);
             Link link = new Link { type = linkType, client = new TcpClient() };
             link.client.NoDelay = true;
+            try
+            {
+                link.client.Connect(host, port);
+                link.stream = link.client.GetStream();
+            }
+            catch (Exception e)
+            {
+                QDebug.Log(DEBUG_LEVEL.ERROR, "Connect " + host + ":" + port + " failed: " + e.Message, DEBUG_CATEGORY.NETWORK, true);
+                link.client.Close();
+                PostLinkEvent(linkType, false);
+                return false;
+            }
             lock (links)
             {
                 links[linkType] = link;
             }
-            link.reader = new Thread(() => ReadLoop(link, host, port));
+            PostLinkEvent(linkType, true);
+            link.reader = new Thread(() => ReadLoop(link));
             link.reader.IsBackground = true;
             link.reader.Name = "QMessageService link " + linkType;
             link.reader.Start();
+            return true;
         }
 
         public bool IsConnected(int linkType)
@@ -229,24 +258,8 @@ namespace MELVERIX
             }
         }
 
-        private void ReadLoop(Link link, string host, int port)
+        private void ReadLoop(Link link)
         {
-            try
-            {
-                link.client.Connect(host, port);
-                link.stream = link.client.GetStream();
-            }
-            catch (Exception e)
-            {
-                QDebug.Log(DEBUG_LEVEL.ERROR, "Connect " + host + ":" + port + " failed: " + e.Message, DEBUG_CATEGORY.NETWORK, true);
-                if (!link.closing)
-                {
-                    PostLinkEvent(link.type, false);
-                }
-                return;
-            }
-            PostLinkEvent(link.type, true);
-
             QMessageDecoder decoder = new QMessageDecoder();
             byte[] header = new byte[6];
             try
