@@ -1,0 +1,107 @@
+// Not NGUI API: stands in for NGUI's input (UICamera) for the Player and tests. It lists the active UI as text
+// and delivers a click or typed text to an object by path, through the same messages and delegates NGUI uses.
+using System.Text;
+using UnityEngine;
+
+public static class UIDriver
+{
+    /// <summary>Each active root that holds UI: the paths and texts of its active labels, inputs, toggles and buttons.</summary>
+    public static string Describe()
+    {
+        var b = new StringBuilder();
+        foreach (GameObject root in EngineHost.Roots())
+        {
+            if (!root.activeSelf) continue;
+            var lines = new StringBuilder();
+            Walk(root.transform, root.name, lines);
+            if (lines.Length == 0) continue;
+            b.Append("[").Append(root.name).Append("]\n").Append(lines);
+        }
+        return b.ToString();
+    }
+
+    static void Walk(Transform t, string path, StringBuilder b)
+    {
+        GameObject go = t.gameObject;
+        UIInput input = Find<UIInput>(go);
+        UIToggle toggle = Find<UIToggle>(go);
+        UILabel label = Find<UILabel>(go);
+        if (input != null) b.Append("  ").Append(path).Append("  input \"").Append(input.value).Append("\"\n");
+        else if (toggle != null) b.Append("  ").Append(path).Append("  toggle ").Append(toggle.value ? "on" : "off").Append(LabelBelow(t)).Append('\n');
+        else if (Clickable(go)) b.Append("  ").Append(path).Append("  button").Append(LabelBelow(t)).Append('\n');
+        else if (label != null && label.text.Length > 0 && !UnderControl(t)) b.Append("  ").Append(path).Append("  \"").Append(label.text).Append("\"\n");
+        for (int i = 0; i < t.childCount; i++)
+        {
+            Transform c = t.GetChild(i);
+            if (c.gameObject.activeSelf) Walk(c, path + "/" + c.name, b);
+        }
+    }
+
+    static T Find<T>(GameObject go) where T : Component
+    {
+        T[] found = go.GetComponents<T>();
+        return found.Length > 0 ? found[0] : null;
+    }
+
+    static bool Clickable(GameObject go)
+    {
+        UIEventListener l = Find<UIEventListener>(go);
+        return (l != null && (l.onClick != null || l.onPress != null)) || Find<UIButton>(go) != null || Find<UIImageButton>(go) != null;
+    }
+
+    static bool UnderControl(Transform t)
+    {
+        for (Transform p = t.parent; p != null; p = p.parent)
+            if (Clickable(p.gameObject) || Find<UIToggle>(p.gameObject) != null || Find<UIInput>(p.gameObject) != null) return true;
+        return false;
+    }
+
+    /// <summary>The texts of the active labels below a button, shown with it.</summary>
+    static string LabelBelow(Transform t)
+    {
+        var b = new StringBuilder();
+        foreach (UILabel l in t.gameObject.GetComponentsInChildren<UILabel>())
+            if (l.text.Length > 0) b.Append(" \"").Append(l.text).Append('"');
+        return b.ToString();
+    }
+
+    /// <summary>The active object at Root/Child/..., or null.</summary>
+    public static GameObject Resolve(string path)
+    {
+        string p = path.Trim().Trim('/');
+        int i = p.IndexOf('/');
+        string rootName = i < 0 ? p : p.Substring(0, i);
+        foreach (GameObject root in EngineHost.Roots())
+        {
+            if (root.name != rootName || !root.activeSelf) continue;
+            Transform t = i < 0 ? root.transform : root.transform.FindActive(p.Substring(i + 1));
+            if (t != null) return t.gameObject;
+        }
+        return null;
+    }
+
+    /// <summary>A press, release and click on the object, as NGUI sends them. False if no active object is there
+    /// or its button is disabled (NGUI then gets no hit on it).</summary>
+    public static bool Click(string path)
+    {
+        GameObject go = Resolve(path);
+        if (go == null) return false;
+        UIButton button = Find<UIButton>(go);
+        UIImageButton image = Find<UIImageButton>(go);
+        if ((button != null && !button.isEnabled) || (image != null && !image.isEnabled)) return false;
+        go.SendMessage("OnPress", true);
+        go.SendMessage("OnPress", false);
+        go.SendMessage("OnClick");
+        return true;
+    }
+
+    /// <summary>Types text into the input at path (replacing its value), then submits it as the keyboard's done does.</summary>
+    public static bool Type(string path, string text)
+    {
+        GameObject go = Resolve(path);
+        UIInput input = go != null ? Find<UIInput>(go) : null;
+        if (input == null) return false;
+        input.Type(text);
+        return true;
+    }
+}

@@ -1,0 +1,163 @@
+// Stand-in for Unity's rendering, physics, audio, animation, input and device classes. They do nothing:
+// values are stored, queries answer "nothing there".
+using System;
+
+namespace UnityEngine
+{
+    public enum FontStyle { Normal, Bold, Italic, BoldAndItalic }
+    public enum AnimationCullingType { AlwaysAnimate, BasedOnRenderers, BasedOnClipBounds, BasedOnUserBounds }
+    public enum FullScreenMovieControlMode { Full, Minimal, CancelOnInput, Hidden }
+    public enum RenderTextureFormat { ARGB32, Depth }
+    public enum TouchPhase { Began, Moved, Stationary, Ended, Canceled }
+
+    public class Font : Object { }
+    public class Texture : Object { public int width, height; }
+    public class Texture2D : Texture { }
+    public class AssetBundle : Object { public void Unload(bool unloadAllLoadedObjects) { } }
+    public class AudioClip : Object { public float length; }
+    public class AudioSource : Behaviour { public AudioClip clip; public float volume = 1; public bool loop, mute; public void Play() { } public void Stop() { } }
+
+    public class Shader : Object
+    {
+        public bool isSupported { get { return true; } }
+        public int renderQueue = 2000;
+        public static Shader Find(string name) { return new Shader { name = name }; }
+    }
+    public class Material : Object
+    {
+        public Shader shader = new Shader();
+        public int renderQueue = 2000;
+        public Color color = Color.white;
+        readonly System.Collections.Generic.Dictionary<string, float> floats = new System.Collections.Generic.Dictionary<string, float>();
+        public Material() { }
+        public Material(Shader shader) { this.shader = shader; }
+        public Material(Material source) { shader = source.shader; renderQueue = source.renderQueue; }
+        public void SetFloat(string name, float value) { floats[name] = value; }
+        public float GetFloat(string name) { return floats.TryGetValue(name, out float v) ? v : 0; }
+    }
+    public class Renderer : Component
+    {
+        public bool enabled = true;
+        public Material material = new Material();
+        public Material sharedMaterial { get { return material; } set { material = value; } }
+        public Material[] materials { get { return new[] { material }; } set { if (value != null && value.Length > 0) material = value[0]; } }
+        public Bounds bounds;
+    }
+    public class MeshRenderer : Renderer { }
+    public class SkinnedMeshRenderer : Renderer { }
+    public class Mesh : Object
+    {
+        public Vector3[] vertices; public int[] triangles; public Color[] colors;
+        public void RecalculateBounds() { }
+    }
+    public class MeshFilter : Component { public Mesh mesh = new Mesh(); public Mesh sharedMesh { get { return mesh; } set { mesh = value; } } }
+    public class ParticleSystem : Component { public bool enableEmission = true; public void Play() { } public void Stop() { } }
+
+    public class Animation : Behaviour
+    {
+        public AnimationCullingType cullingType;
+        public bool playAutomatically = true;
+        public bool isPlaying { get { return false; } }
+        public bool Play() { return true; }
+        public bool Play(string animation) { return true; }
+        public void Stop() { }
+        public void Stop(string name) { }
+        public void Rewind() { }
+        public void Sample() { }
+        public bool IsPlaying(string name) { return false; }
+    }
+
+    public class Camera : Behaviour
+    {
+        public float fieldOfView = 60, depth, nearClipPlane = 0.3f, farClipPlane = 1000;
+        public float[] layerCullDistances = new float[32];
+        public bool orthographic;
+        public int cullingMask = -1;
+        /// <summary>The enabled camera named "Main Camera" or tagged MainCamera, else a blank one made for it.</summary>
+        public static Camera main
+        {
+            get
+            {
+                foreach (GameObject root in EngineHost.Roots())
+                    foreach (Camera c in root.GetComponentsInChildren<Camera>())
+                        if (c.enabled && (c.gameObject.tag == "MainCamera" || c.name == "Main Camera")) return c;
+                var go = new GameObject("Main Camera") { tag = "MainCamera", placeholder = true };
+                return go.AddComponent<Camera>();
+            }
+        }
+        public Vector3 WorldToViewportPoint(Vector3 p) { return new Vector3(0.5f, 0.5f, p.z); }
+        public Vector3 WorldToScreenPoint(Vector3 p) { return new Vector3(Screen.width / 2f, Screen.height / 2f, p.z); }
+        public Vector3 ViewportToWorldPoint(Vector3 p) { return transform.position; }
+        public Vector3 ScreenToWorldPoint(Vector3 p) { return transform.position; }
+        public Ray ScreenPointToRay(Vector3 p) { return new Ray(transform.position, transform.forward); }
+    }
+
+    public class Collider : Component
+    {
+        public bool enabled = true, isTrigger;
+        public Bounds bounds;
+    }
+    public class BoxCollider : Collider { public Vector3 size = Vector3.one, center; }
+    public class SphereCollider : Collider { public float radius = 0.5f; public Vector3 center; }
+    public class Rigidbody : Component { public bool isKinematic, useGravity = true; }
+
+    public static class Physics
+    {
+        public static bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance, int layerMask) { hitInfo = default(RaycastHit); return false; }
+        public static bool Raycast(Ray ray, out RaycastHit hitInfo) { hitInfo = default(RaycastHit); return false; }
+    }
+    public struct NavMeshHit { public Vector3 position; public bool hit; }
+    public static class NavMesh
+    {
+        public static bool SamplePosition(Vector3 sourcePosition, out NavMeshHit hit, float maxDistance, int areaMask) { hit = default(NavMeshHit); return false; }
+    }
+
+    public struct Touch { public TouchPhase phase; public Vector2 position; public int fingerId; }
+    public static class Input
+    {
+        public static int touchCount { get { return 0; } }
+        public static Touch GetTouch(int index) { return default(Touch); }
+        public static bool GetMouseButton(int button) { return false; }
+        public static bool GetMouseButtonDown(int button) { return false; }
+        public static bool GetMouseButtonUp(int button) { return false; }
+        public static Vector3 mousePosition { get { return Vector3.zero; } }
+        public static bool GetKeyDown(KeyCode key) { return false; }
+    }
+    public enum KeyCode { None, Escape = 27 }
+
+    public static class Screen
+    {
+        public static int width = 1280, height = 720;
+        public static int sleepTimeout;
+    }
+    public static class SystemInfo
+    {
+        public static int graphicsMemorySize { get { return 1024; } }
+        public static int systemMemorySize { get { return 4096; } }
+        public static int processorCount { get { return Environment.ProcessorCount; } }
+        public static string processorType { get { return "stand-in"; } }
+        public static string deviceModel { get { return "stand-in"; } }
+        public static string deviceName { get { return Environment.MachineName; } }
+        public static string deviceUniqueIdentifier { get { return "stand-in-" + Environment.MachineName; } }
+        public static int graphicsDeviceID { get { return 0; } }
+        public static string graphicsDeviceName { get { return "stand-in"; } }
+        public static int graphicsPixelFillrate { get { return -1; } }
+        public static int maxTextureSize { get { return 4096; } }
+        public static bool supportsRenderTextures { get { return true; } }
+        public static bool SupportsRenderTextureFormat(RenderTextureFormat format) { return true; }
+    }
+    public static class QualitySettings { public static void SetQualityLevel(int index, bool applyExpensiveChanges) { } }
+    public static class RenderSettings { public static bool fog; }
+    public static class Handheld { public static bool PlayFullScreenMovie(string path, Color bgColor, FullScreenMovieControlMode mode) { return false; } }
+
+    /// <summary>The Android bridge: there is no Java side, calls do nothing and answer default values.</summary>
+    public class AndroidJavaObject : IDisposable
+    {
+        public AndroidJavaObject(string className, params object[] args) { }
+        public void Call(string methodName, params object[] args) { }
+        public T Call<T>(string methodName, params object[] args) { return default(T); }
+        public T GetStatic<T>(string fieldName) { return typeof(T) == typeof(AndroidJavaObject) ? (T)(object)new AndroidJavaObject("") : default(T); }
+        public void Dispose() { }
+    }
+    public class AndroidJavaClass : AndroidJavaObject { public AndroidJavaClass(string className) : base(className) { } }
+}
