@@ -9,6 +9,7 @@ namespace UnityEngine
     {
         static readonly List<GameObject> roots = new List<GameObject>();
         static readonly List<MonoBehaviour> behaviours = new List<MonoBehaviour>();
+        static readonly HashSet<MonoBehaviour> known = new HashSet<MonoBehaviour>();
         internal static readonly List<Coroutine> coroutines = new List<Coroutine>();
         internal static readonly List<Timer> timers = new List<Timer>();
         static readonly List<KeyValuePair<Object, float>> pendingDestroy = new List<KeyValuePair<Object, float>>();
@@ -62,7 +63,7 @@ namespace UnityEngine
         public static void Reset()
         {
             foreach (GameObject r in roots.ToArray()) DestroyNow(r);
-            roots.Clear(); behaviours.Clear(); coroutines.Clear(); timers.Clear(); pendingDestroy.Clear();
+            roots.Clear(); behaviours.Clear(); known.Clear(); coroutines.Clear(); timers.Clear(); pendingDestroy.Clear();
             Resources.Clear();
             Time.Reset();
             Resetting?.Invoke();
@@ -72,7 +73,7 @@ namespace UnityEngine
 
         internal static void Added(MonoBehaviour mb, bool runLife = true)
         {
-            if (!behaviours.Contains(mb)) behaviours.Add(mb);
+            if (known.Add(mb)) behaviours.Add(mb);
             if (runLife && mb.gameObjectField.activeInHierarchy) Wake(mb);
         }
 
@@ -86,7 +87,7 @@ namespace UnityEngine
         internal static void Activate(GameObject go)
         {
             if (go.isAsset || !go.activeInHierarchy) return;
-            Walk(go, mb => { if (!behaviours.Contains(mb)) behaviours.Add(mb); Wake(mb); });
+            Walk(go, mb => { if (known.Add(mb)) behaviours.Add(mb); Wake(mb); });
         }
 
         internal static void Deactivate(GameObject go)
@@ -125,7 +126,7 @@ namespace UnityEngine
                 {
                     if (mb.awoken && mb.enabledField && mb.gameObjectField.activeInHierarchy) Life.Send(mb, "OnDisable");
                     if (mb.awoken) Life.Send(mb, "OnDestroy");
-                    behaviours.Remove(mb);
+                    behaviours.Remove(mb); known.Remove(mb);
                     timers.RemoveAll(t => t.owner == mb);
                 }
                 c.destroyed = true;
@@ -142,7 +143,7 @@ namespace UnityEngine
                 if (c is MonoBehaviour mb)
                 {
                     if (mb.awoken) Life.Send(mb, "OnDestroy");
-                    behaviours.Remove(mb);
+                    behaviours.Remove(mb); known.Remove(mb);
                     timers.RemoveAll(t => t.owner == mb);
                 }
                 c.destroyed = true;

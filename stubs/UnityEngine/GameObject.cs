@@ -51,6 +51,9 @@ namespace UnityEngine
         }
 
         public bool CompareTag(string t) { return tag == t; }
+        public Collider collider { get { return GetComponent<Collider>(); } }
+        public Renderer renderer { get { return GetComponent<Renderer>(); } }
+        public Camera camera { get { return GetComponent<Camera>(); } }
 
         public Component AddComponent(Type type)
         {

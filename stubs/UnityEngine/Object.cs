@@ -152,7 +152,7 @@ namespace UnityEngine
                 foreach (object e in (IList)v) nl.Add(Remap(e, map));
                 copy = nl; return true;
             }
-            return vt.IsSerializable && !(v is IDictionary) && !(v is Delegate);
+            return Attribute.IsDefined(vt, typeof(SerializableAttribute)) && !(v is IDictionary) && !(v is Delegate);
         }
 
         static object Remap(object e, Dictionary<Object, Object> map)
