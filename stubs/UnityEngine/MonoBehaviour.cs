@@ -125,7 +125,12 @@ namespace UnityEngine
         internal static void Send(MonoBehaviour mb, string name)
         {
             foreach (MethodInfo m in Methods(mb.GetType(), name))
-                if (m.GetParameters().Length == 0) { Invoke(mb, m, null); return; }
+                if (m.GetParameters().Length == 0)
+                {
+                    // Start (and other messages) may be a coroutine.
+                    if (Invoke(mb, m, null) is IEnumerator routine) mb.StartCoroutine(routine);
+                    return;
+                }
         }
 
         /// <summary>A message with an optional argument (SendMessage, Invoke, iTween's oncomplete). Returns what it returns.</summary>
