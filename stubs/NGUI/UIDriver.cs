@@ -28,7 +28,7 @@ public static class UIDriver
         UILabel label = Find<UILabel>(go);
         if (input != null) b.Append("  ").Append(path).Append("  input \"").Append(input.value).Append("\"\n");
         else if (toggle != null) b.Append("  ").Append(path).Append("  toggle ").Append(toggle.value ? "on" : "off").Append(LabelBelow(t)).Append('\n');
-        else if (Clickable(go)) b.Append("  ").Append(path).Append("  button").Append(LabelBelow(t)).Append('\n');
+        else if (Clickable(go)) b.Append("  ").Append(path).Append(Blocked(go) ? "  button (disabled)" : "  button").Append(LabelBelow(t)).Append('\n');
         else if (label != null && label.text.Length > 0 && !UnderControl(t)) b.Append("  ").Append(path).Append("  \"").Append(label.text).Append("\"\n");
         for (int i = 0; i < t.childCount; i++)
         {
@@ -65,6 +65,15 @@ public static class UIDriver
         return b.ToString();
     }
 
+    /// <summary>A disabled button or collider: NGUI's ray gets no hit on it.</summary>
+    static bool Blocked(GameObject go)
+    {
+        UIButton button = Find<UIButton>(go);
+        UIImageButton image = Find<UIImageButton>(go);
+        Collider collider = Find<Collider>(go);
+        return (button != null && !button.isEnabled) || (image != null && !image.isEnabled) || (collider != null && !collider.enabled);
+    }
+
     /// <summary>The active object at Root/Child/..., or null.</summary>
     public static GameObject Resolve(string path)
     {
@@ -81,14 +90,12 @@ public static class UIDriver
     }
 
     /// <summary>A press, release and click on the object, as NGUI sends them. False if no active object is there
-    /// or its button is disabled (NGUI then gets no hit on it).</summary>
+    /// or it is blocked (a disabled button or collider).</summary>
     public static bool Click(string path)
     {
         GameObject go = Resolve(path);
         if (go == null) return false;
-        UIButton button = Find<UIButton>(go);
-        UIImageButton image = Find<UIImageButton>(go);
-        if ((button != null && !button.isEnabled) || (image != null && !image.isEnabled)) return false;
+        if (Blocked(go)) return false;
         go.SendMessage("OnPress", true);
         go.SendMessage("OnPress", false);
         go.SendMessage("OnClick");

@@ -1,4 +1,5 @@
 // Stand-in for Unity's UnityEngine.Object: names, null after destruction, Instantiate (deep copy) and Destroy.
+#pragma warning disable SYSLIB0050 // Unity copies serializable fields; these flags say which
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -117,7 +118,7 @@ namespace UnityEngine
             for (Type k = t; k != null && k != typeof(Component) && k != typeof(Behaviour) && k != typeof(MonoBehaviour) && k != typeof(Object); k = k.BaseType)
                 foreach (FieldInfo f in k.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                 {
-                    if (f.IsInitOnly || f.IsNotSerialized || typeof(Delegate).IsAssignableFrom(f.FieldType)) continue;
+                    if (f.IsInitOnly || (f.Attributes & FieldAttributes.NotSerialized) != 0 || typeof(Delegate).IsAssignableFrom(f.FieldType)) continue;
                     if (!f.IsPublic && f.GetCustomAttribute<SerializeField>() == null) continue;
                     list.Add(f);
                 }
@@ -152,7 +153,7 @@ namespace UnityEngine
                 foreach (object e in (IList)v) nl.Add(Remap(e, map));
                 copy = nl; return true;
             }
-            return Attribute.IsDefined(vt, typeof(SerializableAttribute)) && !(v is IDictionary) && !(v is Delegate);
+            return (vt.Attributes & TypeAttributes.Serializable) != 0 && !(v is IDictionary) && !(v is Delegate);
         }
 
         static object Remap(object e, Dictionary<Object, Object> map)
