@@ -83,7 +83,7 @@ public class UIToggle : UIWidgetContainer
     public static UIToggle current;
 
     public int group;
-    public bool startsActive, optionCanBeNone;
+    public bool startsActive;
     public List<EventDelegate> onChange = new List<EventDelegate>();
     [SerializeField] bool mIsActive;
     bool mSet;
@@ -105,7 +105,6 @@ public class UIToggle : UIWidgetContainer
             current = prev;
         }
     }
-    public bool isChecked { get { return value; } set { this.value = value; } }
 
     public static UIToggle GetActiveToggle(int group)
     {
@@ -161,7 +160,7 @@ public class UIProgressBar : UIWidgetContainer
     }
 }
 public class UISlider : UIProgressBar { }
-public class UIScrollBar : UIProgressBar { public float barSize = 1f; }
+public class UIScrollBar : UIProgressBar { }
 
 public class UIButtonColor : UIWidgetContainer { }
 
@@ -183,7 +182,6 @@ public class UIButton : UIButtonColor
 
 public class UIImageButton : MonoBehaviour
 {
-    public string normalSprite, hoverSprite, pressedSprite, disabledSprite;
     [SerializeField] bool mEnabled = true;
     public bool isEnabled { get { return mEnabled; } set { mEnabled = value; } }
 }
@@ -256,7 +254,7 @@ public class UITable : UIWidgetContainer
 public class UIScrollView : MonoBehaviour
 {
     public UIWidget.Pivot contentPivot = UIWidget.Pivot.TopLeft;
-    public UIProgressBar horizontalScrollBar, verticalScrollBar;
+    public UIProgressBar verticalScrollBar;
     public Bounds bounds;
     public UIPanel panel { get { return GetComponent<UIPanel>(); } }
     public void ResetPosition() { }
@@ -264,7 +262,6 @@ public class UIScrollView : MonoBehaviour
     public void SetDragAmount(float x, float y, bool updateScrollbars) { }
     public void UpdatePosition() { }
     public void UpdateScrollbars(bool recalculateBounds) { }
-    public bool RestrictWithinBounds(bool instant) { return false; }
 }
 
 public class UIDragScrollView : MonoBehaviour { public UIScrollView scrollView; }

@@ -6,26 +6,15 @@ public class UIEventListener : MonoBehaviour
 {
     public delegate void VoidDelegate(GameObject go);
     public delegate void BoolDelegate(GameObject go, bool state);
-    public delegate void FloatDelegate(GameObject go, float delta);
     public delegate void VectorDelegate(GameObject go, Vector2 delta);
-    public delegate void ObjectDelegate(GameObject go, GameObject obj);
 
-    public object parameter;
-    public VoidDelegate onSubmit, onClick, onDoubleClick;
-    public BoolDelegate onHover, onPress, onSelect;
-    public FloatDelegate onScroll;
+    public VoidDelegate onClick;
+    public BoolDelegate onPress;
     public VectorDelegate onDrag;
-    public ObjectDelegate onDrop;
 
-    void OnSubmit() { onSubmit?.Invoke(gameObject); }
     void OnClick() { onClick?.Invoke(gameObject); }
-    void OnDoubleClick() { onDoubleClick?.Invoke(gameObject); }
-    void OnHover(bool isOver) { onHover?.Invoke(gameObject, isOver); }
     void OnPress(bool isPressed) { onPress?.Invoke(gameObject, isPressed); }
-    void OnSelect(bool selected) { onSelect?.Invoke(gameObject, selected); }
-    void OnScroll(float delta) { onScroll?.Invoke(gameObject, delta); }
     void OnDrag(Vector2 delta) { onDrag?.Invoke(gameObject, delta); }
-    void OnDrop(GameObject go) { onDrop?.Invoke(gameObject, go); }
 
     /// <summary>The object's listener, added if it has none.</summary>
     public static UIEventListener Get(GameObject go)
@@ -43,10 +32,8 @@ public class EventDelegate
     readonly Callback mCallback;
     public bool oneShot;
 
-    public EventDelegate() { }
     public EventDelegate(Callback call) { mCallback = call; }
 
-    public bool isValid { get { return mCallback != null; } }
     public bool Execute() { if (mCallback == null) return false; mCallback(); return true; }
 
     /// <summary>Runs each delegate of the list (a copy of it: handlers may change the list); one-shot ones are removed.</summary>
@@ -78,11 +65,9 @@ public class EventDelegate
         ev.oneShot = oneShot;
         list.Add(ev);
     }
-    public static void Set(List<EventDelegate> list, Callback callback) { if (list == null) return; list.Clear(); Add(list, callback); }
     public static bool Remove(List<EventDelegate> list, Callback callback)
     {
         if (list == null) return false;
         return list.RemoveAll(d => d != null && d.mCallback == callback) > 0;
     }
-    public static bool Remove(List<EventDelegate> list, EventDelegate ev) { return list != null && list.Remove(ev); }
 }

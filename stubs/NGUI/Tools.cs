@@ -14,19 +14,11 @@ public static class NGUITools
         if (parent != null) go.layer = parent.layer;
         return go;
     }
-    public static GameObject AddChild(GameObject parent)
-    {
-        var go = new GameObject("GameObject");
-        if (parent != null) { go.transform.SetParent(parent.transform, false); go.layer = parent.layer; }
-        return go;
-    }
     public static T AddMissingComponent<T>(this GameObject go) where T : Component
     {
         T[] found = go.GetComponents<T>();
         return found.Length > 0 ? found[0] : go.AddComponent<T>();
     }
-    public static void SetActive(GameObject go, bool state) { if (go != null) go.SetActive(state); }
-    public static void Destroy(Object obj) { if (obj != null) Object.Destroy(obj is Transform t ? t.gameObject : obj); }
 }
 
 public static class NGUIText
@@ -151,8 +143,5 @@ public class BetterList<T>
     public void Add(T item) { items.Add(item); }
     public bool Remove(T item) { return items.Remove(item); }
     public void RemoveAt(int i) { items.RemoveAt(i); }
-    public void Clear() { items.Clear(); }
-    public bool Contains(T item) { return items.Contains(item); }
     public T[] ToArray() { return items.ToArray(); }
-    public IEnumerator<T> GetEnumerator() { return items.GetEnumerator(); }
 }

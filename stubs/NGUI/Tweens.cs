@@ -15,8 +15,6 @@ public abstract class UITweener : MonoBehaviour
     float factor, waited;
     int direction = 1;
 
-    public float tweenFactor { get { return factor; } set { factor = Mathf.Clamp01(value); } }
-
     void Update()
     {
         float dt = ignoreTimeScale ? Time.unscaledDeltaTime : Time.deltaTime;
@@ -39,7 +37,6 @@ public abstract class UITweener : MonoBehaviour
     }
 
     protected abstract void OnUpdate(float f, bool isFinished);
-    public void Sample(float f, bool isFinished) { OnUpdate(Mathf.Clamp01(f), isFinished); }
 
     public void PlayForward() { Play(true); }
     public void PlayReverse() { Play(false); }
@@ -49,12 +46,9 @@ public abstract class UITweener : MonoBehaviour
         waited = 0;
         enabled = true;
     }
-    public void ResetToBeginning() { factor = direction > 0 ? 0f : 1f; waited = 0; Sample(factor, false); }
 
-    public void SetOnFinished(EventDelegate.Callback del) { EventDelegate.Set(onFinished, del); }
     public void AddOnFinished(EventDelegate.Callback del) { EventDelegate.Add(onFinished, del); }
     public void AddOnFinished(EventDelegate del) { EventDelegate.Add(onFinished, del); }
-    public void RemoveOnFinished(EventDelegate del) { onFinished.Remove(del); }
 
     public static T Begin<T>(GameObject go, float duration) where T : UITweener
     {

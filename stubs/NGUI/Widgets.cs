@@ -28,7 +28,6 @@ public class UILabel : UIWidget
 {
     public enum Effect { None, Shadow, Outline, Outline8 }
     public enum Overflow { ShrinkContent, ClampContent, ResizeFreely, ResizeHeight }
-    public enum Crispness { Never, OnDesktop, Always }
 
     [SerializeField] string mText = "";
     public string text { get { return mText; } set { mText = value ?? ""; } }
@@ -37,12 +36,11 @@ public class UILabel : UIWidget
     public Vector2 effectDistance = Vector2.one;
     public bool applyGradient;
     public Color gradientTop = Color.white, gradientBottom = new Color(0.7f, 0.7f, 0.7f);
-    public int fontSize = 20, spacingX, spacingY;
+    public int fontSize = 20, spacingX;
     public FontStyle fontStyle;
     public NGUIText.Alignment alignment;
     public Overflow overflowMethod;
     public Font trueTypeFont;
-    public bool supportEncoding = true;
 
     /// <summary>An estimate: no font is loaded.</summary>
     public Vector2 printedSize { get { return new Vector2(NGUIText.Measure(NGUIText.StripSymbols(mText), fontSize), fontSize); } }
@@ -60,18 +58,12 @@ public class UISprite : UIBasicSprite
     public UIAtlas atlas;
 }
 
-public class UITexture : UIBasicSprite
-{
-    public Texture mainTexture;
-}
-
 public class UIPanel : UIRect
 {
     public enum RenderQueue { Automatic, StartAt, Explicit }
     public int depth, startingRenderQueue = 3000;
     public RenderQueue renderQueue;
     public Vector4 baseClipRegion;
-    public Vector2 clipOffset;
     public Vector4 finalClipRegion { get { return baseClipRegion; } }
     public void SetDirty() { }
 }
@@ -79,7 +71,6 @@ public class UIPanel : UIRect
 public class UIAtlas : MonoBehaviour
 {
     public List<UISpriteData> spriteList = new List<UISpriteData>();
-    public UISpriteData GetSprite(string name) { return spriteList.Find(s => s.name == name); }
 }
 
 [System.Serializable]
@@ -92,16 +83,13 @@ public class UICamera : MonoBehaviour
 {
     public static bool isOverUI;
     public static RaycastHit lastHit;
-    public static UICamera current;
-    public static GameObject selectedObject;
 }
 
 public class UIFollowTarget : MonoBehaviour
 {
     public Transform target;
-    public Camera gameCamera, uiCamera;
+    public Camera uiCamera;
     public Vector3 offset;
-    public bool disableIfInvisible = true;
     public bool visible = true;
     public void UpdateUIDepth() { }
 }

@@ -7,13 +7,13 @@ public class FingerGestures
     [System.Flags]
     public enum SwipeDirection
     {
-        None = 0, Right = 1, Left = 2, Up = 4, Down = 8,
+        None = 0, Right = 1, Left = 2,
         UpperLeftDiagonal = 16, UpperRightDiagonal = 32, LowerRightDiagonal = 64, LowerLeftDiagonal = 128,
     }
 }
 
 public class Gesture { }
-public class SwipeGesture : Gesture { public FingerGestures.SwipeDirection Direction; public float Velocity; }
+public class SwipeGesture : Gesture { public FingerGestures.SwipeDirection Direction; }
 public class PinchGesture : Gesture { public float Delta; }
 
 public class GestureRecognizerTS<T> : MonoBehaviour where T : Gesture

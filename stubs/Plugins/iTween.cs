@@ -1,11 +1,11 @@
-// Stand-in for the iTween plug-in: MoveTo (along a path or to a position), ScaleTo and Stop. The tween runs on the
+// Stand-in for the iTween plug-in: MoveTo (along a path), ScaleTo and Stop. The tween runs on the
 // frame loop and, at its end, calls its "oncomplete" method by name on "oncompletetarget" with "oncompleteparams".
 using System.Collections;
 using UnityEngine;
 
 public class iTween : MonoBehaviour
 {
-    public enum EaseType { linear, easeInOutSine, easeInQuad, easeOutQuad, easeInOutQuad, spring, punch }
+    public enum EaseType { linear, easeInOutSine }
 
     Vector3[] points;
     bool scale;
@@ -26,8 +26,6 @@ public class iTween : MonoBehaviour
         object path = args["path"];
         if (path is Transform[] ts) foreach (Transform t in ts) pts.Add(t.position);
         else if (path is Vector3[] vs) pts.AddRange(vs);
-        else if (args["position"] is Vector3 p) pts.Add(p);
-        else if (args["position"] is Transform pt) pts.Add(pt.position);
         float length = 0;
         for (int i = 1; i < pts.Count; i++) length += Vector3.Distance(pts[i - 1], pts[i]);
         float time = args["time"] != null ? System.Convert.ToSingle(args["time"])

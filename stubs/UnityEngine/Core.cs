@@ -13,8 +13,6 @@ namespace UnityEngine
         public static float unscaledTime { get; private set; }
         public static float unscaledDeltaTime { get; private set; }
         public static float realtimeSinceStartup { get { return unscaledTime; } }
-        public static float timeSinceLevelLoad { get { return time; } }
-        public static float fixedDeltaTime = 0.02f;
         public static float timeScale = 1f;
         public static int frameCount { get; private set; }
 
@@ -39,9 +37,6 @@ namespace UnityEngine
         public static void LogError(object message) { Write("Error: ", message); }
         public static void LogError(object message, Object context) { Write("Error: ", message); }
         public static void LogException(Exception exception) { Write("Exception: ", exception); }
-        public static void LogFormat(string format, params object[] args) { Write("", string.Format(format, args)); }
-        public static void LogErrorFormat(string format, params object[] args) { Write("Error: ", string.Format(format, args)); }
-        public static void Assert(bool condition) { if (!condition) Write("Assertion failed", ""); }
     }
 
     public enum RuntimePlatform { OSXEditor = 0, OSXPlayer = 1, WindowsPlayer = 2, WindowsEditor = 7, IPhonePlayer = 8, Android = 11, LinuxPlayer = 13 }
@@ -80,16 +75,11 @@ namespace UnityEngine
                 return p;
             }
         }
-        public static string temporaryCachePath { get { return persistentDataPath; } }
         public static RuntimePlatform platform { get { return RuntimePlatform.LinuxPlayer; } }
         public static NetworkReachability internetReachability { get { return NetworkReachability.ReachableViaLocalAreaNetwork; } }
         public static bool isPlaying { get { return true; } }
-        public static bool isMobilePlatform { get { return false; } }
         public static int targetFrameRate = -1;
-        public static bool runInBackground;
-        public static string version { get { return "1.0"; } }
         public static void OpenURL(string url) { Debug.Log("OpenURL " + url); }
-        public static void Quit() { }
     }
 
     /// <summary>Kept in PlayerPrefs.txt in persistentDataPath, one "key\ttype\tvalue" a line, written on each change.</summary>
@@ -201,8 +191,6 @@ namespace UnityEngine
             return typeof(Resources).Assembly.GetType(name) ?? Type.GetType(name);
         }
 
-        public static void UnloadUnusedAssets() { }
-        public static void UnloadAsset(Object asset) { }
     }
 
     /// <summary>Seedable through InitState. Range(int, int) leaves out the upper bound, Range(float, float) takes it in.</summary>
@@ -212,6 +200,5 @@ namespace UnityEngine
         public static void InitState(int seed) { rng = new System.Random(seed); }
         public static int Range(int min, int max) { return max <= min ? min : rng.Next(min, max); }
         public static float Range(float min, float max) { return min + (float)rng.NextDouble() * (max - min); }
-        public static float value { get { return (float)rng.NextDouble(); } }
     }
 }

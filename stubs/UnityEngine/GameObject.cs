@@ -19,10 +19,6 @@ namespace UnityEngine
 
         public GameObject() : this("New Game Object") { }
         public GameObject(string name) : this(name, true) { }
-        public GameObject(string name, params Type[] components) : this(name, true)
-        {
-            foreach (Type t in components) AddComponent(t);
-        }
         internal GameObject(string name, bool sceneRoot)
         {
             this.name = name;
@@ -50,7 +46,6 @@ namespace UnityEngine
             if (value) EngineHost.Activate(this); else EngineHost.Deactivate(this);
         }
 
-        public bool CompareTag(string t) { return tag == t; }
         public Collider collider { get { return GetComponent<Collider>(); } }
         public Renderer renderer { get { return GetComponent<Renderer>(); } }
         public Camera camera { get { return GetComponent<Camera>(); } }
@@ -96,12 +91,6 @@ namespace UnityEngine
             foreach (Component c in go.components) if (!c.destroyed && c is T t) list.Add(t);
             foreach (Transform child in go.transformField.children) if (!child.destroyed) Collect(child.gameObject, list, includeInactive);
         }
-        public T GetComponentInParent<T>()
-        {
-            for (Transform t = transformField; t != null; t = t.parentField)
-                foreach (Component c in t.gameObject.components) if (!c.destroyed && c is T r) return r;
-            return default(T);
-        }
 
         /// <summary>Calls the method of that name on every MonoBehaviour of this object.</summary>
         public void SendMessage(string methodName, object value = null)
@@ -109,7 +98,6 @@ namespace UnityEngine
             foreach (Component c in components.ToArray())
                 if (c is MonoBehaviour mb && !mb.destroyed) Life.Call(mb, methodName, value);
         }
-        public void SendMessage(string methodName, object value, SendMessageOptions options) { SendMessage(methodName, value); }
         public void BroadcastMessage(string methodName, object value = null)
         {
             if (!activeInHierarchy) return;
@@ -151,14 +139,5 @@ namespace UnityEngine
             }
             return null;
         }
-        public static GameObject FindWithTag(string tag)
-        {
-            foreach (GameObject root in EngineHost.Roots())
-                foreach (Transform t in root.GetComponentsInChildren<Transform>())
-                    if (t.gameObject.tag == tag) return t.gameObject;
-            return null;
-        }
     }
-
-    public enum SendMessageOptions { RequireReceiver, DontRequireReceiver }
 }

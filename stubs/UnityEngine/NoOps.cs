@@ -7,31 +7,25 @@ namespace UnityEngine
     public enum FontStyle { Normal, Bold, Italic, BoldAndItalic }
     public enum AnimationCullingType { AlwaysAnimate, BasedOnRenderers, BasedOnClipBounds, BasedOnUserBounds }
     public enum FullScreenMovieControlMode { Full, Minimal, CancelOnInput, Hidden }
-    public enum RenderTextureFormat { ARGB32, Depth }
+    public enum RenderTextureFormat { Depth }
     public enum TouchPhase { Began, Moved, Stationary, Ended, Canceled }
 
     public class Font : Object { }
-    public class Texture : Object { public int width, height; }
-    public class Texture2D : Texture { }
-    public class AssetBundle : Object { public void Unload(bool unloadAllLoadedObjects) { } }
-    public class AudioClip : Object { public float length; }
-    public class AudioSource : Behaviour { public AudioClip clip; public float volume = 1; public bool loop, mute; public void Play() { } public void Stop() { } }
+    public class AssetBundle : Object { }
+    public class AudioClip : Object { }
+    public class AudioSource : Behaviour { }
 
     public class Shader : Object
     {
         public bool isSupported { get { return true; } }
         public int renderQueue = 2000;
-        public static Shader Find(string name) { return new Shader { name = name }; }
     }
     public class Material : Object
     {
         public Shader shader = new Shader();
         public int renderQueue = 2000;
-        public Color color = Color.white;
         readonly System.Collections.Generic.Dictionary<string, float> floats = new System.Collections.Generic.Dictionary<string, float>();
         public Material() { }
-        public Material(Shader shader) { this.shader = shader; }
-        public Material(Material source) { shader = source.shader; renderQueue = source.renderQueue; }
         public void SetFloat(string name, float value) { floats[name] = value; }
         public float GetFloat(string name) { return floats.TryGetValue(name, out float v) ? v : 0; }
     }
@@ -41,7 +35,6 @@ namespace UnityEngine
         public Material material = new Material();
         public Material sharedMaterial { get { return material; } set { material = value; } }
         public Material[] materials { get { return new[] { material }; } set { if (value != null && value.Length > 0) material = value[0]; } }
-        public Bounds bounds;
     }
     public class MeshRenderer : Renderer { }
     public class SkinnedMeshRenderer : Renderer { }
@@ -50,29 +43,24 @@ namespace UnityEngine
         public Vector3[] vertices; public int[] triangles; public Color[] colors;
         public void RecalculateBounds() { }
     }
-    public class MeshFilter : Component { public Mesh mesh = new Mesh(); public Mesh sharedMesh { get { return mesh; } set { mesh = value; } } }
-    public class ParticleSystem : Component { public bool enableEmission = true; public void Play() { } public void Stop() { } }
+    public class MeshFilter : Component { public Mesh mesh = new Mesh(); }
+    public class ParticleSystem : Component { public bool enableEmission = true; }
 
     public class Animation : Behaviour
     {
         public AnimationCullingType cullingType;
         public bool playAutomatically = true;
-        public bool isPlaying { get { return false; } }
         public bool Play() { return true; }
         public bool Play(string animation) { return true; }
         public void Stop() { }
-        public void Stop(string name) { }
         public void Rewind() { }
         public void Sample() { }
-        public bool IsPlaying(string name) { return false; }
     }
 
     public class Camera : Behaviour
     {
-        public float fieldOfView = 60, depth, nearClipPlane = 0.3f, farClipPlane = 1000;
+        public float fieldOfView = 60, depth;
         public float[] layerCullDistances = new float[32];
-        public bool orthographic;
-        public int cullingMask = -1;
         /// <summary>The enabled camera named "Main Camera" or tagged MainCamera, else a blank one made for it.</summary>
         public static Camera main
         {
@@ -86,7 +74,6 @@ namespace UnityEngine
             }
         }
         public Vector3 WorldToViewportPoint(Vector3 p) { return new Vector3(0.5f, 0.5f, p.z); }
-        public Vector3 WorldToScreenPoint(Vector3 p) { return new Vector3(Screen.width / 2f, Screen.height / 2f, p.z); }
         public Vector3 ViewportToWorldPoint(Vector3 p) { return transform.position; }
         public Vector3 ScreenToWorldPoint(Vector3 p) { return transform.position; }
         public Ray ScreenPointToRay(Vector3 p) { return new Ray(transform.position, transform.forward); }
@@ -98,21 +85,19 @@ namespace UnityEngine
         public Bounds bounds;
     }
     public class BoxCollider : Collider { public Vector3 size = Vector3.one, center; }
-    public class SphereCollider : Collider { public float radius = 0.5f; public Vector3 center; }
     public class Rigidbody : Component { public bool isKinematic, useGravity = true; }
 
     public static class Physics
     {
         public static bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance, int layerMask) { hitInfo = default(RaycastHit); return false; }
-        public static bool Raycast(Ray ray, out RaycastHit hitInfo) { hitInfo = default(RaycastHit); return false; }
     }
-    public struct NavMeshHit { public Vector3 position; public bool hit; }
+    public struct NavMeshHit { public Vector3 position; }
     public static class NavMesh
     {
         public static bool SamplePosition(Vector3 sourcePosition, out NavMeshHit hit, float maxDistance, int areaMask) { hit = default(NavMeshHit); return false; }
     }
 
-    public struct Touch { public TouchPhase phase; public Vector2 position; public int fingerId; }
+    public struct Touch { public TouchPhase phase; public Vector2 position; }
     public static class Input
     {
         public static int touchCount { get { return 0; } }
@@ -121,14 +106,11 @@ namespace UnityEngine
         public static bool GetMouseButtonDown(int button) { return false; }
         public static bool GetMouseButtonUp(int button) { return false; }
         public static Vector3 mousePosition { get { return Vector3.zero; } }
-        public static bool GetKeyDown(KeyCode key) { return false; }
     }
-    public enum KeyCode { None, Escape = 27 }
 
     public static class Screen
     {
         public static int width = 1280, height = 720;
-        public static int sleepTimeout;
     }
     public static class SystemInfo
     {
@@ -138,7 +120,6 @@ namespace UnityEngine
         public static string processorType { get { return "stand-in"; } }
         public static string deviceModel { get { return "stand-in"; } }
         public static string deviceName { get { return Environment.MachineName; } }
-        public static string deviceUniqueIdentifier { get { return "stand-in-" + Environment.MachineName; } }
         public static int graphicsDeviceID { get { return 0; } }
         public static string graphicsDeviceName { get { return "stand-in"; } }
         public static int graphicsPixelFillrate { get { return -1; } }

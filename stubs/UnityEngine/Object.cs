@@ -45,12 +45,6 @@ namespace UnityEngine
             GameObject g = obj as GameObject ?? (obj as Component)?.gameObject;
             if (g != null) g.dontDestroy = true;
         }
-        public static T FindObjectOfType<T>() where T : Object
-        {
-            foreach (GameObject root in EngineHost.Roots())
-                foreach (T c in root.GetComponentsInChildren<T>()) return c;
-            return null;
-        }
     }
 
     /// <summary>Deep copy of a GameObject hierarchy with its components, references inside it remapped.</summary>
@@ -168,18 +162,14 @@ namespace UnityEngine
         public GameObject gameObject { get { return gameObjectField; } }
         public Transform transform { get { return gameObjectField?.transform; } }
         public override string name { get { return gameObjectField != null ? gameObjectField.name : base.name; } set { if (gameObjectField != null) gameObjectField.name = value; else base.name = value; } }
-        public string tag { get { return gameObject.tag; } set { gameObject.tag = value; } }
 
         public T GetComponent<T>() { return gameObject.GetComponent<T>(); }
-        public Component GetComponent(Type type) { return gameObject.GetComponent(type); }
         public T[] GetComponents<T>() { return gameObject.GetComponents<T>(); }
         public T GetComponentInChildren<T>() { return gameObject.GetComponentInChildren<T>(); }
         public T[] GetComponentsInChildren<T>() { return gameObject.GetComponentsInChildren<T>(false); }
         public T[] GetComponentsInChildren<T>(bool includeInactive) { return gameObject.GetComponentsInChildren<T>(includeInactive); }
-        public T GetComponentInParent<T>() { return gameObject.GetComponentInParent<T>(); }
         public void SendMessage(string methodName, object value = null) { gameObject.SendMessage(methodName, value); }
         public void BroadcastMessage(string methodName, object value = null) { gameObject.BroadcastMessage(methodName, value); }
-        public bool CompareTag(string t) { return gameObject.CompareTag(t); }
 
         public Camera camera { get { return GetComponent<Camera>(); } }
         public Renderer renderer { get { return GetComponent<Renderer>(); } }
@@ -207,6 +197,4 @@ namespace UnityEngine
     [AttributeUsage(AttributeTargets.Field)] public sealed class HideInInspector : Attribute { }
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
     public sealed class RequireComponent : Attribute { public RequireComponent(Type t) { } public RequireComponent(Type a, Type b) { } }
-    [AttributeUsage(AttributeTargets.Class)] public sealed class ExecuteInEditMode : Attribute { }
-    [AttributeUsage(AttributeTargets.Class)] public sealed class AddComponentMenu : Attribute { public AddComponentMenu(string menu) { } }
 }
