@@ -44,8 +44,7 @@ public class EventDelegate
         {
             if (d == null) continue;
             if (d.oneShot) list.Remove(d);
-            try { d.Execute(); }
-            catch (System.Exception e) { Debug.LogException(e); }
+            d.Execute();
         }
     }
 

@@ -14,9 +14,6 @@ namespace UnityEngine
         internal static readonly List<Timer> timers = new List<Timer>();
         static readonly List<KeyValuePair<Object, float>> pendingDestroy = new List<KeyValuePair<Object, float>>();
 
-        /// <summary>Called by Reset, for stand-ins that keep static state (NGUI's current toggle and so on).</summary>
-        public static event Action Resetting;
-
         internal sealed class Timer { internal MonoBehaviour owner; internal string method; internal float next, interval; }
 
         internal static void AddRoot(GameObject go) { if (!go.isAsset && !roots.Contains(go)) roots.Add(go); }
@@ -66,7 +63,6 @@ namespace UnityEngine
             roots.Clear(); behaviours.Clear(); known.Clear(); coroutines.Clear(); timers.Clear(); pendingDestroy.Clear();
             Resources.Clear();
             Time.Reset();
-            Resetting?.Invoke();
         }
 
         // ---- life cycle ----
