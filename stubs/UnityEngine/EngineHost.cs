@@ -12,7 +12,7 @@ namespace UnityEngine
         static readonly HashSet<MonoBehaviour> known = new HashSet<MonoBehaviour>();
         internal static readonly List<Coroutine> coroutines = new List<Coroutine>();
         internal static readonly List<Timer> timers = new List<Timer>();
-        static readonly List<KeyValuePair<Object, float>> pendingDestroy = new List<KeyValuePair<Object, float>>();
+        static readonly List<Object> pendingDestroy = new List<Object>();
 
         internal sealed class Timer { internal MonoBehaviour owner; internal string method; internal float next, interval; }
 
@@ -40,8 +40,9 @@ namespace UnityEngine
             RunCoroutines(false);
             foreach (MonoBehaviour mb in list) if (mb.started && Live(mb)) Life.Send(mb, "LateUpdate");
             RunCoroutines(true);
-            foreach (var p in pendingDestroy.ToArray())
-                if (p.Value <= Time.time) { pendingDestroy.Remove(p); DestroyNow(p.Key); }
+            Object[] doomed = pendingDestroy.ToArray();
+            pendingDestroy.Clear();
+            foreach (Object o in doomed) DestroyNow(o);
         }
 
         static bool Live(MonoBehaviour mb) { return !mb.destroyed && mb.enabledField && mb.gameObjectField.activeInHierarchy; }
@@ -103,7 +104,7 @@ namespace UnityEngine
                 if (child.gameObject.activeSelfField && !child.destroyed) Walk(child.gameObject, act);
         }
 
-        internal static void DeferDestroy(Object obj, float delay = 0) { pendingDestroy.Add(new KeyValuePair<Object, float>(obj, Time.time + delay)); }
+        internal static void DeferDestroy(Object obj) { pendingDestroy.Add(obj); }
 
         internal static void DestroyNow(Object obj)
         {

@@ -109,7 +109,7 @@ namespace UnityEngine
             if (cache.TryGetValue((type, name), out MethodInfo[] found)) return found;
             var list = new List<MethodInfo>();
             for (Type t = type; t != null && t != typeof(MonoBehaviour); t = t.BaseType)
-                foreach (MethodInfo m in t.GetMethods(BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                foreach (MethodInfo m in t.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                     if (m.Name == name && !m.IsGenericMethodDefinition && m.GetParameters().Length <= 1
                         && !list.Exists(x => x.GetBaseDefinition() == m.GetBaseDefinition() && x.GetParameters().Length == m.GetParameters().Length))
                         list.Add(m);
@@ -148,7 +148,7 @@ namespace UnityEngine
 
         static object Invoke(MonoBehaviour mb, MethodInfo m, object[] args)
         {
-            try { return m.Invoke(m.IsStatic ? null : mb, args); }
+            try { return m.Invoke(mb, args); }
             catch (TargetInvocationException e) { Debug.LogException(e.InnerException ?? e); }
             catch (Exception e) { Debug.LogException(e); }
             return null;

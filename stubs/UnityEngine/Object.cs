@@ -25,19 +25,10 @@ namespace UnityEngine
         public override string ToString() { return name + " (" + GetType().Name + ")"; }
 
         public static Object Instantiate(Object original) { return Cloner.Clone(original, null); }
-        public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
-        {
-            Object o = Cloner.Clone(original, null);
-            Transform t = o is GameObject g ? g.transform : (o as Component)?.transform;
-            if (t != null) { t.position = position; t.rotation = rotation; }
-            return o;
-        }
         public static Object Instantiate(Object original, Transform parent) { return Cloner.Clone(original, parent); }
         public static T Instantiate<T>(T original) where T : Object { return (T)Cloner.Clone(original, null); }
-        public static T Instantiate<T>(T original, Transform parent) where T : Object { return (T)Cloner.Clone(original, parent); }
 
         public static void Destroy(Object obj) { if (obj) EngineHost.DeferDestroy(obj); }
-        public static void Destroy(Object obj, float t) { if (obj) EngineHost.DeferDestroy(obj, t); }
         public static void DestroyObject(Object obj) { Destroy(obj); }
         public static void DestroyImmediate(Object obj) { if (obj) EngineHost.DestroyNow(obj); }
         public static void DontDestroyOnLoad(Object obj)
