@@ -1,0 +1,7 @@
+// Temporary: until the engine stand-in lands, MethodWrapsCache.cs/ExtractParam.cs alias UnityEngine.Debug.
+namespace UnityEngine
+{
+    public class Debug
+    {
+    }
+}
