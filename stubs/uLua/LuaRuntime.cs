@@ -53,6 +53,7 @@ return wrap, setmetatable({}, { __mode = 'v' }), debug.traceback";
             SetFunction(lua, "__eq", ObjectEquals);
             SetFunction(lua, "__tostring", ObjectToString);
             lua.Pop(1);
+            LuaProtoBuffer.Open(lua);
         }
 
         internal static LuaRuntime Open(Lua lua)

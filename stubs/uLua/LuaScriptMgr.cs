@@ -425,12 +425,9 @@ end";
             return d.Value;
         }
 
+        /// <summary>Lua truth: only nil and false are false.</summary>
         public static bool GetBoolean(IntPtr L, int stackPos)
         {
-            if (LuaDLL.lua_type(L, stackPos) != LuaTypes.LUA_TBOOLEAN)
-            {
-                throw ArgError(L, stackPos, "boolean");
-            }
             return Lua.FromIntPtr(L).ToBoolean(stackPos);
         }
 

@@ -67,9 +67,11 @@ namespace LuaInterface
 
     public partial class LuaScriptMgr
     {
+        /// <summary>Run by Start: binds the wraps and hands the Lua message buffer to the network.</summary>
         static partial void Bind(IntPtr L)
         {
             LuaBinder.Bind(L);
+            MELVERIX.QCommon.SetProtoBufferPointer(LuaProtoBuffer.Pointer);
         }
     }
 }

@@ -1,0 +1,2 @@
+-- Wedding map (QMarryController).
+wedding_ctrl = {}
