@@ -57,11 +57,27 @@ namespace LuaInterface
     {
         protected int reference;
         internal readonly LuaRuntime runtime;
+        readonly IntPtr identity;
 
         internal LuaBase(int reference, LuaRuntime runtime)
         {
             this.reference = reference;
             this.runtime = runtime;
+            runtime.lua.RawGetInteger(LuaRegistry.Index, reference);
+            identity = runtime.lua.ToPointer(-1);
+            runtime.lua.Pop(1);
+        }
+
+        /// <summary>Two handles of the same Lua table or function are equal.</summary>
+        public override bool Equals(object o)
+        {
+            LuaBase other = o as LuaBase;
+            return other != null && other.runtime == runtime && other.identity == identity;
+        }
+
+        public override int GetHashCode()
+        {
+            return identity.GetHashCode();
         }
 
         internal IntPtr L
