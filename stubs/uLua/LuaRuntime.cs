@@ -26,7 +26,18 @@ end
 local function wrap(cf)
     return function(...) return check(cf(...)) end
 end
-return wrap, setmetatable({}, { __mode = 'v' }), debug.traceback";
+local function get(t, k)
+    return t[k]
+end
+local function path(p)
+    local v = _G
+    for name in p:gmatch('[^.]+') do
+        if type(v) ~= 'table' then return nil end
+        v = v[name]
+    end
+    return v
+end
+return wrap, setmetatable({}, { __mode = 'v' }), debug.traceback, get, path";
 
         internal const string DefaultMeta = "luaNet_objectmeta";
 
@@ -38,13 +49,17 @@ return wrap, setmetatable({}, { __mode = 'v' }), debug.traceback";
         readonly int wrapRef;
         readonly int cacheRef;
         internal readonly int tracebackRef;
+        readonly int getRef;
+        readonly int pathRef;
 
         LuaRuntime(Lua lua)
         {
             this.lua = lua;
             states[lua.Handle] = this;
             lua.LoadString(Boot, "boot");
-            lua.Call(0, 3);
+            lua.Call(0, 5);
+            pathRef = lua.Ref(LuaRegistry.Index);
+            getRef = lua.Ref(LuaRegistry.Index);
             tracebackRef = lua.Ref(LuaRegistry.Index);
             cacheRef = lua.Ref(LuaRegistry.Index);
             wrapRef = lua.Ref(LuaRegistry.Index);
@@ -296,6 +311,31 @@ return wrap, setmetatable({}, { __mode = 'v' }), debug.traceback";
         {
             Lua l = Lua.FromIntPtr(L);
             return l.TypeName(l.Type(index));
+        }
+
+        /// <summary>t[key] with metamethods, run protected; t is the registry value ref.</summary>
+        internal object Get(IntPtr L, int tableRef, string key)
+        {
+            Lua l = Lua.FromIntPtr(L);
+            int top = l.GetTop();
+            l.RawGetInteger(LuaRegistry.Index, tracebackRef);
+            l.RawGetInteger(LuaRegistry.Index, getRef);
+            l.RawGetInteger(LuaRegistry.Index, tableRef);
+            l.PushString(key);
+            object[] r = Call(L, top, 2);
+            return r == null ? null : r[0];
+        }
+
+        /// <summary>The value at a dotted path of globals ("A.b.c"), or null.</summary>
+        internal object GetPath(IntPtr L, string path)
+        {
+            Lua l = Lua.FromIntPtr(L);
+            int top = l.GetTop();
+            l.RawGetInteger(LuaRegistry.Index, tracebackRef);
+            l.RawGetInteger(LuaRegistry.Index, pathRef);
+            l.PushString(path);
+            object[] r = Call(L, top, 1);
+            return r == null ? null : r[0];
         }
 
         /// <summary>Runs a chunk; its results, or a LuaException with the Lua error and traceback.</summary>

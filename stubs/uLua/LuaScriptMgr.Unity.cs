@@ -31,7 +31,8 @@ namespace LuaInterface
         static float Field(IntPtr L, int stackPos, string name)
         {
             Lua l = Lua.FromIntPtr(L);
-            l.GetField(stackPos, name);
+            l.PushString(name);
+            l.RawGet(stackPos < 0 ? stackPos - 1 : stackPos);
             float f = (float)l.ToNumber(-1);
             l.Pop(1);
             return f;

@@ -120,19 +120,6 @@ end";
             return o is T t ? t : (T)Convert.ChangeType(o, typeof(T));
         }
 
-        /// <summary>The value at a dotted path of globals ("A.b.c"), pushed.</summary>
-        void PushPath(string path)
-        {
-            Lua l = Lua.FromIntPtr(lua.L);
-            string[] names = path.Split('.');
-            l.GetGlobal(names[0]);
-            for (int i = 1; i < names.Length && l.Type(-1) == LuaType.Table; i++)
-            {
-                l.GetField(-1, names[i]);
-                l.Remove(-2);
-            }
-        }
-
         LuaBase GetLuaObject(string path, LuaType type)
         {
             LuaBase o;
@@ -140,15 +127,11 @@ end";
             {
                 return o;
             }
-            Lua l = Lua.FromIntPtr(lua.L);
-            PushPath(path);
-            if (l.Type(-1) != type)
+            o = lua.runtime.GetPath(lua.L, path) as LuaBase;
+            if (o == null || (type == LuaType.Table) != (o is LuaTable))
             {
-                l.Pop(1);
                 return null;
             }
-            o = (LuaBase)lua.runtime.ToObject(lua.L, -1);
-            l.Pop(1);
             dict[path] = o;
             return o;
         }
@@ -259,18 +242,28 @@ end";
             }
         }
 
+        /// <summary>t[name] = the value on top (popped), raw: class tables have a __newindex.</summary>
+        static void RawSetField(Lua l, int t, string name)
+        {
+            t = l.AbsIndex(t);
+            l.PushString(name);
+            l.Insert(-2);
+            l.RawSet(t);
+        }
+
         /// <summary>The table at a dotted global path, made where missing, pushed.</summary>
         static void PushLibTable(Lua l, string libName)
         {
             l.PushGlobalTable();
             foreach (string name in libName.Split('.'))
             {
-                if (l.GetField(-1, name) != LuaType.Table)
+                l.PushString(name);
+                if (l.RawGet(-2) != LuaType.Table)
                 {
                     l.Pop(1);
                     l.NewTable();
                     l.PushCopy(-1);
-                    l.SetField(-3, name);
+                    RawSetField(l, -3, name);
                 }
                 l.Remove(-2);
             }
@@ -306,7 +299,7 @@ end";
             foreach (LuaMethod m in regs)
             {
                 LuaRuntime.PushFunction(L, m.func);
-                l.SetField(m.name.StartsWith("__") ? meta : lib, m.name);
+                RawSetField(l, m.name.StartsWith("__") ? meta : lib, m.name);
             }
             LuaRuntime.PushFunction(L, __gc);
             l.SetField(meta, "__gc");
@@ -353,7 +346,7 @@ end";
                 {
                     m.func(L);
                 }
-                l.SetField(-2, m.name);
+                RawSetField(l, -2, m.name);
             }
             l.NewTable();
             PushHelper(l, "ToLua_EnumIndex", luaEnumIndex);

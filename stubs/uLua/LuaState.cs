@@ -108,15 +108,7 @@ namespace LuaInterface
 
         public object this[string field]
         {
-            get
-            {
-                Lua l = runtime.lua;
-                Push(L);
-                l.GetField(-1, field);
-                object o = runtime.ToObject(L, -1);
-                l.Pop(2);
-                return o;
-            }
+            get { return runtime.Get(L, reference, field); }
         }
 
         /// <summary>The array part (1..n) converted to T.</summary>
