@@ -79,9 +79,13 @@ end";
             get { return lua.L; }
         }
 
-        /// <summary>Opens the Lua state, binds the wraps and runs the constants script.</summary>
+        /// <summary>Opens the Lua state, binds the wraps and runs the constants script (once; Instance already has).</summary>
         public void Start()
         {
+            if (lua != null)
+            {
+                return;
+            }
             LuaStatic.Load = Loader;
             lua = new LuaState();
             Bind(lua.L);
