@@ -316,25 +316,27 @@ return wrap, setmetatable({}, { __mode = 'v' }), debug.traceback, get, path";
         /// <summary>t[key] with metamethods, run protected; t is the registry value ref.</summary>
         internal object Get(IntPtr L, int tableRef, string key)
         {
-            Lua l = Lua.FromIntPtr(L);
-            int top = l.GetTop();
-            l.RawGetInteger(LuaRegistry.Index, tracebackRef);
-            l.RawGetInteger(LuaRegistry.Index, getRef);
-            l.RawGetInteger(LuaRegistry.Index, tableRef);
-            l.PushString(key);
-            object[] r = Call(L, top, 2);
-            return r == null ? null : r[0];
+            return CallHelper(L, getRef, tableRef, key);
         }
 
         /// <summary>The value at a dotted path of globals ("A.b.c"), or null.</summary>
         internal object GetPath(IntPtr L, string path)
         {
+            return CallHelper(L, pathRef, 0, path);
+        }
+
+        object CallHelper(IntPtr L, int helperRef, int tableRef, string key)
+        {
             Lua l = Lua.FromIntPtr(L);
             int top = l.GetTop();
             l.RawGetInteger(LuaRegistry.Index, tracebackRef);
-            l.RawGetInteger(LuaRegistry.Index, pathRef);
-            l.PushString(path);
-            object[] r = Call(L, top, 1);
+            l.RawGetInteger(LuaRegistry.Index, helperRef);
+            if (tableRef != 0)
+            {
+                l.RawGetInteger(LuaRegistry.Index, tableRef);
+            }
+            l.PushString(key);
+            object[] r = Call(L, top, tableRef != 0 ? 2 : 1);
             return r == null ? null : r[0];
         }
 
