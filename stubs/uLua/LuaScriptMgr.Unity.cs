@@ -9,10 +9,11 @@ namespace LuaInterface
 {
     public partial class LuaScriptMgr
     {
-        static partial void ReadFile(string name, ref byte[] chunk)
+        /// <summary>The script of that name in the Lua folder of the streaming assets, null when there is none.</summary>
+        protected static byte[] Loader(string name)
         {
             string path = Path.Combine(Application.streamingAssetsPath, "Lua", name);
-            chunk = File.Exists(path) ? File.ReadAllBytes(path) : null;
+            return File.Exists(path) ? File.ReadAllBytes(path) : null;
         }
 
         /// <summary>A Vector3 as the table {x =, y =, z =}.</summary>

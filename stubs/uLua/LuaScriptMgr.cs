@@ -1,8 +1,6 @@
 // Stands in for uLua's LuaScriptMgr: the game's Lua manager and the static API the wraps call, on KeraLua.
 using System;
-using System.Collections;
 using System.Collections.Generic;
-using System.Text;
 using KeraLua;
 
 namespace LuaInterface
@@ -181,20 +179,6 @@ end";
             Lua l = Lua.FromIntPtr(lua.L);
             l.GetMetaTable(t.FullName);
             return l.Ref(LuaRegistry.Index);
-        }
-
-        protected static byte[] Loader(string name)
-        {
-            return ReadScript(name);
-        }
-
-        static partial void ReadFile(string name, ref byte[] chunk);
-
-        static byte[] ReadScript(string name)
-        {
-            byte[] chunk = null;
-            ReadFile(name, ref chunk);
-            return chunk;
         }
 
         // ---- C# functions of the array metatable and of every object userdata ----
