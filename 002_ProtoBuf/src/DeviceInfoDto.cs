@@ -64,7 +64,10 @@ namespace ProtoBuf
       ANDROID = 1,
             
       [global::ProtoBuf.ProtoEnum(Name=@"IOS", Value=2)]
-      IOS = 2
+      IOS = 2,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"IPHONE", Value=2)]
+      IPHONE = 2
     }
   
   }

@@ -160,7 +160,16 @@ namespace ProtoBuf {
 			[ProtoEnum(Name=@"HAS_GONE", Value=2)]
 			HAS_GONE = 2,
 			[ProtoEnum(Name=@"IS_NONE", Value=3)]
-			IS_NONE = 3
+			IS_NONE = 3,
+
+			[global::ProtoBuf.ProtoEnum(Name=@"ResultSuccess", Value=1)]
+			ResultSuccess = 1,
+
+			[global::ProtoBuf.ProtoEnum(Name=@"AlreadyUnboxed", Value=2)]
+			AlreadyUnboxed = 2,
+
+			[global::ProtoBuf.ProtoEnum(Name=@"ConfigError", Value=3)]
+			ConfigError = 3
 		}
 			
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]

@@ -92,7 +92,28 @@ namespace ProtoBuf
       LOCKED = 3,
             
       [global::ProtoBuf.ProtoEnum(Name=@"WAIT_QUEUE", Value=4)]
-      WAIT_QUEUE = 4
+      WAIT_QUEUE = 4,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"ID_NOT_MATCH", Value=2)]
+      ID_NOT_MATCH = 2,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"QUEUE", Value=3)]
+      QUEUE = 3,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"OTHER", Value=4)]
+      OTHER = 4,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"SUCCESS", Value=1)]
+      SUCCESS = 1,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"PASSWORD_ERROR", Value=2)]
+      PASSWORD_ERROR = 2,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"BANNED", Value=3)]
+      BANNED = 3,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"DOUBLE_LOGIN", Value=4)]
+      DOUBLE_LOGIN = 4
     }
   
   }

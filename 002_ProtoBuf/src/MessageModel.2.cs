@@ -386,7 +386,13 @@ namespace ProtoBuf
       [ProtoEnum(Name="OK", Value=1)]
       OK = 1,
       [ProtoEnum(Name="HAS_GONE", Value=2)]
-      HAS_GONE = 2
+      HAS_GONE = 2,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"Success", Value=1)]
+      Success = 1,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"InvalidOpen", Value=2)]
+      InvalidOpen = 2
     }
   }
   

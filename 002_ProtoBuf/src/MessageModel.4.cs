@@ -928,7 +928,16 @@ namespace ProtoBuf
 			[ProtoEnum(Name = "CLAIM_REPEATED_REWARD", Value = 3)]
 			CLAIM_REPEATED_REWARD,
 			[ProtoEnum(Name = "CLAIM_IS_NOT_TURN", Value = 4)]
-			CLAIM_IS_NOT_TURN
+			CLAIM_IS_NOT_TURN,
+
+			[global::ProtoBuf.ProtoEnum(Name=@"CLAIM_ALREADY_GOT", Value=2)]
+			CLAIM_ALREADY_GOT = 2,
+
+			[global::ProtoBuf.ProtoEnum(Name=@"TASK_NOT_FINISH", Value=3)]
+			TASK_NOT_FINISH = 3,
+
+			[global::ProtoBuf.ProtoEnum(Name=@"TASK_OVERDUE", Value=4)]
+			TASK_OVERDUE = 4
 		}
 	}
 

@@ -77,7 +77,19 @@ namespace ProtoBuf {
       DIFF_CONFIG_FAILED = 2,
             
       [global::ProtoBuf.ProtoEnum(Name=@"CANNOT_COMPOSE_FAILED", Value=3)]
-      CANNOT_COMPOSE_FAILED = 3
+      CANNOT_COMPOSE_FAILED = 3,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"Failed", Value=0)]
+      Failed = 0,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"Successed", Value=1)]
+      Successed = 1,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"Exist", Value=2)]
+      Exist = 2,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"Compl", Value=3)]
+      Compl = 3
     }
   
     /// <summary>
@@ -761,7 +773,37 @@ namespace ProtoBuf {
       NO_TEAM = 9,
             
       [global::ProtoBuf.ProtoEnum(Name=@"COMBATTING", Value=10)]
-      COMBATTING = 10
+      COMBATTING = 10,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"Success", Value=1)]
+      Success = 1,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"MemberFull", Value=2)]
+      MemberFull = 2,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"MemberLevelTooLow", Value=3)]
+      MemberLevelTooLow = 3,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"InTeam", Value=4)]
+      InTeam = 4,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"HasLeaved", Value=5)]
+      HasLeaved = 5,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"NoTeamDirectorl", Value=6)]
+      NoTeamDirectorl = 6,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"HasApply", Value=7)]
+      HasApply = 7,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"MemberAlreadyInTeam", Value=8)]
+      MemberAlreadyInTeam = 8,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"RejectApply", Value=9)]
+      RejectApply = 9,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"MemberMissing", Value=10)]
+      MemberMissing = 10
     }
   
     /// <summary>

@@ -36,7 +36,19 @@ namespace ProtoBuf {
 			[ProtoEnum(Name=@"NAME_ILLEGAL", Value=3)]
 			NAME_ILLEGAL = 3,
 			[ProtoEnum(Name=@"NO_LEFT_TIMES", Value=4)]
-			NO_LEFT_TIMES = 4
+			NO_LEFT_TIMES = 4,
+
+			[global::ProtoBuf.ProtoEnum(Name=@"SUCCESS", Value=1)]
+			SUCCESS = 1,
+
+			[global::ProtoBuf.ProtoEnum(Name=@"OVER_RENAME_LIMIT", Value=2)]
+			OVER_RENAME_LIMIT = 2,
+
+			[global::ProtoBuf.ProtoEnum(Name=@"DUP_NAME", Value=3)]
+			DUP_NAME = 3,
+
+			[global::ProtoBuf.ProtoEnum(Name=@"BAD_WORDS", Value=4)]
+			BAD_WORDS = 4
 		}
 			
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]

@@ -236,7 +236,16 @@ namespace ProtoBuf
             LEVEL_UP = 2,
             
             [ProtoEnum(Name=@"END", Value=3)]
-            END = 3
+            END = 3,
+
+            [global::ProtoBuf.ProtoEnum(Name=@"GuildCampFire_MemberJoin", Value=1)]
+            GuildCampFire_MemberJoin = 1,
+
+            [global::ProtoBuf.ProtoEnum(Name=@"GuildCampFire_MemberReturn", Value=2)]
+            GuildCampFire_MemberReturn = 2,
+
+            [global::ProtoBuf.ProtoEnum(Name=@"GuildCampFire_MemberQuit", Value=3)]
+            GuildCampFire_MemberQuit = 3
         }
 
         private global::ProtoBuf.IExtension extensionObject;
@@ -398,7 +407,19 @@ namespace ProtoBuf
             GET_LATER = 3,
             
             [ProtoEnum(Name=@"NO_GUILD", Value=4)]
-            NO_GUILD = 4
+            NO_GUILD = 4,
+
+            [global::ProtoBuf.ProtoEnum(Name=@"GET_RED_PACKET_SUCCESS", Value=1)]
+            GET_RED_PACKET_SUCCESS = 1,
+
+            [global::ProtoBuf.ProtoEnum(Name=@"GET_RED_PACKET_NOT_SATISFIED", Value=2)]
+            GET_RED_PACKET_NOT_SATISFIED = 2,
+
+            [global::ProtoBuf.ProtoEnum(Name=@"GET_RED_PACKET_NOT_OPEN", Value=3)]
+            GET_RED_PACKET_NOT_OPEN = 3,
+
+            [global::ProtoBuf.ProtoEnum(Name=@"GET_RED_PACKET_ALREADY_GET", Value=4)]
+            GET_RED_PACKET_ALREADY_GET = 4
         }
 
     }

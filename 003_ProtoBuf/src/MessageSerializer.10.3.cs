@@ -14,7 +14,7 @@ namespace ProtoBuf
             if (((object) a).GetType() != typeof (WatcherEnterInPush))
                 ThrowUnexpectedSubtype(typeof (WatcherEnterInPush), ((object) a).GetType());
             bool is_in = a.is_in;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteBoolean(is_in, b);
             WatcherDto watcher = a.watcher;
             if (watcher != null)
@@ -29,7 +29,7 @@ namespace ProtoBuf
             int player_id = a.player_id;
             if (player_id != 0)
             {
-              ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+              ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
               ProtoWriter.WriteInt32(player_id, b);
             }
             ProtoWriter.AppendExtensionData(a, b);

@@ -11,7 +11,7 @@ namespace ProtoBuf {
       global::ProtoBuf.ChannelType channel = value.channel;
       // The header goes out before the value is checked. When the default branch throws, the
       // writer already holds a partial field, and its output has to be discarded.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch (channel) {
         case ChannelType.Map: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)global::ProtoBuf.ChannelType.Map, writer);
@@ -62,7 +62,7 @@ namespace ProtoBuf {
       // Zero marks omission, so a player_id of 0 cannot be told apart from an absent one. A
       // negative id is written by WriteInt32 as a 10-byte varint.
       if (playerId != (int)0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(playerId, writer);
       }
       string playerName = value.player_name;
@@ -72,7 +72,7 @@ namespace ProtoBuf {
       }
       bool top = value.top;
       if (top) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteBoolean(top, writer);
       }
       global::ProtoBuf.NoticeDto notice = value.notice;
@@ -93,12 +93,12 @@ namespace ProtoBuf {
       }
       int soundId = value.sound_id;
       if (soundId != (int)0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(soundId, writer);
       }
       int mapId = value.map_id;
       if (mapId != (int)0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(mapId, writer);
       }
       float soundTime = value.sound_time;
@@ -122,7 +122,7 @@ namespace ProtoBuf {
       }
       int proId = value.pro_id;
       if (proId != (int)0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(proId, writer);
       }
       // Unknown fields captured by Read are re-emitted here, after all known fields. Their
@@ -284,7 +284,7 @@ namespace ProtoBuf {
       if (value.GetType() != typeof(ChatHyperlinkDto)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ChatHyperlinkDto), value.GetType());
       global::ProtoBuf.ChatHyperlinkType hyperlinkType = value.hyperlink_type;
       // The type in field 1 is always written, whereas fields 2 to 9 are dropped when zero.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch (hyperlinkType) {
         case ChatHyperlinkType.Message: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)global::ProtoBuf.ChatHyperlinkType.Message, writer);
@@ -316,42 +316,42 @@ namespace ProtoBuf {
       // A start_index of 0 is omitted, so a link at position 0 looks the same to the reader as one
       // with no start_index.
       if (startIndex != (int)0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(startIndex, writer);
       }
       int length = value.length;
       if (length != (int)0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(length, writer);
       }
       int petId = value.pet_id;
       if (petId != (int)0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(petId, writer);
       }
       int petSpiritId = value.pet_spirit_id;
       if (petSpiritId != (int)0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(petSpiritId, writer);
       }
       int quality = value.quality;
       if (quality != (int)0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(quality, writer);
       }
       int tradeItemId = value.trade_item_id;
       if (tradeItemId != (int)0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tradeItemId, writer);
       }
       int quickFunctionId = value.quick_function_id;
       if (quickFunctionId != (int)0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(quickFunctionId, writer);
       }
       int signetId = value.signet_id;
       if (signetId != (int)0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(signetId, writer);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, writer);
@@ -447,7 +447,7 @@ namespace ProtoBuf {
     private static void Write(ChatHyperLinkQuickFunction value, global::ProtoBuf.ProtoWriter writer) {
       // This writer emits its own field-1 header, so the enum goes out as a one-field wrapper
       // message.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch (value) {
         case ChatHyperLinkQuickFunction.SetupTeam: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)global::ProtoBuf.ChatHyperLinkQuickFunction.SetupTeam, writer);
@@ -486,7 +486,7 @@ namespace ProtoBuf {
     private static void Write(ChatHyperlinkType value, global::ProtoBuf.ProtoWriter writer) {
       // This writer emits its own field-1 header, so the enum goes out as a one-field wrapper
       // message.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch (value) {
         case ChatHyperlinkType.Message: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)global::ProtoBuf.ChatHyperlinkType.Message, writer);
@@ -549,16 +549,16 @@ namespace ProtoBuf {
       // Fields 1 to 4 are written unconditionally, even at zero or false, so each costs at least
       // two bytes. For example, online = false is the header 0x20, computed as (4 << 3) | 0,
       // followed by a 0x00 byte.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(id, writer);
       int profession = value.profession;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(profession, writer);
       int level = value.level;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(level, writer);
       bool online = value.online;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteBoolean(online, writer);
       string name = value.name;
       // Only name and clothes_cfg_id are dropped at their defaults.
@@ -568,7 +568,7 @@ namespace ProtoBuf {
       }
       int clothesCfgId = value.clothes_cfg_id;
       if (clothesCfgId != (int)0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(clothesCfgId, writer);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, writer);
@@ -625,10 +625,10 @@ namespace ProtoBuf {
       int activityId = value.activity_id;
       // Both fields are always written, so a zero activity_id or difficulty still reaches the wire
       // and reads back as present. ChooseActivityRequest uses this same layout.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(activityId, writer);
       int difficulty = value.difficulty;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(difficulty, writer);
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, writer);
     }
@@ -665,10 +665,10 @@ namespace ProtoBuf {
     private static void Write(ChooseActivityRequest value, global::ProtoBuf.ProtoWriter writer) {
       if (value.GetType() != typeof(ChooseActivityRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ChooseActivityRequest), value.GetType());
       int activityId = value.activity_id;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(activityId, writer);
       int difficulty = value.difficulty;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(difficulty, writer);
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, writer);
     }
@@ -730,13 +730,13 @@ namespace ProtoBuf {
       if (value.GetType() != typeof(CityRuinsBoxDto)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CityRuinsBoxDto), value.GetType());
       int id = value.id;
       // All three fields are written even when zero.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(id, writer);
       int cfgId = value.cfg_id;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(cfgId, writer);
       int positionId = value.position_id;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(positionId, writer);
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, writer);
     }
@@ -779,23 +779,23 @@ namespace ProtoBuf {
       bool isWin = value.is_win;
       // is_win is always written, so false is sent explicitly; the other three fields are dropped
       // at zero or false.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteBoolean(isWin, writer);
       int changeKey = value.change_key;
       if (changeKey != (int)0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(changeKey, writer);
       }
       bool shouldGoDown = value.should_go_down;
       if (shouldGoDown) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteBoolean(shouldGoDown, writer);
       }
       int leftHpPercent = value.left_hp_percent;
       // A left_hp_percent of 0 is omitted, so the reader sees 0 only through the value the
       // instance already had.
       if (leftHpPercent != (int)0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(leftHpPercent, writer);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, writer);

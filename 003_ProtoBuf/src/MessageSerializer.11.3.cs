@@ -35,7 +35,7 @@ namespace ProtoBuf
                 }
             }
             int num = a.player_id;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
             ProtoWriter.WriteInt32(num, b);
             ProtoWriter.AppendExtensionData(a, b);
         }

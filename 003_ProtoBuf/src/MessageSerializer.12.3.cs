@@ -13,10 +13,10 @@ namespace ProtoBuf
             if (((object) a).GetType() != typeof (WeddingInfoPush))
                 ThrowUnexpectedSubtype(typeof (WeddingInfoPush), ((object) a).GetType());
             int num1 = a.marry_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt32(num1, b);
             int num2 = a.wedding_process;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
             ProtoWriter.WriteInt32(num2, b);
             ProtoWriter.AppendExtensionData(a, b);
         }

@@ -12,7 +12,7 @@ namespace ProtoBuf
             if (((object) a).GetType() != typeof (WeddingInfoWorldPush))
                 ThrowUnexpectedSubtype(typeof (WeddingInfoWorldPush), ((object) a).GetType());
             bool is_start = a.is_start;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteBoolean(is_start, b);
             ProtoWriter.AppendExtensionData(a, b);
         }

@@ -8,7 +8,7 @@ namespace ProtoBuf {
     /// Writes its own field-1 header before the value, whereas Read reads only the value. Any value
     /// not among the twenty listed members throws.
     /// </summary>
-    private static void Write(CombatChallengeFailType a, ProtoBuf.ProtoWriter b) { ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b); if(a == CombatChallengeFailType.COMBAT_TARGET_BUSY) ProtoWriter.WriteInt32((Int32)0, b);else if(a == CombatChallengeFailType.COMBAT_SYSTEM_BUSY) ProtoWriter.WriteInt32((Int32)1, b);else if(a == CombatChallengeFailType.COMBAT_TARGET_LVL_TOO_LOW) ProtoWriter.WriteInt32((Int32)2, b);else if(a == CombatChallengeFailType.COMBAT_TARGET_CONTRIBUTION_TOO_LOW) ProtoWriter.WriteInt32((Int32)3, b);else if(a == CombatChallengeFailType.COMBAT_TARGET_ON_GAME) ProtoWriter.WriteInt32((Int32)4, b);else if(a == CombatChallengeFailType.COMBAT_OFFLINE) ProtoWriter.WriteInt32((Int32)5, b);else if(a == CombatChallengeFailType.COMBAT_CHALLENGE_LIMIT) ProtoWriter.WriteInt32((Int32)6, b);else if(a == CombatChallengeFailType.COMBAT_BANNED) ProtoWriter.WriteInt32((Int32)7, b);else if(a == CombatChallengeFailType.COMBAT_TARGET_ENERGY_NOT_ENOUGH) ProtoWriter.WriteInt32((Int32)8, b);else if(a == CombatChallengeFailType.COMBAT_TARGET_ON_PRODUCTION) ProtoWriter.WriteInt32((Int32)9, b);else if(a == CombatChallengeFailType.COMBAT_TARGET_OTHER_GAMESERVER) ProtoWriter.WriteInt32((Int32)10, b);else if(a == CombatChallengeFailType.COMBAT_COST_EP) ProtoWriter.WriteInt32((Int32)11, b);else if(a == CombatChallengeFailType.COMBAT_SELF_UNDER_PROTECTED) ProtoWriter.WriteInt32((Int32)12, b);else if(a == CombatChallengeFailType.COMBAT_TARGET_UNDER_PROTECTED) ProtoWriter.WriteInt32((Int32)13, b);else if(a == CombatChallengeFailType.COMBAT_SELF_UNDER_FIRST_PROTECT) ProtoWriter.WriteInt32((Int32)14, b);else if(a == CombatChallengeFailType.COMBAT_SELF_ENERGY_NOT_ENOUGH) ProtoWriter.WriteInt32((Int32)15, b);else if(a == CombatChallengeFailType.COMBAT_SELF_SILENCE) ProtoWriter.WriteInt32((Int32)16, b);else if(a == CombatChallengeFailType.COMBAT_TARGET_SILENCE) ProtoWriter.WriteInt32((Int32)17, b);else if(a == CombatChallengeFailType.COMBAT_MAINTASK_TIME_LIMIT_ERROR) ProtoWriter.WriteInt32((Int32)18, b);else if(a == CombatChallengeFailType.COMBAT_TOWN_COOLDOWN_CANNOT_CHALLENGE) ProtoWriter.WriteInt32((Int32)19, b);else ProtoWriter.ThrowEnumException(b, a); }
+    private static void Write(CombatChallengeFailType a, ProtoBuf.ProtoWriter b) { ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b); if(a == CombatChallengeFailType.COMBAT_TARGET_BUSY) ProtoWriter.WriteInt32((Int32)0, b);else if(a == CombatChallengeFailType.COMBAT_SYSTEM_BUSY) ProtoWriter.WriteInt32((Int32)1, b);else if(a == CombatChallengeFailType.COMBAT_TARGET_LVL_TOO_LOW) ProtoWriter.WriteInt32((Int32)2, b);else if(a == CombatChallengeFailType.COMBAT_TARGET_CONTRIBUTION_TOO_LOW) ProtoWriter.WriteInt32((Int32)3, b);else if(a == CombatChallengeFailType.COMBAT_TARGET_ON_GAME) ProtoWriter.WriteInt32((Int32)4, b);else if(a == CombatChallengeFailType.COMBAT_OFFLINE) ProtoWriter.WriteInt32((Int32)5, b);else if(a == CombatChallengeFailType.COMBAT_CHALLENGE_LIMIT) ProtoWriter.WriteInt32((Int32)6, b);else if(a == CombatChallengeFailType.COMBAT_BANNED) ProtoWriter.WriteInt32((Int32)7, b);else if(a == CombatChallengeFailType.COMBAT_TARGET_ENERGY_NOT_ENOUGH) ProtoWriter.WriteInt32((Int32)8, b);else if(a == CombatChallengeFailType.COMBAT_TARGET_ON_PRODUCTION) ProtoWriter.WriteInt32((Int32)9, b);else if(a == CombatChallengeFailType.COMBAT_TARGET_OTHER_GAMESERVER) ProtoWriter.WriteInt32((Int32)10, b);else if(a == CombatChallengeFailType.COMBAT_COST_EP) ProtoWriter.WriteInt32((Int32)11, b);else if(a == CombatChallengeFailType.COMBAT_SELF_UNDER_PROTECTED) ProtoWriter.WriteInt32((Int32)12, b);else if(a == CombatChallengeFailType.COMBAT_TARGET_UNDER_PROTECTED) ProtoWriter.WriteInt32((Int32)13, b);else if(a == CombatChallengeFailType.COMBAT_SELF_UNDER_FIRST_PROTECT) ProtoWriter.WriteInt32((Int32)14, b);else if(a == CombatChallengeFailType.COMBAT_SELF_ENERGY_NOT_ENOUGH) ProtoWriter.WriteInt32((Int32)15, b);else if(a == CombatChallengeFailType.COMBAT_SELF_SILENCE) ProtoWriter.WriteInt32((Int32)16, b);else if(a == CombatChallengeFailType.COMBAT_TARGET_SILENCE) ProtoWriter.WriteInt32((Int32)17, b);else if(a == CombatChallengeFailType.COMBAT_MAINTASK_TIME_LIMIT_ERROR) ProtoWriter.WriteInt32((Int32)18, b);else if(a == CombatChallengeFailType.COMBAT_TOWN_COOLDOWN_CANNOT_CHALLENGE) ProtoWriter.WriteInt32((Int32)19, b);else ProtoWriter.ThrowEnumException(b, a); }
     /// <summary>
     /// The field header must already be consumed by the caller; only the varint value is read here.
     /// </summary>
@@ -91,8 +91,8 @@ namespace ProtoBuf {
     private static void Write(CombatDto a, ProtoBuf.ProtoWriter b) {
       // Only the exact type is accepted. A derived instance would lose its extra members, so it is
       // rejected rather than written in part.
-      if(a.GetType() != typeof(global::CombatDto)) TypeModel.ThrowUnexpectedSubtype(typeof(global::CombatDto), a.GetType());
-      { global::CombatTeamDto value = a.host_team;
+      if(a.GetType() != typeof(CombatDto)) TypeModel.ThrowUnexpectedSubtype(typeof(CombatDto), a.GetType());
+      { CombatTeamDto value = a.host_team;
       if(value != null) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
         // StartSubItem and EndSubItem must pair with the same token. EndSubItem completes the
@@ -101,7 +101,7 @@ namespace ProtoBuf {
         Write(value, b);
         global::ProtoBuf.ProtoWriter.EndSubItem(t1, b);
       } }
-      { global::CombatTeamDto value = a.guest_team;
+      { CombatTeamDto value = a.guest_team;
       if(value != null) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
         global::ProtoBuf.SubItemToken t2 = global::ProtoBuf.ProtoWriter.StartSubItem(value, b);
@@ -111,34 +111,34 @@ namespace ProtoBuf {
       { Int32 value = a.my_position;
       // my_position is written even when 0. The fields below are skipped at 0, so for them a
       // reader cannot tell a 0 from a field that was never set.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(value, b);
       }
       { Int32 value = a.init_guest_anger;
       // Read leaves an absent field untouched, so a skipped 0 only reads back as 0 if the
       // constructor also leaves it at 0.
       if(value != default(Int32)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(value, b);
       } }
       { Int32 value = a.init_host_anger;
       if(value != default(Int32)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(value, b);
       } }
       { Int32 value = a.host_beast_id;
       if(value != default(Int32)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(value, b);
       } }
       { Int32 value = a.guest_beast_id;
       if(value != default(Int32)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(value, b);
       } }
       if(a.watchers != null) {
-        List<global::WatcherDto> elements = a.watchers;
-        foreach(global::WatcherDto i8 in elements) {
+        List<WatcherDto> elements = a.watchers;
+        foreach(WatcherDto i8 in elements) {
           // Each watcher is its own length-prefixed field-8 entry, not a packed block. A null or
           // empty list writes nothing.
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, b);
@@ -155,31 +155,31 @@ namespace ProtoBuf {
       // loop.
       while((num = b.ReadFieldHeader()) > 0)
       {
-        global::ProtoBuf.SubItemToken t1; global::CombatTeamDto t2; Int32 i5;
+        global::ProtoBuf.SubItemToken t1; CombatTeamDto t2; Int32 i5;
         switch(num) {
           case 1:
             // The object is created on the first field seen. NoteObject registers it so reference
             // tracking knows it before any nested item is read.
             if(a == null) {
-              global::CombatDto object1 = new global::CombatDto();
+              CombatDto object1 = new CombatDto();
               ProtoReader.NoteObject(object1, b);
               a = (object1);
             }
             // Reads into the current host_team, so a repeated field-1 block merges into the team
             // already read instead of replacing it. The result is only assigned when non-null.
-            t1 = global::ProtoBuf.ProtoReader.StartSubItem(b); t2 = Read(a.host_team, b); global::ProtoBuf.ProtoReader.EndSubItem(t1, b); {global::CombatTeamDto t = (t2); if(t != null) a.host_team = t; }
+            t1 = global::ProtoBuf.ProtoReader.StartSubItem(b); t2 = Read(a.host_team, b); global::ProtoBuf.ProtoReader.EndSubItem(t1, b); {CombatTeamDto t = (t2); if(t != null) a.host_team = t; }
             break;
           case 2:
             if(a == null) {
-              global::CombatDto object2 = new global::CombatDto();
+              CombatDto object2 = new CombatDto();
               ProtoReader.NoteObject(object2, b);
               a = (object2);
             }
-            t1 = global::ProtoBuf.ProtoReader.StartSubItem(b); t2 = Read(a.guest_team, b); global::ProtoBuf.ProtoReader.EndSubItem(t1, b); {global::CombatTeamDto t = (t2); if(t != null) a.guest_team = t; }
+            t1 = global::ProtoBuf.ProtoReader.StartSubItem(b); t2 = Read(a.guest_team, b); global::ProtoBuf.ProtoReader.EndSubItem(t1, b); {CombatTeamDto t = (t2); if(t != null) a.guest_team = t; }
             break;
           case 3:
             if(a == null) {
-              global::CombatDto object3 = new global::CombatDto();
+              CombatDto object3 = new CombatDto();
               ProtoReader.NoteObject(object3, b);
               a = (object3);
             }
@@ -187,7 +187,7 @@ namespace ProtoBuf {
             break;
           case 4:
             if(a == null) {
-              global::CombatDto object4 = new global::CombatDto();
+              CombatDto object4 = new CombatDto();
               ProtoReader.NoteObject(object4, b);
               a = (object4);
             }
@@ -195,7 +195,7 @@ namespace ProtoBuf {
             break;
           case 5:
             if(a == null) {
-              global::CombatDto object5 = new global::CombatDto();
+              CombatDto object5 = new CombatDto();
               ProtoReader.NoteObject(object5, b);
               a = (object5);
             }
@@ -203,7 +203,7 @@ namespace ProtoBuf {
             break;
           case 6:
             if(a == null) {
-              global::CombatDto object6 = new global::CombatDto();
+              CombatDto object6 = new CombatDto();
               ProtoReader.NoteObject(object6, b);
               a = (object6);
             }
@@ -211,7 +211,7 @@ namespace ProtoBuf {
             break;
           case 7:
             if(a == null) {
-              global::CombatDto object7 = new global::CombatDto();
+              CombatDto object7 = new CombatDto();
               ProtoReader.NoteObject(object7, b);
               a = (object7);
             }
@@ -219,7 +219,7 @@ namespace ProtoBuf {
             break;
           case 8:
             if(a == null) {
-              global::CombatDto object8 = new global::CombatDto();
+              CombatDto object8 = new CombatDto();
               ProtoReader.NoteObject(object8, b);
               a = (object8);
             }
@@ -227,11 +227,11 @@ namespace ProtoBuf {
             // advances when the next header is field 8 again, so entries split by other fields are
             // picked up on later passes of the outer loop. Each watcher is read into a new object
             // and is never merged.
-            List<WatcherDto> list8 = a.watchers; if(list8 == null) list8 = new List<WatcherDto>(); int atField8 = b.FieldNumber; do { List<WatcherDto> record4 = list8; global::ProtoBuf.SubItemToken t = global::ProtoBuf.ProtoReader.StartSubItem(b); global::WatcherDto obj4 = Read((global::WatcherDto)null, b); global::ProtoBuf.ProtoReader.EndSubItem(t, b); record4.Add(obj4); } while(b.TryReadFieldHeader(atField8));
+            List<WatcherDto> list8 = a.watchers; if(list8 == null) list8 = new List<WatcherDto>(); int atField8 = b.FieldNumber; do { List<WatcherDto> record4 = list8; global::ProtoBuf.SubItemToken t = global::ProtoBuf.ProtoReader.StartSubItem(b); WatcherDto obj4 = Read((WatcherDto)null, b); global::ProtoBuf.ProtoReader.EndSubItem(t, b); record4.Add(obj4); } while(b.TryReadFieldHeader(atField8));
             break;
           default:
             if(a == null) {
-              global::CombatDto object9 = new global::CombatDto();
+              CombatDto object9 = new CombatDto();
               ProtoReader.NoteObject(object9, b);
               a = (object9);
             }
@@ -244,70 +244,70 @@ namespace ProtoBuf {
       // A message with no fields still yields a new, registered instance, so callers never get
       // null back.
       if(a == null) {
-        global::CombatDto object10 = new global::CombatDto();
+        CombatDto object10 = new CombatDto();
         ProtoReader.NoteObject(object10, b);
         a = (object10);
       }
       return a;
     }
     private static void Write(CombaterDto a, ProtoBuf.ProtoWriter b) {
-      if(a.GetType() != typeof(global::CombaterDto)) TypeModel.ThrowUnexpectedSubtype(typeof(global::CombaterDto), a.GetType());
+      if(a.GetType() != typeof(CombaterDto)) TypeModel.ThrowUnexpectedSubtype(typeof(CombaterDto), a.GetType());
       { Int32 value = a.type;
       // type is always written, even when 0, as are position_id, hp, speed, energy and max_hp
       // below.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(value, b);
       }
       { Int32 value = a.profession_id;
       if(value != default(Int32)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(value, b);
       } }
       { Int32 value = a.player_id;
       if(value != default(Int32)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(value, b);
       } }
       { Int32 value = a.config_id;
       if(value != default(Int32)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(value, b);
       } }
       { Int32 value = a.position_id;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(value, b);
       }
       { Int32 value = a.hp;
       // A negative Int32 is sign-extended to 64 bits on the wire, so an hp of -1 takes 10 bytes,
       // while 300 takes 2 (0xAC 0x02).
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(value, b);
       }
       { Int32 value = a.speed;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(value, b);
       }
       { Int32 value = a.energy;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(value, b);
       }
       { Int32 value = a.max_hp;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(value, b);
       }
       { Int32 value = a.max_energy;
       if(value != default(Int32)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(value, b);
       } }
       { Int32 value = a.weapon_cfg_id;
       if(value != default(Int32)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(value, b);
       } }
       { Int32 value = a.clothes_cfg_id;
       if(value != default(Int32)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(value, b);
       } }
       { String value = a.name;
@@ -318,7 +318,7 @@ namespace ProtoBuf {
       } }
       { Int32 value = a.initial_progress;
       if(value != default(Int32)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(value, b);
       } }
       // Written unpacked, with one field-15 header per value. Three stages with values under 128
@@ -326,7 +326,7 @@ namespace ProtoBuf {
       if(a.multi_stage_hp != null) {
         List<Int32> elements = a.multi_stage_hp;
         foreach(Int32 i15 in elements) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, b);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, b);
           global::ProtoBuf.ProtoWriter.WriteInt32((Int32)i15, b);
         }
       }
@@ -339,7 +339,7 @@ namespace ProtoBuf {
       } }
       { Int32 value = a.pet_model_index;
       if(value != default(Int32)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(value, b);
       } }
       ProtoWriter.AppendExtensionData(a, b);
@@ -352,7 +352,7 @@ namespace ProtoBuf {
         switch(num) {
           case 1:
             if(a == null) {
-              global::CombaterDto object1 = new global::CombaterDto();
+              CombaterDto object1 = new CombaterDto();
               ProtoReader.NoteObject(object1, b);
               a = (object1);
             }
@@ -360,7 +360,7 @@ namespace ProtoBuf {
             break;
           case 2:
             if(a == null) {
-              global::CombaterDto object2 = new global::CombaterDto();
+              CombaterDto object2 = new CombaterDto();
               ProtoReader.NoteObject(object2, b);
               a = (object2);
             }
@@ -368,7 +368,7 @@ namespace ProtoBuf {
             break;
           case 3:
             if(a == null) {
-              global::CombaterDto object3 = new global::CombaterDto();
+              CombaterDto object3 = new CombaterDto();
               ProtoReader.NoteObject(object3, b);
               a = (object3);
             }
@@ -376,7 +376,7 @@ namespace ProtoBuf {
             break;
           case 4:
             if(a == null) {
-              global::CombaterDto object4 = new global::CombaterDto();
+              CombaterDto object4 = new CombaterDto();
               ProtoReader.NoteObject(object4, b);
               a = (object4);
             }
@@ -384,7 +384,7 @@ namespace ProtoBuf {
             break;
           case 5:
             if(a == null) {
-              global::CombaterDto object5 = new global::CombaterDto();
+              CombaterDto object5 = new CombaterDto();
               ProtoReader.NoteObject(object5, b);
               a = (object5);
             }
@@ -392,7 +392,7 @@ namespace ProtoBuf {
             break;
           case 6:
             if(a == null) {
-              global::CombaterDto object6 = new global::CombaterDto();
+              CombaterDto object6 = new CombaterDto();
               ProtoReader.NoteObject(object6, b);
               a = (object6);
             }
@@ -400,7 +400,7 @@ namespace ProtoBuf {
             break;
           case 7:
             if(a == null) {
-              global::CombaterDto object7 = new global::CombaterDto();
+              CombaterDto object7 = new CombaterDto();
               ProtoReader.NoteObject(object7, b);
               a = (object7);
             }
@@ -408,7 +408,7 @@ namespace ProtoBuf {
             break;
           case 8:
             if(a == null) {
-              global::CombaterDto object8 = new global::CombaterDto();
+              CombaterDto object8 = new CombaterDto();
               ProtoReader.NoteObject(object8, b);
               a = (object8);
             }
@@ -416,7 +416,7 @@ namespace ProtoBuf {
             break;
           case 9:
             if(a == null) {
-              global::CombaterDto object9 = new global::CombaterDto();
+              CombaterDto object9 = new CombaterDto();
               ProtoReader.NoteObject(object9, b);
               a = (object9);
             }
@@ -424,7 +424,7 @@ namespace ProtoBuf {
             break;
           case 10:
             if(a == null) {
-              global::CombaterDto object10 = new global::CombaterDto();
+              CombaterDto object10 = new CombaterDto();
               ProtoReader.NoteObject(object10, b);
               a = (object10);
             }
@@ -432,7 +432,7 @@ namespace ProtoBuf {
             break;
           case 11:
             if(a == null) {
-              global::CombaterDto object11 = new global::CombaterDto();
+              CombaterDto object11 = new CombaterDto();
               ProtoReader.NoteObject(object11, b);
               a = (object11);
             }
@@ -440,7 +440,7 @@ namespace ProtoBuf {
             break;
           case 12:
             if(a == null) {
-              global::CombaterDto object12 = new global::CombaterDto();
+              CombaterDto object12 = new CombaterDto();
               ProtoReader.NoteObject(object12, b);
               a = (object12);
             }
@@ -448,7 +448,7 @@ namespace ProtoBuf {
             break;
           case 13:
             if(a == null) {
-              global::CombaterDto object13 = new global::CombaterDto();
+              CombaterDto object13 = new CombaterDto();
               ProtoReader.NoteObject(object13, b);
               a = (object13);
             }
@@ -457,7 +457,7 @@ namespace ProtoBuf {
             break;
           case 14:
             if(a == null) {
-              global::CombaterDto object14 = new global::CombaterDto();
+              CombaterDto object14 = new CombaterDto();
               ProtoReader.NoteObject(object14, b);
               a = (object14);
             }
@@ -465,7 +465,7 @@ namespace ProtoBuf {
             break;
           case 15:
             if(a == null) {
-              global::CombaterDto object15 = new global::CombaterDto();
+              CombaterDto object15 = new CombaterDto();
               ProtoReader.NoteObject(object15, b);
               a = (object15);
             }
@@ -473,11 +473,11 @@ namespace ProtoBuf {
             // per value. Write always emits the second form, but either layout reads into the same
             // list. When the object already holds a list, read values are added after its existing
             // entries instead of replacing them.
-            List<int> list15 = a.multi_stage_hp; if(list15 == null) list15 = new List<int>(); if(b.WireType == global::ProtoBuf.WireType.String) { global::ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(b); while(ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, b)) list15.Add(b.ReadInt32()); ProtoReader.EndSubItem(token, b); } else { int atField = b.FieldNumber; do list15.Add(b.ReadInt32()); while(b.TryReadFieldHeader(atField)); }
+            List<int> list15 = a.multi_stage_hp; if(list15 == null) list15 = new List<int>(); if(b.WireType == global::ProtoBuf.WireType.String) { global::ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(b); while(ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b)) list15.Add(b.ReadInt32()); ProtoReader.EndSubItem(token, b); } else { int atField = b.FieldNumber; do list15.Add(b.ReadInt32()); while(b.TryReadFieldHeader(atField)); }
             break;
           case 16:
             if(a == null) {
-              global::CombaterDto object16 = new global::CombaterDto();
+              CombaterDto object16 = new CombaterDto();
               ProtoReader.NoteObject(object16, b);
               a = (object16);
             }
@@ -485,7 +485,7 @@ namespace ProtoBuf {
             break;
           case 17:
             if(a == null) {
-              global::CombaterDto object17 = new global::CombaterDto();
+              CombaterDto object17 = new CombaterDto();
               ProtoReader.NoteObject(object17, b);
               a = (object17);
             }
@@ -493,7 +493,7 @@ namespace ProtoBuf {
             break;
           default:
             if(a == null) {
-              global::CombaterDto object18 = new global::CombaterDto();
+              CombaterDto object18 = new CombaterDto();
               ProtoReader.NoteObject(object18, b);
               a = (object18);
             }
@@ -502,7 +502,7 @@ namespace ProtoBuf {
         }
       }
       if(a == null) {
-        global::CombaterDto object19 = new global::CombaterDto();
+        CombaterDto object19 = new CombaterDto();
         ProtoReader.NoteObject(object19, b);
         a = (object19);
       }
@@ -512,7 +512,7 @@ namespace ProtoBuf {
     /// Any value not among the fourteen listed members throws. Like the other enum Write, this
     /// emits its own field-1 header.
     /// </summary>
-    private static void Write(CombaterEventType a, ProtoBuf.ProtoWriter b) { ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b); if(a == CombaterEventType.COMB_ATK) ProtoWriter.WriteInt32((Int32)1, b);else if(a == CombaterEventType.COMB_CONTROL) ProtoWriter.WriteInt32((Int32)2, b);else if(a == CombaterEventType.COMB_CASTING) ProtoWriter.WriteInt32((Int32)3, b);else if(a == CombaterEventType.COMB_SPEEDUP) ProtoWriter.WriteInt32((Int32)4, b);else if(a == CombaterEventType.COMB_SPEEDDOWN) ProtoWriter.WriteInt32((Int32)5, b);else if(a == CombaterEventType.COMB_SILENCE) ProtoWriter.WriteInt32((Int32)6, b);else if(a == CombaterEventType.COMB_BUFF) ProtoWriter.WriteInt32((Int32)7, b);else if(a == CombaterEventType.COMB_RECHARGE) ProtoWriter.WriteInt32((Int32)8, b);else if(a == CombaterEventType.COMB_HEAL) ProtoWriter.WriteInt32((Int32)9, b);else if(a == CombaterEventType.COMB_INFECTION) ProtoWriter.WriteInt32((Int32)10, b);else if(a == CombaterEventType.COMB_REMOVESOMETHING) ProtoWriter.WriteInt32((Int32)11, b);else if(a == CombaterEventType.COMB_TRANSFER) ProtoWriter.WriteInt32((Int32)12, b);else if(a == CombaterEventType.COMB_WAVE) ProtoWriter.WriteInt32((Int32)13, b);else if(a == CombaterEventType.COMB_ABSORB) ProtoWriter.WriteInt32((Int32)14, b);else ProtoWriter.ThrowEnumException(b, a); }
+    private static void Write(CombaterEventType a, ProtoBuf.ProtoWriter b) { ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b); if(a == CombaterEventType.COMB_ATK) ProtoWriter.WriteInt32((Int32)1, b);else if(a == CombaterEventType.COMB_CONTROL) ProtoWriter.WriteInt32((Int32)2, b);else if(a == CombaterEventType.COMB_CASTING) ProtoWriter.WriteInt32((Int32)3, b);else if(a == CombaterEventType.COMB_SPEEDUP) ProtoWriter.WriteInt32((Int32)4, b);else if(a == CombaterEventType.COMB_SPEEDDOWN) ProtoWriter.WriteInt32((Int32)5, b);else if(a == CombaterEventType.COMB_SILENCE) ProtoWriter.WriteInt32((Int32)6, b);else if(a == CombaterEventType.COMB_BUFF) ProtoWriter.WriteInt32((Int32)7, b);else if(a == CombaterEventType.COMB_RECHARGE) ProtoWriter.WriteInt32((Int32)8, b);else if(a == CombaterEventType.COMB_HEAL) ProtoWriter.WriteInt32((Int32)9, b);else if(a == CombaterEventType.COMB_INFECTION) ProtoWriter.WriteInt32((Int32)10, b);else if(a == CombaterEventType.COMB_REMOVESOMETHING) ProtoWriter.WriteInt32((Int32)11, b);else if(a == CombaterEventType.COMB_TRANSFER) ProtoWriter.WriteInt32((Int32)12, b);else if(a == CombaterEventType.COMB_WAVE) ProtoWriter.WriteInt32((Int32)13, b);else if(a == CombaterEventType.COMB_ABSORB) ProtoWriter.WriteInt32((Int32)14, b);else ProtoWriter.ThrowEnumException(b, a); }
     private static CombaterEventType Read(CombaterEventType a, ProtoBuf.ProtoReader b) {
       CombaterEventType result = default(CombaterEventType);
       Int32 num = b.ReadInt32();
@@ -570,23 +570,23 @@ namespace ProtoBuf {
       return result;
     }
     private static void Write(CombaterInfo a, ProtoBuf.ProtoWriter b) {
-      if(a.GetType() != typeof(global::CombaterInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::CombaterInfo), a.GetType());
+      if(a.GetType() != typeof(CombaterInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(CombaterInfo), a.GetType());
       { Int32 value = a.position;
       // All four fields are written even when 0, so an all-zero CombaterInfo still costs 8 bytes:
       // a 1-byte header and a 1-byte value for each field.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(value, b);
       }
       { Int32 value = a.progress;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(value, b);
       }
       { Int32 value = a.hp;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(value, b);
       }
       { Int32 value = a.energy;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(value, b);
       }
       ProtoWriter.AppendExtensionData(a, b);
@@ -599,7 +599,7 @@ namespace ProtoBuf {
         switch(num) {
           case 1:
             if(a == null) {
-              global::CombaterInfo object1 = new global::CombaterInfo();
+              CombaterInfo object1 = new CombaterInfo();
               ProtoReader.NoteObject(object1, b);
               a = (object1);
             }
@@ -607,7 +607,7 @@ namespace ProtoBuf {
             break;
           case 2:
             if(a == null) {
-              global::CombaterInfo object2 = new global::CombaterInfo();
+              CombaterInfo object2 = new CombaterInfo();
               ProtoReader.NoteObject(object2, b);
               a = (object2);
             }
@@ -615,7 +615,7 @@ namespace ProtoBuf {
             break;
           case 3:
             if(a == null) {
-              global::CombaterInfo object3 = new global::CombaterInfo();
+              CombaterInfo object3 = new CombaterInfo();
               ProtoReader.NoteObject(object3, b);
               a = (object3);
             }
@@ -623,7 +623,7 @@ namespace ProtoBuf {
             break;
           case 4:
             if(a == null) {
-              global::CombaterInfo object4 = new global::CombaterInfo();
+              CombaterInfo object4 = new CombaterInfo();
               ProtoReader.NoteObject(object4, b);
               a = (object4);
             }
@@ -631,7 +631,7 @@ namespace ProtoBuf {
             break;
           default:
             if(a == null) {
-              global::CombaterInfo object5 = new global::CombaterInfo();
+              CombaterInfo object5 = new CombaterInfo();
               ProtoReader.NoteObject(object5, b);
               a = (object5);
             }
@@ -640,15 +640,15 @@ namespace ProtoBuf {
         }
       }
       if(a == null) {
-        global::CombaterInfo object6 = new global::CombaterInfo();
+        CombaterInfo object6 = new CombaterInfo();
         ProtoReader.NoteObject(object6, b);
         a = (object6);
       }
       return a;
     }
     private static void Write(CombaterStateDto a, ProtoBuf.ProtoWriter b) {
-      if(a.GetType() != typeof(global::CombaterStateDto)) TypeModel.ThrowUnexpectedSubtype(typeof(global::CombaterStateDto), a.GetType());
-      { global::CombaterDto value = a.combater;
+      if(a.GetType() != typeof(CombaterStateDto)) TypeModel.ThrowUnexpectedSubtype(typeof(CombaterStateDto), a.GetType());
+      { CombaterDto value = a.combater;
       // A null combater is omitted, and Read then leaves combater as constructed.
       if(value != null) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
@@ -658,14 +658,14 @@ namespace ProtoBuf {
       } }
       { Int32 value = a.progress;
       // progress is always written, even when 0.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(value, b);
       }
       if(a.buff_id != null) {
         List<Int32> elements = a.buff_id;
         foreach(Int32 i2 in elements) {
           // One header per buff id, unpacked; Read also accepts the packed form.
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
           global::ProtoBuf.ProtoWriter.WriteInt32((Int32)i2, b);
         }
       }
@@ -684,21 +684,21 @@ namespace ProtoBuf {
       int num;
       while((num = b.ReadFieldHeader()) > 0)
       {
-        global::ProtoBuf.SubItemToken t1; global::CombaterDto t2; Int32 i3;
+        global::ProtoBuf.SubItemToken t1; CombaterDto t2; Int32 i3;
         switch(num) {
           case 1:
             if(a == null) {
-              global::CombaterStateDto object1 = new global::CombaterStateDto();
+              CombaterStateDto object1 = new CombaterStateDto();
               ProtoReader.NoteObject(object1, b);
               a = (object1);
             }
             // Merges into the combater already set, if any, and only a non-null result replaces
             // it.
-            t1 = global::ProtoBuf.ProtoReader.StartSubItem(b); t2 = Read(a.combater, b); global::ProtoBuf.ProtoReader.EndSubItem(t1, b); {global::CombaterDto t = (t2); if(t != null) a.combater = t; }
+            t1 = global::ProtoBuf.ProtoReader.StartSubItem(b); t2 = Read(a.combater, b); global::ProtoBuf.ProtoReader.EndSubItem(t1, b); {CombaterDto t = (t2); if(t != null) a.combater = t; }
             break;
           case 2:
             if(a == null) {
-              global::CombaterStateDto object2 = new global::CombaterStateDto();
+              CombaterStateDto object2 = new CombaterStateDto();
               ProtoReader.NoteObject(object2, b);
               a = (object2);
             }
@@ -706,27 +706,27 @@ namespace ProtoBuf {
             break;
           case 3:
             if(a == null) {
-              global::CombaterStateDto object3 = new global::CombaterStateDto();
+              CombaterStateDto object3 = new CombaterStateDto();
               ProtoReader.NoteObject(object3, b);
               a = (object3);
             }
             // Accepts packed and unpacked buff ids alike, as for multi_stage_hp. Values go after
             // any entries already in an existing list.
-            List<int> list3 = a.buff_id; if(list3 == null) list3 = new List<int>(); if(b.WireType == global::ProtoBuf.WireType.String) { global::ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(b); while(ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, b)) list3.Add(b.ReadInt32()); ProtoReader.EndSubItem(token, b); } else { int atField = b.FieldNumber; do list3.Add(b.ReadInt32()); while(b.TryReadFieldHeader(atField)); }
+            List<int> list3 = a.buff_id; if(list3 == null) list3 = new List<int>(); if(b.WireType == global::ProtoBuf.WireType.String) { global::ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(b); while(ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b)) list3.Add(b.ReadInt32()); ProtoReader.EndSubItem(token, b); } else { int atField = b.FieldNumber; do list3.Add(b.ReadInt32()); while(b.TryReadFieldHeader(atField)); }
             break;
           case 4:
             if(a == null) {
-              global::CombaterStateDto object4 = new global::CombaterStateDto();
+              CombaterStateDto object4 = new CombaterStateDto();
               ProtoReader.NoteObject(object4, b);
               a = (object4);
             }
             // Each SkillCdInfo is read into a new object and added. Consecutive field-4 entries
             // are consumed in one pass, the same as watchers in CombatDto.
-            List<SkillCdInfo> list4 = a.skill_cd_info; if(list4 == null) list4 = new List<SkillCdInfo>(); int atField4 = b.FieldNumber; do { List<SkillCdInfo> record3 = list4; global::ProtoBuf.SubItemToken t = global::ProtoBuf.ProtoReader.StartSubItem(b); global::SkillCdInfo obj3 = Read((global::SkillCdInfo)null, b); global::ProtoBuf.ProtoReader.EndSubItem(t, b); record3.Add(obj3); } while(b.TryReadFieldHeader(atField4));
+            List<SkillCdInfo> list4 = a.skill_cd_info; if(list4 == null) list4 = new List<SkillCdInfo>(); int atField4 = b.FieldNumber; do { List<SkillCdInfo> record3 = list4; global::ProtoBuf.SubItemToken t = global::ProtoBuf.ProtoReader.StartSubItem(b); SkillCdInfo obj3 = Read((SkillCdInfo)null, b); global::ProtoBuf.ProtoReader.EndSubItem(t, b); record3.Add(obj3); } while(b.TryReadFieldHeader(atField4));
             break;
           default:
             if(a == null) {
-              global::CombaterStateDto object5 = new global::CombaterStateDto();
+              CombaterStateDto object5 = new CombaterStateDto();
               ProtoReader.NoteObject(object5, b);
               a = (object5);
             }
@@ -735,7 +735,7 @@ namespace ProtoBuf {
         }
       }
       if(a == null) {
-        global::CombaterStateDto object6 = new global::CombaterStateDto();
+        CombaterStateDto object6 = new CombaterStateDto();
         ProtoReader.NoteObject(object6, b);
         a = (object6);
       }

@@ -10,7 +10,7 @@ namespace ProtoBuf
         /// </summary>
         private static void Write(WeddingProcess a, ProtoWriter b)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             switch (a)
             {
                 case WeddingProcess.WeddingCeremony:

@@ -421,12 +421,12 @@ namespace ProtoBuf
         {
             if (obj.GetType() != typeof(CombatTeamDto)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CombatTeamDto), obj.GetType());
             {
-                List<global::CombaterDto> tmp = obj.combater;
+                List<CombaterDto> tmp = obj.combater;
                 // A null combater list is skipped. Only extension data is then written for the
                 // team.
-                if (tmp != default(List<global::CombaterDto>))
+                if (tmp != default(List<CombaterDto>))
                 {
-                    foreach (global::CombaterDto fval in tmp)
+                    foreach (CombaterDto fval in tmp)
                     {
                         // Each fighter goes out as its own length-delimited field-1 entry, not as
                         // one packed block, so three fighters produce three field-1 headers. A
@@ -453,8 +453,8 @@ namespace ProtoBuf
                             // Fighters are added to the list already held in obj.combater, so
                             // reading into a team that has entries extends it instead of replacing
                             // it.
-                            List<global::CombaterDto> tmp = (List<global::CombaterDto>)obj.combater;
-                            if (tmp == null) { tmp = new List<global::CombaterDto>(); }
+                            List<CombaterDto> tmp = (List<CombaterDto>)obj.combater;
+                            if (tmp == null) { tmp = new List<CombaterDto>(); }
                             // Consecutive field-1 entries are read in one pass. TryReadFieldHeader
                             // consumes the next header only when it carries this same field
                             // number; any other header is left for the outer loop.
@@ -464,7 +464,7 @@ namespace ProtoBuf
                                 SubItemToken _token = ProtoBuf.ProtoReader.StartSubItem(source);
                                 // Each entry starts from null, so every fighter becomes a new
                                 // CombaterDto and is never merged into the previous one.
-                                global::CombaterDto item = Read((CombaterDto)null, source);
+                                CombaterDto item = Read((CombaterDto)null, source);
                                 ProtoBuf.ProtoReader.EndSubItem(_token, source);
                                 tmp.Add(item);
                             } while (source.TryReadFieldHeader(ident));
@@ -723,9 +723,9 @@ namespace ProtoBuf
         {
             if (obj.GetType() != typeof(CompareNotesPush)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CompareNotesPush), obj.GetType());
             {
-                global::CompareNotesPlayerDto tmp = obj.player;
+                CompareNotesPlayerDto tmp = obj.player;
                 // A null player writes no field 1, and the push then carries only extension data.
-                if (tmp != default(global::CompareNotesPlayerDto))
+                if (tmp != default(CompareNotesPlayerDto))
                 {
                     ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                     ProtoBuf.SubItemToken _token = ProtoWriter.StartSubItem(tmp, dest);
@@ -748,10 +748,10 @@ namespace ProtoBuf
                             SubItemToken tmp = ProtoBuf.ProtoReader.StartSubItem(source);
                             // The player already on obj is passed in, so the sub-message is merged
                             // onto it. Fields missing from the wire keep their earlier values.
-                            var tmp2 = (global::CompareNotesPlayerDto)obj.player;
+                            var tmp2 = (CompareNotesPlayerDto)obj.player;
                             var tmp3 = Read(tmp2, source);
                             ProtoBuf.ProtoReader.EndSubItem(tmp, source);
-                            global::CompareNotesPlayerDto tmp4 = (global::CompareNotesPlayerDto)tmp3;
+                            CompareNotesPlayerDto tmp4 = (CompareNotesPlayerDto)tmp3;
                             // When the read returns null, the existing player is kept.
                             if (tmp4 != null) { obj.player = tmp4; }
                         }

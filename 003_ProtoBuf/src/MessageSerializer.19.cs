@@ -6,7 +6,7 @@ namespace ProtoBuf {
         /// Reads an EndBossCombatPush from the current message or sub-item. If instance is given,
         /// the stream is merged into it, and a new object is created only when instance is null.
         /// </summary>
-        private static global::EndBossCombatPush Read(global::EndBossCombatPush instance, global::ProtoBuf.ProtoReader source) {
+        private static EndBossCombatPush Read(EndBossCombatPush instance, global::ProtoBuf.ProtoReader source) {
             int num;
             // ReadFieldHeader returns 0 at the end of the message, or at the end of the current
             // sub-item's length, and that ends the loop. The same field number may appear more
@@ -20,7 +20,7 @@ namespace ProtoBuf {
                         // NoteObject registers the new object with the reader right after
                         // construction, before any field is stored in it.
                         if(instance == null) {
-                            instance = new global::EndBossCombatPush();
+                            instance = new EndBossCombatPush();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         bool is_win = source.ReadBoolean();
@@ -28,7 +28,7 @@ namespace ProtoBuf {
                         break;
                     case 2:
                         if(instance == null) {
-                            instance = new global::EndBossCombatPush();
+                            instance = new EndBossCombatPush();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         int rank = source.ReadInt32();
@@ -36,7 +36,7 @@ namespace ProtoBuf {
                         break;
                     case 3:
                         if(instance == null) {
-                            instance = new global::EndBossCombatPush();
+                            instance = new EndBossCombatPush();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         // The value is stored as read; the member keeps the spelling totol_damage.
@@ -45,7 +45,7 @@ namespace ProtoBuf {
                         break;
                     case 5:
                         if(instance == null) {
-                            instance = new global::EndBossCombatPush();
+                            instance = new EndBossCombatPush();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         string terminator_name = source.ReadString();
@@ -57,17 +57,17 @@ namespace ProtoBuf {
                         break;
                     case 6:
                         if(instance == null) {
-                            instance = new global::EndBossCombatPush();
+                            instance = new EndBossCombatPush();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        global::PlayerChangeDto change = instance.change;
+                        PlayerChangeDto change = instance.change;
                         global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // The current change value is passed in, so the nested record merges into
                         // it when it is already set. Fields present in this sub-message overwrite
                         // the old ones, and fields absent from it keep their old values.
-                        global::PlayerChangeDto change1 = global::ProtoBuf.MessageSerializer.Read(change, source);
+                        PlayerChangeDto change1 = global::ProtoBuf.MessageSerializer.Read(change, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, source);
-                        global::PlayerChangeDto change2 = change1;
+                        PlayerChangeDto change2 = change1;
                         // A null result leaves the existing change in place instead of clearing
                         // it.
                         if (change2 != null) {
@@ -76,7 +76,7 @@ namespace ProtoBuf {
                         break;
                     default:
                         if(instance == null) {
-                            instance = new global::EndBossCombatPush();
+                            instance = new EndBossCombatPush();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         // Field numbers with no case here land in this branch, and that includes
@@ -91,7 +91,7 @@ namespace ProtoBuf {
             // A message with no fields at all still produces a non-null instance, with every
             // member at its default.
             if(instance == null) {
-                instance = new global::EndBossCombatPush();
+                instance = new EndBossCombatPush();
                 global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             return instance;
@@ -100,11 +100,11 @@ namespace ProtoBuf {
         /// <summary>
         /// Writes fields in ascending number order (1 to 4), followed by any extension data.
         /// </summary>
-        private static void Write(global::EndCombatPush instance, global::ProtoBuf.ProtoWriter dest) {
+        private static void Write(EndCombatPush instance, global::ProtoBuf.ProtoWriter dest) {
             // Only the exact type is accepted. A derived instance could carry members this method
             // does not write, so the method throws instead of emitting a partial record.
-            if (((object)instance).GetType() != typeof(global::EndCombatPush)) {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::EndCombatPush), ((object)instance).GetType());
+            if (((object)instance).GetType() != typeof(EndCombatPush)) {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(EndCombatPush), ((object)instance).GetType());
             }
             bool is_over = instance.is_over;
             // is_over is written even when false, so a reader always receives an explicit value.
@@ -123,7 +123,7 @@ namespace ProtoBuf {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(next_stage, dest);
             }
-            global::CombatTeamDto guest_team = instance.guest_team;
+            CombatTeamDto guest_team = instance.guest_team;
             if (guest_team != null) {
                 // WireType.String marks a length-delimited field. StartSubItem and EndSubItem wrap
                 // the nested record so that its byte length comes before it on the wire. The whole
@@ -142,13 +142,13 @@ namespace ProtoBuf {
         /// supplied instance. A missing combat_cfg_id or next_stage therefore stays at its previous
         /// value, or at 0 on a new object.
         /// </summary>
-        private static global::EndCombatPush Read(global::EndCombatPush instance, global::ProtoBuf.ProtoReader source) {
+        private static EndCombatPush Read(EndCombatPush instance, global::ProtoBuf.ProtoReader source) {
             int num;
             while ((num = source.ReadFieldHeader()) > 0) {
                 switch (num) {
                     case 1:
                         if(instance == null) {
-                            instance = new global::EndCombatPush();
+                            instance = new EndCombatPush();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         bool is_over = source.ReadBoolean();
@@ -156,7 +156,7 @@ namespace ProtoBuf {
                         break;
                     case 2:
                         if(instance == null) {
-                            instance = new global::EndCombatPush();
+                            instance = new EndCombatPush();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         int combat_cfg_id = source.ReadInt32();
@@ -164,7 +164,7 @@ namespace ProtoBuf {
                         break;
                     case 3:
                         if(instance == null) {
-                            instance = new global::EndCombatPush();
+                            instance = new EndCombatPush();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         int next_stage = source.ReadInt32();
@@ -172,23 +172,23 @@ namespace ProtoBuf {
                         break;
                     case 4:
                         if(instance == null) {
-                            instance = new global::EndCombatPush();
+                            instance = new EndCombatPush();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        global::CombatTeamDto guest_team = instance.guest_team;
+                        CombatTeamDto guest_team = instance.guest_team;
                         global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // This merges into the guest_team already on the instance, as the nested
                         // read in EndBossCombatPush does. A null result keeps the old team.
-                        global::CombatTeamDto guest_team1 = global::ProtoBuf.MessageSerializer.Read(guest_team, source);
+                        CombatTeamDto guest_team1 = global::ProtoBuf.MessageSerializer.Read(guest_team, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, source);
-                        global::CombatTeamDto guest_team2 = guest_team1;
+                        CombatTeamDto guest_team2 = guest_team1;
                         if (guest_team2 != null) {
                             instance.guest_team = guest_team2;
                         }
                         break;
                     default:
                         if(instance == null) {
-                            instance = new global::EndCombatPush();
+                            instance = new EndCombatPush();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
@@ -196,7 +196,7 @@ namespace ProtoBuf {
                 }
             }
             if(instance == null) {
-                instance = new global::EndCombatPush();
+                instance = new EndCombatPush();
                 global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             return instance;
@@ -205,9 +205,9 @@ namespace ProtoBuf {
         /// <summary>
         /// round_id is always written, including 0.
         /// </summary>
-        private static void Write(global::EndRoundRequest instance, global::ProtoBuf.ProtoWriter dest) {
-            if (((object)instance).GetType() != typeof(global::EndRoundRequest)) {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::EndRoundRequest), ((object)instance).GetType());
+        private static void Write(EndRoundRequest instance, global::ProtoBuf.ProtoWriter dest) {
+            if (((object)instance).GetType() != typeof(EndRoundRequest)) {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(EndRoundRequest), ((object)instance).GetType());
             }
             int round_id = instance.round_id;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -218,13 +218,13 @@ namespace ProtoBuf {
         /// <summary>
         /// Reads EndRoundRequest. Any field other than 1 is kept as extension data.
         /// </summary>
-        private static global::EndRoundRequest Read(global::EndRoundRequest instance, global::ProtoBuf.ProtoReader source) {
+        private static EndRoundRequest Read(EndRoundRequest instance, global::ProtoBuf.ProtoReader source) {
             int num;
             while ((num = source.ReadFieldHeader()) > 0) {
                 switch (num) {
                     case 1:
                         if(instance == null) {
-                            instance = new global::EndRoundRequest();
+                            instance = new EndRoundRequest();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         int round_id = source.ReadInt32();
@@ -232,7 +232,7 @@ namespace ProtoBuf {
                         break;
                     default:
                         if(instance == null) {
-                            instance = new global::EndRoundRequest();
+                            instance = new EndRoundRequest();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
@@ -240,7 +240,7 @@ namespace ProtoBuf {
                 }
             }
             if(instance == null) {
-                instance = new global::EndRoundRequest();
+                instance = new EndRoundRequest();
                 global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             return instance;
@@ -250,9 +250,9 @@ namespace ProtoBuf {
         /// running is always written, so false goes on the wire explicitly rather than being left
         /// out.
         /// </summary>
-        private static void Write(global::EndRoundResponse instance, global::ProtoBuf.ProtoWriter dest) {
-            if (((object)instance).GetType() != typeof(global::EndRoundResponse)) {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::EndRoundResponse), ((object)instance).GetType());
+        private static void Write(EndRoundResponse instance, global::ProtoBuf.ProtoWriter dest) {
+            if (((object)instance).GetType() != typeof(EndRoundResponse)) {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(EndRoundResponse), ((object)instance).GetType());
             }
             bool running = instance.running;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -263,13 +263,13 @@ namespace ProtoBuf {
         /// <summary>
         /// Reads EndRoundResponse. An empty message yields running at its default value.
         /// </summary>
-        private static global::EndRoundResponse Read(global::EndRoundResponse instance, global::ProtoBuf.ProtoReader source) {
+        private static EndRoundResponse Read(EndRoundResponse instance, global::ProtoBuf.ProtoReader source) {
             int num;
             while ((num = source.ReadFieldHeader()) > 0) {
                 switch (num) {
                     case 1:
                         if(instance == null) {
-                            instance = new global::EndRoundResponse();
+                            instance = new EndRoundResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         bool running = source.ReadBoolean();
@@ -277,7 +277,7 @@ namespace ProtoBuf {
                         break;
                     default:
                         if(instance == null) {
-                            instance = new global::EndRoundResponse();
+                            instance = new EndRoundResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
@@ -285,7 +285,7 @@ namespace ProtoBuf {
                 }
             }
             if(instance == null) {
-                instance = new global::EndRoundResponse();
+                instance = new EndRoundResponse();
                 global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             return instance;
@@ -294,9 +294,9 @@ namespace ProtoBuf {
         /// <summary>
         /// equipment_id is always written, even when 0.
         /// </summary>
-        private static void Write(global::EnhanceEquipmentRequest instance, global::ProtoBuf.ProtoWriter dest) {
-            if (((object)instance).GetType() != typeof(global::EnhanceEquipmentRequest)) {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::EnhanceEquipmentRequest), ((object)instance).GetType());
+        private static void Write(EnhanceEquipmentRequest instance, global::ProtoBuf.ProtoWriter dest) {
+            if (((object)instance).GetType() != typeof(EnhanceEquipmentRequest)) {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(EnhanceEquipmentRequest), ((object)instance).GetType());
             }
             int equipment_id = instance.equipment_id;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -304,13 +304,13 @@ namespace ProtoBuf {
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
         }
 
-        private static global::EnhanceEquipmentRequest Read(global::EnhanceEquipmentRequest instance, global::ProtoBuf.ProtoReader source) {
+        private static EnhanceEquipmentRequest Read(EnhanceEquipmentRequest instance, global::ProtoBuf.ProtoReader source) {
             int num;
             while ((num = source.ReadFieldHeader()) > 0) {
                 switch (num) {
                     case 1:
                         if(instance == null) {
-                            instance = new global::EnhanceEquipmentRequest();
+                            instance = new EnhanceEquipmentRequest();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         int equipment_id = source.ReadInt32();
@@ -318,7 +318,7 @@ namespace ProtoBuf {
                         break;
                     default:
                         if(instance == null) {
-                            instance = new global::EnhanceEquipmentRequest();
+                            instance = new EnhanceEquipmentRequest();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
@@ -326,7 +326,7 @@ namespace ProtoBuf {
                 }
             }
             if(instance == null) {
-                instance = new global::EnhanceEquipmentRequest();
+                instance = new EnhanceEquipmentRequest();
                 global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             return instance;
@@ -336,9 +336,9 @@ namespace ProtoBuf {
         /// All three fields are always written, including zeros. A reader merging into an existing
         /// object therefore gets every value overwritten.
         /// </summary>
-        private static void Write(global::EnhanceEquipmentResponse instance, global::ProtoBuf.ProtoWriter dest) {
-            if (((object)instance).GetType() != typeof(global::EnhanceEquipmentResponse)) {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::EnhanceEquipmentResponse), ((object)instance).GetType());
+        private static void Write(EnhanceEquipmentResponse instance, global::ProtoBuf.ProtoWriter dest) {
+            if (((object)instance).GetType() != typeof(EnhanceEquipmentResponse)) {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(EnhanceEquipmentResponse), ((object)instance).GetType());
             }
             int equipment_type = instance.equipment_type;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -356,13 +356,13 @@ namespace ProtoBuf {
         /// Reads the three enhancement fields independently. On a reused instance, a missing one
         /// keeps its earlier value.
         /// </summary>
-        private static global::EnhanceEquipmentResponse Read(global::EnhanceEquipmentResponse instance, global::ProtoBuf.ProtoReader source) {
+        private static EnhanceEquipmentResponse Read(EnhanceEquipmentResponse instance, global::ProtoBuf.ProtoReader source) {
             int num;
             while ((num = source.ReadFieldHeader()) > 0) {
                 switch (num) {
                     case 1:
                         if(instance == null) {
-                            instance = new global::EnhanceEquipmentResponse();
+                            instance = new EnhanceEquipmentResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         int equipment_type = source.ReadInt32();
@@ -370,7 +370,7 @@ namespace ProtoBuf {
                         break;
                     case 2:
                         if(instance == null) {
-                            instance = new global::EnhanceEquipmentResponse();
+                            instance = new EnhanceEquipmentResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         int enhanced_level = source.ReadInt32();
@@ -378,7 +378,7 @@ namespace ProtoBuf {
                         break;
                     case 3:
                         if(instance == null) {
-                            instance = new global::EnhanceEquipmentResponse();
+                            instance = new EnhanceEquipmentResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         int enhanced_progress = source.ReadInt32();
@@ -386,7 +386,7 @@ namespace ProtoBuf {
                         break;
                     default:
                         if(instance == null) {
-                            instance = new global::EnhanceEquipmentResponse();
+                            instance = new EnhanceEquipmentResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
@@ -394,7 +394,7 @@ namespace ProtoBuf {
                 }
             }
             if(instance == null) {
-                instance = new global::EnhanceEquipmentResponse();
+                instance = new EnhanceEquipmentResponse();
                 global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             return instance;
@@ -403,9 +403,9 @@ namespace ProtoBuf {
         /// <summary>
         /// player_id is always written, including 0.
         /// </summary>
-        private static void Write(global::EnterGameRequest instance, global::ProtoBuf.ProtoWriter dest) {
-            if (((object)instance).GetType() != typeof(global::EnterGameRequest)) {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::EnterGameRequest), ((object)instance).GetType());
+        private static void Write(EnterGameRequest instance, global::ProtoBuf.ProtoWriter dest) {
+            if (((object)instance).GetType() != typeof(EnterGameRequest)) {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(EnterGameRequest), ((object)instance).GetType());
             }
             int player_id = instance.player_id;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -413,13 +413,13 @@ namespace ProtoBuf {
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
         }
 
-        private static global::EnterGameRequest Read(global::EnterGameRequest instance, global::ProtoBuf.ProtoReader source) {
+        private static EnterGameRequest Read(EnterGameRequest instance, global::ProtoBuf.ProtoReader source) {
             int num;
             while ((num = source.ReadFieldHeader()) > 0) {
                 switch (num) {
                     case 1:
                         if(instance == null) {
-                            instance = new global::EnterGameRequest();
+                            instance = new EnterGameRequest();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         int player_id = source.ReadInt32();
@@ -427,7 +427,7 @@ namespace ProtoBuf {
                         break;
                     default:
                         if(instance == null) {
-                            instance = new global::EnterGameRequest();
+                            instance = new EnterGameRequest();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
@@ -435,7 +435,7 @@ namespace ProtoBuf {
                 }
             }
             if(instance == null) {
-                instance = new global::EnterGameRequest();
+                instance = new EnterGameRequest();
                 global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             return instance;
@@ -445,20 +445,20 @@ namespace ProtoBuf {
         /// result is required on the wire and always written. open_time is optional and written
         /// only when it is not 0.
         /// </summary>
-        private static void Write(global::EnterGameResponse instance, global::ProtoBuf.ProtoWriter dest) {
-            if (((object)instance).GetType() != typeof(global::EnterGameResponse)) {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::EnterGameResponse), ((object)instance).GetType());
+        private static void Write(EnterGameResponse instance, global::ProtoBuf.ProtoWriter dest) {
+            if (((object)instance).GetType() != typeof(EnterGameResponse)) {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(EnterGameResponse), ((object)instance).GetType());
             }
-            global::EnterGameResponse.Result result = instance.result;
+            EnterGameResponse.Result result = instance.result;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // The enum is mapped to explicit wire numbers: Success becomes 1 and Failure becomes
             // 2. The wire value is therefore independent of the enum's numeric values in C#. Any
             // other value throws, and by then the field header has already been written to dest.
             switch (result) {
-                case global::EnterGameResponse.Result.Success:
+                case EnterGameResponse.Result.Success:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::EnterGameResponse.Result.Failure:
+                case EnterGameResponse.Result.Failure:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 default:
@@ -478,38 +478,38 @@ namespace ProtoBuf {
         /// Reads EnterGameResponse. The nested switch applies the same number-to-enum mapping as
         /// the standalone Read for Result.
         /// </summary>
-        private static global::EnterGameResponse Read(global::EnterGameResponse instance, global::ProtoBuf.ProtoReader source) {
+        private static EnterGameResponse Read(EnterGameResponse instance, global::ProtoBuf.ProtoReader source) {
             int num;
             while ((num = source.ReadFieldHeader()) > 0) {
                 switch (num) {
                     case 1:
                         if(instance == null) {
-                            instance = new global::EnterGameResponse();
+                            instance = new EnterGameResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         int num1 = source.ReadInt32();
-                        global::EnterGameResponse.Result result;
+                        EnterGameResponse.Result result;
                         // Only 1 and 2 are accepted. Any other number fails the whole read,
                         // whereas unknown field numbers are kept as extension data. The assignment
                         // after ThrowEnumException exists only to satisfy the definite-assignment
                         // rule for result.
                         switch (num1) {
                             case 1:
-                                result = global::EnterGameResponse.Result.Success;
+                                result = EnterGameResponse.Result.Success;
                                 break;
                             case 2:
-                                result = global::EnterGameResponse.Result.Failure;
+                                result = EnterGameResponse.Result.Failure;
                                 break;
                             default:
-                                source.ThrowEnumException(typeof(global::EnterGameResponse.Result), num1);
-                                result = default(global::EnterGameResponse.Result);
+                                source.ThrowEnumException(typeof(EnterGameResponse.Result), num1);
+                                result = default(EnterGameResponse.Result);
                                 break;
                         }
                         instance.result = result;
                         break;
                     case 2:
                         if(instance == null) {
-                            instance = new global::EnterGameResponse();
+                            instance = new EnterGameResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         int open_time = source.ReadInt32();
@@ -517,7 +517,7 @@ namespace ProtoBuf {
                         break;
                     default:
                         if(instance == null) {
-                            instance = new global::EnterGameResponse();
+                            instance = new EnterGameResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
@@ -525,7 +525,7 @@ namespace ProtoBuf {
                 }
             }
             if(instance == null) {
-                instance = new global::EnterGameResponse();
+                instance = new EnterGameResponse();
                 global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             return instance;
@@ -535,13 +535,13 @@ namespace ProtoBuf {
         /// Writes the enum on its own as field 1, using the same 1/2 mapping as inside
         /// EnterGameResponse.
         /// </summary>
-        private static void Write(global::EnterGameResponse.Result obj, global::ProtoBuf.ProtoWriter dest) {
+        private static void Write(EnterGameResponse.Result obj, global::ProtoBuf.ProtoWriter dest) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (obj) {
-                case global::EnterGameResponse.Result.Success:
+                case EnterGameResponse.Result.Success:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::EnterGameResponse.Result.Failure:
+                case EnterGameResponse.Result.Failure:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 default:
@@ -555,19 +555,19 @@ namespace ProtoBuf {
         /// a bare value with no field header, which means the header must already have been
         /// consumed.
         /// </summary>
-        private static global::EnterGameResponse.Result Read(global::EnterGameResponse.Result obj, global::ProtoBuf.ProtoReader source) {
+        private static EnterGameResponse.Result Read(EnterGameResponse.Result obj, global::ProtoBuf.ProtoReader source) {
             int num = source.ReadInt32();
-            global::EnterGameResponse.Result result;
+            EnterGameResponse.Result result;
             switch (num) {
                 case 1:
-                    result = global::EnterGameResponse.Result.Success;
+                    result = EnterGameResponse.Result.Success;
                     break;
                 case 2:
-                    result = global::EnterGameResponse.Result.Failure;
+                    result = EnterGameResponse.Result.Failure;
                     break;
                 default:
-                    source.ThrowEnumException(typeof(global::EnterGameResponse.Result), num);
-                    result = default(global::EnterGameResponse.Result);
+                    source.ThrowEnumException(typeof(EnterGameResponse.Result), num);
+                    result = default(EnterGameResponse.Result);
                     break;
             }
             return result;
@@ -577,14 +577,14 @@ namespace ProtoBuf {
         /// scene_id and load_player_count are always written. position, scene_type and respawn_id
         /// are omitted when null or 0.
         /// </summary>
-        private static void Write(global::EnterSceneRequest instance, global::ProtoBuf.ProtoWriter dest) {
-            if (((object)instance).GetType() != typeof(global::EnterSceneRequest)) {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::EnterSceneRequest), ((object)instance).GetType());
+        private static void Write(EnterSceneRequest instance, global::ProtoBuf.ProtoWriter dest) {
+            if (((object)instance).GetType() != typeof(EnterSceneRequest)) {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(EnterSceneRequest), ((object)instance).GetType());
             }
             int scene_id = instance.scene_id;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(scene_id, dest);
-            global::PositionDto position = instance.position;
+            PositionDto position = instance.position;
             if (position != null) {
                 // position is optional and is left out entirely when null.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
@@ -611,13 +611,13 @@ namespace ProtoBuf {
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
         }
 
-        private static global::EnterSceneRequest Read(global::EnterSceneRequest instance, global::ProtoBuf.ProtoReader source) {
+        private static EnterSceneRequest Read(EnterSceneRequest instance, global::ProtoBuf.ProtoReader source) {
             int num;
             while ((num = source.ReadFieldHeader()) > 0) {
                 switch (num) {
                     case 1:
                         if(instance == null) {
-                            instance = new global::EnterSceneRequest();
+                            instance = new EnterSceneRequest();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         int scene_id = source.ReadInt32();
@@ -625,23 +625,23 @@ namespace ProtoBuf {
                         break;
                     case 2:
                         if(instance == null) {
-                            instance = new global::EnterSceneRequest();
+                            instance = new EnterSceneRequest();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        global::PositionDto position = instance.position;
+                        PositionDto position = instance.position;
                         global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // This merges into the position already on the request. A null result
                         // leaves it unchanged.
-                        global::PositionDto position1 = global::ProtoBuf.MessageSerializer.Read(position, source);
+                        PositionDto position1 = global::ProtoBuf.MessageSerializer.Read(position, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, source);
-                        global::PositionDto position2 = position1;
+                        PositionDto position2 = position1;
                         if (position2 != null) {
                             instance.position = position2;
                         }
                         break;
                     case 3:
                         if(instance == null) {
-                            instance = new global::EnterSceneRequest();
+                            instance = new EnterSceneRequest();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         int load_player_count = source.ReadInt32();
@@ -649,7 +649,7 @@ namespace ProtoBuf {
                         break;
                     case 4:
                         if(instance == null) {
-                            instance = new global::EnterSceneRequest();
+                            instance = new EnterSceneRequest();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         int scene_type = source.ReadInt32();
@@ -657,7 +657,7 @@ namespace ProtoBuf {
                         break;
                     case 5:
                         if(instance == null) {
-                            instance = new global::EnterSceneRequest();
+                            instance = new EnterSceneRequest();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         int respawn_id = source.ReadInt32();
@@ -665,7 +665,7 @@ namespace ProtoBuf {
                         break;
                     default:
                         if(instance == null) {
-                            instance = new global::EnterSceneRequest();
+                            instance = new EnterSceneRequest();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
@@ -673,24 +673,24 @@ namespace ProtoBuf {
                 }
             }
             if(instance == null) {
-                instance = new global::EnterSceneRequest();
+                instance = new EnterSceneRequest();
                 global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             return instance;
         }
 
-        private static void Write(global::EnterSceneResponse instance, global::ProtoBuf.ProtoWriter dest) {
-            if (((object)instance).GetType() != typeof(global::EnterSceneResponse)) {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::EnterSceneResponse), ((object)instance).GetType());
+        private static void Write(EnterSceneResponse instance, global::ProtoBuf.ProtoWriter dest) {
+            if (((object)instance).GetType() != typeof(EnterSceneResponse)) {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(EnterSceneResponse), ((object)instance).GetType());
             }
-            global::System.Collections.Generic.List<global::OtherPlayerDto> player = instance.player;
+            global::System.Collections.Generic.List<OtherPlayerDto> player = instance.player;
             // Each element gets its own field 1 header, one length-delimited record per element
             // rather than a packed block. A null list and an empty list both write nothing, so a
             // reader cannot tell them apart.
             if(player != null) {
-                using (global::System.Collections.Generic.List<global::OtherPlayerDto>.Enumerator enumerator = player.GetEnumerator()) {
+                using (global::System.Collections.Generic.List<OtherPlayerDto>.Enumerator enumerator = player.GetEnumerator()) {
                     while (enumerator.MoveNext()) {
-                        global::OtherPlayerDto current = enumerator.Current;
+                        OtherPlayerDto current = enumerator.Current;
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
                         global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoWriter.StartSubItem(current, dest);
                         global::ProtoBuf.MessageSerializer.Write(current, dest);
@@ -699,11 +699,11 @@ namespace ProtoBuf {
                 }
             }
             // Same per-element layout as player, under field 2.
-            global::System.Collections.Generic.List<global::LightMonsterDto> light_monster = instance.light_monster;
+            global::System.Collections.Generic.List<LightMonsterDto> light_monster = instance.light_monster;
             if(light_monster != null) {
-                using (global::System.Collections.Generic.List<global::LightMonsterDto>.Enumerator enumerator1 = light_monster.GetEnumerator()) {
+                using (global::System.Collections.Generic.List<LightMonsterDto>.Enumerator enumerator1 = light_monster.GetEnumerator()) {
                     while (enumerator1.MoveNext()) {
-                        global::LightMonsterDto current1 = enumerator1.Current;
+                        LightMonsterDto current1 = enumerator1.Current;
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
                         global::ProtoBuf.SubItemToken subItemToken1 = global::ProtoBuf.ProtoWriter.StartSubItem(current1, dest);
                         global::ProtoBuf.MessageSerializer.Write(current1, dest);
@@ -712,11 +712,11 @@ namespace ProtoBuf {
                 }
             }
             // Same per-element layout, under field 3.
-            global::System.Collections.Generic.List<global::RareMonsterDto> rare_monster = instance.rare_monster;
+            global::System.Collections.Generic.List<RareMonsterDto> rare_monster = instance.rare_monster;
             if(rare_monster != null) {
-                using (global::System.Collections.Generic.List<global::RareMonsterDto>.Enumerator enumerator2 = rare_monster.GetEnumerator()) {
+                using (global::System.Collections.Generic.List<RareMonsterDto>.Enumerator enumerator2 = rare_monster.GetEnumerator()) {
                     while (enumerator2.MoveNext()) {
-                        global::RareMonsterDto current2 = enumerator2.Current;
+                        RareMonsterDto current2 = enumerator2.Current;
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
                         global::ProtoBuf.SubItemToken subItemToken2 = global::ProtoBuf.ProtoWriter.StartSubItem(current2, dest);
                         global::ProtoBuf.MessageSerializer.Write(current2, dest);
@@ -730,11 +730,11 @@ namespace ProtoBuf {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(isUnlocked, dest);
             }
-            global::System.Collections.Generic.List<global::NpcDto> npc = instance.npc;
+            global::System.Collections.Generic.List<NpcDto> npc = instance.npc;
             if(npc != null) {
-                using (global::System.Collections.Generic.List<global::NpcDto>.Enumerator enumerator3 = npc.GetEnumerator()) {
+                using (global::System.Collections.Generic.List<NpcDto>.Enumerator enumerator3 = npc.GetEnumerator()) {
                     while (enumerator3.MoveNext()) {
-                        global::NpcDto current3 = enumerator3.Current;
+                        NpcDto current3 = enumerator3.Current;
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
                         global::ProtoBuf.SubItemToken subItemToken3 = global::ProtoBuf.ProtoWriter.StartSubItem(current3, dest);
                         global::ProtoBuf.MessageSerializer.Write(current3, dest);
@@ -744,11 +744,11 @@ namespace ProtoBuf {
             }
             // lucky_trip_monster reuses LightMonsterDto under its own field number 6. A reader
             // keeps it apart from light_monster purely by field number.
-            global::System.Collections.Generic.List<global::LightMonsterDto> lucky_trip_monster = instance.lucky_trip_monster;
+            global::System.Collections.Generic.List<LightMonsterDto> lucky_trip_monster = instance.lucky_trip_monster;
             if(lucky_trip_monster != null) {
-                using (global::System.Collections.Generic.List<global::LightMonsterDto>.Enumerator enumerator4 = lucky_trip_monster.GetEnumerator()) {
+                using (global::System.Collections.Generic.List<LightMonsterDto>.Enumerator enumerator4 = lucky_trip_monster.GetEnumerator()) {
                     while (enumerator4.MoveNext()) {
-                        global::LightMonsterDto current4 = enumerator4.Current;
+                        LightMonsterDto current4 = enumerator4.Current;
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
                         global::ProtoBuf.SubItemToken subItemToken4 = global::ProtoBuf.ProtoWriter.StartSubItem(current4, dest);
                         global::ProtoBuf.MessageSerializer.Write(current4, dest);
@@ -757,11 +757,11 @@ namespace ProtoBuf {
                 }
             }
             // Same per-element layout, under field 7.
-            global::System.Collections.Generic.List<global::RareMonsterCountDto> monster_count = instance.monster_count;
+            global::System.Collections.Generic.List<RareMonsterCountDto> monster_count = instance.monster_count;
             if(monster_count != null) {
-                using (global::System.Collections.Generic.List<global::RareMonsterCountDto>.Enumerator enumerator5 = monster_count.GetEnumerator()) {
+                using (global::System.Collections.Generic.List<RareMonsterCountDto>.Enumerator enumerator5 = monster_count.GetEnumerator()) {
                     while (enumerator5.MoveNext()) {
-                        global::RareMonsterCountDto current5 = enumerator5.Current;
+                        RareMonsterCountDto current5 = enumerator5.Current;
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
                         global::ProtoBuf.SubItemToken subItemToken5 = global::ProtoBuf.ProtoWriter.StartSubItem(current5, dest);
                         global::ProtoBuf.MessageSerializer.Write(current5, dest);
@@ -784,21 +784,21 @@ namespace ProtoBuf {
         /// Reads EnterSceneResponse. Repeated fields 1, 2, 3, 5, 6 and 7 each use the same loop:
         /// read one sub-record, then continue while the next header repeats the same field number.
         /// </summary>
-        private static global::EnterSceneResponse Read(global::EnterSceneResponse instance, global::ProtoBuf.ProtoReader source) {
+        private static EnterSceneResponse Read(EnterSceneResponse instance, global::ProtoBuf.ProtoReader source) {
             int num;
             while ((num = source.ReadFieldHeader()) > 0) {
                 switch (num) {
                     case 1:
                         if(instance == null) {
-                            instance = new global::EnterSceneResponse();
+                            instance = new EnterSceneResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         // Reading starts from the list already on the instance. Reading into a
                         // reused object therefore appends to the existing entries instead of
                         // replacing them.
-                        global::System.Collections.Generic.List<global::OtherPlayerDto> player = instance.player;
+                        global::System.Collections.Generic.List<OtherPlayerDto> player = instance.player;
                         if(player == null) {
-                            player = new global::System.Collections.Generic.List<global::OtherPlayerDto>();
+                            player = new global::System.Collections.Generic.List<OtherPlayerDto>();
                         }
                         // This handles a repeated field. After the first element, the loop
                         // continues only while the next header carries the same field number.
@@ -807,11 +807,11 @@ namespace ProtoBuf {
                         // separated by other fields come back through case 1 on a later pass.
                         int fieldNumber = source.FieldNumber;
                         do {
-                            global::System.Collections.Generic.List<global::OtherPlayerDto> players = player;
+                            global::System.Collections.Generic.List<OtherPlayerDto> players = player;
                             global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             // Each element is read with null, so every entry is a new object and
                             // never a merge into an earlier element.
-                            global::OtherPlayerDto otherPlayerDto = global::ProtoBuf.MessageSerializer.Read((global::OtherPlayerDto)null, source);
+                            OtherPlayerDto otherPlayerDto = global::ProtoBuf.MessageSerializer.Read((OtherPlayerDto)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, source);
                             players.Add(otherPlayerDto);
                         }
@@ -819,19 +819,19 @@ namespace ProtoBuf {
                         break;
                     case 2:
                         if(instance == null) {
-                            instance = new global::EnterSceneResponse();
+                            instance = new EnterSceneResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        global::System.Collections.Generic.List<global::LightMonsterDto> light_monster = instance.light_monster;
+                        global::System.Collections.Generic.List<LightMonsterDto> light_monster = instance.light_monster;
                         if(light_monster == null) {
-                            light_monster = new global::System.Collections.Generic.List<global::LightMonsterDto>();
+                            light_monster = new global::System.Collections.Generic.List<LightMonsterDto>();
                         }
                         // The same repeated-field loop as case 1, for field 2.
                         int num1 = source.FieldNumber;
                         do {
-                            global::System.Collections.Generic.List<global::LightMonsterDto> lightMonsterDtos = light_monster;
+                            global::System.Collections.Generic.List<LightMonsterDto> lightMonsterDtos = light_monster;
                             global::ProtoBuf.SubItemToken subItemToken1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            global::LightMonsterDto lightMonsterDto = global::ProtoBuf.MessageSerializer.Read((global::LightMonsterDto)null, source);
+                            LightMonsterDto lightMonsterDto = global::ProtoBuf.MessageSerializer.Read((LightMonsterDto)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(subItemToken1, source);
                             lightMonsterDtos.Add(lightMonsterDto);
                         }
@@ -839,19 +839,19 @@ namespace ProtoBuf {
                         break;
                     case 3:
                         if(instance == null) {
-                            instance = new global::EnterSceneResponse();
+                            instance = new EnterSceneResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        global::System.Collections.Generic.List<global::RareMonsterDto> rare_monster = instance.rare_monster;
+                        global::System.Collections.Generic.List<RareMonsterDto> rare_monster = instance.rare_monster;
                         if(rare_monster == null) {
-                            rare_monster = new global::System.Collections.Generic.List<global::RareMonsterDto>();
+                            rare_monster = new global::System.Collections.Generic.List<RareMonsterDto>();
                         }
                         // The same repeated-field loop as case 1, for field 3.
                         int num2 = source.FieldNumber;
                         do {
-                            global::System.Collections.Generic.List<global::RareMonsterDto> rareMonsterDtos = rare_monster;
+                            global::System.Collections.Generic.List<RareMonsterDto> rareMonsterDtos = rare_monster;
                             global::ProtoBuf.SubItemToken subItemToken2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            global::RareMonsterDto rareMonsterDto = global::ProtoBuf.MessageSerializer.Read((global::RareMonsterDto)null, source);
+                            RareMonsterDto rareMonsterDto = global::ProtoBuf.MessageSerializer.Read((RareMonsterDto)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(subItemToken2, source);
                             rareMonsterDtos.Add(rareMonsterDto);
                         }
@@ -859,7 +859,7 @@ namespace ProtoBuf {
                         break;
                     case 4:
                         if(instance == null) {
-                            instance = new global::EnterSceneResponse();
+                            instance = new EnterSceneResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         // An explicit false on the wire overwrites a true already on a reused
@@ -869,19 +869,19 @@ namespace ProtoBuf {
                         break;
                     case 5:
                         if(instance == null) {
-                            instance = new global::EnterSceneResponse();
+                            instance = new EnterSceneResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        global::System.Collections.Generic.List<global::NpcDto> npc = instance.npc;
+                        global::System.Collections.Generic.List<NpcDto> npc = instance.npc;
                         if(npc == null) {
-                            npc = new global::System.Collections.Generic.List<global::NpcDto>();
+                            npc = new global::System.Collections.Generic.List<NpcDto>();
                         }
                         // The same repeated-field loop as case 1, for field 5.
                         int fieldNumber1 = source.FieldNumber;
                         do {
-                            global::System.Collections.Generic.List<global::NpcDto> npcDtos = npc;
+                            global::System.Collections.Generic.List<NpcDto> npcDtos = npc;
                             global::ProtoBuf.SubItemToken subItemToken3 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            global::NpcDto npcDto = global::ProtoBuf.MessageSerializer.Read((global::NpcDto)null, source);
+                            NpcDto npcDto = global::ProtoBuf.MessageSerializer.Read((NpcDto)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(subItemToken3, source);
                             npcDtos.Add(npcDto);
                         }
@@ -889,20 +889,20 @@ namespace ProtoBuf {
                         break;
                     case 6:
                         if(instance == null) {
-                            instance = new global::EnterSceneResponse();
+                            instance = new EnterSceneResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        global::System.Collections.Generic.List<global::LightMonsterDto> lucky_trip_monster = instance.lucky_trip_monster;
+                        global::System.Collections.Generic.List<LightMonsterDto> lucky_trip_monster = instance.lucky_trip_monster;
                         if(lucky_trip_monster == null) {
-                            lucky_trip_monster = new global::System.Collections.Generic.List<global::LightMonsterDto>();
+                            lucky_trip_monster = new global::System.Collections.Generic.List<LightMonsterDto>();
                         }
                         // Field 6 is read with the LightMonsterDto reader but goes to
                         // lucky_trip_monster, kept apart from light_monster by field number alone.
                         int num3 = source.FieldNumber;
                         do {
-                            global::System.Collections.Generic.List<global::LightMonsterDto> lightMonsterDtos1 = lucky_trip_monster;
+                            global::System.Collections.Generic.List<LightMonsterDto> lightMonsterDtos1 = lucky_trip_monster;
                             global::ProtoBuf.SubItemToken subItemToken4 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            global::LightMonsterDto lightMonsterDto1 = global::ProtoBuf.MessageSerializer.Read((global::LightMonsterDto)null, source);
+                            LightMonsterDto lightMonsterDto1 = global::ProtoBuf.MessageSerializer.Read((LightMonsterDto)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(subItemToken4, source);
                             lightMonsterDtos1.Add(lightMonsterDto1);
                         }
@@ -910,19 +910,19 @@ namespace ProtoBuf {
                         break;
                     case 7:
                         if(instance == null) {
-                            instance = new global::EnterSceneResponse();
+                            instance = new EnterSceneResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        global::System.Collections.Generic.List<global::RareMonsterCountDto> monster_count = instance.monster_count;
+                        global::System.Collections.Generic.List<RareMonsterCountDto> monster_count = instance.monster_count;
                         if(monster_count == null) {
-                            monster_count = new global::System.Collections.Generic.List<global::RareMonsterCountDto>();
+                            monster_count = new global::System.Collections.Generic.List<RareMonsterCountDto>();
                         }
                         // The same repeated-field loop as case 1, for field 7.
                         int fieldNumber2 = source.FieldNumber;
                         do {
-                            global::System.Collections.Generic.List<global::RareMonsterCountDto> rareMonsterCountDtos = monster_count;
+                            global::System.Collections.Generic.List<RareMonsterCountDto> rareMonsterCountDtos = monster_count;
                             global::ProtoBuf.SubItemToken subItemToken5 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            global::RareMonsterCountDto rareMonsterCountDto = global::ProtoBuf.MessageSerializer.Read((global::RareMonsterCountDto)null, source);
+                            RareMonsterCountDto rareMonsterCountDto = global::ProtoBuf.MessageSerializer.Read((RareMonsterCountDto)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(subItemToken5, source);
                             rareMonsterCountDtos.Add(rareMonsterCountDto);
                         }
@@ -930,7 +930,7 @@ namespace ProtoBuf {
                         break;
                     case 8:
                         if(instance == null) {
-                            instance = new global::EnterSceneResponse();
+                            instance = new EnterSceneResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         // Set only when field 8 is present. The writer sends it only when true, so
@@ -940,7 +940,7 @@ namespace ProtoBuf {
                         break;
                     default:
                         if(instance == null) {
-                            instance = new global::EnterSceneResponse();
+                            instance = new EnterSceneResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
@@ -948,7 +948,7 @@ namespace ProtoBuf {
                 }
             }
             if(instance == null) {
-                instance = new global::EnterSceneResponse();
+                instance = new EnterSceneResponse();
                 global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             return instance;
@@ -957,9 +957,9 @@ namespace ProtoBuf {
         /// <summary>
         /// auxiliary_id is always written, including 0.
         /// </summary>
-        private static void Write(global::EquipAuxiliaryPetRequest instance, global::ProtoBuf.ProtoWriter dest) {
-            if (((object)instance).GetType() != typeof(global::EquipAuxiliaryPetRequest)) {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::EquipAuxiliaryPetRequest), ((object)instance).GetType());
+        private static void Write(EquipAuxiliaryPetRequest instance, global::ProtoBuf.ProtoWriter dest) {
+            if (((object)instance).GetType() != typeof(EquipAuxiliaryPetRequest)) {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(EquipAuxiliaryPetRequest), ((object)instance).GetType());
             }
             int auxiliary_id = instance.auxiliary_id;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -970,13 +970,13 @@ namespace ProtoBuf {
         /// <summary>
         /// Reads EquipAuxiliaryPetRequest. Any field other than 1 is kept as extension data.
         /// </summary>
-        private static global::EquipAuxiliaryPetRequest Read(global::EquipAuxiliaryPetRequest instance, global::ProtoBuf.ProtoReader source) {
+        private static EquipAuxiliaryPetRequest Read(EquipAuxiliaryPetRequest instance, global::ProtoBuf.ProtoReader source) {
             int num;
             while ((num = source.ReadFieldHeader()) > 0) {
                 switch (num) {
                     case 1:
                         if(instance == null) {
-                            instance = new global::EquipAuxiliaryPetRequest();
+                            instance = new EquipAuxiliaryPetRequest();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         int auxiliary_id = source.ReadInt32();
@@ -984,7 +984,7 @@ namespace ProtoBuf {
                         break;
                     default:
                         if(instance == null) {
-                            instance = new global::EquipAuxiliaryPetRequest();
+                            instance = new EquipAuxiliaryPetRequest();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
@@ -992,7 +992,7 @@ namespace ProtoBuf {
                 }
             }
             if(instance == null) {
-                instance = new global::EquipAuxiliaryPetRequest();
+                instance = new EquipAuxiliaryPetRequest();
                 global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             return instance;

@@ -15,16 +15,16 @@ namespace ProtoBuf
             if (((object) a).GetType() != typeof (VirtualBattlePlayerPrepareStateDto))
                 ThrowUnexpectedSubtype(typeof (VirtualBattlePlayerPrepareStateDto), ((object) a).GetType());
             int num1 = a.player_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt32(num1, b);
             bool flag = a.prepare_state;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
             ProtoWriter.WriteBoolean(flag, b);
             int num2 = a.left_time;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
             ProtoWriter.WriteInt32(num2, b);
             bool flag2 = a.open_function;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
             ProtoWriter.WriteBoolean(flag2, b);
             ProtoWriter.AppendExtensionData(a, b);
         }

@@ -21,13 +21,13 @@ namespace ProtoBuf
             // Scalars are written unconditionally, so zero and false still appear on the wire. The
             // field number and wire type here must match case 1 in the Read below, and they must
             // match the peer's schema.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // WriteInt32 emits a plain varint, not a zigzag encoding. A value of 1 takes one byte
             // and 300 takes two (AC 02). Any negative value is sign-extended to 64 bits and always
             // takes ten bytes.
             ProtoWriter.WriteInt32(num, writer);
             int num2 = equipAuxiliaryPetResponse.auxiliary_cfg;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
             // Unknown fields captured during Read are written after the known fields. A message
             // from a newer schema therefore keeps those fields through a read-then-write round
@@ -103,7 +103,7 @@ namespace ProtoBuf
             if ((object)equipEquipmentRequest.GetType() != (object)typeof(EquipEquipmentRequest))
                 ThrowUnexpectedSubtype(typeof(EquipEquipmentRequest), equipEquipmentRequest.GetType());
             int num = equipEquipmentRequest.equipment_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
             ProtoWriter.AppendExtensionData((IExtensible)equipEquipmentRequest, writer);
         }
@@ -193,10 +193,10 @@ namespace ProtoBuf
             if ((object)equipFashionRequest.GetType() != (object)typeof(EquipFashionRequest))
                 ThrowUnexpectedSubtype(typeof(EquipFashionRequest), equipFashionRequest.GetType());
             int num = equipFashionRequest.fashion_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
             bool flag = equipFashionRequest.equip;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             // WriteBoolean writes a one-byte varint, 1 for true and 0 for false.
             ProtoWriter.WriteBoolean(flag, writer);
             ProtoWriter.AppendExtensionData((IExtensible)equipFashionRequest, writer);
@@ -256,7 +256,7 @@ namespace ProtoBuf
             if ((object)equipFashionResponse.GetType() != (object)typeof(EquipFashionResponse))
                 ThrowUnexpectedSubtype(typeof(EquipFashionResponse), equipFashionResponse.GetType());
             int num = equipFashionResponse.fashion_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
             ProtoWriter.AppendExtensionData((IExtensible)equipFashionResponse, writer);
         }
@@ -305,13 +305,13 @@ namespace ProtoBuf
             if ((object)equipGemRequest.GetType() != (object)typeof(EquipGemRequest))
                 ThrowUnexpectedSubtype(typeof(EquipGemRequest), equipGemRequest.GetType());
             int num1 = equipGemRequest.gem_cfgId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num1, writer);
             int num2 = equipGemRequest.equipment_id;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
             int num3 = equipGemRequest.slot;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num3, writer);
             ProtoWriter.AppendExtensionData((IExtensible)equipGemRequest, writer);
         }
@@ -419,17 +419,17 @@ namespace ProtoBuf
             if ((object)equipmentDto.GetType() != (object)typeof(EquipmentDto))
                 ThrowUnexpectedSubtype(typeof(EquipmentDto), equipmentDto.GetType());
             int num1 = equipmentDto.id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num1, writer);
             // equipped is always written, so false costs two bytes (10 00).
             bool flag = equipmentDto.equipped;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(flag, writer);
             int num2 = equipmentDto.config_id;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
             int num3 = equipmentDto.type;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num3, writer);
             List<RefinedPropertyDto> refinedPropertyDtoList1 = equipmentDto.saved_refined_property;
             // A null list writes nothing, which is the same output as an empty list. After a round
@@ -471,7 +471,7 @@ namespace ProtoBuf
                     // Ints are written unpacked, with one header per element. The header byte is
                     // (9 << 3) | 0 = 72 (0x48). For example, the list [3, 5] becomes the four
                     // bytes 48 03 48 05.
-                    ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(num4, writer);
                 }
             }
@@ -482,7 +482,7 @@ namespace ProtoBuf
                 {
                     // Same unpacked layout with header byte (10 << 3) | 0 = 80 (0x50). The list
                     // [7] becomes 50 07.
-                    ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(num4, writer);
                 }
             }
@@ -627,7 +627,7 @@ namespace ProtoBuf
                         // HasSubValue stays true until the declared length of the packed block is
                         // used up. Zero-length data adds no elements, and EndSubItem then checks
                         // that the position landed exactly on the block's end.
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader))
                             intList1.Add(reader.ReadInt32());
                         ProtoReader.EndSubItem(token1, reader);
                         break;
@@ -654,7 +654,7 @@ namespace ProtoBuf
                             break;
                         }
                         SubItemToken token2 = ProtoReader.StartSubItem(reader);
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader))
                             intList2.Add(reader.ReadInt32());
                         ProtoReader.EndSubItem(token2, reader);
                         break;
@@ -685,7 +685,7 @@ namespace ProtoBuf
             if ((object)equipmentRisingStarRequest.GetType() != (object)typeof(EquipmentRisingStarRequest))
                 ThrowUnexpectedSubtype(typeof(EquipmentRisingStarRequest), equipmentRisingStarRequest.GetType());
             int num = equipmentRisingStarRequest.equipment_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
             ProtoWriter.AppendExtensionData((IExtensible)equipmentRisingStarRequest, writer);
         }
@@ -733,10 +733,10 @@ namespace ProtoBuf
             if ((object)equipmentRisingStarResponse.GetType() != (object)typeof(EquipmentRisingStarResponse))
                 ThrowUnexpectedSubtype(typeof(EquipmentRisingStarResponse), equipmentRisingStarResponse.GetType());
             int num1 = equipmentRisingStarResponse.equipment_type;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num1, writer);
             int num2 = equipmentRisingStarResponse.star;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
             ProtoWriter.AppendExtensionData((IExtensible)equipmentRisingStarResponse, writer);
         }
@@ -795,16 +795,16 @@ namespace ProtoBuf
             if ((object)equipmentSlotInfoDto.GetType() != (object)typeof(EquipmentSlotInfoDto))
                 ThrowUnexpectedSubtype(typeof(EquipmentSlotInfoDto), equipmentSlotInfoDto.GetType());
             int num1 = equipmentSlotInfoDto.equipment_type;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num1, writer);
             int num2 = equipmentSlotInfoDto.enhance_level;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
             int num3 = equipmentSlotInfoDto.enhance_progress;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num3, writer);
             int num4 = equipmentSlotInfoDto.star;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num4, writer);
             ProtoWriter.AppendExtensionData((IExtensible)equipmentSlotInfoDto, writer);
         }
@@ -884,7 +884,7 @@ namespace ProtoBuf
         /// </summary>
         private static void Write(EquipmentStarEffectType equipmentStarEffectType,ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (equipmentStarEffectType)
             {
                 case EquipmentStarEffectType.EquipmentStarEffectType_None:
@@ -953,7 +953,7 @@ namespace ProtoBuf
         /// </summary>
         private static void Write(EquipmentType equipmentType, ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (equipmentType)
             {
                 case EquipmentType.EquipmentType_Weapon:
@@ -1015,10 +1015,10 @@ namespace ProtoBuf
             if ((object)equipMountRequest.GetType() != (object)typeof(EquipMountRequest))
                 ThrowUnexpectedSubtype(typeof(EquipMountRequest), equipMountRequest.GetType());
             int num = equipMountRequest.mount_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
             bool flag = equipMountRequest.is_equip;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(flag, writer);
             ProtoWriter.AppendExtensionData((IExtensible)equipMountRequest, writer);
         }
@@ -1081,10 +1081,10 @@ namespace ProtoBuf
             if ((object)equipMountResponse.GetType() != (object)typeof(EquipMountResponse))
                 ThrowUnexpectedSubtype(typeof(EquipMountResponse), equipMountResponse.GetType());
             int num1 = equipMountResponse.mount_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num1, writer);
             int num2 = equipMountResponse.mount_cfg_id;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
             ProtoWriter.AppendExtensionData((IExtensible)equipMountResponse, writer);
         }

@@ -11,7 +11,7 @@ using System.Collections.Generic;
             /// Fills the given instance if there is one, and otherwise creates one on the first
             /// field. Always returns a non-null instance, even for an empty message.
             /// </summary>
-            private static global::ExchangeItemRequest Read(global::ExchangeItemRequest instance, ProtoReader source)
+            private static ExchangeItemRequest Read(ExchangeItemRequest instance, ProtoReader source)
             {
                 int num;
                 // ReadFieldHeader returns 0 at the end of the message or of the enclosing
@@ -24,7 +24,7 @@ using System.Collections.Generic;
                         case 1:
                         if(instance == null)
                         {
-                            instance = new global::ExchangeItemRequest();
+                            instance = new ExchangeItemRequest();
                             // The new object is registered with the reader through NoteObject
                             // before any field is stored into it.
                             ProtoReader.NoteObject(instance, source);
@@ -34,7 +34,7 @@ using System.Collections.Generic;
                     default:
                         if(instance == null)
                         {
-                            instance = new global::ExchangeItemRequest();
+                            instance = new ExchangeItemRequest();
                             ProtoReader.NoteObject(instance, source);
                         }
                         // Unknown field numbers are kept as extension data instead of being
@@ -47,40 +47,40 @@ using System.Collections.Generic;
                 // here. Callers never receive null.
                 if(instance == null)
                 {
-                    instance = new global::ExchangeItemRequest();
+                    instance = new ExchangeItemRequest();
                     ProtoReader.NoteObject(instance, source);
                 }
                 return instance;
             }
             
             
-            private static void Write(global::ExchangeItemResponse instance, ProtoWriter dest)
+            private static void Write(ExchangeItemResponse instance, ProtoWriter dest)
             {
                 // Only the exact type is accepted. A subclass could carry members this writer does
                 // not know about, so it is rejected instead of being partially written.
-                if(instance.GetType() != typeof(global::ExchangeItemResponse))
+                if(instance.GetType() != typeof(ExchangeItemResponse))
                 {
-                    global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ExchangeItemResponse), instance.GetType());
+                    global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ExchangeItemResponse), instance.GetType());
                 }
-                global::ExchangeItemResponse.ExchangeItemResult value = (global::ExchangeItemResponse.ExchangeItemResult) instance.result;
+                ExchangeItemResponse.ExchangeItemResult value = (ExchangeItemResponse.ExchangeItemResult) instance.result;
                 // Field 1 is always written. Fields go out in ascending number order, with
                 // extension data last.
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 // The wire number is chosen per member here, not taken from the enum's underlying
                 // value. So renumbering or reordering the members does not change the encoding.
                 // This switch must stay in step with the reader switches for the same enum.
                 switch (value)
                 {
-                    case global::ExchangeItemResponse.ExchangeItemResult.C_EXCHANGE_OK:
+                    case ExchangeItemResponse.ExchangeItemResult.C_EXCHANGE_OK:
                         ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case global::ExchangeItemResponse.ExchangeItemResult.C_EXCHANGE_ERROR_ITEM_COUNT_NOT_ENOUGH:
+                    case ExchangeItemResponse.ExchangeItemResult.C_EXCHANGE_ERROR_ITEM_COUNT_NOT_ENOUGH:
                         ProtoWriter.WriteInt32(2, dest);
                         break;
-                    case global::ExchangeItemResponse.ExchangeItemResult.C_EXCHANGE_ERROR_OUT_MAX_COUNT_PER_DAY:
+                    case ExchangeItemResponse.ExchangeItemResult.C_EXCHANGE_ERROR_OUT_MAX_COUNT_PER_DAY:
                         ProtoWriter.WriteInt32(3, dest);
                         break;
-                    case global::ExchangeItemResponse.ExchangeItemResult.C_EXCHANGE_ERROR_OUT_MAX_COUNT_FOREVER:
+                    case ExchangeItemResponse.ExchangeItemResult.C_EXCHANGE_ERROR_OUT_MAX_COUNT_FOREVER:
                         ProtoWriter.WriteInt32(4, dest);
                         break;
                     default:
@@ -103,14 +103,14 @@ using System.Collections.Generic;
                         // them, with the same token.
                         SubItemToken token = ProtoWriter.StartSubItem(item, dest);
                             
-                            Write((global::RareMonsterExchangeInfoDto)item, dest);
+                            Write((RareMonsterExchangeInfoDto)item, dest);
                             
                         ProtoWriter.EndSubItem(token, dest);
                     }
                 }
                 // exchange_id is always written, even when it is zero.
                 int _exchange_id = (int) instance.exchange_id;
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(_exchange_id, dest);
 
                 // Writes back any unknown fields kept when this instance was read. A message
@@ -119,7 +119,7 @@ using System.Collections.Generic;
             }
             
             
-            private static global::ExchangeItemResponse Read(global::ExchangeItemResponse instance, ProtoReader source)
+            private static ExchangeItemResponse Read(ExchangeItemResponse instance, ProtoReader source)
             {
                 int num;
                 while ((num = source.ReadFieldHeader()) > 0)
@@ -130,7 +130,7 @@ using System.Collections.Generic;
                         case 1:
                         if(instance == null)
                         {
-                            instance = new global::ExchangeItemResponse();
+                            instance = new ExchangeItemResponse();
                             ProtoReader.NoteObject(instance, source);
                         }
                         // num is reused to hold the enum value. The loop condition reassigns it
@@ -141,26 +141,26 @@ using System.Collections.Generic;
                         // other side's reader until both switches list it.
                         switch (num)
                         {
-                        case 1: instance.result = global::ExchangeItemResponse.ExchangeItemResult.C_EXCHANGE_OK; break;
-                        case 2: instance.result = global::ExchangeItemResponse.ExchangeItemResult.C_EXCHANGE_ERROR_ITEM_COUNT_NOT_ENOUGH; break;
-                        case 3: instance.result = global::ExchangeItemResponse.ExchangeItemResult.C_EXCHANGE_ERROR_OUT_MAX_COUNT_PER_DAY; break;
-                        case 4: instance.result = global::ExchangeItemResponse.ExchangeItemResult.C_EXCHANGE_ERROR_OUT_MAX_COUNT_FOREVER; break;
+                        case 1: instance.result = ExchangeItemResponse.ExchangeItemResult.C_EXCHANGE_OK; break;
+                        case 2: instance.result = ExchangeItemResponse.ExchangeItemResult.C_EXCHANGE_ERROR_ITEM_COUNT_NOT_ENOUGH; break;
+                        case 3: instance.result = ExchangeItemResponse.ExchangeItemResult.C_EXCHANGE_ERROR_OUT_MAX_COUNT_PER_DAY; break;
+                        case 4: instance.result = ExchangeItemResponse.ExchangeItemResult.C_EXCHANGE_ERROR_OUT_MAX_COUNT_FOREVER; break;
                             default:
-                                source.ThrowEnumException(typeof (global::ExchangeItemResponse.ExchangeItemResult), num);
+                                source.ThrowEnumException(typeof (ExchangeItemResponse.ExchangeItemResult), num);
                                 break;
                         }
                         break;
                     case 2:
                         if(instance == null)
                         {
-                            instance = new global::ExchangeItemResponse();
+                            instance = new ExchangeItemResponse();
                             ProtoReader.NoteObject(instance, source);
                         }
                         // Repeated entries of field 2 are collected into this list.
-                        List<global::RareMonsterExchangeInfoDto> exchangeInfos = instance.exchange_infos;
+                        List<RareMonsterExchangeInfoDto> exchangeInfos = instance.exchange_infos;
                         if(exchangeInfos == null)
                         {
-                            exchangeInfos = new List<global::RareMonsterExchangeInfoDto>();
+                            exchangeInfos = new List<RareMonsterExchangeInfoDto>();
                         }
                         field = source.FieldNumber;
                         // Consecutive entries of field 2 are read in one pass. Each one is its own
@@ -169,7 +169,7 @@ using System.Collections.Generic;
                         do
                         {
                             SubItemToken token = ProtoReader.StartSubItem(source);
-                            global::RareMonsterExchangeInfoDto exchangeInfo = Read((global::RareMonsterExchangeInfoDto) null, source);
+                            RareMonsterExchangeInfoDto exchangeInfo = Read((RareMonsterExchangeInfoDto) null, source);
                             ProtoReader.EndSubItem(token, source);
                             exchangeInfos.Add(exchangeInfo);
                         } while (source.TryReadFieldHeader(field));
@@ -177,7 +177,7 @@ using System.Collections.Generic;
                     case 3:
                         if(instance == null)
                         {
-                            instance = new global::ExchangeItemResponse();
+                            instance = new ExchangeItemResponse();
                             ProtoReader.NoteObject(instance, source);
                         }
                         instance.exchange_id = source.ReadInt32();
@@ -185,7 +185,7 @@ using System.Collections.Generic;
                     default:
                         if(instance == null)
                         {
-                            instance = new global::ExchangeItemResponse();
+                            instance = new ExchangeItemResponse();
                             ProtoReader.NoteObject(instance, source);
                         }
                         source.AppendExtensionData((IExtensible) instance);
@@ -194,7 +194,7 @@ using System.Collections.Generic;
                 }
                 if(instance == null)
                 {
-                    instance = new global::ExchangeItemResponse();
+                    instance = new ExchangeItemResponse();
                     ProtoReader.NoteObject(instance, source);
                 }
                 return instance;
@@ -205,21 +205,21 @@ using System.Collections.Generic;
             /// The standalone enum form writes its own field 1 header. Callers must not write a
             /// header before calling it.
             /// </summary>
-            private static void Write(global::ExchangeItemResponse.ExchangeItemResult enumValue, ProtoWriter dest)
+            private static void Write(ExchangeItemResponse.ExchangeItemResult enumValue, ProtoWriter dest)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 switch (enumValue)
                 {
-                    case global::ExchangeItemResponse.ExchangeItemResult.C_EXCHANGE_OK:
+                    case ExchangeItemResponse.ExchangeItemResult.C_EXCHANGE_OK:
                         ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case global::ExchangeItemResponse.ExchangeItemResult.C_EXCHANGE_ERROR_ITEM_COUNT_NOT_ENOUGH:
+                    case ExchangeItemResponse.ExchangeItemResult.C_EXCHANGE_ERROR_ITEM_COUNT_NOT_ENOUGH:
                         ProtoWriter.WriteInt32(2, dest);
                         break;
-                    case global::ExchangeItemResponse.ExchangeItemResult.C_EXCHANGE_ERROR_OUT_MAX_COUNT_PER_DAY:
+                    case ExchangeItemResponse.ExchangeItemResult.C_EXCHANGE_ERROR_OUT_MAX_COUNT_PER_DAY:
                         ProtoWriter.WriteInt32(3, dest);
                         break;
-                    case global::ExchangeItemResponse.ExchangeItemResult.C_EXCHANGE_ERROR_OUT_MAX_COUNT_FOREVER:
+                    case ExchangeItemResponse.ExchangeItemResult.C_EXCHANGE_ERROR_OUT_MAX_COUNT_FOREVER:
                         ProtoWriter.WriteInt32(4, dest);
                         break;
                     default:
@@ -232,19 +232,19 @@ using System.Collections.Generic;
             /// Expects the header to be consumed already, so the reader is positioned on the
             /// varint. The value parameter is not read; it only selects this overload.
             /// </summary>
-            private static global::ExchangeItemResponse.ExchangeItemResult Read(global::ExchangeItemResponse.ExchangeItemResult value, ProtoReader source)
+            private static ExchangeItemResponse.ExchangeItemResult Read(ExchangeItemResponse.ExchangeItemResult value, ProtoReader source)
             {
             int num = source.ReadInt32();
             switch (num)
             {
-                case 1: return global::ExchangeItemResponse.ExchangeItemResult.C_EXCHANGE_OK;
-                case 2: return global::ExchangeItemResponse.ExchangeItemResult.C_EXCHANGE_ERROR_ITEM_COUNT_NOT_ENOUGH;
-                case 3: return global::ExchangeItemResponse.ExchangeItemResult.C_EXCHANGE_ERROR_OUT_MAX_COUNT_PER_DAY;
-                case 4: return global::ExchangeItemResponse.ExchangeItemResult.C_EXCHANGE_ERROR_OUT_MAX_COUNT_FOREVER;
+                case 1: return ExchangeItemResponse.ExchangeItemResult.C_EXCHANGE_OK;
+                case 2: return ExchangeItemResponse.ExchangeItemResult.C_EXCHANGE_ERROR_ITEM_COUNT_NOT_ENOUGH;
+                case 3: return ExchangeItemResponse.ExchangeItemResult.C_EXCHANGE_ERROR_OUT_MAX_COUNT_PER_DAY;
+                case 4: return ExchangeItemResponse.ExchangeItemResult.C_EXCHANGE_ERROR_OUT_MAX_COUNT_FOREVER;
                 default:
-                    source.ThrowEnumException(typeof(global::ExchangeItemResponse.ExchangeItemResult), num);
+                    source.ThrowEnumException(typeof(ExchangeItemResponse.ExchangeItemResult), num);
                     // ThrowEnumException throws, so this return only satisfies the compiler.
-                    return default(global::ExchangeItemResponse.ExchangeItemResult);
+                    return default(ExchangeItemResponse.ExchangeItemResult);
             }
         }
             
@@ -252,18 +252,18 @@ using System.Collections.Generic;
         /// Wire values are 0 to 2, and unlike the exchange result, 0 is a valid value here
         /// (DAY_ONCE).
         /// </summary>
-        private static void Write(global::ExchangeTimeType enumValue, ProtoWriter dest)
+        private static void Write(ExchangeTimeType enumValue, ProtoWriter dest)
         {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 switch (enumValue)
                 {
-                    case global::ExchangeTimeType.DAY_ONCE:
+                    case ExchangeTimeType.DAY_ONCE:
                         ProtoWriter.WriteInt32(0, dest);
                         break;
-                    case global::ExchangeTimeType.WEEK_ONCE:
+                    case ExchangeTimeType.WEEK_ONCE:
                         ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case global::ExchangeTimeType.MONTH_ONCE:
+                    case ExchangeTimeType.MONTH_ONCE:
                         ProtoWriter.WriteInt32(2, dest);
                         break;
                     default:
@@ -275,38 +275,38 @@ using System.Collections.Generic;
             /// <summary>
             /// Reverse of the mapping above. 3 and anything higher throw.
             /// </summary>
-            private static global::ExchangeTimeType Read(global::ExchangeTimeType value, ProtoReader source)
+            private static ExchangeTimeType Read(ExchangeTimeType value, ProtoReader source)
             {
             int num = source.ReadInt32();
             switch (num)
             {
-                case 0: return global::ExchangeTimeType.DAY_ONCE;
-                case 1: return global::ExchangeTimeType.WEEK_ONCE;
-                case 2: return global::ExchangeTimeType.MONTH_ONCE;
+                case 0: return ExchangeTimeType.DAY_ONCE;
+                case 1: return ExchangeTimeType.WEEK_ONCE;
+                case 2: return ExchangeTimeType.MONTH_ONCE;
                 default:
-                    source.ThrowEnumException(typeof(global::ExchangeTimeType), num);
+                    source.ThrowEnumException(typeof(ExchangeTimeType), num);
                     // Reached only in form; the call above throws first.
-                    return default(global::ExchangeTimeType);
+                    return default(ExchangeTimeType);
             }
         }
             
             
-            private static void Write(global::ExitLoginRequest instance, ProtoWriter dest)
+            private static void Write(ExitLoginRequest instance, ProtoWriter dest)
             {
-                if(instance.GetType() != typeof(global::ExitLoginRequest))
+                if(instance.GetType() != typeof(ExitLoginRequest))
                 {
-                    global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ExitLoginRequest), instance.GetType());
+                    global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ExitLoginRequest), instance.GetType());
                 }
                 // PROTECT_EXIT goes out as 1 and IMMEDIATE_EXIT as 2. No member maps to 0, so an
                 // unmapped value throws.
-                global::ExitLoginRequest.ExitType value = (global::ExitLoginRequest.ExitType) instance.exit_type;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ExitLoginRequest.ExitType value = (ExitLoginRequest.ExitType) instance.exit_type;
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 switch (value)
                 {
-                    case global::ExitLoginRequest.ExitType.PROTECT_EXIT:
+                    case ExitLoginRequest.ExitType.PROTECT_EXIT:
                         ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case global::ExitLoginRequest.ExitType.IMMEDIATE_EXIT:
+                    case ExitLoginRequest.ExitType.IMMEDIATE_EXIT:
                         ProtoWriter.WriteInt32(2, dest);
                         break;
                     default:
@@ -318,7 +318,7 @@ using System.Collections.Generic;
             }
             
             
-            private static global::ExitLoginRequest Read(global::ExitLoginRequest instance, ProtoReader source)
+            private static ExitLoginRequest Read(ExitLoginRequest instance, ProtoReader source)
             {
                 int num;
                 while ((num = source.ReadFieldHeader()) > 0)
@@ -329,7 +329,7 @@ using System.Collections.Generic;
                         case 1:
                         if(instance == null)
                         {
-                            instance = new global::ExitLoginRequest();
+                            instance = new ExitLoginRequest();
                             ProtoReader.NoteObject(instance, source);
                         }
                         num = source.ReadInt32();
@@ -337,17 +337,17 @@ using System.Collections.Generic;
                         // leaving exit_type at its previous value.
                         switch (num)
                         {
-                        case 1: instance.exit_type = global::ExitLoginRequest.ExitType.PROTECT_EXIT; break;
-                        case 2: instance.exit_type = global::ExitLoginRequest.ExitType.IMMEDIATE_EXIT; break;
+                        case 1: instance.exit_type = ExitLoginRequest.ExitType.PROTECT_EXIT; break;
+                        case 2: instance.exit_type = ExitLoginRequest.ExitType.IMMEDIATE_EXIT; break;
                             default:
-                                source.ThrowEnumException(typeof (global::ExitLoginRequest.ExitType), num);
+                                source.ThrowEnumException(typeof (ExitLoginRequest.ExitType), num);
                                 break;
                         }
                         break;
                     default:
                         if(instance == null)
                         {
-                            instance = new global::ExitLoginRequest();
+                            instance = new ExitLoginRequest();
                             ProtoReader.NoteObject(instance, source);
                         }
                         source.AppendExtensionData((IExtensible) instance);
@@ -356,7 +356,7 @@ using System.Collections.Generic;
                 }
                 if(instance == null)
                 {
-                    instance = new global::ExitLoginRequest();
+                    instance = new ExitLoginRequest();
                     ProtoReader.NoteObject(instance, source);
                 }
                 return instance;
@@ -366,15 +366,15 @@ using System.Collections.Generic;
             /// <summary>
             /// Same 1 and 2 mapping as in the message writer. Both places must change together.
             /// </summary>
-            private static void Write(global::ExitLoginRequest.ExitType enumValue, ProtoWriter dest)
+            private static void Write(ExitLoginRequest.ExitType enumValue, ProtoWriter dest)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 switch (enumValue)
                 {
-                    case global::ExitLoginRequest.ExitType.PROTECT_EXIT:
+                    case ExitLoginRequest.ExitType.PROTECT_EXIT:
                         ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case global::ExitLoginRequest.ExitType.IMMEDIATE_EXIT:
+                    case ExitLoginRequest.ExitType.IMMEDIATE_EXIT:
                         ProtoWriter.WriteInt32(2, dest);
                         break;
                     default:
@@ -386,16 +386,16 @@ using System.Collections.Generic;
             /// <summary>
             /// Inverse of the standalone writer. The value argument is ignored.
             /// </summary>
-            private static global::ExitLoginRequest.ExitType Read(global::ExitLoginRequest.ExitType value, ProtoReader source)
+            private static ExitLoginRequest.ExitType Read(ExitLoginRequest.ExitType value, ProtoReader source)
             {
             int num = source.ReadInt32();
             switch (num)
             {
-                case 1: return global::ExitLoginRequest.ExitType.PROTECT_EXIT;
-                case 2: return global::ExitLoginRequest.ExitType.IMMEDIATE_EXIT;
+                case 1: return ExitLoginRequest.ExitType.PROTECT_EXIT;
+                case 2: return ExitLoginRequest.ExitType.IMMEDIATE_EXIT;
                 default:
-                    source.ThrowEnumException(typeof(global::ExitLoginRequest.ExitType), num);
-                    return default(global::ExitLoginRequest.ExitType);
+                    source.ThrowEnumException(typeof(ExitLoginRequest.ExitType), num);
+                    return default(ExitLoginRequest.ExitType);
             }
         }
             
@@ -404,18 +404,18 @@ using System.Collections.Generic;
             /// This message has no declared fields. Its body is only extension data, which is empty
             /// for a newly built instance, so the encoded body has zero length.
             /// </summary>
-            private static void Write(global::ExitLoginResponse instance, ProtoWriter dest)
+            private static void Write(ExitLoginResponse instance, ProtoWriter dest)
             {
-                if(instance.GetType() != typeof(global::ExitLoginResponse))
+                if(instance.GetType() != typeof(ExitLoginResponse))
                 {
-                    global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ExitLoginResponse), instance.GetType());
+                    global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ExitLoginResponse), instance.GetType());
                 }
 
                 ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
             }
             
             
-            private static global::ExitLoginResponse Read(global::ExitLoginResponse instance, ProtoReader source)
+            private static ExitLoginResponse Read(ExitLoginResponse instance, ProtoReader source)
             {
                 int num;
                 // With no declared fields, every incoming field is unknown. All of them go to
@@ -425,14 +425,14 @@ using System.Collections.Generic;
                     int field = num;
                     if(instance == null)
                     {
-                        instance = new global::ExitLoginResponse();
+                        instance = new ExitLoginResponse();
                         ProtoReader.NoteObject(instance, source);
                     }
                     source.AppendExtensionData((IExtensible) instance);
                 }
                 if(instance == null)
                 {
-                    instance = new global::ExitLoginResponse();
+                    instance = new ExitLoginResponse();
                     ProtoReader.NoteObject(instance, source);
                 }
                 return instance;
@@ -442,18 +442,18 @@ using System.Collections.Generic;
             /// <summary>
             /// Like the logout response: no declared fields, only extension data is written.
             /// </summary>
-            private static void Write(global::ExitRequest instance, ProtoWriter dest)
+            private static void Write(ExitRequest instance, ProtoWriter dest)
             {
-                if(instance.GetType() != typeof(global::ExitRequest))
+                if(instance.GetType() != typeof(ExitRequest))
                 {
-                    global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ExitRequest), instance.GetType());
+                    global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ExitRequest), instance.GetType());
                 }
 
                 ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
             }
             
             
-            private static global::ExitRequest Read(global::ExitRequest instance, ProtoReader source)
+            private static ExitRequest Read(ExitRequest instance, ProtoReader source)
             {
                 int num;
                 // Every field read here is unknown and kept as extension data.
@@ -462,14 +462,14 @@ using System.Collections.Generic;
                     int field = num;
                     if(instance == null)
                     {
-                        instance = new global::ExitRequest();
+                        instance = new ExitRequest();
                         ProtoReader.NoteObject(instance, source);
                     }
                     source.AppendExtensionData((IExtensible) instance);
                 }
                 if(instance == null)
                 {
-                    instance = new global::ExitRequest();
+                    instance = new ExitRequest();
                     ProtoReader.NoteObject(instance, source);
                 }
                 return instance;
@@ -479,18 +479,18 @@ using System.Collections.Generic;
             /// <summary>
             /// No declared fields; only extension data is written.
             /// </summary>
-            private static void Write(global::ExitResponse instance, ProtoWriter dest)
+            private static void Write(ExitResponse instance, ProtoWriter dest)
             {
-                if(instance.GetType() != typeof(global::ExitResponse))
+                if(instance.GetType() != typeof(ExitResponse))
                 {
-                    global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ExitResponse), instance.GetType());
+                    global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ExitResponse), instance.GetType());
                 }
 
                 ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
             }
             
             
-            private static global::ExitResponse Read(global::ExitResponse instance, ProtoReader source)
+            private static ExitResponse Read(ExitResponse instance, ProtoReader source)
             {
                 int num;
                 // All incoming fields are kept as extension data.
@@ -499,14 +499,14 @@ using System.Collections.Generic;
                     int field = num;
                     if(instance == null)
                     {
-                        instance = new global::ExitResponse();
+                        instance = new ExitResponse();
                         ProtoReader.NoteObject(instance, source);
                     }
                     source.AppendExtensionData((IExtensible) instance);
                 }
                 if(instance == null)
                 {
-                    instance = new global::ExitResponse();
+                    instance = new ExitResponse();
                     ProtoReader.NoteObject(instance, source);
                 }
                 return instance;
@@ -515,21 +515,21 @@ using System.Collections.Generic;
         /// <summary>
         /// Wire values are 0 to 3, with TIME_EXPIRATION on 0. Any other member value throws.
         /// </summary>
-        private static void Write(global::ExpirationType enumValue, ProtoWriter dest)
+        private static void Write(ExpirationType enumValue, ProtoWriter dest)
         {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 switch (enumValue)
                 {
-                    case global::ExpirationType.TIME_EXPIRATION:
+                    case ExpirationType.TIME_EXPIRATION:
                         ProtoWriter.WriteInt32(0, dest);
                         break;
-                    case global::ExpirationType.DAY_EXPIRATION:
+                    case ExpirationType.DAY_EXPIRATION:
                         ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case global::ExpirationType.MONTH_EXPIRATION:
+                    case ExpirationType.MONTH_EXPIRATION:
                         ProtoWriter.WriteInt32(2, dest);
                         break;
-                    case global::ExpirationType.FOREVER_EXPIRATION:
+                    case ExpirationType.FOREVER_EXPIRATION:
                         ProtoWriter.WriteInt32(3, dest);
                         break;
                     default:
@@ -541,39 +541,39 @@ using System.Collections.Generic;
             /// <summary>
             /// Must stay the exact inverse of the writer mapping above.
             /// </summary>
-            private static global::ExpirationType Read(global::ExpirationType value, ProtoReader source)
+            private static ExpirationType Read(ExpirationType value, ProtoReader source)
             {
             int num = source.ReadInt32();
             switch (num)
             {
-                case 0: return global::ExpirationType.TIME_EXPIRATION;
-                case 1: return global::ExpirationType.DAY_EXPIRATION;
-                case 2: return global::ExpirationType.MONTH_EXPIRATION;
-                case 3: return global::ExpirationType.FOREVER_EXPIRATION;
+                case 0: return ExpirationType.TIME_EXPIRATION;
+                case 1: return ExpirationType.DAY_EXPIRATION;
+                case 2: return ExpirationType.MONTH_EXPIRATION;
+                case 3: return ExpirationType.FOREVER_EXPIRATION;
                 default:
-                    source.ThrowEnumException(typeof(global::ExpirationType), num);
-                    return default(global::ExpirationType);
+                    source.ThrowEnumException(typeof(ExpirationType), num);
+                    return default(ExpirationType);
             }
         }
             
             
-            private static void Write(global::FallenWelfareActivityStatePush instance, ProtoWriter dest)
+            private static void Write(FallenWelfareActivityStatePush instance, ProtoWriter dest)
             {
-                if(instance.GetType() != typeof(global::FallenWelfareActivityStatePush))
+                if(instance.GetType() != typeof(FallenWelfareActivityStatePush))
                 {
-                    global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::FallenWelfareActivityStatePush), instance.GetType());
+                    global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FallenWelfareActivityStatePush), instance.GetType());
                 }
                 // open is always written, false included, so a reader always sees field 1 from
                 // this writer.
                 bool _open = (bool) instance.open;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(_open, dest);
 
                 ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
             }
             
             
-            private static global::FallenWelfareActivityStatePush Read(global::FallenWelfareActivityStatePush instance, ProtoReader source)
+            private static FallenWelfareActivityStatePush Read(FallenWelfareActivityStatePush instance, ProtoReader source)
             {
                 int num;
                 while ((num = source.ReadFieldHeader()) > 0)
@@ -584,7 +584,7 @@ using System.Collections.Generic;
                         case 1:
                         if(instance == null)
                         {
-                            instance = new global::FallenWelfareActivityStatePush();
+                            instance = new FallenWelfareActivityStatePush();
                             ProtoReader.NoteObject(instance, source);
                         }
                         // A later occurrence of field 1 overwrites an earlier one.
@@ -593,7 +593,7 @@ using System.Collections.Generic;
                     default:
                         if(instance == null)
                         {
-                            instance = new global::FallenWelfareActivityStatePush();
+                            instance = new FallenWelfareActivityStatePush();
                             ProtoReader.NoteObject(instance, source);
                         }
                         source.AppendExtensionData((IExtensible) instance);
@@ -602,26 +602,26 @@ using System.Collections.Generic;
                 }
                 if(instance == null)
                 {
-                    instance = new global::FallenWelfareActivityStatePush();
+                    instance = new FallenWelfareActivityStatePush();
                     ProtoReader.NoteObject(instance, source);
                 }
                 return instance;
             }
             
             
-            private static void Write(global::FallenWelfareBoxDto instance, ProtoWriter dest)
+            private static void Write(FallenWelfareBoxDto instance, ProtoWriter dest)
             {
-                if(instance.GetType() != typeof(global::FallenWelfareBoxDto))
+                if(instance.GetType() != typeof(FallenWelfareBoxDto))
                 {
-                    global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::FallenWelfareBoxDto), instance.GetType());
+                    global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FallenWelfareBoxDto), instance.GetType());
                 }
                 int _typeid = (int) instance.typeid;
                 // typeid and position are always written, even when zero. Only left_time is
                 // dropped when zero.
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(_typeid, dest);
                 int _position = (int) instance.position;
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(_position, dest);
                 // A null list writes no field 4 entries at all.
                 if(instance.player_id != null)
@@ -630,7 +630,7 @@ using System.Collections.Generic;
                     {
                         // One header per item, in the unpacked form. The reader also accepts the
                         // packed form.
-                        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                         ProtoWriter.WriteInt32(item, dest);
                     }
                 }
@@ -641,7 +641,7 @@ using System.Collections.Generic;
                 if(instance.left_time != 0)
                 {
                     int _left_time = (int) instance.left_time;
-                    ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(_left_time, dest);
                 }
 
@@ -650,7 +650,7 @@ using System.Collections.Generic;
             }
             
             
-            private static global::FallenWelfareBoxDto Read(global::FallenWelfareBoxDto instance, ProtoReader source)
+            private static FallenWelfareBoxDto Read(FallenWelfareBoxDto instance, ProtoReader source)
             {
                 int num;
                 while ((num = source.ReadFieldHeader()) > 0)
@@ -661,7 +661,7 @@ using System.Collections.Generic;
                         case 1:
                         if(instance == null)
                         {
-                            instance = new global::FallenWelfareBoxDto();
+                            instance = new FallenWelfareBoxDto();
                             ProtoReader.NoteObject(instance, source);
                         }
                         instance.typeid = source.ReadInt32();
@@ -669,7 +669,7 @@ using System.Collections.Generic;
                     case 2:
                         if(instance == null)
                         {
-                            instance = new global::FallenWelfareBoxDto();
+                            instance = new FallenWelfareBoxDto();
                             ProtoReader.NoteObject(instance, source);
                         }
                         instance.position = source.ReadInt32();
@@ -677,7 +677,7 @@ using System.Collections.Generic;
                     case 4:
                         if(instance == null)
                         {
-                            instance = new global::FallenWelfareBoxDto();
+                            instance = new FallenWelfareBoxDto();
                             ProtoReader.NoteObject(instance, source);
                         }
                         // Repeated entries of field 4 are collected into this list.
@@ -705,7 +705,7 @@ using System.Collections.Generic;
                                 // stops at its end. EndSubItem needs the same token back to check
                                 // the block was fully read and to restore the outer limit.
                                 SubItemToken token = ProtoReader.StartSubItem(source);
-                                while (ProtoReader.HasSubValue(WireType.Varint, source))
+                                while (ProtoReader.HasSubValue(WireType.Variant, source))
                                 {
                                     playerIds.Add(source.ReadInt32());
                                 }
@@ -715,7 +715,7 @@ using System.Collections.Generic;
                     case 5:
                         if(instance == null)
                         {
-                            instance = new global::FallenWelfareBoxDto();
+                            instance = new FallenWelfareBoxDto();
                             ProtoReader.NoteObject(instance, source);
                         }
                         instance.left_time = source.ReadInt32();
@@ -723,7 +723,7 @@ using System.Collections.Generic;
                     default:
                         if(instance == null)
                         {
-                            instance = new global::FallenWelfareBoxDto();
+                            instance = new FallenWelfareBoxDto();
                             ProtoReader.NoteObject(instance, source);
                         }
                         source.AppendExtensionData((IExtensible) instance);
@@ -732,18 +732,18 @@ using System.Collections.Generic;
                 }
                 if(instance == null)
                 {
-                    instance = new global::FallenWelfareBoxDto();
+                    instance = new FallenWelfareBoxDto();
                     ProtoReader.NoteObject(instance, source);
                 }
                 return instance;
             }
             
             
-            private static void Write(global::FallenWelfareBoxPush instance, ProtoWriter dest)
+            private static void Write(FallenWelfareBoxPush instance, ProtoWriter dest)
             {
-                if(instance.GetType() != typeof(global::FallenWelfareBoxPush))
+                if(instance.GetType() != typeof(FallenWelfareBoxPush))
                 {
-                    global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::FallenWelfareBoxPush), instance.GetType());
+                    global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FallenWelfareBoxPush), instance.GetType());
                 }
                 // Each box becomes its own length-prefixed sub-message under field 1. A null list
                 // writes nothing.
@@ -757,7 +757,7 @@ using System.Collections.Generic;
                             
                             // The nested Write checks the exact type of each box, so a subclass
                             // element throws here.
-                            Write((global::FallenWelfareBoxDto)item, dest);
+                            Write((FallenWelfareBoxDto)item, dest);
                             
                         ProtoWriter.EndSubItem(token, dest);
                     }
@@ -767,7 +767,7 @@ using System.Collections.Generic;
             }
             
             
-            private static global::FallenWelfareBoxPush Read(global::FallenWelfareBoxPush instance, ProtoReader source)
+            private static FallenWelfareBoxPush Read(FallenWelfareBoxPush instance, ProtoReader source)
             {
                 int num;
                 while ((num = source.ReadFieldHeader()) > 0)
@@ -778,14 +778,14 @@ using System.Collections.Generic;
                         case 1:
                         if(instance == null)
                         {
-                            instance = new global::FallenWelfareBoxPush();
+                            instance = new FallenWelfareBoxPush();
                             ProtoReader.NoteObject(instance, source);
                         }
                         // Repeated entries of field 1 are collected into this list.
-                        List<global::FallenWelfareBoxDto> boxes = instance.dto;
+                        List<FallenWelfareBoxDto> boxes = instance.dto;
                         if(boxes == null)
                         {
-                            boxes = new List<global::FallenWelfareBoxDto>();
+                            boxes = new List<FallenWelfareBoxDto>();
                         }
                         field = source.FieldNumber;
                         // Same pattern as the exchange infos: repeated field 1 entries are read
@@ -794,7 +794,7 @@ using System.Collections.Generic;
                         do
                         {
                             SubItemToken token = ProtoReader.StartSubItem(source);
-                            global::FallenWelfareBoxDto box = Read((global::FallenWelfareBoxDto) null, source);
+                            FallenWelfareBoxDto box = Read((FallenWelfareBoxDto) null, source);
                             ProtoReader.EndSubItem(token, source);
                             boxes.Add(box);
                         } while (source.TryReadFieldHeader(field));
@@ -802,7 +802,7 @@ using System.Collections.Generic;
                     default:
                         if(instance == null)
                         {
-                            instance = new global::FallenWelfareBoxPush();
+                            instance = new FallenWelfareBoxPush();
                             ProtoReader.NoteObject(instance, source);
                         }
                         source.AppendExtensionData((IExtensible) instance);
@@ -811,29 +811,29 @@ using System.Collections.Generic;
                 }
                 if(instance == null)
                 {
-                    instance = new global::FallenWelfareBoxPush();
+                    instance = new FallenWelfareBoxPush();
                     ProtoReader.NoteObject(instance, source);
                 }
                 return instance;
             }
             
             
-            private static void Write(global::FallenWelfareDropDto instance, ProtoWriter dest)
+            private static void Write(FallenWelfareDropDto instance, ProtoWriter dest)
             {
-                if(instance.GetType() != typeof(global::FallenWelfareDropDto))
+                if(instance.GetType() != typeof(FallenWelfareDropDto))
                 {
-                    global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::FallenWelfareDropDto), instance.GetType());
+                    global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FallenWelfareDropDto), instance.GetType());
                 }
                 // All three fields are written even when zero. The reader has no required-field
                 // check, so any missing field keeps its default.
                 int _typeid = (int) instance.typeid;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(_typeid, dest);
                 int _num = (int) instance.num;
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(_num, dest);
                 int _everynum = (int) instance.everynum;
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(_everynum, dest);
 
                 ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
@@ -844,7 +844,7 @@ using System.Collections.Generic;
             /// Fields can arrive in any order. A repeated field number overwrites the earlier
             /// value.
             /// </summary>
-            private static global::FallenWelfareDropDto Read(global::FallenWelfareDropDto instance, ProtoReader source)
+            private static FallenWelfareDropDto Read(FallenWelfareDropDto instance, ProtoReader source)
             {
                 int num;
                 while ((num = source.ReadFieldHeader()) > 0)
@@ -855,7 +855,7 @@ using System.Collections.Generic;
                         case 1:
                         if(instance == null)
                         {
-                            instance = new global::FallenWelfareDropDto();
+                            instance = new FallenWelfareDropDto();
                             ProtoReader.NoteObject(instance, source);
                         }
                         instance.typeid = source.ReadInt32();
@@ -863,7 +863,7 @@ using System.Collections.Generic;
                     case 2:
                         if(instance == null)
                         {
-                            instance = new global::FallenWelfareDropDto();
+                            instance = new FallenWelfareDropDto();
                             ProtoReader.NoteObject(instance, source);
                         }
                         instance.num = source.ReadInt32();
@@ -871,7 +871,7 @@ using System.Collections.Generic;
                     case 3:
                         if(instance == null)
                         {
-                            instance = new global::FallenWelfareDropDto();
+                            instance = new FallenWelfareDropDto();
                             ProtoReader.NoteObject(instance, source);
                         }
                         instance.everynum = source.ReadInt32();
@@ -879,7 +879,7 @@ using System.Collections.Generic;
                     default:
                         if(instance == null)
                         {
-                            instance = new global::FallenWelfareDropDto();
+                            instance = new FallenWelfareDropDto();
                             ProtoReader.NoteObject(instance, source);
                         }
                         source.AppendExtensionData((IExtensible) instance);
@@ -888,26 +888,26 @@ using System.Collections.Generic;
                 }
                 if(instance == null)
                 {
-                    instance = new global::FallenWelfareDropDto();
+                    instance = new FallenWelfareDropDto();
                     ProtoReader.NoteObject(instance, source);
                 }
                 return instance;
             }
             
             
-            private static void Write(global::FashionDto instance, ProtoWriter dest)
+            private static void Write(FashionDto instance, ProtoWriter dest)
             {
-                if(instance.GetType() != typeof(global::FashionDto))
+                if(instance.GetType() != typeof(FashionDto))
                 {
-                    global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::FashionDto), instance.GetType());
+                    global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FashionDto), instance.GetType());
                 }
                 // fashion_id and fashion_cfg are always written, even when zero, unlike the three
                 // optional fields after them.
                 int _fashion_id = (int) instance.fashion_id;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(_fashion_id, dest);
                 int _fashion_cfg = (int) instance.fashion_cfg;
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(_fashion_cfg, dest);
 
                 // Same rule as left_time: zero is omitted, so an absent field 3 must mean zero to
@@ -915,7 +915,7 @@ using System.Collections.Generic;
                 if(instance.use_state != 0)
                 {
                     int _use_state = (int) instance.use_state;
-                    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(_use_state, dest);
                 }
 
@@ -923,7 +923,7 @@ using System.Collections.Generic;
                 if(instance.expiration_time != 0)
                 {
                     int _expiration_time = (int) instance.expiration_time;
-                    ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(_expiration_time, dest);
                 }
 
@@ -932,7 +932,7 @@ using System.Collections.Generic;
                 if(instance.expiration_type != 0)
                 {
                     int _expiration_type = (int) instance.expiration_type;
-                    ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(_expiration_type, dest);
                 }
 
@@ -941,7 +941,7 @@ using System.Collections.Generic;
             }
             
             
-            private static global::FashionDto Read(global::FashionDto instance, ProtoReader source)
+            private static FashionDto Read(FashionDto instance, ProtoReader source)
             {
                 int num;
                 while ((num = source.ReadFieldHeader()) > 0)
@@ -952,7 +952,7 @@ using System.Collections.Generic;
                         case 1:
                         if(instance == null)
                         {
-                            instance = new global::FashionDto();
+                            instance = new FashionDto();
                             ProtoReader.NoteObject(instance, source);
                         }
                         instance.fashion_id = source.ReadInt32();
@@ -960,7 +960,7 @@ using System.Collections.Generic;
                     case 2:
                         if(instance == null)
                         {
-                            instance = new global::FashionDto();
+                            instance = new FashionDto();
                             ProtoReader.NoteObject(instance, source);
                         }
                         instance.fashion_cfg = source.ReadInt32();
@@ -968,7 +968,7 @@ using System.Collections.Generic;
                     case 3:
                         if(instance == null)
                         {
-                            instance = new global::FashionDto();
+                            instance = new FashionDto();
                             ProtoReader.NoteObject(instance, source);
                         }
                         instance.use_state = source.ReadInt32();
@@ -976,7 +976,7 @@ using System.Collections.Generic;
                     case 4:
                         if(instance == null)
                         {
-                            instance = new global::FashionDto();
+                            instance = new FashionDto();
                             ProtoReader.NoteObject(instance, source);
                         }
                         instance.expiration_time = source.ReadInt32();
@@ -984,7 +984,7 @@ using System.Collections.Generic;
                     case 5:
                         if(instance == null)
                         {
-                            instance = new global::FashionDto();
+                            instance = new FashionDto();
                             ProtoReader.NoteObject(instance, source);
                         }
                         instance.expiration_type = source.ReadInt32();
@@ -992,7 +992,7 @@ using System.Collections.Generic;
                     default:
                         if(instance == null)
                         {
-                            instance = new global::FashionDto();
+                            instance = new FashionDto();
                             ProtoReader.NoteObject(instance, source);
                         }
                         source.AppendExtensionData((IExtensible) instance);
@@ -1001,18 +1001,18 @@ using System.Collections.Generic;
                 }
                 if(instance == null)
                 {
-                    instance = new global::FashionDto();
+                    instance = new FashionDto();
                     ProtoReader.NoteObject(instance, source);
                 }
                 return instance;
             }
             
             
-            private static void Write(global::FindFriendRequest instance, ProtoWriter dest)
+            private static void Write(FindFriendRequest instance, ProtoWriter dest)
             {
-                if(instance.GetType() != typeof(global::FindFriendRequest))
+                if(instance.GetType() != typeof(FindFriendRequest))
                 {
-                    global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::FindFriendRequest), instance.GetType());
+                    global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FindFriendRequest), instance.GetType());
                 }
                 // A null name omits field 1. An empty string is still written as a zero-length
                 // field, so the two cases stay distinct on the wire.
@@ -1027,7 +1027,7 @@ using System.Collections.Generic;
             }
             
             
-            private static global::FindFriendRequest Read(global::FindFriendRequest instance, ProtoReader source)
+            private static FindFriendRequest Read(FindFriendRequest instance, ProtoReader source)
             {
                 int num;
                 while ((num = source.ReadFieldHeader()) > 0)
@@ -1038,7 +1038,7 @@ using System.Collections.Generic;
                         case 1:
                         if(instance == null)
                         {
-                            instance = new global::FindFriendRequest();
+                            instance = new FindFriendRequest();
                             ProtoReader.NoteObject(instance, source);
                         }
                         string playerName = source.ReadString();
@@ -1052,7 +1052,7 @@ using System.Collections.Generic;
                     default:
                         if(instance == null)
                         {
-                            instance = new global::FindFriendRequest();
+                            instance = new FindFriendRequest();
                             ProtoReader.NoteObject(instance, source);
                         }
                         source.AppendExtensionData((IExtensible) instance);
@@ -1061,18 +1061,18 @@ using System.Collections.Generic;
                 }
                 if(instance == null)
                 {
-                    instance = new global::FindFriendRequest();
+                    instance = new FindFriendRequest();
                     ProtoReader.NoteObject(instance, source);
                 }
                 return instance;
             }
             
             
-            private static void Write(global::FindFriendResponse instance, ProtoWriter dest)
+            private static void Write(FindFriendResponse instance, ProtoWriter dest)
             {
-                if(instance.GetType() != typeof(global::FindFriendResponse))
+                if(instance.GetType() != typeof(FindFriendResponse))
                 {
-                    global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::FindFriendResponse), instance.GetType());
+                    global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FindFriendResponse), instance.GetType());
                 }
                 // Each found player is written as its own length-prefixed ChatPlayerDto under
                 // field 1. A null list writes nothing.
@@ -1085,7 +1085,7 @@ using System.Collections.Generic;
                         SubItemToken token = ProtoWriter.StartSubItem(item, dest);
                             
                             // The cast selects the ChatPlayerDto overload of Write.
-                            Write((global::ChatPlayerDto)item, dest);
+                            Write((ChatPlayerDto)item, dest);
                             
                         ProtoWriter.EndSubItem(token, dest);
                     }

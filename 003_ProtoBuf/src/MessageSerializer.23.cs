@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using global::MessageModel;
-
 namespace ProtoBuf {
     public sealed partial class MessageSerializer : TypeModel {
 		
@@ -47,7 +45,7 @@ namespace ProtoBuf {
 					for (;;) 
 					{
 						SubItemToken token = ProtoReader.StartSubItem(protoReader);
-						ChatPlayerDto item = MessageSerializer.Read(null, protoReader);
+						ChatPlayerDto item = MessageSerializer.Read((ChatPlayerDto)null, protoReader);
 						ProtoReader.EndSubItem(token, protoReader);
 						list.Add(item);
 						if (!protoReader.TryReadFieldHeader(fieldNumber)) 
@@ -396,7 +394,7 @@ namespace ProtoBuf {
 						for (;;) 
 						{
 							SubItemToken token = ProtoReader.StartSubItem(protoReader);
-							PetDto item = MessageSerializer.Read(null, protoReader);
+							PetDto item = MessageSerializer.Read((PetDto)null, protoReader);
 							ProtoReader.EndSubItem(token, protoReader);
 							front_pet.Add(item);
 							if (!protoReader.TryReadFieldHeader(fieldNumber)) 

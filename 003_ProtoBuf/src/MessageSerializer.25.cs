@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using Contraband.ProtocolBuffer;
-
 namespace ProtoBuf
 {
     public sealed partial class MessageSerializer : TypeModel

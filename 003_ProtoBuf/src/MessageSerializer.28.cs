@@ -8,7 +8,7 @@ namespace ProtoBuf
         /// and a null one is only built when needed. Field 1 holds repeated CollectionNpcDto
         /// entries, and every other field is kept as extension data.
         /// </summary>
-        private static global::GetCollectionNpcListResponse Read(global::GetCollectionNpcListResponse message, global::ProtoBuf.ProtoReader reader)
+        private static GetCollectionNpcListResponse Read(GetCollectionNpcListResponse message, global::ProtoBuf.ProtoReader reader)
         {
             int field;
             // ReadFieldHeader returns 0 at the end of the current sub-item or stream, which ends
@@ -20,7 +20,7 @@ namespace ProtoBuf
                 {
                     if (message == null)
                     {
-                        global::GetCollectionNpcListResponse created = new global::GetCollectionNpcListResponse();
+                        GetCollectionNpcListResponse created = new GetCollectionNpcListResponse();
                         // NoteObject registers the new instance with the reader as soon as it
                         // exists, before any of its fields are read.
                         global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -34,16 +34,16 @@ namespace ProtoBuf
                 {
                     if (message == null)
                     {
-                        global::GetCollectionNpcListResponse created = new global::GetCollectionNpcListResponse();
+                        GetCollectionNpcListResponse created = new GetCollectionNpcListResponse();
                         global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         message = created;
                     }
                     // An existing npc list is reused, so entries it already holds are kept and new
                     // ones are appended after them.
-                    global::System.Collections.Generic.List<global::CollectionNpcDto> list = message.npc;
+                    global::System.Collections.Generic.List<CollectionNpcDto> list = message.npc;
                     if (list == null)
                     {
-                        list = new global::System.Collections.Generic.List<global::CollectionNpcDto>();
+                        list = new global::System.Collections.Generic.List<CollectionNpcDto>();
                     }
                     fieldNumber = reader.FieldNumber;
                     // Consecutive entries of field 1 are consumed here without going back to the
@@ -52,11 +52,11 @@ namespace ProtoBuf
                     // back through the outer loop.
                     do
                     {
-                        global::System.Collections.Generic.List<global::CollectionNpcDto> target = list;
+                        global::System.Collections.Generic.List<CollectionNpcDto> target = list;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         // Null is passed, so every element is read into a fresh CollectionNpcDto
                         // and list elements are never merged with each other.
-                        global::CollectionNpcDto item = Read((global::CollectionNpcDto)null, reader);
+                        CollectionNpcDto item = Read((CollectionNpcDto)null, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         target.Add(item);
                     }
@@ -67,19 +67,19 @@ namespace ProtoBuf
             // callers never get null back from this method.
             if (message == null)
             {
-                global::GetCollectionNpcListResponse created = new global::GetCollectionNpcListResponse();
+                GetCollectionNpcListResponse created = new GetCollectionNpcListResponse();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 message = created;
             }
             return message;
         }
-        private static void Write(global::GetCombatEffectivenessRequest message, global::ProtoBuf.ProtoWriter writer)
+        private static void Write(GetCombatEffectivenessRequest message, global::ProtoBuf.ProtoWriter writer)
         {
             // The check is an exact type match. A subclass is rejected because this encoder only
             // knows the fields declared on this type.
-            if (message.GetType() != typeof(global::GetCombatEffectivenessRequest))
+            if (message.GetType() != typeof(GetCombatEffectivenessRequest))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GetCombatEffectivenessRequest), message.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetCombatEffectivenessRequest), message.GetType());
             }
             // The request has no known fields, so the only bytes written are unknown fields
             // captured when it was read. A freshly built request encodes to nothing.
@@ -89,14 +89,14 @@ namespace ProtoBuf
         /// Every field of this request is unknown to the decoder and is kept whole as extension
         /// data.
         /// </summary>
-        private static global::GetCombatEffectivenessRequest Read(global::GetCombatEffectivenessRequest message, global::ProtoBuf.ProtoReader reader)
+        private static GetCombatEffectivenessRequest Read(GetCombatEffectivenessRequest message, global::ProtoBuf.ProtoReader reader)
         {
             int field;
             while ((field = reader.ReadFieldHeader()) > 0)
             {
                 if (message == null)
                 {
-                    global::GetCombatEffectivenessRequest created = new global::GetCombatEffectivenessRequest();
+                    GetCombatEffectivenessRequest created = new GetCombatEffectivenessRequest();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     message = created;
                 }
@@ -104,17 +104,17 @@ namespace ProtoBuf
             }
             if (message == null)
             {
-                global::GetCombatEffectivenessRequest created = new global::GetCombatEffectivenessRequest();
+                GetCombatEffectivenessRequest created = new GetCombatEffectivenessRequest();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 message = created;
             }
             return message;
         }
-        private static void Write(global::GetCombatEffectivenessResponse message, global::ProtoBuf.ProtoWriter writer)
+        private static void Write(GetCombatEffectivenessResponse message, global::ProtoBuf.ProtoWriter writer)
         {
-            if (message.GetType() != typeof(global::GetCombatEffectivenessResponse))
+            if (message.GetType() != typeof(GetCombatEffectivenessResponse))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GetCombatEffectivenessResponse), message.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetCombatEffectivenessResponse), message.GetType());
             }
             // Field 1 is written even when it is 0, unlike the zero-skipped fields elsewhere in
             // this file. WriteInt32 emits a plain varint. For example, 300 takes two bytes (0xAC
@@ -123,10 +123,10 @@ namespace ProtoBuf
             int effectiveness = message.player_combat_effectiveness;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(effectiveness, writer);
-            global::System.Collections.Generic.List<global::PetCombatEffectiveness> pet_combats = message.pet_combats;
+            global::System.Collections.Generic.List<PetCombatEffectiveness> pet_combats = message.pet_combats;
             if (pet_combats != null)
             {
-                foreach (global::PetCombatEffectiveness item in pet_combats)
+                foreach (PetCombatEffectiveness item in pet_combats)
                 {
                     // Each pet entry gets its own length-delimited field 2 header. A null or empty
                     // list writes nothing for field 2.
@@ -146,7 +146,7 @@ namespace ProtoBuf
         /// Field 1 is the player's value and field 2 holds repeated PetCombatEffectiveness entries.
         /// Any other field is kept as extension data.
         /// </summary>
-        private static global::GetCombatEffectivenessResponse Read(global::GetCombatEffectivenessResponse message, global::ProtoBuf.ProtoReader reader)
+        private static GetCombatEffectivenessResponse Read(GetCombatEffectivenessResponse message, global::ProtoBuf.ProtoReader reader)
         {
             int field;
             while ((field = reader.ReadFieldHeader()) > 0)
@@ -157,7 +157,7 @@ namespace ProtoBuf
                     {
                         if (message == null)
                         {
-                            global::GetCombatEffectivenessResponse created = new global::GetCombatEffectivenessResponse();
+                            GetCombatEffectivenessResponse created = new GetCombatEffectivenessResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                             message = created;
                         }
@@ -167,23 +167,23 @@ namespace ProtoBuf
                     {
                         if (message == null)
                         {
-                            global::GetCombatEffectivenessResponse created = new global::GetCombatEffectivenessResponse();
+                            GetCombatEffectivenessResponse created = new GetCombatEffectivenessResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                             message = created;
                         }
-                        global::System.Collections.Generic.List<global::PetCombatEffectiveness> list = message.pet_combats;
+                        global::System.Collections.Generic.List<PetCombatEffectiveness> list = message.pet_combats;
                         if (list == null)
                         {
-                            list = new global::System.Collections.Generic.List<global::PetCombatEffectiveness>();
+                            list = new global::System.Collections.Generic.List<PetCombatEffectiveness>();
                         }
                         // field is reused to hold the repeated field's number, so
                         // TryReadFieldHeader only continues on further field 2 headers.
                         field = reader.FieldNumber;
                         do
                         {
-                            global::System.Collections.Generic.List<global::PetCombatEffectiveness> target = list;
+                            global::System.Collections.Generic.List<PetCombatEffectiveness> target = list;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            global::PetCombatEffectiveness item = Read((global::PetCombatEffectiveness)null, reader);
+                            PetCombatEffectiveness item = Read((PetCombatEffectiveness)null, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                             target.Add(item);
                         }
@@ -194,7 +194,7 @@ namespace ProtoBuf
                 {
                     if (message == null)
                     {
-                        global::GetCombatEffectivenessResponse created = new global::GetCombatEffectivenessResponse();
+                        GetCombatEffectivenessResponse created = new GetCombatEffectivenessResponse();
                         global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         message = created;
                     }
@@ -206,28 +206,28 @@ namespace ProtoBuf
             }
             if (message == null)
             {
-                global::GetCombatEffectivenessResponse created = new global::GetCombatEffectivenessResponse();
+                GetCombatEffectivenessResponse created = new GetCombatEffectivenessResponse();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 message = created;
             }
             return message;
         }
-        private static void Write(global::GetCombatInfoRequest message, global::ProtoBuf.ProtoWriter writer)
+        private static void Write(GetCombatInfoRequest message, global::ProtoBuf.ProtoWriter writer)
         {
-            if (message.GetType() != typeof(global::GetCombatInfoRequest))
+            if (message.GetType() != typeof(GetCombatInfoRequest))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GetCombatInfoRequest), message.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetCombatInfoRequest), message.GetType());
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)message, writer);
         }
-        private static global::GetCombatInfoRequest Read(global::GetCombatInfoRequest message, global::ProtoBuf.ProtoReader reader)
+        private static GetCombatInfoRequest Read(GetCombatInfoRequest message, global::ProtoBuf.ProtoReader reader)
         {
             int field;
             while ((field = reader.ReadFieldHeader()) > 0)
             {
                 if (message == null)
                 {
-                    global::GetCombatInfoRequest created = new global::GetCombatInfoRequest();
+                    GetCombatInfoRequest created = new GetCombatInfoRequest();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     message = created;
                 }
@@ -235,17 +235,17 @@ namespace ProtoBuf
             }
             if (message == null)
             {
-                global::GetCombatInfoRequest created = new global::GetCombatInfoRequest();
+                GetCombatInfoRequest created = new GetCombatInfoRequest();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 message = created;
             }
             return message;
         }
-        private static void Write(global::GetCombatInfoResponse message, global::ProtoBuf.ProtoWriter writer)
+        private static void Write(GetCombatInfoResponse message, global::ProtoBuf.ProtoWriter writer)
         {
-            if (message.GetType() != typeof(global::GetCombatInfoResponse))
+            if (message.GetType() != typeof(GetCombatInfoResponse))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GetCombatInfoResponse), message.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetCombatInfoResponse), message.GetType());
             }
             // The flag is always written, so false goes out as field 1 with value 0 rather than
             // being omitted.
@@ -257,7 +257,7 @@ namespace ProtoBuf
         /// <summary>
         /// Field 1 is is_in_multiple_player_combat, and other fields are kept as extension data.
         /// </summary>
-        private static global::GetCombatInfoResponse Read(global::GetCombatInfoResponse message, global::ProtoBuf.ProtoReader reader)
+        private static GetCombatInfoResponse Read(GetCombatInfoResponse message, global::ProtoBuf.ProtoReader reader)
         {
             int field;
             while ((field = reader.ReadFieldHeader()) > 0)
@@ -266,7 +266,7 @@ namespace ProtoBuf
                 {
                     if (message == null)
                     {
-                        global::GetCombatInfoResponse created = new global::GetCombatInfoResponse();
+                        GetCombatInfoResponse created = new GetCombatInfoResponse();
                         global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         message = created;
                     }
@@ -276,7 +276,7 @@ namespace ProtoBuf
                 {
                     if (message == null)
                     {
-                        global::GetCombatInfoResponse created = new global::GetCombatInfoResponse();
+                        GetCombatInfoResponse created = new GetCombatInfoResponse();
                         global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         message = created;
                     }
@@ -286,28 +286,28 @@ namespace ProtoBuf
             }
             if (message == null)
             {
-                global::GetCombatInfoResponse created = new global::GetCombatInfoResponse();
+                GetCombatInfoResponse created = new GetCombatInfoResponse();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 message = created;
             }
             return message;
         }
-        private static void Write(global::GetCombatPropertiesRequest message, global::ProtoBuf.ProtoWriter writer)
+        private static void Write(GetCombatPropertiesRequest message, global::ProtoBuf.ProtoWriter writer)
         {
-            if (message.GetType() != typeof(global::GetCombatPropertiesRequest))
+            if (message.GetType() != typeof(GetCombatPropertiesRequest))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GetCombatPropertiesRequest), message.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetCombatPropertiesRequest), message.GetType());
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)message, writer);
         }
-        private static global::GetCombatPropertiesRequest Read(global::GetCombatPropertiesRequest message, global::ProtoBuf.ProtoReader reader)
+        private static GetCombatPropertiesRequest Read(GetCombatPropertiesRequest message, global::ProtoBuf.ProtoReader reader)
         {
             int field;
             while ((field = reader.ReadFieldHeader()) > 0)
             {
                 if (message == null)
                 {
-                    global::GetCombatPropertiesRequest created = new global::GetCombatPropertiesRequest();
+                    GetCombatPropertiesRequest created = new GetCombatPropertiesRequest();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     message = created;
                 }
@@ -315,19 +315,19 @@ namespace ProtoBuf
             }
             if (message == null)
             {
-                global::GetCombatPropertiesRequest created = new global::GetCombatPropertiesRequest();
+                GetCombatPropertiesRequest created = new GetCombatPropertiesRequest();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 message = created;
             }
             return message;
         }
-        private static void Write(global::GetCombatPropertiesResponse message, global::ProtoBuf.ProtoWriter writer)
+        private static void Write(GetCombatPropertiesResponse message, global::ProtoBuf.ProtoWriter writer)
         {
-            if (message.GetType() != typeof(global::GetCombatPropertiesResponse))
+            if (message.GetType() != typeof(GetCombatPropertiesResponse))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GetCombatPropertiesResponse), message.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetCombatPropertiesResponse), message.GetType());
             }
-            global::CombatPropertiesDto properties_dto = message.properties_dto;
+            CombatPropertiesDto properties_dto = message.properties_dto;
             if (properties_dto != null)
             {
                 // WireType.String is protobuf's length-delimited type, used here for a nested
@@ -343,7 +343,7 @@ namespace ProtoBuf
         /// Field 1 is a single CombatPropertiesDto sub-message, and other fields are kept as
         /// extension data.
         /// </summary>
-        private static global::GetCombatPropertiesResponse Read(global::GetCombatPropertiesResponse message, global::ProtoBuf.ProtoReader reader)
+        private static GetCombatPropertiesResponse Read(GetCombatPropertiesResponse message, global::ProtoBuf.ProtoReader reader)
         {
             int field;
             while ((field = reader.ReadFieldHeader()) > 0)
@@ -352,7 +352,7 @@ namespace ProtoBuf
                 {
                     if (message == null)
                     {
-                        global::GetCombatPropertiesResponse created = new global::GetCombatPropertiesResponse();
+                        GetCombatPropertiesResponse created = new GetCombatPropertiesResponse();
                         global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         message = created;
                     }
@@ -362,18 +362,18 @@ namespace ProtoBuf
                 {
                     if (message == null)
                     {
-                        global::GetCombatPropertiesResponse created = new global::GetCombatPropertiesResponse();
+                        GetCombatPropertiesResponse created = new GetCombatPropertiesResponse();
                         global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         message = created;
                     }
-                    global::CombatPropertiesDto properties_dto = message.properties_dto;
+                    CombatPropertiesDto properties_dto = message.properties_dto;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                     // Passing the existing properties_dto lets a repeated field 1 merge into the
                     // object already read instead of replacing it. This follows the protobuf rule
                     // for a singular sub-message that appears twice.
-                    global::CombatPropertiesDto result = Read(properties_dto, reader);
+                    CombatPropertiesDto result = Read(properties_dto, reader);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    global::CombatPropertiesDto properties = result;
+                    CombatPropertiesDto properties = result;
                     // The field is only overwritten with a non-null result, so a sub-read that
                     // yields null leaves the earlier value in place.
                     if (properties != null)
@@ -384,28 +384,28 @@ namespace ProtoBuf
             }
             if (message == null)
             {
-                global::GetCombatPropertiesResponse created = new global::GetCombatPropertiesResponse();
+                GetCombatPropertiesResponse created = new GetCombatPropertiesResponse();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 message = created;
             }
             return message;
         }
-        private static void Write(global::GetCombatQueueRequest message, global::ProtoBuf.ProtoWriter writer)
+        private static void Write(GetCombatQueueRequest message, global::ProtoBuf.ProtoWriter writer)
         {
-            if (message.GetType() != typeof(global::GetCombatQueueRequest))
+            if (message.GetType() != typeof(GetCombatQueueRequest))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GetCombatQueueRequest), message.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetCombatQueueRequest), message.GetType());
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)message, writer);
         }
-        private static global::GetCombatQueueRequest Read(global::GetCombatQueueRequest message, global::ProtoBuf.ProtoReader reader)
+        private static GetCombatQueueRequest Read(GetCombatQueueRequest message, global::ProtoBuf.ProtoReader reader)
         {
             int field;
             while ((field = reader.ReadFieldHeader()) > 0)
             {
                 if (message == null)
                 {
-                    global::GetCombatQueueRequest created = new global::GetCombatQueueRequest();
+                    GetCombatQueueRequest created = new GetCombatQueueRequest();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     message = created;
                 }
@@ -413,22 +413,22 @@ namespace ProtoBuf
             }
             if (message == null)
             {
-                global::GetCombatQueueRequest created = new global::GetCombatQueueRequest();
+                GetCombatQueueRequest created = new GetCombatQueueRequest();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 message = created;
             }
             return message;
         }
-        private static void Write(global::GetCombatQueueResponse message, global::ProtoBuf.ProtoWriter writer)
+        private static void Write(GetCombatQueueResponse message, global::ProtoBuf.ProtoWriter writer)
         {
-            if (message.GetType() != typeof(global::GetCombatQueueResponse))
+            if (message.GetType() != typeof(GetCombatQueueResponse))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GetCombatQueueResponse), message.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetCombatQueueResponse), message.GetType());
             }
-            global::System.Collections.Generic.List<global::CombatQueueDto> queue_dto = message.queue_dto;
+            global::System.Collections.Generic.List<CombatQueueDto> queue_dto = message.queue_dto;
             if (queue_dto != null)
             {
-                foreach (global::CombatQueueDto item in queue_dto)
+                foreach (CombatQueueDto item in queue_dto)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
@@ -441,7 +441,7 @@ namespace ProtoBuf
         /// <summary>
         /// Field 1 holds repeated CombatQueueDto entries, read the same way as the NPC list above.
         /// </summary>
-        private static global::GetCombatQueueResponse Read(global::GetCombatQueueResponse message, global::ProtoBuf.ProtoReader reader)
+        private static GetCombatQueueResponse Read(GetCombatQueueResponse message, global::ProtoBuf.ProtoReader reader)
         {
             int field;
             while ((field = reader.ReadFieldHeader()) > 0)
@@ -450,7 +450,7 @@ namespace ProtoBuf
                 {
                     if (message == null)
                     {
-                        global::GetCombatQueueResponse created = new global::GetCombatQueueResponse();
+                        GetCombatQueueResponse created = new GetCombatQueueResponse();
                         global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         message = created;
                     }
@@ -460,23 +460,23 @@ namespace ProtoBuf
                 {
                     if (message == null)
                     {
-                        global::GetCombatQueueResponse created = new global::GetCombatQueueResponse();
+                        GetCombatQueueResponse created = new GetCombatQueueResponse();
                         global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         message = created;
                     }
                     // An existing queue_dto list is reused, so new entries are appended after what
                     // it already holds.
-                    global::System.Collections.Generic.List<global::CombatQueueDto> list = message.queue_dto;
+                    global::System.Collections.Generic.List<CombatQueueDto> list = message.queue_dto;
                     if (list == null)
                     {
-                        list = new global::System.Collections.Generic.List<global::CombatQueueDto>();
+                        list = new global::System.Collections.Generic.List<CombatQueueDto>();
                     }
                     field = reader.FieldNumber;
                     do
                     {
-                        global::System.Collections.Generic.List<global::CombatQueueDto> target = list;
+                        global::System.Collections.Generic.List<CombatQueueDto> target = list;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        global::CombatQueueDto item = Read((global::CombatQueueDto)null, reader);
+                        CombatQueueDto item = Read((CombatQueueDto)null, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         target.Add(item);
                     }
@@ -485,20 +485,20 @@ namespace ProtoBuf
             }
             if (message == null)
             {
-                global::GetCombatQueueResponse created = new global::GetCombatQueueResponse();
+                GetCombatQueueResponse created = new GetCombatQueueResponse();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 message = created;
             }
             return message;
         }
-        private static void Write(global::GetCombatResultRequest message, global::ProtoBuf.ProtoWriter writer)
+        private static void Write(GetCombatResultRequest message, global::ProtoBuf.ProtoWriter writer)
         {
-            if (message.GetType() != typeof(global::GetCombatResultRequest))
+            if (message.GetType() != typeof(GetCombatResultRequest))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GetCombatResultRequest), message.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetCombatResultRequest), message.GetType());
             }
             // combat_type is always written as field 1, even when it is 0.
-            global::CombatType combat_type = message.combat_type;
+            CombatType combat_type = message.combat_type;
             // The header is written before the value is checked, so when the switch throws, field
             // 1's header is already in the writer's output.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -508,70 +508,70 @@ namespace ProtoBuf
             // the decoder below.
             switch (combat_type)
             {
-                case (global::CombatType)0:
+                case (CombatType)0:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case (global::CombatType)1:
+                case (CombatType)1:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case (global::CombatType)2:
+                case (CombatType)2:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case (global::CombatType)3:
+                case (CombatType)3:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case (global::CombatType)4:
+                case (CombatType)4:
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
-                case (global::CombatType)5:
+                case (CombatType)5:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
-                case (global::CombatType)6:
+                case (CombatType)6:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                     break;
-                case (global::CombatType)7:
+                case (CombatType)7:
                     global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                     break;
-                case (global::CombatType)8:
+                case (CombatType)8:
                     global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                     break;
-                case (global::CombatType)9:
+                case (CombatType)9:
                     global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                     break;
-                case (global::CombatType)10:
+                case (CombatType)10:
                     global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                     break;
-                case (global::CombatType)11:
+                case (CombatType)11:
                     global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                     break;
-                case (global::CombatType)12:
+                case (CombatType)12:
                     global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                     break;
-                case (global::CombatType)13:
+                case (CombatType)13:
                     global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                     break;
-                case (global::CombatType)14:
+                case (CombatType)14:
                     global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                     break;
-                case (global::CombatType)15:
+                case (CombatType)15:
                     global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                     break;
-                case (global::CombatType)16:
+                case (CombatType)16:
                     global::ProtoBuf.ProtoWriter.WriteInt32(16, writer);
                     break;
-                case (global::CombatType)17:
+                case (CombatType)17:
                     global::ProtoBuf.ProtoWriter.WriteInt32(17, writer);
                     break;
-                case (global::CombatType)18:
+                case (CombatType)18:
                     global::ProtoBuf.ProtoWriter.WriteInt32(18, writer);
                     break;
-                case (global::CombatType)19:
+                case (CombatType)19:
                     global::ProtoBuf.ProtoWriter.WriteInt32(19, writer);
                     break;
-                case (global::CombatType)20:
+                case (CombatType)20:
                     global::ProtoBuf.ProtoWriter.WriteInt32(20, writer);
                     break;
-                case (global::CombatType)21:
+                case (CombatType)21:
                     global::ProtoBuf.ProtoWriter.WriteInt32(21, writer);
                     break;
                 default:
@@ -592,11 +592,11 @@ namespace ProtoBuf
         /// Decodes GetCombatResultRequest. Field 1 is a CombatType, field 2 is combat_time, and
         /// everything else is kept as extension data.
         /// </summary>
-        private static global::GetCombatResultRequest Read(global::GetCombatResultRequest message, global::ProtoBuf.ProtoReader reader)
+        private static GetCombatResultRequest Read(GetCombatResultRequest message, global::ProtoBuf.ProtoReader reader)
         {
             // This starts at CombatType 0 and is assigned to the message each time field 1 is
             // read, so the last occurrence wins.
-            global::CombatType combat_type = default(global::CombatType);
+            CombatType combat_type = default(CombatType);
             int field;
             while ((field = reader.ReadFieldHeader()) > 0)
             {
@@ -607,7 +607,7 @@ namespace ProtoBuf
                     {
                         if (message == null)
                         {
-                            global::GetCombatResultRequest created = new global::GetCombatResultRequest();
+                            GetCombatResultRequest created = new GetCombatResultRequest();
                             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                             message = created;
                         }
@@ -617,7 +617,7 @@ namespace ProtoBuf
                     {
                         if (message == null)
                         {
-                            global::GetCombatResultRequest created = new global::GetCombatResultRequest();
+                            GetCombatResultRequest created = new GetCombatResultRequest();
                             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                             message = created;
                         }
@@ -631,7 +631,7 @@ namespace ProtoBuf
                 {
                     if (message == null)
                     {
-                        global::GetCombatResultRequest created = new global::GetCombatResultRequest();
+                        GetCombatResultRequest created = new GetCombatResultRequest();
                         global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         message = created;
                     }
@@ -642,73 +642,73 @@ namespace ProtoBuf
                     switch (value)
                     {
                         case 0:
-                            combat_type = (global::CombatType)0;
+                            combat_type = (CombatType)0;
                             break;
                         case 1:
-                            combat_type = (global::CombatType)1;
+                            combat_type = (CombatType)1;
                             break;
                         case 2:
-                            combat_type = (global::CombatType)2;
+                            combat_type = (CombatType)2;
                             break;
                         case 3:
-                            combat_type = (global::CombatType)3;
+                            combat_type = (CombatType)3;
                             break;
                         case 4:
-                            combat_type = (global::CombatType)4;
+                            combat_type = (CombatType)4;
                             break;
                         case 5:
-                            combat_type = (global::CombatType)5;
+                            combat_type = (CombatType)5;
                             break;
                         case 6:
-                            combat_type = (global::CombatType)6;
+                            combat_type = (CombatType)6;
                             break;
                         case 7:
-                            combat_type = (global::CombatType)7;
+                            combat_type = (CombatType)7;
                             break;
                         case 8:
-                            combat_type = (global::CombatType)8;
+                            combat_type = (CombatType)8;
                             break;
                         case 9:
-                            combat_type = (global::CombatType)9;
+                            combat_type = (CombatType)9;
                             break;
                         case 10:
-                            combat_type = (global::CombatType)10;
+                            combat_type = (CombatType)10;
                             break;
                         case 11:
-                            combat_type = (global::CombatType)11;
+                            combat_type = (CombatType)11;
                             break;
                         case 12:
-                            combat_type = (global::CombatType)12;
+                            combat_type = (CombatType)12;
                             break;
                         case 13:
-                            combat_type = (global::CombatType)13;
+                            combat_type = (CombatType)13;
                             break;
                         case 14:
-                            combat_type = (global::CombatType)14;
+                            combat_type = (CombatType)14;
                             break;
                         case 15:
-                            combat_type = (global::CombatType)15;
+                            combat_type = (CombatType)15;
                             break;
                         case 16:
-                            combat_type = (global::CombatType)16;
+                            combat_type = (CombatType)16;
                             break;
                         case 17:
-                            combat_type = (global::CombatType)17;
+                            combat_type = (CombatType)17;
                             break;
                         case 18:
-                            combat_type = (global::CombatType)18;
+                            combat_type = (CombatType)18;
                             break;
                         case 19:
-                            combat_type = (global::CombatType)19;
+                            combat_type = (CombatType)19;
                             break;
                         case 20:
-                            combat_type = (global::CombatType)20;
+                            combat_type = (CombatType)20;
                             break;
                         case 21:
-                            combat_type = (global::CombatType)21;
+                            combat_type = (CombatType)21;
                             break;
                         default:
-                            reader.ThrowEnumException(typeof(global::CombatType), value);
+                            reader.ThrowEnumException(typeof(CombatType), value);
                             break;
                     }
                     message.combat_type = combat_type;
@@ -716,7 +716,7 @@ namespace ProtoBuf
             }
             if (message == null)
             {
-                global::GetCombatResultRequest created = new global::GetCombatResultRequest();
+                GetCombatResultRequest created = new GetCombatResultRequest();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 message = created;
             }
@@ -728,87 +728,87 @@ namespace ProtoBuf
         /// whenever it is non-null. Nothing here ties which DTO is present to combat_type, so
         /// several can go out together.
         /// </summary>
-        private static void Write(global::GetCombatResultResponse message, global::ProtoBuf.ProtoWriter writer)
+        private static void Write(GetCombatResultResponse message, global::ProtoBuf.ProtoWriter writer)
         {
-            if (message.GetType() != typeof(global::GetCombatResultResponse))
+            if (message.GetType() != typeof(GetCombatResultResponse))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GetCombatResultResponse), message.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetCombatResultResponse), message.GetType());
             }
-            global::CombatType combat_type = message.combat_type;
+            CombatType combat_type = message.combat_type;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (combat_type)
             {
-                case (global::CombatType)0:
+                case (CombatType)0:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case (global::CombatType)1:
+                case (CombatType)1:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case (global::CombatType)2:
+                case (CombatType)2:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case (global::CombatType)3:
+                case (CombatType)3:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case (global::CombatType)4:
+                case (CombatType)4:
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
-                case (global::CombatType)5:
+                case (CombatType)5:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
-                case (global::CombatType)6:
+                case (CombatType)6:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                     break;
-                case (global::CombatType)7:
+                case (CombatType)7:
                     global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                     break;
-                case (global::CombatType)8:
+                case (CombatType)8:
                     global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                     break;
-                case (global::CombatType)9:
+                case (CombatType)9:
                     global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                     break;
-                case (global::CombatType)10:
+                case (CombatType)10:
                     global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                     break;
-                case (global::CombatType)11:
+                case (CombatType)11:
                     global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                     break;
-                case (global::CombatType)12:
+                case (CombatType)12:
                     global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                     break;
-                case (global::CombatType)13:
+                case (CombatType)13:
                     global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                     break;
-                case (global::CombatType)14:
+                case (CombatType)14:
                     global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                     break;
-                case (global::CombatType)15:
+                case (CombatType)15:
                     global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                     break;
-                case (global::CombatType)16:
+                case (CombatType)16:
                     global::ProtoBuf.ProtoWriter.WriteInt32(16, writer);
                     break;
-                case (global::CombatType)17:
+                case (CombatType)17:
                     global::ProtoBuf.ProtoWriter.WriteInt32(17, writer);
                     break;
-                case (global::CombatType)18:
+                case (CombatType)18:
                     global::ProtoBuf.ProtoWriter.WriteInt32(18, writer);
                     break;
-                case (global::CombatType)19:
+                case (CombatType)19:
                     global::ProtoBuf.ProtoWriter.WriteInt32(19, writer);
                     break;
-                case (global::CombatType)20:
+                case (CombatType)20:
                     global::ProtoBuf.ProtoWriter.WriteInt32(20, writer);
                     break;
-                case (global::CombatType)21:
+                case (CombatType)21:
                     global::ProtoBuf.ProtoWriter.WriteInt32(21, writer);
                     break;
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, combat_type);
                     break;
             }
-            global::ChapterLevelCombatResultDto chapter_level_combat_result = message.chapter_level_combat_result;
+            ChapterLevelCombatResultDto chapter_level_combat_result = message.chapter_level_combat_result;
             // One token variable serves every sub-message below. Reusing it works only because
             // each StartSubItem is closed by its EndSubItem before the next one begins.
             global::ProtoBuf.SubItemToken token;
@@ -819,7 +819,7 @@ namespace ProtoBuf
                 Write(chapter_level_combat_result, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
-            global::MapGuardianCombatResultDto map_guardian_combat_result = message.map_guardian_combat_result;
+            MapGuardianCombatResultDto map_guardian_combat_result = message.map_guardian_combat_result;
             if (map_guardian_combat_result != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
@@ -827,7 +827,7 @@ namespace ProtoBuf
                 Write(map_guardian_combat_result, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
-            global::MapExplorationCombatResultDto map_exploration_combat_result = message.map_exploration_combat_result;
+            MapExplorationCombatResultDto map_exploration_combat_result = message.map_exploration_combat_result;
             if (map_exploration_combat_result != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
@@ -835,7 +835,7 @@ namespace ProtoBuf
                 Write(map_exploration_combat_result, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
-            global::WorldBossCombatResultDto world_boss_combat_result = message.world_boss_combat_result;
+            WorldBossCombatResultDto world_boss_combat_result = message.world_boss_combat_result;
             if (world_boss_combat_result != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
@@ -843,7 +843,7 @@ namespace ProtoBuf
                 Write(world_boss_combat_result, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
-            global::DefaultCombatResultDto default_combat_result = message.default_combat_result;
+            DefaultCombatResultDto default_combat_result = message.default_combat_result;
             if (default_combat_result != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
@@ -851,7 +851,7 @@ namespace ProtoBuf
                 Write(default_combat_result, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
-            global::ActivityCombatResultDto activity_combat_result = message.activity_combat_result;
+            ActivityCombatResultDto activity_combat_result = message.activity_combat_result;
             if (activity_combat_result != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, writer);
@@ -866,7 +866,7 @@ namespace ProtoBuf
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(guild_team_reward, writer);
             }
-            global::RealPVPCombatResultDto real_pvp_combat_result = message.real_pvp_combat_result;
+            RealPVPCombatResultDto real_pvp_combat_result = message.real_pvp_combat_result;
             if (real_pvp_combat_result != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, writer);
@@ -881,7 +881,7 @@ namespace ProtoBuf
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(auxiliary_pet_reward, writer);
             }
-            global::LadderCombatResultDto ladder_combat_result = message.ladder_combat_result;
+            LadderCombatResultDto ladder_combat_result = message.ladder_combat_result;
             if (ladder_combat_result != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.String, writer);
@@ -889,7 +889,7 @@ namespace ProtoBuf
                 Write(ladder_combat_result, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
-            global::CityRuinsCombatResultDto city_ruins_result = message.city_ruins_result;
+            CityRuinsCombatResultDto city_ruins_result = message.city_ruins_result;
             if (city_ruins_result != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.String, writer);
@@ -897,7 +897,7 @@ namespace ProtoBuf
                 Write(city_ruins_result, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
-            global::VirtualCombatResultDto virtual_battle_result = message.virtual_battle_result;
+            VirtualCombatResultDto virtual_battle_result = message.virtual_battle_result;
             if (virtual_battle_result != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.String, writer);
@@ -905,7 +905,7 @@ namespace ProtoBuf
                 Write(virtual_battle_result, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
-            global::GuildFightCombatResultDto guild_fight_result = message.guild_fight_result;
+            GuildFightCombatResultDto guild_fight_result = message.guild_fight_result;
             if (guild_fight_result != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.String, writer);
@@ -913,7 +913,7 @@ namespace ProtoBuf
                 Write(guild_fight_result, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
-            global::MonsterNianCombatResultDto monster_nian_result = message.monster_nian_result;
+            MonsterNianCombatResultDto monster_nian_result = message.monster_nian_result;
             if (monster_nian_result != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.String, writer);
@@ -921,7 +921,7 @@ namespace ProtoBuf
                 Write(monster_nian_result, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
-            global::EternalCombatResultDto eternal_combat_result = message.eternal_combat_result;
+            EternalCombatResultDto eternal_combat_result = message.eternal_combat_result;
             if (eternal_combat_result != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.String, writer);
@@ -929,10 +929,10 @@ namespace ProtoBuf
                 Write(eternal_combat_result, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
-            global::System.Collections.Generic.List<global::FriendRelationScoreDto> relation_score = message.relation_score;
+            global::System.Collections.Generic.List<FriendRelationScoreDto> relation_score = message.relation_score;
             if (relation_score != null)
             {
-                foreach (global::FriendRelationScoreDto item in relation_score)
+                foreach (FriendRelationScoreDto item in relation_score)
                 {
                     // Each friend relation score is a separate length-delimited field 18. A null
                     // or empty list writes nothing for this field.

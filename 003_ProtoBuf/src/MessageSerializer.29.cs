@@ -32,7 +32,7 @@ namespace ProtoBuf
                         {
                             case 0: combatType = CombatType.NORMAL; break;
                             case 1: combatType = CombatType.REAL_PVP; break;
-                            case 2: combatType = CombatType.ARENA; break;
+                            case 2: combatType = CombatType.COMBAT_TYPE_ARENA; break;
                             case 3: combatType = CombatType.RESOURCE_WORLD; break;
                             case 4: combatType = CombatType.NIGHTMARE_WORLD; break;
                             case 5: combatType = CombatType.RAID; break;
@@ -299,7 +299,7 @@ namespace ProtoBuf
             // current_tower is always written, even when it is 0. For example, 5 gives 08 05, and
             // 0 gives 08 00. A negative value takes ten bytes because int32 varints are
             // sign-extended to 64 bits.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp, dest);
 
             tmp = obj.max_floor;
@@ -307,7 +307,7 @@ namespace ProtoBuf
             // gives 10 AC 02, and 0 writes nothing.
             if (tmp != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp, dest);
             }
 
@@ -315,7 +315,7 @@ namespace ProtoBuf
             // step_max_floor follows the same rule as max_floor: zero is left off the wire.
             if (tmp != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp, dest);
             }
 
@@ -485,7 +485,7 @@ namespace ProtoBuf
             var tmp = obj.equipment_id;
             // equipment_id is always written, including 0, so the field is present on every
             // request.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp, dest);
 
             ProtoWriter.AppendExtensionData(obj, dest);
@@ -518,7 +518,7 @@ namespace ProtoBuf
                 {
                     // Gem ids are written unpacked, one varint field per id. Ids 7 and 9 give 08
                     // 07 08 09.
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(item, dest);
                 }
 
@@ -544,7 +544,7 @@ namespace ProtoBuf
                             token = ProtoReader.StartSubItem(source);
                             // HasSubValue returns false at the end of the packed block, so an
                             // empty block adds nothing.
-                            while (ProtoReader.HasSubValue(WireType.Varint, source))
+                            while (ProtoReader.HasSubValue(WireType.Variant, source))
                                 tmp.Add(source.ReadInt32());
                             ProtoReader.EndSubItem(token, source);
                         }

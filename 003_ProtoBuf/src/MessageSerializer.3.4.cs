@@ -13,7 +13,7 @@ namespace ProtoBuf
             // is_Win is always written. battle_reward adds one length-delimited entry per item
             // under field 2, and a null list writes nothing.
             bool flag = a.is_Win;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteBoolean(flag, b);
             List<ItemDto> itemDtoList = a.battle_reward;
             if (itemDtoList != null)

@@ -102,7 +102,7 @@ namespace ProtoBuf {
       // is_opened is written even when false, so the output always carries field 1. True gives
       // bytes 08 01 and false gives 08 00.
       bool tmp0_is_opened = instance.is_opened;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteBoolean(tmp0_is_opened, dest);
       ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -142,7 +142,7 @@ namespace ProtoBuf {
       // constructor sets, and a merged instance keeps its previous scene_id.
       int tmp = instance.scene_id;
       if (tmp != 0) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tmp, dest);
       }
       ProtoWriter.AppendExtensionData(instance, dest);
@@ -419,7 +419,7 @@ namespace ProtoBuf {
       // Written even when 0. WriteInt32 encodes negative values as 10-byte varints, so -1 costs 10
       // bytes after the header while 300 costs two (AC 02).
       int tmp0_player_formation_slot = instance.player_formation_slot;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(tmp0_player_formation_slot, dest);
       ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -474,7 +474,7 @@ namespace ProtoBuf {
       if (((object) instance).GetType() != typeof(GetFreeCapsuleToysInfoResponse)) { TypeModel.ThrowUnexpectedSubtype(typeof(GetFreeCapsuleToysInfoResponse), ((object) instance).GetType()); }
       // left_time follows the same rule and is always written, so 0 gives bytes 08 00.
       int tmp0_left_time = instance.left_time;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(tmp0_left_time, dest);
       ProtoWriter.AppendExtensionData(instance, dest);
     }

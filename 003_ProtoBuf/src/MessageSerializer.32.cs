@@ -7,7 +7,7 @@ namespace ProtoBuf
     /// Decodes a GetGuildFightTopGuildInfoResponse: field 1 goes into type, repeated field 2 holds
     /// length-delimited GuildFightTopGuildDto entries, and anything else goes into extension data.
     /// </summary>
-    private static global::GetGuildFightTopGuildInfoResponse Read(global::GetGuildFightTopGuildInfoResponse a, global::ProtoBuf.ProtoReader b)
+    private static GetGuildFightTopGuildInfoResponse Read(GetGuildFightTopGuildInfoResponse a, global::ProtoBuf.ProtoReader b)
     {
       int num;
       // ReadFieldHeader yields 0 at the end of the message or sub-item, which ends the loop.
@@ -20,7 +20,7 @@ namespace ProtoBuf
             // before any member is set.
             if(a == null)
             {
-              global::GetGuildFightTopGuildInfoResponse obj2 = new global::GetGuildFightTopGuildInfoResponse();
+              GetGuildFightTopGuildInfoResponse obj2 = new GetGuildFightTopGuildInfoResponse();
               global::ProtoBuf.ProtoReader.NoteObject(obj2, b);
               a = obj2;
             }
@@ -29,13 +29,13 @@ namespace ProtoBuf
           case (int) 2:
             if(a == null)
             {
-              global::GetGuildFightTopGuildInfoResponse obj3 = new global::GetGuildFightTopGuildInfoResponse();
+              GetGuildFightTopGuildInfoResponse obj3 = new GetGuildFightTopGuildInfoResponse();
               global::ProtoBuf.ProtoReader.NoteObject(obj3, b);
               a = obj3;
             }
-            System.Collections.Generic.List<global::GuildFightTopGuildDto> guild_info = a.guild_info;
+            System.Collections.Generic.List<GuildFightTopGuildDto> guild_info = a.guild_info;
             if(guild_info == null)
-              guild_info = new System.Collections.Generic.List<global::GuildFightTopGuildDto>();
+              guild_info = new System.Collections.Generic.List<GuildFightTopGuildDto>();
             // TryReadFieldHeader drains consecutive entries with the same field number in one
             // pass. Entries of this field that arrive after some other field come back through
             // this case.
@@ -46,7 +46,7 @@ namespace ProtoBuf
               // back to the matching EndSubItem, innermost first.
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
               // Null is passed so each list entry is decoded into a fresh object.
-              global::GuildFightTopGuildDto item = Read((global::GuildFightTopGuildDto)null, b);
+              GuildFightTopGuildDto item = Read((GuildFightTopGuildDto)null, b);
               global::ProtoBuf.ProtoReader.EndSubItem(token, b);
               guild_info.Add(item);
             } while(b.TryReadFieldHeader(fieldNumber));
@@ -54,7 +54,7 @@ namespace ProtoBuf
           default:
             if(a == null)
             {
-              global::GetGuildFightTopGuildInfoResponse obj4 = new global::GetGuildFightTopGuildInfoResponse();
+              GetGuildFightTopGuildInfoResponse obj4 = new GetGuildFightTopGuildInfoResponse();
               global::ProtoBuf.ProtoReader.NoteObject(obj4, b);
               a = obj4;
             }
@@ -69,19 +69,19 @@ namespace ProtoBuf
       // callers never get null back.
       if(a == null)
       {
-        global::GetGuildFightTopGuildInfoResponse obj5 = new global::GetGuildFightTopGuildInfoResponse();
+        GetGuildFightTopGuildInfoResponse obj5 = new GetGuildFightTopGuildInfoResponse();
         global::ProtoBuf.ProtoReader.NoteObject(obj5, b);
         a = obj5;
       }
       return a;
     }
 
-    private static void Write(global::GetGuildInfoRequest a, global::ProtoBuf.ProtoWriter b)
+    private static void Write(GetGuildInfoRequest a, global::ProtoBuf.ProtoWriter b)
     {
       // Only the exact type is accepted. A subclass could carry members this writer does not emit,
       // so ThrowUnexpectedSubtype is called instead. a must be non-null, because GetType on null
       // raises NullReferenceException.
-      if(((object)a).GetType() != typeof(global::GetGuildInfoRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GetGuildInfoRequest), ((object)a).GetType());
+      if(((object)a).GetType() != typeof(GetGuildInfoRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetGuildInfoRequest), ((object)a).GetType());
 
       int num = a.guild_id;
       // guild_id is written even when zero, so the field is always present. Key 0x08 is field 1
@@ -95,7 +95,7 @@ namespace ProtoBuf
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
     }
 
-    private static global::GetGuildInfoRequest Read(global::GetGuildInfoRequest a, global::ProtoBuf.ProtoReader b)
+    private static GetGuildInfoRequest Read(GetGuildInfoRequest a, global::ProtoBuf.ProtoReader b)
     {
       int num;
       while((num = b.ReadFieldHeader()) > 0)
@@ -104,7 +104,7 @@ namespace ProtoBuf
           case (int) 1:
             if(a == null)
             {
-              global::GetGuildInfoRequest obj2 = new global::GetGuildInfoRequest();
+              GetGuildInfoRequest obj2 = new GetGuildInfoRequest();
               global::ProtoBuf.ProtoReader.NoteObject(obj2, b);
               a = obj2;
             }
@@ -113,7 +113,7 @@ namespace ProtoBuf
           default:
             if(a == null)
             {
-              global::GetGuildInfoRequest obj3 = new global::GetGuildInfoRequest();
+              GetGuildInfoRequest obj3 = new GetGuildInfoRequest();
               global::ProtoBuf.ProtoReader.NoteObject(obj3, b);
               a = obj3;
             }
@@ -122,18 +122,18 @@ namespace ProtoBuf
         }
       if(a == null)
       {
-        global::GetGuildInfoRequest obj4 = new global::GetGuildInfoRequest();
+        GetGuildInfoRequest obj4 = new GetGuildInfoRequest();
         global::ProtoBuf.ProtoReader.NoteObject(obj4, b);
         a = obj4;
       }
       return a;
     }
 
-    private static void Write(global::GetGuildInfoResponse a, global::ProtoBuf.ProtoWriter b)
+    private static void Write(GetGuildInfoResponse a, global::ProtoBuf.ProtoWriter b)
     {
-      if(((object)a).GetType() != typeof(global::GetGuildInfoResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GetGuildInfoResponse), ((object)a).GetType());
+      if(((object)a).GetType() != typeof(GetGuildInfoResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetGuildInfoResponse), ((object)a).GetType());
 
-      global::GuildDto guild = a.guild;
+      GuildDto guild = a.guild;
       if(guild != null)
       {
         // Nested messages use wire type String, which is length-delimited; key 0x0A is field 1
@@ -149,7 +149,7 @@ namespace ProtoBuf
     /// <summary>
     /// Decodes a GetGuildInfoResponse, whose field 1 holds one nested GuildDto.
     /// </summary>
-    private static global::GetGuildInfoResponse Read(global::GetGuildInfoResponse a, global::ProtoBuf.ProtoReader b)
+    private static GetGuildInfoResponse Read(GetGuildInfoResponse a, global::ProtoBuf.ProtoReader b)
     {
       int num;
       while((num = b.ReadFieldHeader()) > 0)
@@ -158,24 +158,24 @@ namespace ProtoBuf
           case (int) 1:
             if(a == null)
             {
-              global::GetGuildInfoResponse obj2 = new global::GetGuildInfoResponse();
+              GetGuildInfoResponse obj2 = new GetGuildInfoResponse();
               global::ProtoBuf.ProtoReader.NoteObject(obj2, b);
               a = obj2;
             }
-            global::GuildDto guild = a.guild;
+            GuildDto guild = a.guild;
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
             // The current guild is handed to Read so that a repeated field 1 can be filled into
             // the existing object. a.guild is replaced only when a non-null result comes back.
-            global::GuildDto guild2 = Read(guild, b);
+            GuildDto guild2 = Read(guild, b);
             global::ProtoBuf.ProtoReader.EndSubItem(token, b);
-            global::GuildDto obj3 = guild2;
+            GuildDto obj3 = guild2;
             if(obj3 != null)
               a.guild = obj3;
             break;
           default:
             if(a == null)
             {
-              global::GetGuildInfoResponse obj4 = new global::GetGuildInfoResponse();
+              GetGuildInfoResponse obj4 = new GetGuildInfoResponse();
               global::ProtoBuf.ProtoReader.NoteObject(obj4, b);
               a = obj4;
             }
@@ -184,16 +184,16 @@ namespace ProtoBuf
         }
       if(a == null)
       {
-        global::GetGuildInfoResponse obj5 = new global::GetGuildInfoResponse();
+        GetGuildInfoResponse obj5 = new GetGuildInfoResponse();
         global::ProtoBuf.ProtoReader.NoteObject(obj5, b);
         a = obj5;
       }
       return a;
     }
 
-    private static void Write(global::GetGuildListRequest a, global::ProtoBuf.ProtoWriter b)
+    private static void Write(GetGuildListRequest a, global::ProtoBuf.ProtoWriter b)
     {
-      if(((object)a).GetType() != typeof(global::GetGuildListRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GetGuildListRequest), ((object)a).GetType());
+      if(((object)a).GetType() != typeof(GetGuildListRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetGuildListRequest), ((object)a).GetType());
 
       int num = a.type;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
@@ -201,7 +201,7 @@ namespace ProtoBuf
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
     }
 
-    private static global::GetGuildListRequest Read(global::GetGuildListRequest a, global::ProtoBuf.ProtoReader b)
+    private static GetGuildListRequest Read(GetGuildListRequest a, global::ProtoBuf.ProtoReader b)
     {
       int num;
       while((num = b.ReadFieldHeader()) > 0)
@@ -210,7 +210,7 @@ namespace ProtoBuf
           case (int) 1:
             if(a == null)
             {
-              global::GetGuildListRequest obj2 = new global::GetGuildListRequest();
+              GetGuildListRequest obj2 = new GetGuildListRequest();
               global::ProtoBuf.ProtoReader.NoteObject(obj2, b);
               a = obj2;
             }
@@ -219,7 +219,7 @@ namespace ProtoBuf
           default:
             if(a == null)
             {
-              global::GetGuildListRequest obj3 = new global::GetGuildListRequest();
+              GetGuildListRequest obj3 = new GetGuildListRequest();
               global::ProtoBuf.ProtoReader.NoteObject(obj3, b);
               a = obj3;
             }
@@ -228,7 +228,7 @@ namespace ProtoBuf
         }
       if(a == null)
       {
-        global::GetGuildListRequest obj4 = new global::GetGuildListRequest();
+        GetGuildListRequest obj4 = new GetGuildListRequest();
         global::ProtoBuf.ProtoReader.NoteObject(obj4, b);
         a = obj4;
       }
@@ -239,9 +239,9 @@ namespace ProtoBuf
     /// Encodes finished_guild as repeated field 1 and not_finished_guild as repeated field 2, with
     /// each entry length-prefixed.
     /// </summary>
-    private static void Write(global::GetGuildListResponse a, global::ProtoBuf.ProtoWriter b)
+    private static void Write(GetGuildListResponse a, global::ProtoBuf.ProtoWriter b)
     {
-      if(((object)a).GetType() != typeof(global::GetGuildListResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GetGuildListResponse), ((object)a).GetType());
+      if(((object)a).GetType() != typeof(GetGuildListResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetGuildListResponse), ((object)a).GetType());
 
       // A null list writes nothing, the same bytes as an empty list. Each element gets its own
       // field 1 key and length prefix.
@@ -269,7 +269,7 @@ namespace ProtoBuf
     /// Decodes two repeated lists of nested messages: field 1 as GuildBasicInfoDto entries and
     /// field 2 as NotFinishedGuildDto entries. Unknown fields go to extension data.
     /// </summary>
-    private static global::GetGuildListResponse Read(global::GetGuildListResponse a, global::ProtoBuf.ProtoReader b)
+    private static GetGuildListResponse Read(GetGuildListResponse a, global::ProtoBuf.ProtoReader b)
     {
       int num;
       while((num = b.ReadFieldHeader()) > 0)
@@ -278,18 +278,18 @@ namespace ProtoBuf
           case (int) 1:
             if(a == null)
             {
-              global::GetGuildListResponse obj2 = new global::GetGuildListResponse();
+              GetGuildListResponse obj2 = new GetGuildListResponse();
               global::ProtoBuf.ProtoReader.NoteObject(obj2, b);
               a = obj2;
             }
-            System.Collections.Generic.List<global::GuildBasicInfoDto> finished_guild = a.finished_guild;
+            System.Collections.Generic.List<GuildBasicInfoDto> finished_guild = a.finished_guild;
             if(finished_guild == null)
-              finished_guild = new System.Collections.Generic.List<global::GuildBasicInfoDto>();
+              finished_guild = new System.Collections.Generic.List<GuildBasicInfoDto>();
             int fieldNumber = b.FieldNumber;
             do
             {
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-              global::GuildBasicInfoDto item = Read((global::GuildBasicInfoDto)null, b);
+              GuildBasicInfoDto item = Read((GuildBasicInfoDto)null, b);
               global::ProtoBuf.ProtoReader.EndSubItem(token, b);
               finished_guild.Add(item);
             } while(b.TryReadFieldHeader(fieldNumber));
@@ -297,20 +297,20 @@ namespace ProtoBuf
           case (int) 2:
             if(a == null)
             {
-              global::GetGuildListResponse obj3 = new global::GetGuildListResponse();
+              GetGuildListResponse obj3 = new GetGuildListResponse();
               global::ProtoBuf.ProtoReader.NoteObject(obj3, b);
               a = obj3;
             }
-            System.Collections.Generic.List<global::NotFinishedGuildDto> not_finished_guild = a.not_finished_guild;
+            System.Collections.Generic.List<NotFinishedGuildDto> not_finished_guild = a.not_finished_guild;
             if(not_finished_guild == null)
-              not_finished_guild = new System.Collections.Generic.List<global::NotFinishedGuildDto>();
+              not_finished_guild = new System.Collections.Generic.List<NotFinishedGuildDto>();
             // fieldNumber is declared in case 1 and shares the switch block's scope, so it is
             // visible here but not definitely assigned. This assignment must stay before the loop.
             fieldNumber = b.FieldNumber;
             do
             {
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-              global::NotFinishedGuildDto item = Read((global::NotFinishedGuildDto)null, b);
+              NotFinishedGuildDto item = Read((NotFinishedGuildDto)null, b);
               global::ProtoBuf.ProtoReader.EndSubItem(token, b);
               not_finished_guild.Add(item);
             } while(b.TryReadFieldHeader(fieldNumber));
@@ -318,7 +318,7 @@ namespace ProtoBuf
           default:
             if(a == null)
             {
-              global::GetGuildListResponse obj4 = new global::GetGuildListResponse();
+              GetGuildListResponse obj4 = new GetGuildListResponse();
               global::ProtoBuf.ProtoReader.NoteObject(obj4, b);
               a = obj4;
             }
@@ -327,16 +327,16 @@ namespace ProtoBuf
         }
       if(a == null)
       {
-        global::GetGuildListResponse obj5 = new global::GetGuildListResponse();
+        GetGuildListResponse obj5 = new GetGuildListResponse();
         global::ProtoBuf.ProtoReader.NoteObject(obj5, b);
         a = obj5;
       }
       return a;
     }
 
-    private static void Write(global::GetGuildMemberInfoRequest a, global::ProtoBuf.ProtoWriter b)
+    private static void Write(GetGuildMemberInfoRequest a, global::ProtoBuf.ProtoWriter b)
     {
-      if(((object)a).GetType() != typeof(global::GetGuildMemberInfoRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GetGuildMemberInfoRequest), ((object)a).GetType());
+      if(((object)a).GetType() != typeof(GetGuildMemberInfoRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetGuildMemberInfoRequest), ((object)a).GetType());
 
       // start and end are always written, even when zero, so both fields are present in every
       // encoding.
@@ -349,7 +349,7 @@ namespace ProtoBuf
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
     }
 
-    private static global::GetGuildMemberInfoRequest Read(global::GetGuildMemberInfoRequest a, global::ProtoBuf.ProtoReader b)
+    private static GetGuildMemberInfoRequest Read(GetGuildMemberInfoRequest a, global::ProtoBuf.ProtoReader b)
     {
       int num;
       while((num = b.ReadFieldHeader()) > 0)
@@ -358,7 +358,7 @@ namespace ProtoBuf
           case (int) 1:
             if(a == null)
             {
-              global::GetGuildMemberInfoRequest obj2 = new global::GetGuildMemberInfoRequest();
+              GetGuildMemberInfoRequest obj2 = new GetGuildMemberInfoRequest();
               global::ProtoBuf.ProtoReader.NoteObject(obj2, b);
               a = obj2;
             }
@@ -367,7 +367,7 @@ namespace ProtoBuf
           case (int) 2:
             if(a == null)
             {
-              global::GetGuildMemberInfoRequest obj3 = new global::GetGuildMemberInfoRequest();
+              GetGuildMemberInfoRequest obj3 = new GetGuildMemberInfoRequest();
               global::ProtoBuf.ProtoReader.NoteObject(obj3, b);
               a = obj3;
             }
@@ -376,7 +376,7 @@ namespace ProtoBuf
           default:
             if(a == null)
             {
-              global::GetGuildMemberInfoRequest obj4 = new global::GetGuildMemberInfoRequest();
+              GetGuildMemberInfoRequest obj4 = new GetGuildMemberInfoRequest();
               global::ProtoBuf.ProtoReader.NoteObject(obj4, b);
               a = obj4;
             }
@@ -385,16 +385,16 @@ namespace ProtoBuf
         }
       if(a == null)
       {
-        global::GetGuildMemberInfoRequest obj5 = new global::GetGuildMemberInfoRequest();
+        GetGuildMemberInfoRequest obj5 = new GetGuildMemberInfoRequest();
         global::ProtoBuf.ProtoReader.NoteObject(obj5, b);
         a = obj5;
       }
       return a;
     }
 
-    private static void Write(global::GetGuildMemberInfoResponse a, global::ProtoBuf.ProtoWriter b)
+    private static void Write(GetGuildMemberInfoResponse a, global::ProtoBuf.ProtoWriter b)
     {
-      if(((object)a).GetType() != typeof(global::GetGuildMemberInfoResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GetGuildMemberInfoResponse), ((object)a).GetType());
+      if(((object)a).GetType() != typeof(GetGuildMemberInfoResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetGuildMemberInfoResponse), ((object)a).GetType());
 
       if(a.member != null)
         foreach(var item in a.member)
@@ -407,7 +407,7 @@ namespace ProtoBuf
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
     }
 
-    private static global::GetGuildMemberInfoResponse Read(global::GetGuildMemberInfoResponse a, global::ProtoBuf.ProtoReader b)
+    private static GetGuildMemberInfoResponse Read(GetGuildMemberInfoResponse a, global::ProtoBuf.ProtoReader b)
     {
       int num;
       while((num = b.ReadFieldHeader()) > 0)
@@ -416,18 +416,18 @@ namespace ProtoBuf
           case (int) 1:
             if(a == null)
             {
-              global::GetGuildMemberInfoResponse obj2 = new global::GetGuildMemberInfoResponse();
+              GetGuildMemberInfoResponse obj2 = new GetGuildMemberInfoResponse();
               global::ProtoBuf.ProtoReader.NoteObject(obj2, b);
               a = obj2;
             }
-            System.Collections.Generic.List<global::GuildMemberBasicDto> member = a.member;
+            System.Collections.Generic.List<GuildMemberBasicDto> member = a.member;
             if(member == null)
-              member = new System.Collections.Generic.List<global::GuildMemberBasicDto>();
+              member = new System.Collections.Generic.List<GuildMemberBasicDto>();
             int fieldNumber = b.FieldNumber;
             do
             {
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-              global::GuildMemberBasicDto item = Read((global::GuildMemberBasicDto)null, b);
+              GuildMemberBasicDto item = Read((GuildMemberBasicDto)null, b);
               global::ProtoBuf.ProtoReader.EndSubItem(token, b);
               member.Add(item);
             } while(b.TryReadFieldHeader(fieldNumber));
@@ -435,7 +435,7 @@ namespace ProtoBuf
           default:
             if(a == null)
             {
-              global::GetGuildMemberInfoResponse obj3 = new global::GetGuildMemberInfoResponse();
+              GetGuildMemberInfoResponse obj3 = new GetGuildMemberInfoResponse();
               global::ProtoBuf.ProtoReader.NoteObject(obj3, b);
               a = obj3;
             }
@@ -444,23 +444,23 @@ namespace ProtoBuf
         }
       if(a == null)
       {
-        global::GetGuildMemberInfoResponse obj4 = new global::GetGuildMemberInfoResponse();
+        GetGuildMemberInfoResponse obj4 = new GetGuildMemberInfoResponse();
         global::ProtoBuf.ProtoReader.NoteObject(obj4, b);
         a = obj4;
       }
       return a;
     }
 
-    private static void Write(global::GetGuildOnlineNumRequest a, global::ProtoBuf.ProtoWriter b)
+    private static void Write(GetGuildOnlineNumRequest a, global::ProtoBuf.ProtoWriter b)
     {
-      if(((object)a).GetType() != typeof(global::GetGuildOnlineNumRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GetGuildOnlineNumRequest), ((object)a).GetType());
+      if(((object)a).GetType() != typeof(GetGuildOnlineNumRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetGuildOnlineNumRequest), ((object)a).GetType());
 
       // This message has no known fields. Its encoding holds only extension data, so an instance
       // without any is zero bytes long.
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
     }
 
-    private static global::GetGuildOnlineNumRequest Read(global::GetGuildOnlineNumRequest a, global::ProtoBuf.ProtoReader b)
+    private static GetGuildOnlineNumRequest Read(GetGuildOnlineNumRequest a, global::ProtoBuf.ProtoReader b)
     {
       // With no known fields, every incoming field falls to the default case and is kept as
       // extension data.
@@ -471,7 +471,7 @@ namespace ProtoBuf
           default:
             if(a == null)
             {
-              global::GetGuildOnlineNumRequest obj2 = new global::GetGuildOnlineNumRequest();
+              GetGuildOnlineNumRequest obj2 = new GetGuildOnlineNumRequest();
               global::ProtoBuf.ProtoReader.NoteObject(obj2, b);
               a = obj2;
             }
@@ -480,16 +480,16 @@ namespace ProtoBuf
         }
       if(a == null)
       {
-        global::GetGuildOnlineNumRequest obj3 = new global::GetGuildOnlineNumRequest();
+        GetGuildOnlineNumRequest obj3 = new GetGuildOnlineNumRequest();
         global::ProtoBuf.ProtoReader.NoteObject(obj3, b);
         a = obj3;
       }
       return a;
     }
 
-    private static void Write(global::GetGuildOnlineNumResponse a, global::ProtoBuf.ProtoWriter b)
+    private static void Write(GetGuildOnlineNumResponse a, global::ProtoBuf.ProtoWriter b)
     {
-      if(((object)a).GetType() != typeof(global::GetGuildOnlineNumResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GetGuildOnlineNumResponse), ((object)a).GetType());
+      if(((object)a).GetType() != typeof(GetGuildOnlineNumResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetGuildOnlineNumResponse), ((object)a).GetType());
 
       bool has_guild = a.has_guild;
       // has_guild is always written: false encodes as 0x08 0x00 and true as 0x08 0x01.
@@ -506,7 +506,7 @@ namespace ProtoBuf
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
     }
 
-    private static global::GetGuildOnlineNumResponse Read(global::GetGuildOnlineNumResponse a, global::ProtoBuf.ProtoReader b)
+    private static GetGuildOnlineNumResponse Read(GetGuildOnlineNumResponse a, global::ProtoBuf.ProtoReader b)
     {
       int num;
       while((num = b.ReadFieldHeader()) > 0)
@@ -515,7 +515,7 @@ namespace ProtoBuf
           case (int) 1:
             if(a == null)
             {
-              global::GetGuildOnlineNumResponse obj2 = new global::GetGuildOnlineNumResponse();
+              GetGuildOnlineNumResponse obj2 = new GetGuildOnlineNumResponse();
               global::ProtoBuf.ProtoReader.NoteObject(obj2, b);
               a = obj2;
             }
@@ -524,7 +524,7 @@ namespace ProtoBuf
           case (int) 2:
             if(a == null)
             {
-              global::GetGuildOnlineNumResponse obj3 = new global::GetGuildOnlineNumResponse();
+              GetGuildOnlineNumResponse obj3 = new GetGuildOnlineNumResponse();
               global::ProtoBuf.ProtoReader.NoteObject(obj3, b);
               a = obj3;
             }
@@ -533,7 +533,7 @@ namespace ProtoBuf
           default:
             if(a == null)
             {
-              global::GetGuildOnlineNumResponse obj4 = new global::GetGuildOnlineNumResponse();
+              GetGuildOnlineNumResponse obj4 = new GetGuildOnlineNumResponse();
               global::ProtoBuf.ProtoReader.NoteObject(obj4, b);
               a = obj4;
             }
@@ -542,21 +542,21 @@ namespace ProtoBuf
         }
       if(a == null)
       {
-        global::GetGuildOnlineNumResponse obj5 = new global::GetGuildOnlineNumResponse();
+        GetGuildOnlineNumResponse obj5 = new GetGuildOnlineNumResponse();
         global::ProtoBuf.ProtoReader.NoteObject(obj5, b);
         a = obj5;
       }
       return a;
     }
 
-    private static void Write(global::GetGuildShopInfoRequest a, global::ProtoBuf.ProtoWriter b)
+    private static void Write(GetGuildShopInfoRequest a, global::ProtoBuf.ProtoWriter b)
     {
-      if(((object)a).GetType() != typeof(global::GetGuildShopInfoRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GetGuildShopInfoRequest), ((object)a).GetType());
+      if(((object)a).GetType() != typeof(GetGuildShopInfoRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetGuildShopInfoRequest), ((object)a).GetType());
 
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
     }
 
-    private static global::GetGuildShopInfoRequest Read(global::GetGuildShopInfoRequest a, global::ProtoBuf.ProtoReader b)
+    private static GetGuildShopInfoRequest Read(GetGuildShopInfoRequest a, global::ProtoBuf.ProtoReader b)
     {
       int num;
       while((num = b.ReadFieldHeader()) > 0)
@@ -565,7 +565,7 @@ namespace ProtoBuf
           default:
             if(a == null)
             {
-              global::GetGuildShopInfoRequest obj2 = new global::GetGuildShopInfoRequest();
+              GetGuildShopInfoRequest obj2 = new GetGuildShopInfoRequest();
               global::ProtoBuf.ProtoReader.NoteObject(obj2, b);
               a = obj2;
             }
@@ -574,16 +574,16 @@ namespace ProtoBuf
         }
       if(a == null)
       {
-        global::GetGuildShopInfoRequest obj3 = new global::GetGuildShopInfoRequest();
+        GetGuildShopInfoRequest obj3 = new GetGuildShopInfoRequest();
         global::ProtoBuf.ProtoReader.NoteObject(obj3, b);
         a = obj3;
       }
       return a;
     }
 
-    private static void Write(global::GetGuildShopInfoResponse a, global::ProtoBuf.ProtoWriter b)
+    private static void Write(GetGuildShopInfoResponse a, global::ProtoBuf.ProtoWriter b)
     {
-      if(((object)a).GetType() != typeof(global::GetGuildShopInfoResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GetGuildShopInfoResponse), ((object)a).GetType());
+      if(((object)a).GetType() != typeof(GetGuildShopInfoResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetGuildShopInfoResponse), ((object)a).GetType());
 
       if(a.guild_shop_item != null)
         foreach(var item in a.guild_shop_item)
@@ -596,7 +596,7 @@ namespace ProtoBuf
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
     }
 
-    private static global::GetGuildShopInfoResponse Read(global::GetGuildShopInfoResponse a, global::ProtoBuf.ProtoReader b)
+    private static GetGuildShopInfoResponse Read(GetGuildShopInfoResponse a, global::ProtoBuf.ProtoReader b)
     {
       int num;
       while((num = b.ReadFieldHeader()) > 0)
@@ -605,18 +605,18 @@ namespace ProtoBuf
           case (int) 1:
             if(a == null)
             {
-              global::GetGuildShopInfoResponse obj2 = new global::GetGuildShopInfoResponse();
+              GetGuildShopInfoResponse obj2 = new GetGuildShopInfoResponse();
               global::ProtoBuf.ProtoReader.NoteObject(obj2, b);
               a = obj2;
             }
-            System.Collections.Generic.List<global::GuildShopItemDto> guild_shop_item = a.guild_shop_item;
+            System.Collections.Generic.List<GuildShopItemDto> guild_shop_item = a.guild_shop_item;
             if(guild_shop_item == null)
-              guild_shop_item = new System.Collections.Generic.List<global::GuildShopItemDto>();
+              guild_shop_item = new System.Collections.Generic.List<GuildShopItemDto>();
             int fieldNumber = b.FieldNumber;
             do
             {
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-              global::GuildShopItemDto item = Read((global::GuildShopItemDto)null, b);
+              GuildShopItemDto item = Read((GuildShopItemDto)null, b);
               global::ProtoBuf.ProtoReader.EndSubItem(token, b);
               guild_shop_item.Add(item);
             } while(b.TryReadFieldHeader(fieldNumber));
@@ -624,7 +624,7 @@ namespace ProtoBuf
           default:
             if(a == null)
             {
-              global::GetGuildShopInfoResponse obj3 = new global::GetGuildShopInfoResponse();
+              GetGuildShopInfoResponse obj3 = new GetGuildShopInfoResponse();
               global::ProtoBuf.ProtoReader.NoteObject(obj3, b);
               a = obj3;
             }
@@ -633,21 +633,21 @@ namespace ProtoBuf
         }
       if(a == null)
       {
-        global::GetGuildShopInfoResponse obj4 = new global::GetGuildShopInfoResponse();
+        GetGuildShopInfoResponse obj4 = new GetGuildShopInfoResponse();
         global::ProtoBuf.ProtoReader.NoteObject(obj4, b);
         a = obj4;
       }
       return a;
     }
 
-    private static void Write(global::GetGuildTaskInfoRequest a, global::ProtoBuf.ProtoWriter b)
+    private static void Write(GetGuildTaskInfoRequest a, global::ProtoBuf.ProtoWriter b)
     {
-      if(((object)a).GetType() != typeof(global::GetGuildTaskInfoRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GetGuildTaskInfoRequest), ((object)a).GetType());
+      if(((object)a).GetType() != typeof(GetGuildTaskInfoRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetGuildTaskInfoRequest), ((object)a).GetType());
 
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
     }
 
-    private static global::GetGuildTaskInfoRequest Read(global::GetGuildTaskInfoRequest a, global::ProtoBuf.ProtoReader b)
+    private static GetGuildTaskInfoRequest Read(GetGuildTaskInfoRequest a, global::ProtoBuf.ProtoReader b)
     {
       int num;
       while((num = b.ReadFieldHeader()) > 0)
@@ -656,7 +656,7 @@ namespace ProtoBuf
           default:
             if(a == null)
             {
-              global::GetGuildTaskInfoRequest obj2 = new global::GetGuildTaskInfoRequest();
+              GetGuildTaskInfoRequest obj2 = new GetGuildTaskInfoRequest();
               global::ProtoBuf.ProtoReader.NoteObject(obj2, b);
               a = obj2;
             }
@@ -665,7 +665,7 @@ namespace ProtoBuf
         }
       if(a == null)
       {
-        global::GetGuildTaskInfoRequest obj3 = new global::GetGuildTaskInfoRequest();
+        GetGuildTaskInfoRequest obj3 = new GetGuildTaskInfoRequest();
         global::ProtoBuf.ProtoReader.NoteObject(obj3, b);
         a = obj3;
       }
@@ -676,15 +676,15 @@ namespace ProtoBuf
     /// Encodes fields 1 to 7 in ascending order. The status in field 2 must be one of the three
     /// mapped members or it is rejected.
     /// </summary>
-    private static void Write(global::GetGuildTaskInfoResponse a, global::ProtoBuf.ProtoWriter b)
+    private static void Write(GetGuildTaskInfoResponse a, global::ProtoBuf.ProtoWriter b)
     {
-      if(((object)a).GetType() != typeof(global::GetGuildTaskInfoResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GetGuildTaskInfoResponse), ((object)a).GetType());
+      if(((object)a).GetType() != typeof(GetGuildTaskInfoResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetGuildTaskInfoResponse), ((object)a).GetType());
 
       int num = a.guild_task_id;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
       {
-        global::GuildTaskStatus selectedValue = a.guild_status;
+        GuildTaskStatus selectedValue = a.guild_status;
         // The key for field 2 is written before the status is checked, so an unmapped status fails
         // with that key already in the output.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
@@ -693,13 +693,13 @@ namespace ProtoBuf
         // ThrowEnumException.
         switch(selectedValue)
         {
-          case global::GuildTaskStatus.READY:
+          case GuildTaskStatus.READY:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)0, b);
             break;
-          case global::GuildTaskStatus.WAITING:
+          case GuildTaskStatus.WAITING:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
             break;
-          case global::GuildTaskStatus.IN_PROGRESS:
+          case GuildTaskStatus.IN_PROGRESS:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
             break;
           default:
@@ -737,7 +737,7 @@ namespace ProtoBuf
     /// <summary>
     /// Decodes task info. Field 2 must carry 0, 1 or 2, and field 7 may be packed or unpacked.
     /// </summary>
-    private static global::GetGuildTaskInfoResponse Read(global::GetGuildTaskInfoResponse a, global::ProtoBuf.ProtoReader b)
+    private static GetGuildTaskInfoResponse Read(GetGuildTaskInfoResponse a, global::ProtoBuf.ProtoReader b)
     {
       int num;
       while((num = b.ReadFieldHeader()) > 0)
@@ -746,7 +746,7 @@ namespace ProtoBuf
           case (int) 1:
             if(a == null)
             {
-              global::GetGuildTaskInfoResponse obj2 = new global::GetGuildTaskInfoResponse();
+              GetGuildTaskInfoResponse obj2 = new GetGuildTaskInfoResponse();
               global::ProtoBuf.ProtoReader.NoteObject(obj2, b);
               a = obj2;
             }
@@ -755,7 +755,7 @@ namespace ProtoBuf
           case (int) 2:
             if(a == null)
             {
-              global::GetGuildTaskInfoResponse obj3 = new global::GetGuildTaskInfoResponse();
+              GetGuildTaskInfoResponse obj3 = new GetGuildTaskInfoResponse();
               global::ProtoBuf.ProtoReader.NoteObject(obj3, b);
               a = obj3;
             }
@@ -763,22 +763,22 @@ namespace ProtoBuf
               int value = b.ReadInt32();
               // This initial value exists only for definite assignment. Every accepted wire value
               // overwrites it, and a value outside 0 to 2 goes to ThrowEnumException.
-              global::GuildTaskStatus guild_status = default(global::GuildTaskStatus);
+              GuildTaskStatus guild_status = default(GuildTaskStatus);
               // Wire 0, 1 and 2 map to READY, WAITING and IN_PROGRESS, the same table the writer
               // uses. Keep the two in step when a status is added.
               switch(value)
               {
                 case 0:
-                  guild_status = global::GuildTaskStatus.READY;
+                  guild_status = GuildTaskStatus.READY;
                   break;
                 case 1:
-                  guild_status = global::GuildTaskStatus.WAITING;
+                  guild_status = GuildTaskStatus.WAITING;
                   break;
                 case 2:
-                  guild_status = global::GuildTaskStatus.IN_PROGRESS;
+                  guild_status = GuildTaskStatus.IN_PROGRESS;
                   break;
                 default:
-                  b.ThrowEnumException(typeof(global::GuildTaskStatus), value);
+                  b.ThrowEnumException(typeof(GuildTaskStatus), value);
                   break;
               }
               a.guild_status = guild_status;
@@ -787,7 +787,7 @@ namespace ProtoBuf
           case (int) 3:
             if(a == null)
             {
-              global::GetGuildTaskInfoResponse obj4 = new global::GetGuildTaskInfoResponse();
+              GetGuildTaskInfoResponse obj4 = new GetGuildTaskInfoResponse();
               global::ProtoBuf.ProtoReader.NoteObject(obj4, b);
               a = obj4;
             }
@@ -796,7 +796,7 @@ namespace ProtoBuf
           case (int) 4:
             if(a == null)
             {
-              global::GetGuildTaskInfoResponse obj5 = new global::GetGuildTaskInfoResponse();
+              GetGuildTaskInfoResponse obj5 = new GetGuildTaskInfoResponse();
               global::ProtoBuf.ProtoReader.NoteObject(obj5, b);
               a = obj5;
             }
@@ -805,7 +805,7 @@ namespace ProtoBuf
           case (int) 5:
             if(a == null)
             {
-              global::GetGuildTaskInfoResponse obj6 = new global::GetGuildTaskInfoResponse();
+              GetGuildTaskInfoResponse obj6 = new GetGuildTaskInfoResponse();
               global::ProtoBuf.ProtoReader.NoteObject(obj6, b);
               a = obj6;
             }
@@ -814,7 +814,7 @@ namespace ProtoBuf
           case (int) 6:
             if(a == null)
             {
-              global::GetGuildTaskInfoResponse obj7 = new global::GetGuildTaskInfoResponse();
+              GetGuildTaskInfoResponse obj7 = new GetGuildTaskInfoResponse();
               global::ProtoBuf.ProtoReader.NoteObject(obj7, b);
               a = obj7;
             }
@@ -823,7 +823,7 @@ namespace ProtoBuf
           case (int) 7:
             if(a == null)
             {
-              global::GetGuildTaskInfoResponse obj8 = new global::GetGuildTaskInfoResponse();
+              GetGuildTaskInfoResponse obj8 = new GetGuildTaskInfoResponse();
               global::ProtoBuf.ProtoReader.NoteObject(obj8, b);
               a = obj8;
             }
@@ -855,7 +855,7 @@ namespace ProtoBuf
           default:
             if(a == null)
             {
-              global::GetGuildTaskInfoResponse obj9 = new global::GetGuildTaskInfoResponse();
+              GetGuildTaskInfoResponse obj9 = new GetGuildTaskInfoResponse();
               global::ProtoBuf.ProtoReader.NoteObject(obj9, b);
               a = obj9;
             }
@@ -864,21 +864,21 @@ namespace ProtoBuf
         }
       if(a == null)
       {
-        global::GetGuildTaskInfoResponse obj10 = new global::GetGuildTaskInfoResponse();
+        GetGuildTaskInfoResponse obj10 = new GetGuildTaskInfoResponse();
         global::ProtoBuf.ProtoReader.NoteObject(obj10, b);
         a = obj10;
       }
       return a;
     }
 
-    private static void Write(global::GetLadderRewardInfoRequest a, global::ProtoBuf.ProtoWriter b)
+    private static void Write(GetLadderRewardInfoRequest a, global::ProtoBuf.ProtoWriter b)
     {
-      if(((object)a).GetType() != typeof(global::GetLadderRewardInfoRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GetLadderRewardInfoRequest), ((object)a).GetType());
+      if(((object)a).GetType() != typeof(GetLadderRewardInfoRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetLadderRewardInfoRequest), ((object)a).GetType());
 
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
     }
 
-    private static global::GetLadderRewardInfoRequest Read(global::GetLadderRewardInfoRequest a, global::ProtoBuf.ProtoReader b)
+    private static GetLadderRewardInfoRequest Read(GetLadderRewardInfoRequest a, global::ProtoBuf.ProtoReader b)
     {
       int num;
       while((num = b.ReadFieldHeader()) > 0)
@@ -887,7 +887,7 @@ namespace ProtoBuf
           default:
             if(a == null)
             {
-              global::GetLadderRewardInfoRequest obj2 = new global::GetLadderRewardInfoRequest();
+              GetLadderRewardInfoRequest obj2 = new GetLadderRewardInfoRequest();
               global::ProtoBuf.ProtoReader.NoteObject(obj2, b);
               a = obj2;
             }
@@ -896,16 +896,16 @@ namespace ProtoBuf
         }
       if(a == null)
       {
-        global::GetLadderRewardInfoRequest obj3 = new global::GetLadderRewardInfoRequest();
+        GetLadderRewardInfoRequest obj3 = new GetLadderRewardInfoRequest();
         global::ProtoBuf.ProtoReader.NoteObject(obj3, b);
         a = obj3;
       }
       return a;
     }
 
-    private static void Write(global::GetLadderRewardInfoResponse a, global::ProtoBuf.ProtoWriter b)
+    private static void Write(GetLadderRewardInfoResponse a, global::ProtoBuf.ProtoWriter b)
     {
-      if(((object)a).GetType() != typeof(global::GetLadderRewardInfoResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GetLadderRewardInfoResponse), ((object)a).GetType());
+      if(((object)a).GetType() != typeof(GetLadderRewardInfoResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetLadderRewardInfoResponse), ((object)a).GetType());
 
       if(a.reward != null)
         foreach(var item in a.reward)
@@ -918,7 +918,7 @@ namespace ProtoBuf
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
     }
 
-    private static global::GetLadderRewardInfoResponse Read(global::GetLadderRewardInfoResponse a, global::ProtoBuf.ProtoReader b)
+    private static GetLadderRewardInfoResponse Read(GetLadderRewardInfoResponse a, global::ProtoBuf.ProtoReader b)
     {
       int num;
       while((num = b.ReadFieldHeader()) > 0)
@@ -927,18 +927,18 @@ namespace ProtoBuf
           case (int) 1:
             if(a == null)
             {
-              global::GetLadderRewardInfoResponse obj2 = new global::GetLadderRewardInfoResponse();
+              GetLadderRewardInfoResponse obj2 = new GetLadderRewardInfoResponse();
               global::ProtoBuf.ProtoReader.NoteObject(obj2, b);
               a = obj2;
             }
-            System.Collections.Generic.List<global::LadderRewardDto> reward = a.reward;
+            System.Collections.Generic.List<LadderRewardDto> reward = a.reward;
             if(reward == null)
-              reward = new System.Collections.Generic.List<global::LadderRewardDto>();
+              reward = new System.Collections.Generic.List<LadderRewardDto>();
             int fieldNumber = b.FieldNumber;
             do
             {
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-              global::LadderRewardDto item = Read((global::LadderRewardDto)null, b);
+              LadderRewardDto item = Read((LadderRewardDto)null, b);
               global::ProtoBuf.ProtoReader.EndSubItem(token, b);
               reward.Add(item);
             } while(b.TryReadFieldHeader(fieldNumber));
@@ -946,7 +946,7 @@ namespace ProtoBuf
           default:
             if(a == null)
             {
-              global::GetLadderRewardInfoResponse obj3 = new global::GetLadderRewardInfoResponse();
+              GetLadderRewardInfoResponse obj3 = new GetLadderRewardInfoResponse();
               global::ProtoBuf.ProtoReader.NoteObject(obj3, b);
               a = obj3;
             }
@@ -955,7 +955,7 @@ namespace ProtoBuf
         }
       if(a == null)
       {
-        global::GetLadderRewardInfoResponse obj4 = new global::GetLadderRewardInfoResponse();
+        GetLadderRewardInfoResponse obj4 = new GetLadderRewardInfoResponse();
         global::ProtoBuf.ProtoReader.NoteObject(obj4, b);
         a = obj4;
       }

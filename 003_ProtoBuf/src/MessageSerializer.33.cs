@@ -63,7 +63,7 @@ namespace ProtoBuf
                 int value = obj.my_rank;
                 // Field 1 as a varint has header byte (1 << 3) | 0 = 8, so a my_rank of 5 goes out
                 // as the two bytes 08 05. All five scalars here are written even when zero.
-                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 // WriteInt32 sign-extends negative values to 64 bits. A negative int therefore
                 // takes ten bytes on the wire, while non-negative values take one to five.
                 ProtoWriter.WriteInt32(value, writer);
@@ -73,25 +73,25 @@ namespace ProtoBuf
                 int value = obj.my_credits;
                 // Field 2 as a varint has header byte 16. A my_credits of 300 follows as the two
                 // bytes AC 02.
-                ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteInt32(value, writer);
             }
             {
                 /// <summary>The value being written</summary>
                 int value = obj.credits_cd;
-                ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteInt32(value, writer);
             }
             {
                 /// <summary>The value being written</summary>
                 int value = obj.my_stamina;
-                ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteInt32(value, writer);
             }
             {
                 /// <summary>The value being written</summary>
                 int value = obj.stamina_cd;
-                ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteInt32(value, writer);
             }
             // The rival list is written after the five scalars. A reader does not depend on that
@@ -365,13 +365,13 @@ namespace ProtoBuf
                 int value = obj.last_id;
                 // last_id and num are both written unconditionally, so zero values still appear on
                 // the wire.
-                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteInt32(value, writer);
             }
             {
                 /// <summary>The value being written</summary>
                 int value = obj.num;
-                ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteInt32(value, writer);
             }
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -547,13 +547,13 @@ namespace ProtoBuf
                 int value = obj.last_id;
                 // This response uses the same field numbers as GetMailListRequest (1 for last_id,
                 // 2 for num), and both are written even when zero.
-                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteInt32(value, writer);
             }
             {
                 /// <summary>The value being written</summary>
                 int value = obj.num;
-                ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteInt32(value, writer);
             }
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -653,7 +653,7 @@ namespace ProtoBuf
                 bool value = obj.has_daily_reward;
                 // has_daily_reward is always written, so false still costs two bytes (08 00). True
                 // is 08 01.
-                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 // WriteBoolean emits a varint of 0 or 1.
                 ProtoWriter.WriteBoolean(value, writer);
             }
@@ -664,7 +664,7 @@ namespace ProtoBuf
             {
                 /// <summary>The value being written</summary>
                 int value = obj.daily_reward;
-                ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteInt32(value, writer);
             }
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -780,7 +780,7 @@ namespace ProtoBuf
             {
                 /// <summary>The value being written</summary>
                 int value = obj.assist_count;
-                ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteInt32(value, writer);
             }
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -856,7 +856,7 @@ namespace ProtoBuf
                 /// <summary>The value being written</summary>
                 int value = obj.gem_type;
                 // gem_type is always written, including zero. Its header byte is 8.
-                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteInt32(value, writer);
             }
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -1083,7 +1083,7 @@ namespace ProtoBuf
                 /// <summary>The value being written</summary>
                 int value = obj.item_cfg_id;
                 // item_cfg_id is written unconditionally, so an id of 0 is still sent.
-                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteInt32(value, writer);
             }
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -1138,7 +1138,7 @@ namespace ProtoBuf
                 int value = obj.sell_price;
                 // sell_price is always written. A negative price would take ten bytes because of
                 // sign extension.
-                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteInt32(value, writer);
             }
             ProtoWriter.AppendExtensionData(obj, writer);

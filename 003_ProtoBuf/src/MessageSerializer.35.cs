@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using MessageModel;
 using ProtoBuf.Meta;
 
 namespace ProtoBuf
@@ -54,7 +53,7 @@ namespace ProtoBuf
 			}
 			int broadcast_cd = GetMyTradeInfoResponse.broadcast_cd;
 			// broadcast_cd is written even when it is 0, which gives the two bytes 0x08 0x00.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			// A negative value is sign-extended on the wire. For example, -1 takes 10 bytes where
 			// 1 takes one.
 			ProtoWriter.WriteInt32(broadcast_cd, dest);
@@ -204,7 +203,7 @@ namespace ProtoBuf
 				// 0x07.
 				foreach (int fieldValue in list)
 				{
-					ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(fieldValue, dest);
 				}
 			}
@@ -262,7 +261,7 @@ namespace ProtoBuf
 						SubItemToken token = ProtoReader.StartSubItem(source);
 						// HasSubValue turns false once the packed block's length is used up. An
 						// empty packed block therefore adds nothing.
-						while (ProtoReader.HasSubValue(WireType.Varint, source))
+						while (ProtoReader.HasSubValue(WireType.Variant, source))
 						{
 							list.Add(source.ReadInt32());
 						}
@@ -322,20 +321,20 @@ namespace ProtoBuf
 			}
 			int combat_counts = GetOfflineExplorationRewardResponse.combat_counts;
 			// Field 1 is written even when 0, so a zero count still appears on the wire.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(combat_counts, dest);
 			int map_config_id = GetOfflineExplorationRewardResponse.map_config_id;
 			// A zero map id is not sent. For example, 0 costs no bytes, while 1 costs two (0x10
 			// 0x01).
 			if (map_config_id != 0)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(map_config_id, dest);
 			}
 			int offline_exploration_time = GetOfflineExplorationRewardResponse.offline_exploration_time;
 			if (offline_exploration_time != 0)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(offline_exploration_time, dest);
 			}
 			List<ItemDto> drop = GetOfflineExplorationRewardResponse.drop;
@@ -669,7 +668,7 @@ namespace ProtoBuf
 			}
 			// player_id is always written, even when 0, so the request body is never empty.
 			int player_id = GetOtherPlayerBasicInfoRequest.player_id;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(player_id, dest);
 			ProtoWriter.AppendExtensionData(GetOtherPlayerBasicInfoRequest, dest);
 		}
@@ -723,7 +722,7 @@ namespace ProtoBuf
 			int player_id = GetOtherPlayerBasicInfoResponse.player_id;
 			if (player_id != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(player_id, dest);
 			}
 			string name = GetOtherPlayerBasicInfoResponse.name;
@@ -737,19 +736,19 @@ namespace ProtoBuf
 			int level = GetOtherPlayerBasicInfoResponse.level;
 			if (level != 0)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(level, dest);
 			}
 			int profession = GetOtherPlayerBasicInfoResponse.profession;
 			if (profession != 0)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(profession, dest);
 			}
 			int clothes_id = GetOtherPlayerBasicInfoResponse.clothes_id;
 			if (clothes_id != 0)
 			{
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(clothes_id, dest);
 			}
 			bool is_in_team = GetOtherPlayerBasicInfoResponse.is_in_team;
@@ -757,19 +756,19 @@ namespace ProtoBuf
 			// value.
 			if (is_in_team)
 			{
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 				ProtoWriter.WriteBoolean(is_in_team, dest);
 			}
 			bool is_online = GetOtherPlayerBasicInfoResponse.is_online;
 			if (is_online)
 			{
-				ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 				ProtoWriter.WriteBoolean(is_online, dest);
 			}
 			int guild_id = GetOtherPlayerBasicInfoResponse.guild_id;
 			if (guild_id != 0)
 			{
-				ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(guild_id, dest);
 			}
 			string guild_name = GetOtherPlayerBasicInfoResponse.guild_name;
@@ -953,7 +952,7 @@ namespace ProtoBuf
 				TypeModel.ThrowUnexpectedSubtype(typeof(GetPetDetailRequest), GetPetDetailRequest.GetType());
 			}
 			int pet_id = GetPetDetailRequest.pet_id;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(pet_id, dest);
 			ProtoWriter.AppendExtensionData(GetPetDetailRequest, dest);
 		}
@@ -1071,7 +1070,7 @@ namespace ProtoBuf
 				TypeModel.ThrowUnexpectedSubtype(typeof(GetPetFeatureListRequest), GetPetFeatureListRequest.GetType());
 			}
 			int pet_id = GetPetFeatureListRequest.pet_id;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(pet_id, dest);
 			ProtoWriter.AppendExtensionData(GetPetFeatureListRequest, dest);
 		}

@@ -1,4 +1,3 @@
-using Proxy;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
@@ -120,7 +119,7 @@ namespace ProtoBuf
                                 // Each element gets its own object because null is passed.
                                 // StartSubItem and EndSubItem confine the nested Read to that
                                 // element's length-prefixed bytes.
-                                QuickApplicationTeamDto team2 = Read(null, reader);
+                                QuickApplicationTeamDto team2 = Read((QuickApplicationTeamDto)null, reader);
                                 ProtoReader.EndSubItem(token, reader);
                                 dtoList.Add(team2);
                             }
@@ -245,7 +244,7 @@ namespace ProtoBuf
                                 SubItemToken token = ProtoReader.StartSubItem(reader);
                                 // A fresh object per entry, bounded by the sub-item token, so one
                                 // player's bytes cannot run into the next.
-                                QuickInvitationPlayerDto player2 = Read(null, reader);
+                                QuickInvitationPlayerDto player2 = Read((QuickInvitationPlayerDto)null, reader);
                                 ProtoReader.EndSubItem(token, reader);
                                 dtoList.Add(player2);
                             }
@@ -742,7 +741,7 @@ namespace ProtoBuf
                                     token = ProtoReader.StartSubItem(reader);
                                     // null is passed so each element is read into a fresh object.
                                     // Consecutive elements never merge into one another.
-                                    RankByLevelDto item = Read(null, reader);
+                                    RankByLevelDto item = Read((RankByLevelDto)null, reader);
                                     ProtoReader.EndSubItem(token, reader);
                                     list2.Add(item);
                                 }
@@ -767,7 +766,7 @@ namespace ProtoBuf
                                 {
                                     List<RankByChapterStarDto> list3 = rankByChapterStar;
                                     token = ProtoReader.StartSubItem(reader);
-                                    RankByChapterStarDto dto3 = Read(null, reader);
+                                    RankByChapterStarDto dto3 = Read((RankByChapterStarDto)null, reader);
                                     ProtoReader.EndSubItem(token, reader);
                                     list3.Add(dto3);
                                 }
@@ -792,7 +791,7 @@ namespace ProtoBuf
                                 {
                                     List<RankByGuildLevelDto> list4 = rankByGuildLevel;
                                     token = ProtoReader.StartSubItem(reader);
-                                    RankByGuildLevelDto dto4 = Read(null, reader);
+                                    RankByGuildLevelDto dto4 = Read((RankByGuildLevelDto)null, reader);
                                     ProtoReader.EndSubItem(token, reader);
                                     list4.Add(dto4);
                                 }
@@ -817,7 +816,7 @@ namespace ProtoBuf
                                 {
                                     List<RankByGuildAdvanceDto> list5 = rankByGuildAdvance;
                                     token = ProtoReader.StartSubItem(reader);
-                                    RankByGuildAdvanceDto dto5 = Read(null, reader);
+                                    RankByGuildAdvanceDto dto5 = Read((RankByGuildAdvanceDto)null, reader);
                                     ProtoReader.EndSubItem(token, reader);
                                     list5.Add(dto5);
                                 }
@@ -867,7 +866,7 @@ namespace ProtoBuf
                                 {
                                     List<RankByBattleScoreDto> list6 = rankByBattleScroe;
                                     token = ProtoReader.StartSubItem(reader);
-                                    RankByBattleScoreDto dto7 = Read(null, reader);
+                                    RankByBattleScoreDto dto7 = Read((RankByBattleScoreDto)null, reader);
                                     ProtoReader.EndSubItem(token, reader);
                                     list6.Add(dto7);
                                 }
@@ -892,7 +891,7 @@ namespace ProtoBuf
                                 {
                                     List<RankByGlamourForManDto> list7 = rankByGlamourMan;
                                     token = ProtoReader.StartSubItem(reader);
-                                    RankByGlamourForManDto dto8 = Read(null, reader);
+                                    RankByGlamourForManDto dto8 = Read((RankByGlamourForManDto)null, reader);
                                     ProtoReader.EndSubItem(token, reader);
                                     list7.Add(dto8);
                                 }
@@ -917,7 +916,7 @@ namespace ProtoBuf
                                 {
                                     List<RankByGlamourForWomenDto> list8 = rankByGlamourWomen;
                                     token = ProtoReader.StartSubItem(reader);
-                                    RankByGlamourForWomenDto dto9 = Read(null, reader);
+                                    RankByGlamourForWomenDto dto9 = Read((RankByGlamourForWomenDto)null, reader);
                                     ProtoReader.EndSubItem(token, reader);
                                     list8.Add(dto9);
                                 }
@@ -942,7 +941,7 @@ namespace ProtoBuf
                                 {
                                     List<RankBySumCombatPropertyDto> list9 = rankByCombatValue;
                                     token = ProtoReader.StartSubItem(reader);
-                                    RankBySumCombatPropertyDto dto10 = Read(null, reader);
+                                    RankBySumCombatPropertyDto dto10 = Read((RankBySumCombatPropertyDto)null, reader);
                                     ProtoReader.EndSubItem(token, reader);
                                     list9.Add(dto10);
                                 }

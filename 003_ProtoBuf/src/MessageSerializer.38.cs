@@ -12,7 +12,7 @@ namespace ProtoBuf
     /// loop if the body had no fields, so a zero-length body still yields an empty request and
     /// never null.
     /// </summary>
-    private static global::GetRechargeActivityRankInfoRequest Read(global::GetRechargeActivityRankInfoRequest instance, ProtoReader source)
+    private static GetRechargeActivityRankInfoRequest Read(GetRechargeActivityRankInfoRequest instance, ProtoReader source)
     {
       int fieldNumber;
       // ReadFieldHeader returns 0 at the end of the message, or at the end of the current
@@ -23,7 +23,7 @@ namespace ProtoBuf
           case 1:
             if (instance == null)
             {
-              global::GetRechargeActivityRankInfoRequest rechargeActivityRankInfoRequest = new global::GetRechargeActivityRankInfoRequest();
+              GetRechargeActivityRankInfoRequest rechargeActivityRankInfoRequest = new GetRechargeActivityRankInfoRequest();
               // The new object is registered with the reader as soon as it exists, before any of
               // its fields are set, so the reader's object tracking sees it from the start.
               ProtoReader.NoteObject((object) rechargeActivityRankInfoRequest, source);
@@ -35,7 +35,7 @@ namespace ProtoBuf
           default:
             if (instance == null)
             {
-              global::GetRechargeActivityRankInfoRequest rechargeActivityRankInfoRequest = new global::GetRechargeActivityRankInfoRequest();
+              GetRechargeActivityRankInfoRequest rechargeActivityRankInfoRequest = new GetRechargeActivityRankInfoRequest();
               ProtoReader.NoteObject((object) rechargeActivityRankInfoRequest, source);
               instance = rechargeActivityRankInfoRequest;
             }
@@ -46,22 +46,22 @@ namespace ProtoBuf
         }
       if (instance == null)
       {
-        global::GetRechargeActivityRankInfoRequest rechargeActivityRankInfoRequest = new global::GetRechargeActivityRankInfoRequest();
+        GetRechargeActivityRankInfoRequest rechargeActivityRankInfoRequest = new GetRechargeActivityRankInfoRequest();
         ProtoReader.NoteObject((object) rechargeActivityRankInfoRequest, source);
         instance = rechargeActivityRankInfoRequest;
       }
       return instance;
     }
 
-    private static void Write(global::GetRechargeActivityRankInfoResponse instance, ProtoWriter dest)
+    private static void Write(GetRechargeActivityRankInfoResponse instance, ProtoWriter dest)
     {
       // Only the exact type is accepted. A subclass would be written with only these fields,
       // losing its own members, so it throws instead.
-      if (instance.GetType() != typeof (global::GetRechargeActivityRankInfoResponse))
-        TypeModel.ThrowUnexpectedSubtype(typeof (global::GetRechargeActivityRankInfoResponse), instance.GetType());
+      if (instance.GetType() != typeof (GetRechargeActivityRankInfoResponse))
+        TypeModel.ThrowUnexpectedSubtype(typeof (GetRechargeActivityRankInfoResponse), instance.GetType());
       if (instance.recharge_player != null)
       {
-        foreach (global::RechargeActivityPlayerRankDto current in instance.recharge_player)
+        foreach (RechargeActivityPlayerRankDto current in instance.recharge_player)
         {
           // Repeated field written unpacked, one length-delimited header per element. Field 1 with
           // wire type String gives the header byte 0x0A. A null or empty list writes nothing,
@@ -79,7 +79,7 @@ namespace ProtoBuf
       ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
     }
 
-    private static global::GetRechargeActivityRankInfoResponse Read(global::GetRechargeActivityRankInfoResponse instance, ProtoReader source)
+    private static GetRechargeActivityRankInfoResponse Read(GetRechargeActivityRankInfoResponse instance, ProtoReader source)
     {
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -88,28 +88,28 @@ namespace ProtoBuf
           case 1:
             if (instance == null)
             {
-              global::GetRechargeActivityRankInfoResponse rechargeActivityRankInfoResponse = new global::GetRechargeActivityRankInfoResponse();
+              GetRechargeActivityRankInfoResponse rechargeActivityRankInfoResponse = new GetRechargeActivityRankInfoResponse();
               ProtoReader.NoteObject((object) rechargeActivityRankInfoResponse, source);
               instance = rechargeActivityRankInfoResponse;
             }
             // When recharge_player already holds a list, elements are added to it. A later run of
             // field 1 in the same stream therefore adds to the earlier entries instead of
             // replacing them.
-            List<global::RechargeActivityPlayerRankDto> rechargePlayer = instance.recharge_player ?? new List<global::RechargeActivityPlayerRankDto>();
+            List<RechargeActivityPlayerRankDto> rechargePlayer = instance.recharge_player ?? new List<RechargeActivityPlayerRankDto>();
             // The list is unpacked: each element carries its own field-1 header.
             // TryReadFieldHeader keeps consuming while the next header repeats this number, so one
             // pass through this case drains a whole consecutive run of elements.
             int listFieldNumber = source.FieldNumber;
             do
             {
-              List<global::RechargeActivityPlayerRankDto> rankDtoList = rechargePlayer;
+              List<RechargeActivityPlayerRankDto> rankDtoList = rechargePlayer;
               // StartSubItem reads the element's length prefix and limits the nested Read to that
               // many bytes. EndSubItem must pair with it so the outer reader resumes exactly after
               // the element.
               SubItemToken token = ProtoReader.StartSubItem(source);
               // Each element is read with a null existing instance, so every wire entry produces a
               // new DTO and nothing is merged into earlier elements.
-              global::RechargeActivityPlayerRankDto rankDto = Read((global::RechargeActivityPlayerRankDto) null, source);
+              RechargeActivityPlayerRankDto rankDto = Read((RechargeActivityPlayerRankDto) null, source);
               ProtoReader.EndSubItem(token, source);
               rankDtoList.Add(rankDto);
             }
@@ -118,7 +118,7 @@ namespace ProtoBuf
           default:
             if (instance == null)
             {
-              global::GetRechargeActivityRankInfoResponse rechargeActivityRankInfoResponse = new global::GetRechargeActivityRankInfoResponse();
+              GetRechargeActivityRankInfoResponse rechargeActivityRankInfoResponse = new GetRechargeActivityRankInfoResponse();
               ProtoReader.NoteObject((object) rechargeActivityRankInfoResponse, source);
               instance = rechargeActivityRankInfoResponse;
             }
@@ -127,17 +127,17 @@ namespace ProtoBuf
         }
       if (instance == null)
       {
-        global::GetRechargeActivityRankInfoResponse rechargeActivityRankInfoResponse = new global::GetRechargeActivityRankInfoResponse();
+        GetRechargeActivityRankInfoResponse rechargeActivityRankInfoResponse = new GetRechargeActivityRankInfoResponse();
         ProtoReader.NoteObject((object) rechargeActivityRankInfoResponse, source);
         instance = rechargeActivityRankInfoResponse;
       }
       return instance;
     }
 
-    private static void Write(global::GetRedPacketRequest instance, ProtoWriter dest)
+    private static void Write(GetRedPacketRequest instance, ProtoWriter dest)
     {
-      if (instance.GetType() != typeof (global::GetRedPacketRequest))
-        TypeModel.ThrowUnexpectedSubtype(typeof (global::GetRedPacketRequest), instance.GetType());
+      if (instance.GetType() != typeof (GetRedPacketRequest))
+        TypeModel.ThrowUnexpectedSubtype(typeof (GetRedPacketRequest), instance.GetType());
       // A null uuid leaves out field 1 entirely. Reading such a message then leaves uuid as the
       // instance already had it.
       string uuid = instance.uuid;
@@ -149,7 +149,7 @@ namespace ProtoBuf
       ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
     }
 
-    private static global::GetRedPacketRequest Read(global::GetRedPacketRequest instance, ProtoReader source)
+    private static GetRedPacketRequest Read(GetRedPacketRequest instance, ProtoReader source)
     {
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -158,7 +158,7 @@ namespace ProtoBuf
           case 1:
             if (instance == null)
             {
-              global::GetRedPacketRequest redPacketRequest = new global::GetRedPacketRequest();
+              GetRedPacketRequest redPacketRequest = new GetRedPacketRequest();
               ProtoReader.NoteObject((object) redPacketRequest, source);
               instance = redPacketRequest;
             }
@@ -171,7 +171,7 @@ namespace ProtoBuf
           default:
             if (instance == null)
             {
-              global::GetRedPacketRequest redPacketRequest = new global::GetRedPacketRequest();
+              GetRedPacketRequest redPacketRequest = new GetRedPacketRequest();
               ProtoReader.NoteObject((object) redPacketRequest, source);
               instance = redPacketRequest;
             }
@@ -180,17 +180,17 @@ namespace ProtoBuf
         }
       if (instance == null)
       {
-        global::GetRedPacketRequest redPacketRequest = new global::GetRedPacketRequest();
+        GetRedPacketRequest redPacketRequest = new GetRedPacketRequest();
         ProtoReader.NoteObject((object) redPacketRequest, source);
         instance = redPacketRequest;
       }
       return instance;
     }
 
-    private static void Write(global::GetRedPacketResponse instance, ProtoWriter dest)
+    private static void Write(GetRedPacketResponse instance, ProtoWriter dest)
     {
-      if (instance.GetType() != typeof (global::GetRedPacketResponse))
-        TypeModel.ThrowUnexpectedSubtype(typeof (global::GetRedPacketResponse), instance.GetType());
+      if (instance.GetType() != typeof (GetRedPacketResponse))
+        TypeModel.ThrowUnexpectedSubtype(typeof (GetRedPacketResponse), instance.GetType());
       // result is written even when 0, so the reader always sees field 1. For example, result 4
       // encodes as the bytes 0x08 0x04.
       int result = instance.result;
@@ -204,7 +204,7 @@ namespace ProtoBuf
       ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
     }
 
-    private static global::GetRedPacketResponse Read(global::GetRedPacketResponse instance, ProtoReader source)
+    private static GetRedPacketResponse Read(GetRedPacketResponse instance, ProtoReader source)
     {
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -213,7 +213,7 @@ namespace ProtoBuf
           case 1:
             if (instance == null)
             {
-              global::GetRedPacketResponse redPacketResponse = new global::GetRedPacketResponse();
+              GetRedPacketResponse redPacketResponse = new GetRedPacketResponse();
               ProtoReader.NoteObject((object) redPacketResponse, source);
               instance = redPacketResponse;
             }
@@ -223,7 +223,7 @@ namespace ProtoBuf
           case 2:
             if (instance == null)
             {
-              global::GetRedPacketResponse redPacketResponse = new global::GetRedPacketResponse();
+              GetRedPacketResponse redPacketResponse = new GetRedPacketResponse();
               ProtoReader.NoteObject((object) redPacketResponse, source);
               instance = redPacketResponse;
             }
@@ -234,7 +234,7 @@ namespace ProtoBuf
           default:
             if (instance == null)
             {
-              global::GetRedPacketResponse redPacketResponse = new global::GetRedPacketResponse();
+              GetRedPacketResponse redPacketResponse = new GetRedPacketResponse();
               ProtoReader.NoteObject((object) redPacketResponse, source);
               instance = redPacketResponse;
             }
@@ -243,7 +243,7 @@ namespace ProtoBuf
         }
       if (instance == null)
       {
-        global::GetRedPacketResponse redPacketResponse = new global::GetRedPacketResponse();
+        GetRedPacketResponse redPacketResponse = new GetRedPacketResponse();
         ProtoReader.NoteObject((object) redPacketResponse, source);
         instance = redPacketResponse;
       }
@@ -254,21 +254,21 @@ namespace ProtoBuf
     /// Maps each enum member to its fixed wire number from 1 to 4 by member, not by the member's C#
     /// numeric value. The field header, always number 1, is written here together with the value.
     /// </summary>
-    private static void Write(global::GetRedPacketResponse.GetRedPacketResult instance, ProtoWriter dest)
+    private static void Write(GetRedPacketResponse.GetRedPacketResult instance, ProtoWriter dest)
     {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch (instance)
       {
-        case global::GetRedPacketResponse.GetRedPacketResult.GET_RED_PACKET_SUCCESS:
+        case GetRedPacketResponse.GetRedPacketResult.GET_RED_PACKET_SUCCESS:
           ProtoWriter.WriteInt32(1, dest);
           break;
-        case global::GetRedPacketResponse.GetRedPacketResult.GET_RED_PACKET_NOT_SATISFIED:
+        case GetRedPacketResponse.GetRedPacketResult.GET_RED_PACKET_NOT_SATISFIED:
           ProtoWriter.WriteInt32(2, dest);
           break;
-        case global::GetRedPacketResponse.GetRedPacketResult.GET_RED_PACKET_NOT_OPEN:
+        case GetRedPacketResponse.GetRedPacketResult.GET_RED_PACKET_NOT_OPEN:
           ProtoWriter.WriteInt32(3, dest);
           break;
-        case global::GetRedPacketResponse.GetRedPacketResult.GET_RED_PACKET_ALREADY_GET:
+        case GetRedPacketResponse.GetRedPacketResult.GET_RED_PACKET_ALREADY_GET:
           ProtoWriter.WriteInt32(4, dest);
           break;
         default:
@@ -281,28 +281,28 @@ namespace ProtoBuf
     /// <summary>
     /// The incoming instance is not used; the result depends only on the number read from the wire.
     /// </summary>
-    private static global::GetRedPacketResponse.GetRedPacketResult Read(global::GetRedPacketResponse.GetRedPacketResult instance, ProtoReader source)
+    private static GetRedPacketResponse.GetRedPacketResult Read(GetRedPacketResponse.GetRedPacketResult instance, ProtoReader source)
     {
-      global::GetRedPacketResponse.GetRedPacketResult result = default (global::GetRedPacketResponse.GetRedPacketResult);
+      GetRedPacketResponse.GetRedPacketResult result = default (GetRedPacketResponse.GetRedPacketResult);
       int value = source.ReadInt32();
       switch (value)
       {
         case 1:
-          result = global::GetRedPacketResponse.GetRedPacketResult.GET_RED_PACKET_SUCCESS;
+          result = GetRedPacketResponse.GetRedPacketResult.GET_RED_PACKET_SUCCESS;
           break;
         case 2:
-          result = global::GetRedPacketResponse.GetRedPacketResult.GET_RED_PACKET_NOT_SATISFIED;
+          result = GetRedPacketResponse.GetRedPacketResult.GET_RED_PACKET_NOT_SATISFIED;
           break;
         case 3:
-          result = global::GetRedPacketResponse.GetRedPacketResult.GET_RED_PACKET_NOT_OPEN;
+          result = GetRedPacketResponse.GetRedPacketResult.GET_RED_PACKET_NOT_OPEN;
           break;
         case 4:
-          result = global::GetRedPacketResponse.GetRedPacketResult.GET_RED_PACKET_ALREADY_GET;
+          result = GetRedPacketResponse.GetRedPacketResult.GET_RED_PACKET_ALREADY_GET;
           break;
         default:
           // Wire values outside 1 to 4 throw. A peer sending a result code not listed here makes
           // the whole read fail instead of passing the value through.
-          source.ThrowEnumException(typeof (global::GetRedPacketResponse.GetRedPacketResult), value);
+          source.ThrowEnumException(typeof (GetRedPacketResponse.GetRedPacketResult), value);
           break;
       }
       return result;
@@ -312,10 +312,10 @@ namespace ProtoBuf
     /// This request has no known fields. Only extension data is written, so an instance without any
     /// encodes to zero bytes.
     /// </summary>
-    private static void Write(global::GetSelfTitleInfoRequest instance, ProtoWriter dest)
+    private static void Write(GetSelfTitleInfoRequest instance, ProtoWriter dest)
     {
-      if (instance.GetType() != typeof (global::GetSelfTitleInfoRequest))
-        TypeModel.ThrowUnexpectedSubtype(typeof (global::GetSelfTitleInfoRequest), instance.GetType());
+      if (instance.GetType() != typeof (GetSelfTitleInfoRequest))
+        TypeModel.ThrowUnexpectedSubtype(typeof (GetSelfTitleInfoRequest), instance.GetType());
       ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
     }
 
@@ -323,7 +323,7 @@ namespace ProtoBuf
     /// With no field cases, every field read goes to extension data, and an empty body still
     /// returns a new instance.
     /// </summary>
-    private static global::GetSelfTitleInfoRequest Read(global::GetSelfTitleInfoRequest instance, ProtoReader source)
+    private static GetSelfTitleInfoRequest Read(GetSelfTitleInfoRequest instance, ProtoReader source)
     {
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -332,7 +332,7 @@ namespace ProtoBuf
           default:
             if (instance == null)
             {
-              global::GetSelfTitleInfoRequest titleInfoRequest = new global::GetSelfTitleInfoRequest();
+              GetSelfTitleInfoRequest titleInfoRequest = new GetSelfTitleInfoRequest();
               ProtoReader.NoteObject((object) titleInfoRequest, source);
               instance = titleInfoRequest;
             }
@@ -341,18 +341,18 @@ namespace ProtoBuf
         }
       if (instance == null)
       {
-        global::GetSelfTitleInfoRequest titleInfoRequest = new global::GetSelfTitleInfoRequest();
+        GetSelfTitleInfoRequest titleInfoRequest = new GetSelfTitleInfoRequest();
         ProtoReader.NoteObject((object) titleInfoRequest, source);
         instance = titleInfoRequest;
       }
       return instance;
     }
 
-    private static void Write(global::GetSelfTitleInfoResponse instance, ProtoWriter dest)
+    private static void Write(GetSelfTitleInfoResponse instance, ProtoWriter dest)
     {
-      if (instance.GetType() != typeof (global::GetSelfTitleInfoResponse))
-        TypeModel.ThrowUnexpectedSubtype(typeof (global::GetSelfTitleInfoResponse), instance.GetType());
-      global::SelfTitleInfoDto selfTitle = instance.self_title;
+      if (instance.GetType() != typeof (GetSelfTitleInfoResponse))
+        TypeModel.ThrowUnexpectedSubtype(typeof (GetSelfTitleInfoResponse), instance.GetType());
+      SelfTitleInfoDto selfTitle = instance.self_title;
       if (selfTitle != null)
       {
         // Nested messages are length-delimited. Field 1 with wire type String gives the header
@@ -365,7 +365,7 @@ namespace ProtoBuf
       ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
     }
 
-    private static global::GetSelfTitleInfoResponse Read(global::GetSelfTitleInfoResponse instance, ProtoReader source)
+    private static GetSelfTitleInfoResponse Read(GetSelfTitleInfoResponse instance, ProtoReader source)
     {
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -374,15 +374,15 @@ namespace ProtoBuf
           case 1:
             if (instance == null)
             {
-              global::GetSelfTitleInfoResponse titleInfoResponse = new global::GetSelfTitleInfoResponse();
+              GetSelfTitleInfoResponse titleInfoResponse = new GetSelfTitleInfoResponse();
               ProtoReader.NoteObject((object) titleInfoResponse, source);
               instance = titleInfoResponse;
             }
-            global::SelfTitleInfoDto existing = instance.self_title;
+            SelfTitleInfoDto existing = instance.self_title;
             SubItemToken token = ProtoReader.StartSubItem(source);
             // The existing self_title is passed in, so a repeated field 1 is merged into it field
             // by field rather than replacing it, as protobuf does for a singular nested message.
-            global::SelfTitleInfoDto titleInfoDto = Read(existing, source);
+            SelfTitleInfoDto titleInfoDto = Read(existing, source);
             ProtoReader.EndSubItem(token, source);
             // Only a non-null result is stored, so the previous self_title stays in place if the
             // nested read yields nothing.
@@ -395,7 +395,7 @@ namespace ProtoBuf
           default:
             if (instance == null)
             {
-              global::GetSelfTitleInfoResponse titleInfoResponse = new global::GetSelfTitleInfoResponse();
+              GetSelfTitleInfoResponse titleInfoResponse = new GetSelfTitleInfoResponse();
               ProtoReader.NoteObject((object) titleInfoResponse, source);
               instance = titleInfoResponse;
             }
@@ -404,7 +404,7 @@ namespace ProtoBuf
         }
       if (instance == null)
       {
-        global::GetSelfTitleInfoResponse titleInfoResponse = new global::GetSelfTitleInfoResponse();
+        GetSelfTitleInfoResponse titleInfoResponse = new GetSelfTitleInfoResponse();
         ProtoReader.NoteObject((object) titleInfoResponse, source);
         instance = titleInfoResponse;
       }
@@ -415,14 +415,14 @@ namespace ProtoBuf
     /// This request has no known fields. Only extension data is written, so an instance without any
     /// encodes to zero bytes.
     /// </summary>
-    private static void Write(global::GetServerTimeRequest instance, ProtoWriter dest)
+    private static void Write(GetServerTimeRequest instance, ProtoWriter dest)
     {
-      if (instance.GetType() != typeof (global::GetServerTimeRequest))
-        TypeModel.ThrowUnexpectedSubtype(typeof (global::GetServerTimeRequest), instance.GetType());
+      if (instance.GetType() != typeof (GetServerTimeRequest))
+        TypeModel.ThrowUnexpectedSubtype(typeof (GetServerTimeRequest), instance.GetType());
       ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
     }
 
-    private static global::GetServerTimeRequest Read(global::GetServerTimeRequest instance, ProtoReader source)
+    private static GetServerTimeRequest Read(GetServerTimeRequest instance, ProtoReader source)
     {
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -431,7 +431,7 @@ namespace ProtoBuf
           default:
             if (instance == null)
             {
-              global::GetServerTimeRequest serverTimeRequest = new global::GetServerTimeRequest();
+              GetServerTimeRequest serverTimeRequest = new GetServerTimeRequest();
               ProtoReader.NoteObject((object) serverTimeRequest, source);
               instance = serverTimeRequest;
             }
@@ -440,17 +440,17 @@ namespace ProtoBuf
         }
       if (instance == null)
       {
-        global::GetServerTimeRequest serverTimeRequest = new global::GetServerTimeRequest();
+        GetServerTimeRequest serverTimeRequest = new GetServerTimeRequest();
         ProtoReader.NoteObject((object) serverTimeRequest, source);
         instance = serverTimeRequest;
       }
       return instance;
     }
 
-    private static void Write(global::GetServerTimeResponse instance, ProtoWriter dest)
+    private static void Write(GetServerTimeResponse instance, ProtoWriter dest)
     {
-      if (instance.GetType() != typeof (global::GetServerTimeResponse))
-        TypeModel.ThrowUnexpectedSubtype(typeof (global::GetServerTimeResponse), instance.GetType());
+      if (instance.GetType() != typeof (GetServerTimeResponse))
+        TypeModel.ThrowUnexpectedSubtype(typeof (GetServerTimeResponse), instance.GetType());
       // now_time and time_zone are always written, even at 0. A negative int32 as a varint is
       // sign-extended to ten bytes: time_zone -1 takes 10 bytes plus the header, while 8 takes
       // one.
@@ -463,7 +463,7 @@ namespace ProtoBuf
       ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
     }
 
-    private static global::GetServerTimeResponse Read(global::GetServerTimeResponse instance, ProtoReader source)
+    private static GetServerTimeResponse Read(GetServerTimeResponse instance, ProtoReader source)
     {
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -472,7 +472,7 @@ namespace ProtoBuf
           case 1:
             if (instance == null)
             {
-              global::GetServerTimeResponse serverTimeResponse = new global::GetServerTimeResponse();
+              GetServerTimeResponse serverTimeResponse = new GetServerTimeResponse();
               ProtoReader.NoteObject((object) serverTimeResponse, source);
               instance = serverTimeResponse;
             }
@@ -482,7 +482,7 @@ namespace ProtoBuf
           case 2:
             if (instance == null)
             {
-              global::GetServerTimeResponse serverTimeResponse = new global::GetServerTimeResponse();
+              GetServerTimeResponse serverTimeResponse = new GetServerTimeResponse();
               ProtoReader.NoteObject((object) serverTimeResponse, source);
               instance = serverTimeResponse;
             }
@@ -492,7 +492,7 @@ namespace ProtoBuf
           default:
             if (instance == null)
             {
-              global::GetServerTimeResponse serverTimeResponse = new global::GetServerTimeResponse();
+              GetServerTimeResponse serverTimeResponse = new GetServerTimeResponse();
               ProtoReader.NoteObject((object) serverTimeResponse, source);
               instance = serverTimeResponse;
             }
@@ -501,7 +501,7 @@ namespace ProtoBuf
         }
       if (instance == null)
       {
-        global::GetServerTimeResponse serverTimeResponse = new global::GetServerTimeResponse();
+        GetServerTimeResponse serverTimeResponse = new GetServerTimeResponse();
         ProtoReader.NoteObject((object) serverTimeResponse, source);
         instance = serverTimeResponse;
       }
@@ -512,14 +512,14 @@ namespace ProtoBuf
     /// This request has no known fields. Only extension data is written, so an instance without any
     /// encodes to zero bytes.
     /// </summary>
-    private static void Write(global::GetSevenTargetRequest instance, ProtoWriter dest)
+    private static void Write(GetSevenTargetRequest instance, ProtoWriter dest)
     {
-      if (instance.GetType() != typeof (global::GetSevenTargetRequest))
-        TypeModel.ThrowUnexpectedSubtype(typeof (global::GetSevenTargetRequest), instance.GetType());
+      if (instance.GetType() != typeof (GetSevenTargetRequest))
+        TypeModel.ThrowUnexpectedSubtype(typeof (GetSevenTargetRequest), instance.GetType());
       ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
     }
 
-    private static global::GetSevenTargetRequest Read(global::GetSevenTargetRequest instance, ProtoReader source)
+    private static GetSevenTargetRequest Read(GetSevenTargetRequest instance, ProtoReader source)
     {
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -528,7 +528,7 @@ namespace ProtoBuf
           default:
             if (instance == null)
             {
-              global::GetSevenTargetRequest sevenTargetRequest = new global::GetSevenTargetRequest();
+              GetSevenTargetRequest sevenTargetRequest = new GetSevenTargetRequest();
               ProtoReader.NoteObject((object) sevenTargetRequest, source);
               instance = sevenTargetRequest;
             }
@@ -537,25 +537,25 @@ namespace ProtoBuf
         }
       if (instance == null)
       {
-        global::GetSevenTargetRequest sevenTargetRequest = new global::GetSevenTargetRequest();
+        GetSevenTargetRequest sevenTargetRequest = new GetSevenTargetRequest();
         ProtoReader.NoteObject((object) sevenTargetRequest, source);
         instance = sevenTargetRequest;
       }
       return instance;
     }
 
-    private static void Write(global::GetSevenTargetResponse instance, ProtoWriter dest)
+    private static void Write(GetSevenTargetResponse instance, ProtoWriter dest)
     {
-      if (instance.GetType() != typeof (global::GetSevenTargetResponse))
-        TypeModel.ThrowUnexpectedSubtype(typeof (global::GetSevenTargetResponse), instance.GetType());
+      if (instance.GetType() != typeof (GetSevenTargetResponse))
+        TypeModel.ThrowUnexpectedSubtype(typeof (GetSevenTargetResponse), instance.GetType());
       // open_days is always written, even at 0, unlike close_time below.
       int openDays = instance.open_days;
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(openDays, dest);
-      List<global::OneTargetDto> oneTarget = instance.one_target;
+      List<OneTargetDto> oneTarget = instance.one_target;
       if (oneTarget != null)
       {
-        foreach (global::OneTargetDto current in oneTarget)
+        foreach (OneTargetDto current in oneTarget)
         {
           ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
           SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
@@ -574,7 +574,7 @@ namespace ProtoBuf
       ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
     }
 
-    private static global::GetSevenTargetResponse Read(global::GetSevenTargetResponse instance, ProtoReader source)
+    private static GetSevenTargetResponse Read(GetSevenTargetResponse instance, ProtoReader source)
     {
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -583,7 +583,7 @@ namespace ProtoBuf
           case 1:
             if (instance == null)
             {
-              global::GetSevenTargetResponse sevenTargetResponse = new global::GetSevenTargetResponse();
+              GetSevenTargetResponse sevenTargetResponse = new GetSevenTargetResponse();
               ProtoReader.NoteObject((object) sevenTargetResponse, source);
               instance = sevenTargetResponse;
             }
@@ -593,19 +593,19 @@ namespace ProtoBuf
           case 2:
             if (instance == null)
             {
-              global::GetSevenTargetResponse sevenTargetResponse = new global::GetSevenTargetResponse();
+              GetSevenTargetResponse sevenTargetResponse = new GetSevenTargetResponse();
               ProtoReader.NoteObject((object) sevenTargetResponse, source);
               instance = sevenTargetResponse;
             }
             // The same unpacked-list rule as the recharge list applies: consecutive field-2
             // headers are drained in one pass, each as a new OneTargetDto.
-            List<global::OneTargetDto> oneTarget = instance.one_target ?? new List<global::OneTargetDto>();
+            List<OneTargetDto> oneTarget = instance.one_target ?? new List<OneTargetDto>();
             int listFieldNumber = source.FieldNumber;
             do
             {
-              List<global::OneTargetDto> oneTargetDtoList = oneTarget;
+              List<OneTargetDto> oneTargetDtoList = oneTarget;
               SubItemToken token = ProtoReader.StartSubItem(source);
-              global::OneTargetDto oneTargetDto = Read((global::OneTargetDto) null, source);
+              OneTargetDto oneTargetDto = Read((OneTargetDto) null, source);
               ProtoReader.EndSubItem(token, source);
               oneTargetDtoList.Add(oneTargetDto);
             }
@@ -614,7 +614,7 @@ namespace ProtoBuf
           case 3:
             if (instance == null)
             {
-              global::GetSevenTargetResponse sevenTargetResponse = new global::GetSevenTargetResponse();
+              GetSevenTargetResponse sevenTargetResponse = new GetSevenTargetResponse();
               ProtoReader.NoteObject((object) sevenTargetResponse, source);
               instance = sevenTargetResponse;
             }
@@ -624,7 +624,7 @@ namespace ProtoBuf
           default:
             if (instance == null)
             {
-              global::GetSevenTargetResponse sevenTargetResponse = new global::GetSevenTargetResponse();
+              GetSevenTargetResponse sevenTargetResponse = new GetSevenTargetResponse();
               ProtoReader.NoteObject((object) sevenTargetResponse, source);
               instance = sevenTargetResponse;
             }
@@ -633,7 +633,7 @@ namespace ProtoBuf
         }
       if (instance == null)
       {
-        global::GetSevenTargetResponse sevenTargetResponse = new global::GetSevenTargetResponse();
+        GetSevenTargetResponse sevenTargetResponse = new GetSevenTargetResponse();
         ProtoReader.NoteObject((object) sevenTargetResponse, source);
         instance = sevenTargetResponse;
       }
@@ -644,14 +644,14 @@ namespace ProtoBuf
     /// This request has no known fields. Only extension data is written, so an instance without any
     /// encodes to zero bytes.
     /// </summary>
-    private static void Write(global::GetSignetLvRequest instance, ProtoWriter dest)
+    private static void Write(GetSignetLvRequest instance, ProtoWriter dest)
     {
-      if (instance.GetType() != typeof (global::GetSignetLvRequest))
-        TypeModel.ThrowUnexpectedSubtype(typeof (global::GetSignetLvRequest), instance.GetType());
+      if (instance.GetType() != typeof (GetSignetLvRequest))
+        TypeModel.ThrowUnexpectedSubtype(typeof (GetSignetLvRequest), instance.GetType());
       ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
     }
 
-    private static global::GetSignetLvRequest Read(global::GetSignetLvRequest instance, ProtoReader source)
+    private static GetSignetLvRequest Read(GetSignetLvRequest instance, ProtoReader source)
     {
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -660,7 +660,7 @@ namespace ProtoBuf
           default:
             if (instance == null)
             {
-              global::GetSignetLvRequest signetLvRequest = new global::GetSignetLvRequest();
+              GetSignetLvRequest signetLvRequest = new GetSignetLvRequest();
               ProtoReader.NoteObject((object) signetLvRequest, source);
               instance = signetLvRequest;
             }
@@ -669,18 +669,18 @@ namespace ProtoBuf
         }
       if (instance == null)
       {
-        global::GetSignetLvRequest signetLvRequest = new global::GetSignetLvRequest();
+        GetSignetLvRequest signetLvRequest = new GetSignetLvRequest();
         ProtoReader.NoteObject((object) signetLvRequest, source);
         instance = signetLvRequest;
       }
       return instance;
     }
 
-    private static void Write(global::GetSignetLvResponse instance, ProtoWriter dest)
+    private static void Write(GetSignetLvResponse instance, ProtoWriter dest)
     {
-      if (instance.GetType() != typeof (global::GetSignetLvResponse))
-        TypeModel.ThrowUnexpectedSubtype(typeof (global::GetSignetLvResponse), instance.GetType());
-      global::SignetLvInfoDto signetLvInfo = instance.signet_lv_info;
+      if (instance.GetType() != typeof (GetSignetLvResponse))
+        TypeModel.ThrowUnexpectedSubtype(typeof (GetSignetLvResponse), instance.GetType());
+      SignetLvInfoDto signetLvInfo = instance.signet_lv_info;
       if (signetLvInfo != null)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -691,7 +691,7 @@ namespace ProtoBuf
       ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
     }
 
-    private static global::GetSignetLvResponse Read(global::GetSignetLvResponse instance, ProtoReader source)
+    private static GetSignetLvResponse Read(GetSignetLvResponse instance, ProtoReader source)
     {
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -700,15 +700,15 @@ namespace ProtoBuf
           case 1:
             if (instance == null)
             {
-              global::GetSignetLvResponse signetLvResponse = new global::GetSignetLvResponse();
+              GetSignetLvResponse signetLvResponse = new GetSignetLvResponse();
               ProtoReader.NoteObject((object) signetLvResponse, source);
               instance = signetLvResponse;
             }
             // A repeated field 1 is merged into the existing signet_lv_info rather than replacing
             // it. The field is only reassigned when the nested read returns an object.
-            global::SignetLvInfoDto existing = instance.signet_lv_info;
+            SignetLvInfoDto existing = instance.signet_lv_info;
             SubItemToken token = ProtoReader.StartSubItem(source);
-            global::SignetLvInfoDto signetLvInfoDto = Read(existing, source);
+            SignetLvInfoDto signetLvInfoDto = Read(existing, source);
             ProtoReader.EndSubItem(token, source);
             if (signetLvInfoDto != null)
             {
@@ -719,7 +719,7 @@ namespace ProtoBuf
           default:
             if (instance == null)
             {
-              global::GetSignetLvResponse signetLvResponse = new global::GetSignetLvResponse();
+              GetSignetLvResponse signetLvResponse = new GetSignetLvResponse();
               ProtoReader.NoteObject((object) signetLvResponse, source);
               instance = signetLvResponse;
             }
@@ -728,7 +728,7 @@ namespace ProtoBuf
         }
       if (instance == null)
       {
-        global::GetSignetLvResponse signetLvResponse = new global::GetSignetLvResponse();
+        GetSignetLvResponse signetLvResponse = new GetSignetLvResponse();
         ProtoReader.NoteObject((object) signetLvResponse, source);
         instance = signetLvResponse;
       }
@@ -739,14 +739,14 @@ namespace ProtoBuf
     /// This request has no known fields. Only extension data is written, so an instance without any
     /// encodes to zero bytes.
     /// </summary>
-    private static void Write(global::GetSignInInfoRequest instance, ProtoWriter dest)
+    private static void Write(GetSignInInfoRequest instance, ProtoWriter dest)
     {
-      if (instance.GetType() != typeof (global::GetSignInInfoRequest))
-        TypeModel.ThrowUnexpectedSubtype(typeof (global::GetSignInInfoRequest), instance.GetType());
+      if (instance.GetType() != typeof (GetSignInInfoRequest))
+        TypeModel.ThrowUnexpectedSubtype(typeof (GetSignInInfoRequest), instance.GetType());
       ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
     }
 
-    private static global::GetSignInInfoRequest Read(global::GetSignInInfoRequest instance, ProtoReader source)
+    private static GetSignInInfoRequest Read(GetSignInInfoRequest instance, ProtoReader source)
     {
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -755,7 +755,7 @@ namespace ProtoBuf
           default:
             if (instance == null)
             {
-              global::GetSignInInfoRequest signInInfoRequest = new global::GetSignInInfoRequest();
+              GetSignInInfoRequest signInInfoRequest = new GetSignInInfoRequest();
               ProtoReader.NoteObject((object) signInInfoRequest, source);
               instance = signInInfoRequest;
             }
@@ -764,25 +764,25 @@ namespace ProtoBuf
         }
       if (instance == null)
       {
-        global::GetSignInInfoRequest signInInfoRequest = new global::GetSignInInfoRequest();
+        GetSignInInfoRequest signInInfoRequest = new GetSignInInfoRequest();
         ProtoReader.NoteObject((object) signInInfoRequest, source);
         instance = signInInfoRequest;
       }
       return instance;
     }
 
-    private static void Write(global::GetSignInInfoResponse instance, ProtoWriter dest)
+    private static void Write(GetSignInInfoResponse instance, ProtoWriter dest)
     {
-      if (instance.GetType() != typeof (global::GetSignInInfoResponse))
-        TypeModel.ThrowUnexpectedSubtype(typeof (global::GetSignInInfoResponse), instance.GetType());
+      if (instance.GetType() != typeof (GetSignInInfoResponse))
+        TypeModel.ThrowUnexpectedSubtype(typeof (GetSignInInfoResponse), instance.GetType());
       int activityDay = instance.activity_day;
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(activityDay, dest);
       // A null day_signs writes no field 2. The reader cannot tell a null list from an empty one.
-      List<global::SignInDto> daySigns = instance.day_signs;
+      List<SignInDto> daySigns = instance.day_signs;
       if (daySigns != null)
       {
-        foreach (global::SignInDto current in daySigns)
+        foreach (SignInDto current in daySigns)
         {
           ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
           SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
@@ -798,7 +798,7 @@ namespace ProtoBuf
       ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
     }
 
-    private static global::GetSignInInfoResponse Read(global::GetSignInInfoResponse instance, ProtoReader source)
+    private static GetSignInInfoResponse Read(GetSignInInfoResponse instance, ProtoReader source)
     {
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -807,7 +807,7 @@ namespace ProtoBuf
           case 1:
             if (instance == null)
             {
-              global::GetSignInInfoResponse signInInfoResponse = new global::GetSignInInfoResponse();
+              GetSignInInfoResponse signInInfoResponse = new GetSignInInfoResponse();
               ProtoReader.NoteObject((object) signInInfoResponse, source);
               instance = signInInfoResponse;
             }
@@ -817,19 +817,19 @@ namespace ProtoBuf
           case 2:
             if (instance == null)
             {
-              global::GetSignInInfoResponse signInInfoResponse = new global::GetSignInInfoResponse();
+              GetSignInInfoResponse signInInfoResponse = new GetSignInInfoResponse();
               ProtoReader.NoteObject((object) signInInfoResponse, source);
               instance = signInInfoResponse;
             }
             // Consecutive field-2 headers are read in one pass, each producing a new SignInDto
             // added to the list.
-            List<global::SignInDto> daySigns = instance.day_signs ?? new List<global::SignInDto>();
+            List<SignInDto> daySigns = instance.day_signs ?? new List<SignInDto>();
             int listFieldNumber = source.FieldNumber;
             do
             {
-              List<global::SignInDto> signInDtoList = daySigns;
+              List<SignInDto> signInDtoList = daySigns;
               SubItemToken token = ProtoReader.StartSubItem(source);
-              global::SignInDto signInDto = Read((global::SignInDto) null, source);
+              SignInDto signInDto = Read((SignInDto) null, source);
               ProtoReader.EndSubItem(token, source);
               signInDtoList.Add(signInDto);
             }
@@ -838,7 +838,7 @@ namespace ProtoBuf
           case 3:
             if (instance == null)
             {
-              global::GetSignInInfoResponse signInInfoResponse = new global::GetSignInInfoResponse();
+              GetSignInInfoResponse signInInfoResponse = new GetSignInInfoResponse();
               ProtoReader.NoteObject((object) signInInfoResponse, source);
               instance = signInInfoResponse;
             }
@@ -848,7 +848,7 @@ namespace ProtoBuf
           default:
             if (instance == null)
             {
-              global::GetSignInInfoResponse signInInfoResponse = new global::GetSignInInfoResponse();
+              GetSignInInfoResponse signInInfoResponse = new GetSignInInfoResponse();
               ProtoReader.NoteObject((object) signInInfoResponse, source);
               instance = signInInfoResponse;
             }
@@ -857,7 +857,7 @@ namespace ProtoBuf
         }
       if (instance == null)
       {
-        global::GetSignInInfoResponse signInInfoResponse = new global::GetSignInInfoResponse();
+        GetSignInInfoResponse signInInfoResponse = new GetSignInInfoResponse();
         ProtoReader.NoteObject((object) signInInfoResponse, source);
         instance = signInInfoResponse;
       }
@@ -868,14 +868,14 @@ namespace ProtoBuf
     /// This request has no known fields. Only extension data is written, so an instance without any
     /// encodes to zero bytes.
     /// </summary>
-    private static void Write(global::GetSkillInfoRequest instance, ProtoWriter dest)
+    private static void Write(GetSkillInfoRequest instance, ProtoWriter dest)
     {
-      if (instance.GetType() != typeof (global::GetSkillInfoRequest))
-        TypeModel.ThrowUnexpectedSubtype(typeof (global::GetSkillInfoRequest), instance.GetType());
+      if (instance.GetType() != typeof (GetSkillInfoRequest))
+        TypeModel.ThrowUnexpectedSubtype(typeof (GetSkillInfoRequest), instance.GetType());
       ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
     }
 
-    private static global::GetSkillInfoRequest Read(global::GetSkillInfoRequest instance, ProtoReader source)
+    private static GetSkillInfoRequest Read(GetSkillInfoRequest instance, ProtoReader source)
     {
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -884,7 +884,7 @@ namespace ProtoBuf
           default:
             if (instance == null)
             {
-              global::GetSkillInfoRequest skillInfoRequest = new global::GetSkillInfoRequest();
+              GetSkillInfoRequest skillInfoRequest = new GetSkillInfoRequest();
               ProtoReader.NoteObject((object) skillInfoRequest, source);
               instance = skillInfoRequest;
             }
@@ -893,18 +893,18 @@ namespace ProtoBuf
         }
       if (instance == null)
       {
-        global::GetSkillInfoRequest skillInfoRequest = new global::GetSkillInfoRequest();
+        GetSkillInfoRequest skillInfoRequest = new GetSkillInfoRequest();
         ProtoReader.NoteObject((object) skillInfoRequest, source);
         instance = skillInfoRequest;
       }
       return instance;
     }
 
-    private static void Write(global::GetSkillInfoResponse instance, ProtoWriter dest)
+    private static void Write(GetSkillInfoResponse instance, ProtoWriter dest)
     {
-      if (instance.GetType() != typeof (global::GetSkillInfoResponse))
-        TypeModel.ThrowUnexpectedSubtype(typeof (global::GetSkillInfoResponse), instance.GetType());
-      global::SkillInfoDto skillInfo = instance.skill_info;
+      if (instance.GetType() != typeof (GetSkillInfoResponse))
+        TypeModel.ThrowUnexpectedSubtype(typeof (GetSkillInfoResponse), instance.GetType());
+      SkillInfoDto skillInfo = instance.skill_info;
       if (skillInfo != null)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -915,7 +915,7 @@ namespace ProtoBuf
       ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
     }
 
-    private static global::GetSkillInfoResponse Read(global::GetSkillInfoResponse instance, ProtoReader source)
+    private static GetSkillInfoResponse Read(GetSkillInfoResponse instance, ProtoReader source)
     {
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -924,15 +924,15 @@ namespace ProtoBuf
           case 1:
             if (instance == null)
             {
-              global::GetSkillInfoResponse skillInfoResponse = new global::GetSkillInfoResponse();
+              GetSkillInfoResponse skillInfoResponse = new GetSkillInfoResponse();
               ProtoReader.NoteObject((object) skillInfoResponse, source);
               instance = skillInfoResponse;
             }
             // A repeated field 1 is merged into the existing skill_info rather than replacing it.
             // The field is only reassigned when the nested read returns an object.
-            global::SkillInfoDto existing = instance.skill_info;
+            SkillInfoDto existing = instance.skill_info;
             SubItemToken token = ProtoReader.StartSubItem(source);
-            global::SkillInfoDto skillInfoDto = Read(existing, source);
+            SkillInfoDto skillInfoDto = Read(existing, source);
             ProtoReader.EndSubItem(token, source);
             if (skillInfoDto != null)
             {
@@ -943,7 +943,7 @@ namespace ProtoBuf
           default:
             if (instance == null)
             {
-              global::GetSkillInfoResponse skillInfoResponse = new global::GetSkillInfoResponse();
+              GetSkillInfoResponse skillInfoResponse = new GetSkillInfoResponse();
               ProtoReader.NoteObject((object) skillInfoResponse, source);
               instance = skillInfoResponse;
             }
@@ -952,17 +952,17 @@ namespace ProtoBuf
         }
       if (instance == null)
       {
-        global::GetSkillInfoResponse skillInfoResponse = new global::GetSkillInfoResponse();
+        GetSkillInfoResponse skillInfoResponse = new GetSkillInfoResponse();
         ProtoReader.NoteObject((object) skillInfoResponse, source);
         instance = skillInfoResponse;
       }
       return instance;
     }
 
-    private static void Write(global::GetSnowRequest instance, ProtoWriter dest)
+    private static void Write(GetSnowRequest instance, ProtoWriter dest)
     {
-      if (instance.GetType() != typeof (global::GetSnowRequest))
-        TypeModel.ThrowUnexpectedSubtype(typeof (global::GetSnowRequest), instance.GetType());
+      if (instance.GetType() != typeof (GetSnowRequest))
+        TypeModel.ThrowUnexpectedSubtype(typeof (GetSnowRequest), instance.GetType());
       // type is always written, even at 0, so the reader always receives field 1.
       int type = instance.type;
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -970,7 +970,7 @@ namespace ProtoBuf
       ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
     }
 
-    private static global::GetSnowRequest Read(global::GetSnowRequest instance, ProtoReader source)
+    private static GetSnowRequest Read(GetSnowRequest instance, ProtoReader source)
     {
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -979,7 +979,7 @@ namespace ProtoBuf
           case 1:
             if (instance == null)
             {
-              global::GetSnowRequest snowRequest = new global::GetSnowRequest();
+              GetSnowRequest snowRequest = new GetSnowRequest();
               ProtoReader.NoteObject((object) snowRequest, source);
               instance = snowRequest;
             }
@@ -989,7 +989,7 @@ namespace ProtoBuf
           default:
             if (instance == null)
             {
-              global::GetSnowRequest snowRequest = new global::GetSnowRequest();
+              GetSnowRequest snowRequest = new GetSnowRequest();
               ProtoReader.NoteObject((object) snowRequest, source);
               instance = snowRequest;
             }
@@ -998,20 +998,20 @@ namespace ProtoBuf
         }
       if (instance == null)
       {
-        global::GetSnowRequest snowRequest = new global::GetSnowRequest();
+        GetSnowRequest snowRequest = new GetSnowRequest();
         ProtoReader.NoteObject((object) snowRequest, source);
         instance = snowRequest;
       }
       return instance;
     }
 
-    private static void Write(global::GetSnowResponse instance, ProtoWriter dest)
+    private static void Write(GetSnowResponse instance, ProtoWriter dest)
     {
-      if (instance.GetType() != typeof (global::GetSnowResponse))
-        TypeModel.ThrowUnexpectedSubtype(typeof (global::GetSnowResponse), instance.GetType());
+      if (instance.GetType() != typeof (GetSnowResponse))
+        TypeModel.ThrowUnexpectedSubtype(typeof (GetSnowResponse), instance.GetType());
       // A null snow_activity_info writes no field 1, and the reader then leaves that member as it
       // was.
-      global::SnowActivityDto snowActivityInfo = instance.snow_activity_info;
+      SnowActivityDto snowActivityInfo = instance.snow_activity_info;
       if (snowActivityInfo != null)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.String, dest);

@@ -4,7 +4,7 @@ namespace ProtoBuf
 {
     public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
     {
-        private static global::ProtoBuf.Polynomial.GetSnowResponse Read(global::ProtoBuf.Polynomial.GetSnowResponse value, global::ProtoBuf.ProtoReader reader)
+        private static GetSnowResponse Read(GetSnowResponse value, global::ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
             // ReadFieldHeader returns 0 at the end of the stream or of the current length-limited
@@ -20,7 +20,7 @@ namespace ProtoBuf
                         // the wire.
                         if (value == null)
                         {
-                            global::ProtoBuf.Polynomial.GetSnowResponse created = new global::ProtoBuf.Polynomial.GetSnowResponse();
+                            GetSnowResponse created = new GetSnowResponse();
                             // NoteObject registers the new instance with the reader before any
                             // field is applied. The reader can then associate it with the object
                             // being built, for example as the root when deserialising into a fresh
@@ -30,7 +30,7 @@ namespace ProtoBuf
                         }
                         // Merge: snow_activity_info already on the object is passed to the nested
                         // Read and updated in place.
-                        global::ProtoBuf.Polynomial.SnowActivityDto snow_activity_info = value.snow_activity_info;
+                        SnowActivityDto snow_activity_info = value.snow_activity_info;
                         // StartSubItem reads the length prefix and limits the nested Read to that
                         // many bytes. The matching EndSubItem checks the limit was consumed
                         // exactly and restores the outer limit. The two calls must stay paired
@@ -40,7 +40,7 @@ namespace ProtoBuf
                         // sub-message is merged into rather than replaced. Fields present on the
                         // wire overwrite or extend it, and absent ones keep their old values. A
                         // second field-1 block merges again on top of the first.
-                        global::ProtoBuf.Polynomial.SnowActivityDto snowActivityDto = global::ProtoBuf.MessageSerializer.Read(snow_activity_info, reader);
+                        SnowActivityDto snowActivityDto = global::ProtoBuf.MessageSerializer.Read(snow_activity_info, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, reader);
                         // The nested Read returns the same or a new instance. Assigning only when
                         // non-null keeps an existing child instead of clearing it.
@@ -52,7 +52,7 @@ namespace ProtoBuf
                     case 2:
                         if (value == null)
                         {
-                            global::ProtoBuf.Polynomial.GetSnowResponse created = new global::ProtoBuf.Polynomial.GetSnowResponse();
+                            GetSnowResponse created = new GetSnowResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
@@ -64,7 +64,7 @@ namespace ProtoBuf
                     case 3:
                         if (value == null)
                         {
-                            global::ProtoBuf.Polynomial.GetSnowResponse created = new global::ProtoBuf.Polynomial.GetSnowResponse();
+                            GetSnowResponse created = new GetSnowResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
@@ -75,7 +75,7 @@ namespace ProtoBuf
                     case 4:
                         if (value == null)
                         {
-                            global::ProtoBuf.Polynomial.GetSnowResponse created = new global::ProtoBuf.Polynomial.GetSnowResponse();
+                            GetSnowResponse created = new GetSnowResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
@@ -87,7 +87,7 @@ namespace ProtoBuf
                     default:
                         if (value == null)
                         {
-                            global::ProtoBuf.Polynomial.GetSnowResponse created = new global::ProtoBuf.Polynomial.GetSnowResponse();
+                            GetSnowResponse created = new GetSnowResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
@@ -102,30 +102,30 @@ namespace ProtoBuf
             // instance with default values, never null.
             if (value == null)
             {
-                global::ProtoBuf.Polynomial.GetSnowResponse created = new global::ProtoBuf.Polynomial.GetSnowResponse();
+                GetSnowResponse created = new GetSnowResponse();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 value = created;
             }
             return value;
         }
 
-        private static void Write(global::ProtoBuf.Polynomial.GetSpecificGuardianInfoRequest value, global::ProtoBuf.ProtoWriter writer)
+        private static void Write(GetSpecificGuardianInfoRequest value, global::ProtoBuf.ProtoWriter writer)
         {
             // Only the exact type is accepted. A subclass instance would throw here rather than be
             // written with its extra members silently dropped.
-            if (value.GetType() != typeof(global::ProtoBuf.Polynomial.GetSpecificGuardianInfoRequest))
+            if (value.GetType() != typeof(GetSpecificGuardianInfoRequest))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoBuf.Polynomial.GetSpecificGuardianInfoRequest), value.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetSpecificGuardianInfoRequest), value.GetType());
             }
             // guardianCfgId is always written, even when it is 0. A zero costs two bytes: header
             // 08 and value 00.
             int guardianCfgId = value.guardianCfgId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(guardianCfgId, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
 
-        private static global::ProtoBuf.Polynomial.GetSpecificGuardianInfoRequest Read(global::ProtoBuf.Polynomial.GetSpecificGuardianInfoRequest value, global::ProtoBuf.ProtoReader reader)
+        private static GetSpecificGuardianInfoRequest Read(GetSpecificGuardianInfoRequest value, global::ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
             while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -136,7 +136,7 @@ namespace ProtoBuf
                 {
                     if (value == null)
                     {
-                        global::ProtoBuf.Polynomial.GetSpecificGuardianInfoRequest created = new global::ProtoBuf.Polynomial.GetSpecificGuardianInfoRequest();
+                        GetSpecificGuardianInfoRequest created = new GetSpecificGuardianInfoRequest();
                         global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
@@ -146,7 +146,7 @@ namespace ProtoBuf
                 {
                     if (value == null)
                     {
-                        global::ProtoBuf.Polynomial.GetSpecificGuardianInfoRequest created = new global::ProtoBuf.Polynomial.GetSpecificGuardianInfoRequest();
+                        GetSpecificGuardianInfoRequest created = new GetSpecificGuardianInfoRequest();
                         global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
@@ -158,22 +158,22 @@ namespace ProtoBuf
             }
             if (value == null)
             {
-                global::ProtoBuf.Polynomial.GetSpecificGuardianInfoRequest created = new global::ProtoBuf.Polynomial.GetSpecificGuardianInfoRequest();
+                GetSpecificGuardianInfoRequest created = new GetSpecificGuardianInfoRequest();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 value = created;
             }
             return value;
         }
 
-        private static void Write(global::ProtoBuf.Polynomial.GetSpecificGuardianInfoResponse value, global::ProtoBuf.ProtoWriter writer)
+        private static void Write(GetSpecificGuardianInfoResponse value, global::ProtoBuf.ProtoWriter writer)
         {
-            if (value.GetType() != typeof(global::ProtoBuf.Polynomial.GetSpecificGuardianInfoResponse))
+            if (value.GetType() != typeof(GetSpecificGuardianInfoResponse))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoBuf.Polynomial.GetSpecificGuardianInfoResponse), value.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetSpecificGuardianInfoResponse), value.GetType());
             }
             // A null guardian emits nothing for field 1, so it is omitted, not sent as an empty
             // block.
-            global::ProtoBuf.Polynomial.MapGuardianDto guardian = value.guardian;
+            MapGuardianDto guardian = value.guardian;
             if (guardian != null)
             {
                 // The header for field 1 with a length-delimited wire type is (1 << 3) | 2 = 0x0A.
@@ -191,7 +191,7 @@ namespace ProtoBuf
             // way, and cannot distinguish "sent as 0" from "not sent".
             if (assist_count != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(assist_count, writer);
             }
             // Unknown fields kept from an earlier read are written last, after the known fields.
@@ -200,7 +200,7 @@ namespace ProtoBuf
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
 
-        private static global::ProtoBuf.Polynomial.GetSpecificGuardianInfoResponse Read(global::ProtoBuf.Polynomial.GetSpecificGuardianInfoResponse value, global::ProtoBuf.ProtoReader reader)
+        private static GetSpecificGuardianInfoResponse Read(GetSpecificGuardianInfoResponse value, global::ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
             while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -210,15 +210,15 @@ namespace ProtoBuf
                     case 1:
                         if (value == null)
                         {
-                            global::ProtoBuf.Polynomial.GetSpecificGuardianInfoResponse created = new global::ProtoBuf.Polynomial.GetSpecificGuardianInfoResponse();
+                            GetSpecificGuardianInfoResponse created = new GetSpecificGuardianInfoResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
                         // Merge semantics: an existing guardian is updated in place by the nested
                         // Read, not replaced.
-                        global::ProtoBuf.Polynomial.MapGuardianDto guardian = value.guardian;
+                        MapGuardianDto guardian = value.guardian;
                         global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        global::ProtoBuf.Polynomial.MapGuardianDto mapGuardianDto = global::ProtoBuf.MessageSerializer.Read(guardian, reader);
+                        MapGuardianDto mapGuardianDto = global::ProtoBuf.MessageSerializer.Read(guardian, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, reader);
                         // A null result leaves the current guardian untouched.
                         if (mapGuardianDto != null)
@@ -229,7 +229,7 @@ namespace ProtoBuf
                     case 2:
                         if (value == null)
                         {
-                            global::ProtoBuf.Polynomial.GetSpecificGuardianInfoResponse created = new global::ProtoBuf.Polynomial.GetSpecificGuardianInfoResponse();
+                            GetSpecificGuardianInfoResponse created = new GetSpecificGuardianInfoResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
@@ -239,7 +239,7 @@ namespace ProtoBuf
                     default:
                         if (value == null)
                         {
-                            global::ProtoBuf.Polynomial.GetSpecificGuardianInfoResponse created = new global::ProtoBuf.Polynomial.GetSpecificGuardianInfoResponse();
+                            GetSpecificGuardianInfoResponse created = new GetSpecificGuardianInfoResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
@@ -249,25 +249,25 @@ namespace ProtoBuf
             }
             if (value == null)
             {
-                global::ProtoBuf.Polynomial.GetSpecificGuardianInfoResponse created = new global::ProtoBuf.Polynomial.GetSpecificGuardianInfoResponse();
+                GetSpecificGuardianInfoResponse created = new GetSpecificGuardianInfoResponse();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 value = created;
             }
             return value;
         }
 
-        private static void Write(global::ProtoBuf.Polynomial.GetTaskInfoRequest value, global::ProtoBuf.ProtoWriter writer)
+        private static void Write(GetTaskInfoRequest value, global::ProtoBuf.ProtoWriter writer)
         {
-            if (value.GetType() != typeof(global::ProtoBuf.Polynomial.GetTaskInfoRequest))
+            if (value.GetType() != typeof(GetTaskInfoRequest))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoBuf.Polynomial.GetTaskInfoRequest), value.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetTaskInfoRequest), value.GetType());
             }
             // This message has no known fields. The body consists only of unknown fields carried
             // over from a previous read, and is usually empty.
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
 
-        private static global::ProtoBuf.Polynomial.GetTaskInfoRequest Read(global::ProtoBuf.Polynomial.GetTaskInfoRequest value, global::ProtoBuf.ProtoReader reader)
+        private static GetTaskInfoRequest Read(GetTaskInfoRequest value, global::ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
             while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -276,7 +276,7 @@ namespace ProtoBuf
                 // exist and is stored as extension data.
                 if (value == null)
                 {
-                    global::ProtoBuf.Polynomial.GetTaskInfoRequest created = new global::ProtoBuf.Polynomial.GetTaskInfoRequest();
+                    GetTaskInfoRequest created = new GetTaskInfoRequest();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
                 }
@@ -284,22 +284,22 @@ namespace ProtoBuf
             }
             if (value == null)
             {
-                global::ProtoBuf.Polynomial.GetTaskInfoRequest created = new global::ProtoBuf.Polynomial.GetTaskInfoRequest();
+                GetTaskInfoRequest created = new GetTaskInfoRequest();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 value = created;
             }
             return value;
         }
 
-        private static void Write(global::ProtoBuf.Polynomial.GetTaskInfoResponse value, global::ProtoBuf.ProtoWriter writer)
+        private static void Write(GetTaskInfoResponse value, global::ProtoBuf.ProtoWriter writer)
         {
-            if (value.GetType() != typeof(global::ProtoBuf.Polynomial.GetTaskInfoResponse))
+            if (value.GetType() != typeof(GetTaskInfoResponse))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoBuf.Polynomial.GetTaskInfoResponse), value.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetTaskInfoResponse), value.GetType());
             }
             // A null task writes nothing for field 1. The reader then leaves its task as it was,
             // null for a fresh object.
-            global::ProtoBuf.Polynomial.TaskInfoDto task = value.task;
+            TaskInfoDto task = value.task;
             if (task != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
@@ -310,7 +310,7 @@ namespace ProtoBuf
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
 
-        private static global::ProtoBuf.Polynomial.GetTaskInfoResponse Read(global::ProtoBuf.Polynomial.GetTaskInfoResponse value, global::ProtoBuf.ProtoReader reader)
+        private static GetTaskInfoResponse Read(GetTaskInfoResponse value, global::ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
             while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -319,7 +319,7 @@ namespace ProtoBuf
                 {
                     if (value == null)
                     {
-                        global::ProtoBuf.Polynomial.GetTaskInfoResponse created = new global::ProtoBuf.Polynomial.GetTaskInfoResponse();
+                        GetTaskInfoResponse created = new GetTaskInfoResponse();
                         global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
@@ -329,15 +329,15 @@ namespace ProtoBuf
                 {
                     if (value == null)
                     {
-                        global::ProtoBuf.Polynomial.GetTaskInfoResponse created = new global::ProtoBuf.Polynomial.GetTaskInfoResponse();
+                        GetTaskInfoResponse created = new GetTaskInfoResponse();
                         global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
                     // A repeated field-1 block merges into the task read so far rather than
                     // starting over.
-                    global::ProtoBuf.Polynomial.TaskInfoDto task = value.task;
+                    TaskInfoDto task = value.task;
                     global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                    global::ProtoBuf.Polynomial.TaskInfoDto taskInfoDto = global::ProtoBuf.MessageSerializer.Read(task, reader);
+                    TaskInfoDto taskInfoDto = global::ProtoBuf.MessageSerializer.Read(task, reader);
                     global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, reader);
                     if (taskInfoDto != null)
                     {
@@ -347,30 +347,30 @@ namespace ProtoBuf
             }
             if (value == null)
             {
-                global::ProtoBuf.Polynomial.GetTaskInfoResponse created = new global::ProtoBuf.Polynomial.GetTaskInfoResponse();
+                GetTaskInfoResponse created = new GetTaskInfoResponse();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 value = created;
             }
             return value;
         }
 
-        private static void Write(global::ProtoBuf.Polynomial.GetTeamLeaderLocationRequest value, global::ProtoBuf.ProtoWriter writer)
+        private static void Write(GetTeamLeaderLocationRequest value, global::ProtoBuf.ProtoWriter writer)
         {
-            if (value.GetType() != typeof(global::ProtoBuf.Polynomial.GetTeamLeaderLocationRequest))
+            if (value.GetType() != typeof(GetTeamLeaderLocationRequest))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoBuf.Polynomial.GetTeamLeaderLocationRequest), value.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetTeamLeaderLocationRequest), value.GetType());
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
 
-        private static global::ProtoBuf.Polynomial.GetTeamLeaderLocationRequest Read(global::ProtoBuf.Polynomial.GetTeamLeaderLocationRequest value, global::ProtoBuf.ProtoReader reader)
+        private static GetTeamLeaderLocationRequest Read(GetTeamLeaderLocationRequest value, global::ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
             while ((fieldNumber = reader.ReadFieldHeader()) > 0)
             {
                 if (value == null)
                 {
-                    global::ProtoBuf.Polynomial.GetTeamLeaderLocationRequest created = new global::ProtoBuf.Polynomial.GetTeamLeaderLocationRequest();
+                    GetTeamLeaderLocationRequest created = new GetTeamLeaderLocationRequest();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
                 }
@@ -378,20 +378,20 @@ namespace ProtoBuf
             }
             if (value == null)
             {
-                global::ProtoBuf.Polynomial.GetTeamLeaderLocationRequest created = new global::ProtoBuf.Polynomial.GetTeamLeaderLocationRequest();
+                GetTeamLeaderLocationRequest created = new GetTeamLeaderLocationRequest();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 value = created;
             }
             return value;
         }
 
-        private static void Write(global::ProtoBuf.Polynomial.GetTeamLeaderLocationResponse value, global::ProtoBuf.ProtoWriter writer)
+        private static void Write(GetTeamLeaderLocationResponse value, global::ProtoBuf.ProtoWriter writer)
         {
-            if (value.GetType() != typeof(global::ProtoBuf.Polynomial.GetTeamLeaderLocationResponse))
+            if (value.GetType() != typeof(GetTeamLeaderLocationResponse))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoBuf.Polynomial.GetTeamLeaderLocationResponse), value.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetTeamLeaderLocationResponse), value.GetType());
             }
-            global::ProtoBuf.Polynomial.MapLocationDto leader_location = value.leader_location;
+            MapLocationDto leader_location = value.leader_location;
             // A null location emits no field 1. The reader then keeps whatever leader_location it
             // already had.
             if (leader_location != null)
@@ -406,7 +406,7 @@ namespace ProtoBuf
             // value 01.
             if (is_team_in_guardian_ui)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(is_team_in_guardian_ui, writer);
             }
             bool is_team_in_combat = value.is_team_in_combat;
@@ -414,13 +414,13 @@ namespace ProtoBuf
             // 0x18.
             if (is_team_in_combat)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(is_team_in_combat, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
 
-        private static global::ProtoBuf.Polynomial.GetTeamLeaderLocationResponse Read(global::ProtoBuf.Polynomial.GetTeamLeaderLocationResponse value, global::ProtoBuf.ProtoReader reader)
+        private static GetTeamLeaderLocationResponse Read(GetTeamLeaderLocationResponse value, global::ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
             while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -430,13 +430,13 @@ namespace ProtoBuf
                     case 1:
                         if (value == null)
                         {
-                            global::ProtoBuf.Polynomial.GetTeamLeaderLocationResponse created = new global::ProtoBuf.Polynomial.GetTeamLeaderLocationResponse();
+                            GetTeamLeaderLocationResponse created = new GetTeamLeaderLocationResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
-                        global::ProtoBuf.Polynomial.MapLocationDto leader_location = value.leader_location;
+                        MapLocationDto leader_location = value.leader_location;
                         global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        global::ProtoBuf.Polynomial.MapLocationDto mapLocationDto = global::ProtoBuf.MessageSerializer.Read(leader_location, reader);
+                        MapLocationDto mapLocationDto = global::ProtoBuf.MessageSerializer.Read(leader_location, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, reader);
                         if (mapLocationDto != null)
                         {
@@ -446,7 +446,7 @@ namespace ProtoBuf
                     case 2:
                         if (value == null)
                         {
-                            global::ProtoBuf.Polynomial.GetTeamLeaderLocationResponse created = new global::ProtoBuf.Polynomial.GetTeamLeaderLocationResponse();
+                            GetTeamLeaderLocationResponse created = new GetTeamLeaderLocationResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
@@ -458,7 +458,7 @@ namespace ProtoBuf
                     case 3:
                         if (value == null)
                         {
-                            global::ProtoBuf.Polynomial.GetTeamLeaderLocationResponse created = new global::ProtoBuf.Polynomial.GetTeamLeaderLocationResponse();
+                            GetTeamLeaderLocationResponse created = new GetTeamLeaderLocationResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
@@ -468,7 +468,7 @@ namespace ProtoBuf
                     default:
                         if (value == null)
                         {
-                            global::ProtoBuf.Polynomial.GetTeamLeaderLocationResponse created = new global::ProtoBuf.Polynomial.GetTeamLeaderLocationResponse();
+                            GetTeamLeaderLocationResponse created = new GetTeamLeaderLocationResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
@@ -478,31 +478,31 @@ namespace ProtoBuf
             }
             if (value == null)
             {
-                global::ProtoBuf.Polynomial.GetTeamLeaderLocationResponse created = new global::ProtoBuf.Polynomial.GetTeamLeaderLocationResponse();
+                GetTeamLeaderLocationResponse created = new GetTeamLeaderLocationResponse();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 value = created;
             }
             return value;
         }
 
-        private static void Write(global::ProtoBuf.Polynomial.GetTimeOpenActivityStateRequest value, global::ProtoBuf.ProtoWriter writer)
+        private static void Write(GetTimeOpenActivityStateRequest value, global::ProtoBuf.ProtoWriter writer)
         {
-            if (value.GetType() != typeof(global::ProtoBuf.Polynomial.GetTimeOpenActivityStateRequest))
+            if (value.GetType() != typeof(GetTimeOpenActivityStateRequest))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoBuf.Polynomial.GetTimeOpenActivityStateRequest), value.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetTimeOpenActivityStateRequest), value.GetType());
             }
             // No known fields. Only carried-over unknown fields are written.
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
 
-        private static global::ProtoBuf.Polynomial.GetTimeOpenActivityStateRequest Read(global::ProtoBuf.Polynomial.GetTimeOpenActivityStateRequest value, global::ProtoBuf.ProtoReader reader)
+        private static GetTimeOpenActivityStateRequest Read(GetTimeOpenActivityStateRequest value, global::ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
             while ((fieldNumber = reader.ReadFieldHeader()) > 0)
             {
                 if (value == null)
                 {
-                    global::ProtoBuf.Polynomial.GetTimeOpenActivityStateRequest created = new global::ProtoBuf.Polynomial.GetTimeOpenActivityStateRequest();
+                    GetTimeOpenActivityStateRequest created = new GetTimeOpenActivityStateRequest();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
                 }
@@ -510,18 +510,18 @@ namespace ProtoBuf
             }
             if (value == null)
             {
-                global::ProtoBuf.Polynomial.GetTimeOpenActivityStateRequest created = new global::ProtoBuf.Polynomial.GetTimeOpenActivityStateRequest();
+                GetTimeOpenActivityStateRequest created = new GetTimeOpenActivityStateRequest();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 value = created;
             }
             return value;
         }
 
-        private static void Write(global::ProtoBuf.Polynomial.GetTimeOpenActivityStateResponse value, global::ProtoBuf.ProtoWriter writer)
+        private static void Write(GetTimeOpenActivityStateResponse value, global::ProtoBuf.ProtoWriter writer)
         {
-            if (value.GetType() != typeof(global::ProtoBuf.Polynomial.GetTimeOpenActivityStateResponse))
+            if (value.GetType() != typeof(GetTimeOpenActivityStateResponse))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoBuf.Polynomial.GetTimeOpenActivityStateResponse), value.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetTimeOpenActivityStateResponse), value.GetType());
             }
             List<int> open_activity_type = value.open_activity_type;
             // A null list and an empty list both produce no bytes for field 1. A reader cannot
@@ -533,14 +533,14 @@ namespace ProtoBuf
                 // must therefore accept the unpacked form.
                 foreach (int item in open_activity_type)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(item, writer);
                 }
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
 
-        private static global::ProtoBuf.Polynomial.GetTimeOpenActivityStateResponse Read(global::ProtoBuf.Polynomial.GetTimeOpenActivityStateResponse value, global::ProtoBuf.ProtoReader reader)
+        private static GetTimeOpenActivityStateResponse Read(GetTimeOpenActivityStateResponse value, global::ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
             while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -549,7 +549,7 @@ namespace ProtoBuf
                 {
                     if (value == null)
                     {
-                        global::ProtoBuf.Polynomial.GetTimeOpenActivityStateResponse created = new global::ProtoBuf.Polynomial.GetTimeOpenActivityStateResponse();
+                        GetTimeOpenActivityStateResponse created = new GetTimeOpenActivityStateResponse();
                         global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
@@ -559,7 +559,7 @@ namespace ProtoBuf
                 {
                     if (value == null)
                     {
-                        global::ProtoBuf.Polynomial.GetTimeOpenActivityStateResponse created = new global::ProtoBuf.Polynomial.GetTimeOpenActivityStateResponse();
+                        GetTimeOpenActivityStateResponse created = new GetTimeOpenActivityStateResponse();
                         global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
@@ -597,7 +597,7 @@ namespace ProtoBuf
                         // nothing. EndSubItem must follow so the reader resumes exactly after the
                         // block.
                         global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                         {
                             list.Add(reader.ReadInt32());
                         }
@@ -607,30 +607,30 @@ namespace ProtoBuf
             }
             if (value == null)
             {
-                global::ProtoBuf.Polynomial.GetTimeOpenActivityStateResponse created = new global::ProtoBuf.Polynomial.GetTimeOpenActivityStateResponse();
+                GetTimeOpenActivityStateResponse created = new GetTimeOpenActivityStateResponse();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 value = created;
             }
             return value;
         }
 
-        private static void Write(global::ProtoBuf.Polynomial.GetTimingActivityOpenInfoRequest value, global::ProtoBuf.ProtoWriter writer)
+        private static void Write(GetTimingActivityOpenInfoRequest value, global::ProtoBuf.ProtoWriter writer)
         {
-            if (value.GetType() != typeof(global::ProtoBuf.Polynomial.GetTimingActivityOpenInfoRequest))
+            if (value.GetType() != typeof(GetTimingActivityOpenInfoRequest))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoBuf.Polynomial.GetTimingActivityOpenInfoRequest), value.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetTimingActivityOpenInfoRequest), value.GetType());
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
 
-        private static global::ProtoBuf.Polynomial.GetTimingActivityOpenInfoRequest Read(global::ProtoBuf.Polynomial.GetTimingActivityOpenInfoRequest value, global::ProtoBuf.ProtoReader reader)
+        private static GetTimingActivityOpenInfoRequest Read(GetTimingActivityOpenInfoRequest value, global::ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
             while ((fieldNumber = reader.ReadFieldHeader()) > 0)
             {
                 if (value == null)
                 {
-                    global::ProtoBuf.Polynomial.GetTimingActivityOpenInfoRequest created = new global::ProtoBuf.Polynomial.GetTimingActivityOpenInfoRequest();
+                    GetTimingActivityOpenInfoRequest created = new GetTimingActivityOpenInfoRequest();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
                 }
@@ -638,18 +638,18 @@ namespace ProtoBuf
             }
             if (value == null)
             {
-                global::ProtoBuf.Polynomial.GetTimingActivityOpenInfoRequest created = new global::ProtoBuf.Polynomial.GetTimingActivityOpenInfoRequest();
+                GetTimingActivityOpenInfoRequest created = new GetTimingActivityOpenInfoRequest();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 value = created;
             }
             return value;
         }
 
-        private static void Write(global::ProtoBuf.Polynomial.GetTimingActivityOpenInfoResponse value, global::ProtoBuf.ProtoWriter writer)
+        private static void Write(GetTimingActivityOpenInfoResponse value, global::ProtoBuf.ProtoWriter writer)
         {
-            if (value.GetType() != typeof(global::ProtoBuf.Polynomial.GetTimingActivityOpenInfoResponse))
+            if (value.GetType() != typeof(GetTimingActivityOpenInfoResponse))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoBuf.Polynomial.GetTimingActivityOpenInfoResponse), value.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetTimingActivityOpenInfoResponse), value.GetType());
             }
             // Element order in the list is preserved on the wire and restored in the same order by
             // Read.
@@ -660,14 +660,14 @@ namespace ProtoBuf
                 // nothing.
                 foreach (int item in activity_cfg_id)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(item, writer);
                 }
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
 
-        private static global::ProtoBuf.Polynomial.GetTimingActivityOpenInfoResponse Read(global::ProtoBuf.Polynomial.GetTimingActivityOpenInfoResponse value, global::ProtoBuf.ProtoReader reader)
+        private static GetTimingActivityOpenInfoResponse Read(GetTimingActivityOpenInfoResponse value, global::ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
             while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -676,7 +676,7 @@ namespace ProtoBuf
                 {
                     if (value == null)
                     {
-                        global::ProtoBuf.Polynomial.GetTimingActivityOpenInfoResponse created = new global::ProtoBuf.Polynomial.GetTimingActivityOpenInfoResponse();
+                        GetTimingActivityOpenInfoResponse created = new GetTimingActivityOpenInfoResponse();
                         global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
@@ -686,7 +686,7 @@ namespace ProtoBuf
                 {
                     if (value == null)
                     {
-                        global::ProtoBuf.Polynomial.GetTimingActivityOpenInfoResponse created = new global::ProtoBuf.Polynomial.GetTimingActivityOpenInfoResponse();
+                        GetTimingActivityOpenInfoResponse created = new GetTimingActivityOpenInfoResponse();
                         global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
@@ -709,7 +709,7 @@ namespace ProtoBuf
                     else
                     {
                         global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                         {
                             list.Add(reader.ReadInt32());
                         }
@@ -719,30 +719,30 @@ namespace ProtoBuf
             }
             if (value == null)
             {
-                global::ProtoBuf.Polynomial.GetTimingActivityOpenInfoResponse created = new global::ProtoBuf.Polynomial.GetTimingActivityOpenInfoResponse();
+                GetTimingActivityOpenInfoResponse created = new GetTimingActivityOpenInfoResponse();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 value = created;
             }
             return value;
         }
 
-        private static void Write(global::ProtoBuf.Polynomial.GetUnlockedMapListRequest value, global::ProtoBuf.ProtoWriter writer)
+        private static void Write(GetUnlockedMapListRequest value, global::ProtoBuf.ProtoWriter writer)
         {
-            if (value.GetType() != typeof(global::ProtoBuf.Polynomial.GetUnlockedMapListRequest))
+            if (value.GetType() != typeof(GetUnlockedMapListRequest))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoBuf.Polynomial.GetUnlockedMapListRequest), value.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetUnlockedMapListRequest), value.GetType());
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
 
-        private static global::ProtoBuf.Polynomial.GetUnlockedMapListRequest Read(global::ProtoBuf.Polynomial.GetUnlockedMapListRequest value, global::ProtoBuf.ProtoReader reader)
+        private static GetUnlockedMapListRequest Read(GetUnlockedMapListRequest value, global::ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
             while ((fieldNumber = reader.ReadFieldHeader()) > 0)
             {
                 if (value == null)
                 {
-                    global::ProtoBuf.Polynomial.GetUnlockedMapListRequest created = new global::ProtoBuf.Polynomial.GetUnlockedMapListRequest();
+                    GetUnlockedMapListRequest created = new GetUnlockedMapListRequest();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
                 }
@@ -750,18 +750,18 @@ namespace ProtoBuf
             }
             if (value == null)
             {
-                global::ProtoBuf.Polynomial.GetUnlockedMapListRequest created = new global::ProtoBuf.Polynomial.GetUnlockedMapListRequest();
+                GetUnlockedMapListRequest created = new GetUnlockedMapListRequest();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 value = created;
             }
             return value;
         }
 
-        private static void Write(global::ProtoBuf.Polynomial.GetUnlockedMapListResponse value, global::ProtoBuf.ProtoWriter writer)
+        private static void Write(GetUnlockedMapListResponse value, global::ProtoBuf.ProtoWriter writer)
         {
-            if (value.GetType() != typeof(global::ProtoBuf.Polynomial.GetUnlockedMapListResponse))
+            if (value.GetType() != typeof(GetUnlockedMapListResponse))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoBuf.Polynomial.GetUnlockedMapListResponse), value.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetUnlockedMapListResponse), value.GetType());
             }
             List<int> unlocked_map_cfg_id = value.unlocked_map_cfg_id;
             if (unlocked_map_cfg_id != null)
@@ -770,14 +770,14 @@ namespace ProtoBuf
                 // nothing.
                 foreach (int item in unlocked_map_cfg_id)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(item, writer);
                 }
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
 
-        private static global::ProtoBuf.Polynomial.GetUnlockedMapListResponse Read(global::ProtoBuf.Polynomial.GetUnlockedMapListResponse value, global::ProtoBuf.ProtoReader reader)
+        private static GetUnlockedMapListResponse Read(GetUnlockedMapListResponse value, global::ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
             while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -786,7 +786,7 @@ namespace ProtoBuf
                 {
                     if (value == null)
                     {
-                        global::ProtoBuf.Polynomial.GetUnlockedMapListResponse created = new global::ProtoBuf.Polynomial.GetUnlockedMapListResponse();
+                        GetUnlockedMapListResponse created = new GetUnlockedMapListResponse();
                         global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
@@ -796,7 +796,7 @@ namespace ProtoBuf
                 {
                     if (value == null)
                     {
-                        global::ProtoBuf.Polynomial.GetUnlockedMapListResponse created = new global::ProtoBuf.Polynomial.GetUnlockedMapListResponse();
+                        GetUnlockedMapListResponse created = new GetUnlockedMapListResponse();
                         global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
@@ -819,7 +819,7 @@ namespace ProtoBuf
                     else
                     {
                         global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                         {
                             list.Add(reader.ReadInt32());
                         }
@@ -829,30 +829,30 @@ namespace ProtoBuf
             }
             if (value == null)
             {
-                global::ProtoBuf.Polynomial.GetUnlockedMapListResponse created = new global::ProtoBuf.Polynomial.GetUnlockedMapListResponse();
+                GetUnlockedMapListResponse created = new GetUnlockedMapListResponse();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 value = created;
             }
             return value;
         }
 
-        private static void Write(global::ProtoBuf.Polynomial.GetVipInfoRequest value, global::ProtoBuf.ProtoWriter writer)
+        private static void Write(GetVipInfoRequest value, global::ProtoBuf.ProtoWriter writer)
         {
-            if (value.GetType() != typeof(global::ProtoBuf.Polynomial.GetVipInfoRequest))
+            if (value.GetType() != typeof(GetVipInfoRequest))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoBuf.Polynomial.GetVipInfoRequest), value.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetVipInfoRequest), value.GetType());
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
 
-        private static global::ProtoBuf.Polynomial.GetVipInfoRequest Read(global::ProtoBuf.Polynomial.GetVipInfoRequest value, global::ProtoBuf.ProtoReader reader)
+        private static GetVipInfoRequest Read(GetVipInfoRequest value, global::ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
             while ((fieldNumber = reader.ReadFieldHeader()) > 0)
             {
                 if (value == null)
                 {
-                    global::ProtoBuf.Polynomial.GetVipInfoRequest created = new global::ProtoBuf.Polynomial.GetVipInfoRequest();
+                    GetVipInfoRequest created = new GetVipInfoRequest();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
                 }
@@ -860,20 +860,20 @@ namespace ProtoBuf
             }
             if (value == null)
             {
-                global::ProtoBuf.Polynomial.GetVipInfoRequest created = new global::ProtoBuf.Polynomial.GetVipInfoRequest();
+                GetVipInfoRequest created = new GetVipInfoRequest();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 value = created;
             }
             return value;
         }
 
-        private static void Write(global::ProtoBuf.Polynomial.GetVipInfoResponse value, global::ProtoBuf.ProtoWriter writer)
+        private static void Write(GetVipInfoResponse value, global::ProtoBuf.ProtoWriter writer)
         {
-            if (value.GetType() != typeof(global::ProtoBuf.Polynomial.GetVipInfoResponse))
+            if (value.GetType() != typeof(GetVipInfoResponse))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoBuf.Polynomial.GetVipInfoResponse), value.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetVipInfoResponse), value.GetType());
             }
-            global::ProtoBuf.Polynomial.VipInfoDto vip_info = value.vip_info;
+            VipInfoDto vip_info = value.vip_info;
             // One token serves both sub-items. This works because each StartSubItem is closed by
             // its EndSubItem before the next one starts. Nesting them would need separate tokens.
             global::ProtoBuf.SubItemToken subItemToken;
@@ -886,7 +886,7 @@ namespace ProtoBuf
             }
             // month_card_info is field 2 with header (2 << 3) | 2 = 0x12. It is skipped when null,
             // like vip_info.
-            global::ProtoBuf.Polynomial.MonthCardInfoDto month_card_info = value.month_card_info;
+            MonthCardInfoDto month_card_info = value.month_card_info;
             if (month_card_info != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
@@ -897,7 +897,7 @@ namespace ProtoBuf
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
 
-        private static global::ProtoBuf.Polynomial.GetVipInfoResponse Read(global::ProtoBuf.Polynomial.GetVipInfoResponse value, global::ProtoBuf.ProtoReader reader)
+        private static GetVipInfoResponse Read(GetVipInfoResponse value, global::ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
             while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -907,16 +907,16 @@ namespace ProtoBuf
                     case 1:
                         if (value == null)
                         {
-                            global::ProtoBuf.Polynomial.GetVipInfoResponse created = new global::ProtoBuf.Polynomial.GetVipInfoResponse();
+                            GetVipInfoResponse created = new GetVipInfoResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
-                        global::ProtoBuf.Polynomial.VipInfoDto vip_info = value.vip_info;
+                        VipInfoDto vip_info = value.vip_info;
                         // This token is declared inside case 1 but is also assigned and used in
                         // case 2. A C# switch shares one scope, and case 2 assigns it before using
                         // it.
                         global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        global::ProtoBuf.Polynomial.VipInfoDto vipInfoDto = global::ProtoBuf.MessageSerializer.Read(vip_info, reader);
+                        VipInfoDto vipInfoDto = global::ProtoBuf.MessageSerializer.Read(vip_info, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, reader);
                         // A null result keeps the existing vip_info. Otherwise the merged or new
                         // instance is stored.
@@ -928,15 +928,15 @@ namespace ProtoBuf
                     case 2:
                         if (value == null)
                         {
-                            global::ProtoBuf.Polynomial.GetVipInfoResponse created = new global::ProtoBuf.Polynomial.GetVipInfoResponse();
+                            GetVipInfoResponse created = new GetVipInfoResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
-                        global::ProtoBuf.Polynomial.MonthCardInfoDto month_card_info = value.month_card_info;
+                        MonthCardInfoDto month_card_info = value.month_card_info;
                         // The month card block gets its own Start/End pair. Its length limit
                         // applies only while the nested Read runs.
                         subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        global::ProtoBuf.Polynomial.MonthCardInfoDto monthCardInfoDto = global::ProtoBuf.MessageSerializer.Read(month_card_info, reader);
+                        MonthCardInfoDto monthCardInfoDto = global::ProtoBuf.MessageSerializer.Read(month_card_info, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, reader);
                         if (monthCardInfoDto != null)
                         {
@@ -946,7 +946,7 @@ namespace ProtoBuf
                     default:
                         if (value == null)
                         {
-                            global::ProtoBuf.Polynomial.GetVipInfoResponse created = new global::ProtoBuf.Polynomial.GetVipInfoResponse();
+                            GetVipInfoResponse created = new GetVipInfoResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
@@ -956,28 +956,28 @@ namespace ProtoBuf
             }
             if (value == null)
             {
-                global::ProtoBuf.Polynomial.GetVipInfoResponse created = new global::ProtoBuf.Polynomial.GetVipInfoResponse();
+                GetVipInfoResponse created = new GetVipInfoResponse();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 value = created;
             }
             return value;
         }
 
-        private static void Write(global::ProtoBuf.Polynomial.GetVirtualBattleRewardRequest value, global::ProtoBuf.ProtoWriter writer)
+        private static void Write(GetVirtualBattleRewardRequest value, global::ProtoBuf.ProtoWriter writer)
         {
-            if (value.GetType() != typeof(global::ProtoBuf.Polynomial.GetVirtualBattleRewardRequest))
+            if (value.GetType() != typeof(GetVirtualBattleRewardRequest))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoBuf.Polynomial.GetVirtualBattleRewardRequest), value.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetVirtualBattleRewardRequest), value.GetType());
             }
             // gift_id is always written, even when 0. Unlike the zero-skipping fields elsewhere,
             // it always appears on the wire.
             int gift_id = value.gift_id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(gift_id, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
 
-        private static global::ProtoBuf.Polynomial.GetVirtualBattleRewardRequest Read(global::ProtoBuf.Polynomial.GetVirtualBattleRewardRequest value, global::ProtoBuf.ProtoReader reader)
+        private static GetVirtualBattleRewardRequest Read(GetVirtualBattleRewardRequest value, global::ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
             while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -986,7 +986,7 @@ namespace ProtoBuf
                 {
                     if (value == null)
                     {
-                        global::ProtoBuf.Polynomial.GetVirtualBattleRewardRequest created = new global::ProtoBuf.Polynomial.GetVirtualBattleRewardRequest();
+                        GetVirtualBattleRewardRequest created = new GetVirtualBattleRewardRequest();
                         global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
@@ -996,7 +996,7 @@ namespace ProtoBuf
                 {
                     if (value == null)
                     {
-                        global::ProtoBuf.Polynomial.GetVirtualBattleRewardRequest created = new global::ProtoBuf.Polynomial.GetVirtualBattleRewardRequest();
+                        GetVirtualBattleRewardRequest created = new GetVirtualBattleRewardRequest();
                         global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
@@ -1008,28 +1008,28 @@ namespace ProtoBuf
             }
             if (value == null)
             {
-                global::ProtoBuf.Polynomial.GetVirtualBattleRewardRequest created = new global::ProtoBuf.Polynomial.GetVirtualBattleRewardRequest();
+                GetVirtualBattleRewardRequest created = new GetVirtualBattleRewardRequest();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 value = created;
             }
             return value;
         }
 
-        private static void Write(global::ProtoBuf.Polynomial.GetVirtualBattleRewardResponse value, global::ProtoBuf.ProtoWriter writer)
+        private static void Write(GetVirtualBattleRewardResponse value, global::ProtoBuf.ProtoWriter writer)
         {
-            if (value.GetType() != typeof(global::ProtoBuf.Polynomial.GetVirtualBattleRewardResponse))
+            if (value.GetType() != typeof(GetVirtualBattleRewardResponse))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoBuf.Polynomial.GetVirtualBattleRewardResponse), value.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetVirtualBattleRewardResponse), value.GetType());
             }
             bool success_reward = value.success_reward;
             // success_reward is written even when false, encoded as header 08 and value 00. The
             // field is therefore always present.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(success_reward, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
 
-        private static global::ProtoBuf.Polynomial.GetVirtualBattleRewardResponse Read(global::ProtoBuf.Polynomial.GetVirtualBattleRewardResponse value, global::ProtoBuf.ProtoReader reader)
+        private static GetVirtualBattleRewardResponse Read(GetVirtualBattleRewardResponse value, global::ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
             while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -1038,7 +1038,7 @@ namespace ProtoBuf
                 {
                     if (value == null)
                     {
-                        global::ProtoBuf.Polynomial.GetVirtualBattleRewardResponse created = new global::ProtoBuf.Polynomial.GetVirtualBattleRewardResponse();
+                        GetVirtualBattleRewardResponse created = new GetVirtualBattleRewardResponse();
                         global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
@@ -1048,7 +1048,7 @@ namespace ProtoBuf
                 {
                     if (value == null)
                     {
-                        global::ProtoBuf.Polynomial.GetVirtualBattleRewardResponse created = new global::ProtoBuf.Polynomial.GetVirtualBattleRewardResponse();
+                        GetVirtualBattleRewardResponse created = new GetVirtualBattleRewardResponse();
                         global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
@@ -1059,28 +1059,28 @@ namespace ProtoBuf
             }
             if (value == null)
             {
-                global::ProtoBuf.Polynomial.GetVirtualBattleRewardResponse created = new global::ProtoBuf.Polynomial.GetVirtualBattleRewardResponse();
+                GetVirtualBattleRewardResponse created = new GetVirtualBattleRewardResponse();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 value = created;
             }
             return value;
         }
 
-        private static void Write(global::ProtoBuf.Polynomial.GetWeddingInfoRequest value, global::ProtoBuf.ProtoWriter writer)
+        private static void Write(GetWeddingInfoRequest value, global::ProtoBuf.ProtoWriter writer)
         {
-            if (value.GetType() != typeof(global::ProtoBuf.Polynomial.GetWeddingInfoRequest))
+            if (value.GetType() != typeof(GetWeddingInfoRequest))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoBuf.Polynomial.GetWeddingInfoRequest), value.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetWeddingInfoRequest), value.GetType());
             }
             // type is always emitted, including 0. A negative value is sign-extended to a 10-byte
             // varint.
             int type = value.type;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(type, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
 
-        private static global::ProtoBuf.Polynomial.GetWeddingInfoRequest Read(global::ProtoBuf.Polynomial.GetWeddingInfoRequest value, global::ProtoBuf.ProtoReader reader)
+        private static GetWeddingInfoRequest Read(GetWeddingInfoRequest value, global::ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
             while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -1089,7 +1089,7 @@ namespace ProtoBuf
                 {
                     if (value == null)
                     {
-                        global::ProtoBuf.Polynomial.GetWeddingInfoRequest created = new global::ProtoBuf.Polynomial.GetWeddingInfoRequest();
+                        GetWeddingInfoRequest created = new GetWeddingInfoRequest();
                         global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
@@ -1099,7 +1099,7 @@ namespace ProtoBuf
                 {
                     if (value == null)
                     {
-                        global::ProtoBuf.Polynomial.GetWeddingInfoRequest created = new global::ProtoBuf.Polynomial.GetWeddingInfoRequest();
+                        GetWeddingInfoRequest created = new GetWeddingInfoRequest();
                         global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
@@ -1111,7 +1111,7 @@ namespace ProtoBuf
             }
             if (value == null)
             {
-                global::ProtoBuf.Polynomial.GetWeddingInfoRequest created = new global::ProtoBuf.Polynomial.GetWeddingInfoRequest();
+                GetWeddingInfoRequest created = new GetWeddingInfoRequest();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 value = created;
             }

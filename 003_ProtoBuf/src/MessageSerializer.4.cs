@@ -410,10 +410,10 @@ namespace ProtoBuf {
     /// Writes BuildEnoughToLevelUpDto as field 1 (varint), followed by any unknown fields kept from
     /// an earlier read. For example, new_level 5 encodes as 08 05.
     /// </summary>
-    private static void Write(global::BuildEnoughToLevelUpDto a, global::ProtoBuf.ProtoWriter b) {
+    private static void Write(BuildEnoughToLevelUpDto a, global::ProtoBuf.ProtoWriter b) {
       // Subclasses are refused because this writer covers only the exact type's fields, and a
       // derived type's extra state would be silently dropped.
-      if (((object) a).GetType() != typeof(global::BuildEnoughToLevelUpDto)) ThrowUnexpectedSubtype(typeof(global::BuildEnoughToLevelUpDto), ((object) a).GetType());
+      if (((object) a).GetType() != typeof(BuildEnoughToLevelUpDto)) ThrowUnexpectedSubtype(typeof(BuildEnoughToLevelUpDto), ((object) a).GetType());
       int i1 = a.new_level;
       // The field number and wire type are the contract with the peer. Changing either one makes
       // existing readers treat the value as an unknown field.
@@ -428,14 +428,14 @@ namespace ProtoBuf {
     /// Reads fields until ReadFieldHeader returns 0 at the end of the message. If a is non-null,
     /// fields are merged into that instance instead of a new one.
     /// </summary>
-    private static global::BuildEnoughToLevelUpDto Read(global::BuildEnoughToLevelUpDto a, global::ProtoBuf.ProtoReader b) {
+    private static BuildEnoughToLevelUpDto Read(BuildEnoughToLevelUpDto a, global::ProtoBuf.ProtoReader b) {
       int fieldNumber;
       while ((fieldNumber = b.ReadFieldHeader()) > 0) switch (fieldNumber) {
         case 1:
           // The object is created only when the first field arrives, so a caller-supplied instance
           // is reused and never replaced.
           if (a == null) {
-            a = new global::BuildEnoughToLevelUpDto();
+            a = new BuildEnoughToLevelUpDto();
             // The new instance is registered with the reader right after it is created, before any
             // of its fields are read.
             global::ProtoBuf.ProtoReader.NoteObject(a, b);
@@ -446,7 +446,7 @@ namespace ProtoBuf {
           continue;
         default:
           if (a == null) {
-            a = new global::BuildEnoughToLevelUpDto();
+            a = new BuildEnoughToLevelUpDto();
             global::ProtoBuf.ProtoReader.NoteObject(a, b);
           }
           // Any field number not handled above is stored on the object rather than skipped. Write
@@ -457,7 +457,7 @@ namespace ProtoBuf {
       // An empty message never enters the loop. This block still creates an object, so the method
       // never returns null.
       if (a == null) {
-        a = new global::BuildEnoughToLevelUpDto();
+        a = new BuildEnoughToLevelUpDto();
         global::ProtoBuf.ProtoReader.NoteObject(a, b);
       }
       return a;
@@ -466,8 +466,8 @@ namespace ProtoBuf {
     /// Writes both fields unconditionally. For example, credit_id 5 and count 2 encode as 08 05 10
     /// 02, four bytes in total.
     /// </summary>
-    private static void Write(global::BuyCreditItemRequest a, global::ProtoBuf.ProtoWriter b) {
-      if (((object) a).GetType() != typeof(global::BuyCreditItemRequest)) ThrowUnexpectedSubtype(typeof(global::BuyCreditItemRequest), ((object) a).GetType());
+    private static void Write(BuyCreditItemRequest a, global::ProtoBuf.ProtoWriter b) {
+      if (((object) a).GetType() != typeof(BuyCreditItemRequest)) ThrowUnexpectedSubtype(typeof(BuyCreditItemRequest), ((object) a).GetType());
       int i1 = a.credit_id;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(i1, b);
@@ -482,33 +482,33 @@ namespace ProtoBuf {
     /// The layout is the same as the other readers: fields 1 and 2 are read as int32, the last
     /// duplicate wins, and unknown fields are kept.
     /// </summary>
-    private static global::BuyCreditItemRequest Read(global::BuyCreditItemRequest a, global::ProtoBuf.ProtoReader b) {
+    private static BuyCreditItemRequest Read(BuyCreditItemRequest a, global::ProtoBuf.ProtoReader b) {
       int fieldNumber;
       while ((fieldNumber = b.ReadFieldHeader()) > 0) switch (fieldNumber) {
         case 1:
           if (a == null) {
-            a = new global::BuyCreditItemRequest();
+            a = new BuyCreditItemRequest();
             global::ProtoBuf.ProtoReader.NoteObject(a, b);
           }
           a.credit_id = b.ReadInt32();
           continue;
         case 2:
           if (a == null) {
-            a = new global::BuyCreditItemRequest();
+            a = new BuyCreditItemRequest();
             global::ProtoBuf.ProtoReader.NoteObject(a, b);
           }
           a.count = b.ReadInt32();
           continue;
         default:
           if (a == null) {
-            a = new global::BuyCreditItemRequest();
+            a = new BuyCreditItemRequest();
             global::ProtoBuf.ProtoReader.NoteObject(a, b);
           }
           b.AppendExtensionData(a);
           continue;
       }
       if (a == null) {
-        a = new global::BuyCreditItemRequest();
+        a = new BuyCreditItemRequest();
         global::ProtoBuf.ProtoReader.NoteObject(a, b);
       }
       return a;
@@ -517,33 +517,33 @@ namespace ProtoBuf {
     /// score is the only field and is written even when zero. For example, a score of 300 encodes
     /// as 08 AC 02.
     /// </summary>
-    private static void Write(global::BuyCreditItemResponse a, global::ProtoBuf.ProtoWriter b) {
-      if (((object) a).GetType() != typeof(global::BuyCreditItemResponse)) ThrowUnexpectedSubtype(typeof(global::BuyCreditItemResponse), ((object) a).GetType());
+    private static void Write(BuyCreditItemResponse a, global::ProtoBuf.ProtoWriter b) {
+      if (((object) a).GetType() != typeof(BuyCreditItemResponse)) ThrowUnexpectedSubtype(typeof(BuyCreditItemResponse), ((object) a).GetType());
       int i1 = a.score;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(i1, b);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
-    private static global::BuyCreditItemResponse Read(global::BuyCreditItemResponse a, global::ProtoBuf.ProtoReader b) {
+    private static BuyCreditItemResponse Read(BuyCreditItemResponse a, global::ProtoBuf.ProtoReader b) {
       int fieldNumber;
       while ((fieldNumber = b.ReadFieldHeader()) > 0) switch (fieldNumber) {
         case 1:
           if (a == null) {
-            a = new global::BuyCreditItemResponse();
+            a = new BuyCreditItemResponse();
             global::ProtoBuf.ProtoReader.NoteObject(a, b);
           }
           a.score = b.ReadInt32();
           continue;
         default:
           if (a == null) {
-            a = new global::BuyCreditItemResponse();
+            a = new BuyCreditItemResponse();
             global::ProtoBuf.ProtoReader.NoteObject(a, b);
           }
           b.AppendExtensionData(a);
           continue;
       }
       if (a == null) {
-        a = new global::BuyCreditItemResponse();
+        a = new BuyCreditItemResponse();
         global::ProtoBuf.ProtoReader.NoteObject(a, b);
       }
       return a;
@@ -551,8 +551,8 @@ namespace ProtoBuf {
     /// <summary>
     /// Field 1 is always written, but field 2 is written only when fashion_id is not zero.
     /// </summary>
-    private static void Write(global::BuyFashionItemRequest a, global::ProtoBuf.ProtoWriter b) {
-      if (((object) a).GetType() != typeof(global::BuyFashionItemRequest)) ThrowUnexpectedSubtype(typeof(global::BuyFashionItemRequest), ((object) a).GetType());
+    private static void Write(BuyFashionItemRequest a, global::ProtoBuf.ProtoWriter b) {
+      if (((object) a).GetType() != typeof(BuyFashionItemRequest)) ThrowUnexpectedSubtype(typeof(BuyFashionItemRequest), ((object) a).GetType());
       int i1 = a.fashion_price_id;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(i1, b);
@@ -565,19 +565,19 @@ namespace ProtoBuf {
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
-    private static global::BuyFashionItemRequest Read(global::BuyFashionItemRequest a, global::ProtoBuf.ProtoReader b) {
+    private static BuyFashionItemRequest Read(BuyFashionItemRequest a, global::ProtoBuf.ProtoReader b) {
       int fieldNumber;
       while ((fieldNumber = b.ReadFieldHeader()) > 0) switch (fieldNumber) {
         case 1:
           if (a == null) {
-            a = new global::BuyFashionItemRequest();
+            a = new BuyFashionItemRequest();
             global::ProtoBuf.ProtoReader.NoteObject(a, b);
           }
           a.fashion_price_id = b.ReadInt32();
           continue;
         case 2:
           if (a == null) {
-            a = new global::BuyFashionItemRequest();
+            a = new BuyFashionItemRequest();
             global::ProtoBuf.ProtoReader.NoteObject(a, b);
           }
           // This assignment runs only if field 2 is present on the wire, so a zero fashion_id is
@@ -586,14 +586,14 @@ namespace ProtoBuf {
           continue;
         default:
           if (a == null) {
-            a = new global::BuyFashionItemRequest();
+            a = new BuyFashionItemRequest();
             global::ProtoBuf.ProtoReader.NoteObject(a, b);
           }
           b.AppendExtensionData(a);
           continue;
       }
       if (a == null) {
-        a = new global::BuyFashionItemRequest();
+        a = new BuyFashionItemRequest();
         global::ProtoBuf.ProtoReader.NoteObject(a, b);
       }
       return a;
@@ -602,27 +602,27 @@ namespace ProtoBuf {
     /// Writes the result enum as field 1 with its numeric value. A value outside the five listed
     /// members throws instead of being sent.
     /// </summary>
-    private static void Write(global::BuyFashionItemResponse a, global::ProtoBuf.ProtoWriter b) {
-      if (((object) a).GetType() != typeof(global::BuyFashionItemResponse)) ThrowUnexpectedSubtype(typeof(global::BuyFashionItemResponse), ((object) a).GetType());
-      global::BuyFashionResult i1 = a.result;
+    private static void Write(BuyFashionItemResponse a, global::ProtoBuf.ProtoWriter b) {
+      if (((object) a).GetType() != typeof(BuyFashionItemResponse)) ThrowUnexpectedSubtype(typeof(BuyFashionItemResponse), ((object) a).GetType());
+      BuyFashionResult i1 = a.result;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
       // Each case casts the member to int. Read maps the numbers 1 to 5 back to these members by
       // name, so their numeric values must stay 1 to 5 for a round trip.
       switch (i1) {
-        case global::BuyFashionResult.FashionBuySucceed:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::BuyFashionResult.FashionBuySucceed, b);
+        case BuyFashionResult.FashionBuySucceed:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) BuyFashionResult.FashionBuySucceed, b);
           break;
-        case global::BuyFashionResult.FashionBuyFailNonResource:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::BuyFashionResult.FashionBuyFailNonResource, b);
+        case BuyFashionResult.FashionBuyFailNonResource:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) BuyFashionResult.FashionBuyFailNonResource, b);
           break;
-        case global::BuyFashionResult.FashionBuyFailMaxNum:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::BuyFashionResult.FashionBuyFailMaxNum, b);
+        case BuyFashionResult.FashionBuyFailMaxNum:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) BuyFashionResult.FashionBuyFailMaxNum, b);
           break;
-        case global::BuyFashionResult.FashionBuyFailUnlockCondition:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::BuyFashionResult.FashionBuyFailUnlockCondition, b);
+        case BuyFashionResult.FashionBuyFailUnlockCondition:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) BuyFashionResult.FashionBuyFailUnlockCondition, b);
           break;
-        case global::BuyFashionResult.FashionBuyFailAnonymous:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::BuyFashionResult.FashionBuyFailAnonymous, b);
+        case BuyFashionResult.FashionBuyFailAnonymous:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) BuyFashionResult.FashionBuyFailAnonymous, b);
           break;
         // This default branch also catches a result that was never set, unless the enum's zero
         // value is one of the five members listed above.
@@ -632,12 +632,12 @@ namespace ProtoBuf {
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
-    private static global::BuyFashionItemResponse Read(global::BuyFashionItemResponse a, global::ProtoBuf.ProtoReader b) {
+    private static BuyFashionItemResponse Read(BuyFashionItemResponse a, global::ProtoBuf.ProtoReader b) {
       int fieldNumber;
       while ((fieldNumber = b.ReadFieldHeader()) > 0) switch (fieldNumber) {
         case 1:
           if (a == null) {
-            a = new global::BuyFashionItemResponse();
+            a = new BuyFashionItemResponse();
             global::ProtoBuf.ProtoReader.NoteObject(a, b);
           }
           // The a.result argument only selects the enum overload of Read. The value comes entirely
@@ -646,14 +646,14 @@ namespace ProtoBuf {
           continue;
         default:
           if (a == null) {
-            a = new global::BuyFashionItemResponse();
+            a = new BuyFashionItemResponse();
             global::ProtoBuf.ProtoReader.NoteObject(a, b);
           }
           b.AppendExtensionData(a);
           continue;
       }
       if (a == null) {
-        a = new global::BuyFashionItemResponse();
+        a = new BuyFashionItemResponse();
         global::ProtoBuf.ProtoReader.NoteObject(a, b);
       }
       return a;
@@ -663,23 +663,23 @@ namespace ProtoBuf {
     /// above instead emits the header and inlines the switch, so the two writers must be kept in
     /// step.
     /// </summary>
-    private static void Write(global::BuyFashionResult a, global::ProtoBuf.ProtoWriter b) {
+    private static void Write(BuyFashionResult a, global::ProtoBuf.ProtoWriter b) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
       switch (a) {
-        case global::BuyFashionResult.FashionBuySucceed:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::BuyFashionResult.FashionBuySucceed, b);
+        case BuyFashionResult.FashionBuySucceed:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) BuyFashionResult.FashionBuySucceed, b);
           break;
-        case global::BuyFashionResult.FashionBuyFailNonResource:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::BuyFashionResult.FashionBuyFailNonResource, b);
+        case BuyFashionResult.FashionBuyFailNonResource:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) BuyFashionResult.FashionBuyFailNonResource, b);
           break;
-        case global::BuyFashionResult.FashionBuyFailMaxNum:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::BuyFashionResult.FashionBuyFailMaxNum, b);
+        case BuyFashionResult.FashionBuyFailMaxNum:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) BuyFashionResult.FashionBuyFailMaxNum, b);
           break;
-        case global::BuyFashionResult.FashionBuyFailUnlockCondition:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::BuyFashionResult.FashionBuyFailUnlockCondition, b);
+        case BuyFashionResult.FashionBuyFailUnlockCondition:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) BuyFashionResult.FashionBuyFailUnlockCondition, b);
           break;
-        case global::BuyFashionResult.FashionBuyFailAnonymous:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::BuyFashionResult.FashionBuyFailAnonymous, b);
+        case BuyFashionResult.FashionBuyFailAnonymous:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) BuyFashionResult.FashionBuyFailAnonymous, b);
           break;
         default:
           global::ProtoBuf.ProtoWriter.ThrowEnumException(b, (object) a);
@@ -690,27 +690,27 @@ namespace ProtoBuf {
     /// Accepts only the numbers 1 to 5. Zero and every other number are passed to
     /// ThrowEnumException.
     /// </summary>
-    private static global::BuyFashionResult Read(global::BuyFashionResult a, global::ProtoBuf.ProtoReader b) {
-      global::BuyFashionResult result = default(global::BuyFashionResult);
+    private static BuyFashionResult Read(BuyFashionResult a, global::ProtoBuf.ProtoReader b) {
+      BuyFashionResult result = default(BuyFashionResult);
       int value = b.ReadInt32();
       switch (value) {
         default:
-          b.ThrowEnumException(typeof(global::BuyFashionResult), value);
+          b.ThrowEnumException(typeof(BuyFashionResult), value);
           break;
         case 1:
-          result = global::BuyFashionResult.FashionBuySucceed;
+          result = BuyFashionResult.FashionBuySucceed;
           break;
         case 2:
-          result = global::BuyFashionResult.FashionBuyFailNonResource;
+          result = BuyFashionResult.FashionBuyFailNonResource;
           break;
         case 3:
-          result = global::BuyFashionResult.FashionBuyFailMaxNum;
+          result = BuyFashionResult.FashionBuyFailMaxNum;
           break;
         case 4:
-          result = global::BuyFashionResult.FashionBuyFailUnlockCondition;
+          result = BuyFashionResult.FashionBuyFailUnlockCondition;
           break;
         case 5:
-          result = global::BuyFashionResult.FashionBuyFailAnonymous;
+          result = BuyFashionResult.FashionBuyFailAnonymous;
           break;
       }
       return result;
@@ -719,8 +719,8 @@ namespace ProtoBuf {
     /// Both fields are always written, including zero values. For example, cfg_id 7 and count 1
     /// encode as 08 07 10 01.
     /// </summary>
-    private static void Write(global::BuyFromMarketRequest a, global::ProtoBuf.ProtoWriter b) {
-      if (((object) a).GetType() != typeof(global::BuyFromMarketRequest)) ThrowUnexpectedSubtype(typeof(global::BuyFromMarketRequest), ((object) a).GetType());
+    private static void Write(BuyFromMarketRequest a, global::ProtoBuf.ProtoWriter b) {
+      if (((object) a).GetType() != typeof(BuyFromMarketRequest)) ThrowUnexpectedSubtype(typeof(BuyFromMarketRequest), ((object) a).GetType());
       int i1 = a.cfg_id;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(i1, b);
@@ -729,33 +729,33 @@ namespace ProtoBuf {
       global::ProtoBuf.ProtoWriter.WriteInt32(i2, b);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
-    private static global::BuyFromMarketRequest Read(global::BuyFromMarketRequest a, global::ProtoBuf.ProtoReader b) {
+    private static BuyFromMarketRequest Read(BuyFromMarketRequest a, global::ProtoBuf.ProtoReader b) {
       int fieldNumber;
       while ((fieldNumber = b.ReadFieldHeader()) > 0) switch (fieldNumber) {
         case 1:
           if (a == null) {
-            a = new global::BuyFromMarketRequest();
+            a = new BuyFromMarketRequest();
             global::ProtoBuf.ProtoReader.NoteObject(a, b);
           }
           a.cfg_id = b.ReadInt32();
           continue;
         case 2:
           if (a == null) {
-            a = new global::BuyFromMarketRequest();
+            a = new BuyFromMarketRequest();
             global::ProtoBuf.ProtoReader.NoteObject(a, b);
           }
           a.count = b.ReadInt32();
           continue;
         default:
           if (a == null) {
-            a = new global::BuyFromMarketRequest();
+            a = new BuyFromMarketRequest();
             global::ProtoBuf.ProtoReader.NoteObject(a, b);
           }
           b.AppendExtensionData(a);
           continue;
       }
       if (a == null) {
-        a = new global::BuyFromMarketRequest();
+        a = new BuyFromMarketRequest();
         global::ProtoBuf.ProtoReader.NoteObject(a, b);
       }
       return a;
@@ -764,18 +764,18 @@ namespace ProtoBuf {
     /// Only the two listed results can be written. Any other value, including an unset one, throws
     /// when its enum value matches neither member.
     /// </summary>
-    private static void Write(global::BuyFromMarketResponse a, global::ProtoBuf.ProtoWriter b) {
-      if (((object) a).GetType() != typeof(global::BuyFromMarketResponse)) ThrowUnexpectedSubtype(typeof(global::BuyFromMarketResponse), ((object) a).GetType());
-      global::BuyFromMarketResult i1 = a.result;
+    private static void Write(BuyFromMarketResponse a, global::ProtoBuf.ProtoWriter b) {
+      if (((object) a).GetType() != typeof(BuyFromMarketResponse)) ThrowUnexpectedSubtype(typeof(BuyFromMarketResponse), ((object) a).GetType());
+      BuyFromMarketResult i1 = a.result;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
       // This switch must match the cases in Read(BuyFromMarketResult) below, or a value that
       // writes successfully will fail to read.
       switch (i1) {
-        case global::BuyFromMarketResult.BuyFromMarketSucceed:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::BuyFromMarketResult.BuyFromMarketSucceed, b);
+        case BuyFromMarketResult.BuyFromMarketSucceed:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) BuyFromMarketResult.BuyFromMarketSucceed, b);
           break;
-        case global::BuyFromMarketResult.BuyFromMarketFailNonResource:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::BuyFromMarketResult.BuyFromMarketFailNonResource, b);
+        case BuyFromMarketResult.BuyFromMarketFailNonResource:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) BuyFromMarketResult.BuyFromMarketFailNonResource, b);
           break;
         default:
           global::ProtoBuf.ProtoWriter.ThrowEnumException(b, (object) i1);
@@ -783,26 +783,26 @@ namespace ProtoBuf {
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
-    private static global::BuyFromMarketResponse Read(global::BuyFromMarketResponse a, global::ProtoBuf.ProtoReader b) {
+    private static BuyFromMarketResponse Read(BuyFromMarketResponse a, global::ProtoBuf.ProtoReader b) {
       int fieldNumber;
       while ((fieldNumber = b.ReadFieldHeader()) > 0) switch (fieldNumber) {
         case 1:
           if (a == null) {
-            a = new global::BuyFromMarketResponse();
+            a = new BuyFromMarketResponse();
             global::ProtoBuf.ProtoReader.NoteObject(a, b);
           }
           a.result = Read(a.result, b);
           continue;
         default:
           if (a == null) {
-            a = new global::BuyFromMarketResponse();
+            a = new BuyFromMarketResponse();
             global::ProtoBuf.ProtoReader.NoteObject(a, b);
           }
           b.AppendExtensionData(a);
           continue;
       }
       if (a == null) {
-        a = new global::BuyFromMarketResponse();
+        a = new BuyFromMarketResponse();
         global::ProtoBuf.ProtoReader.NoteObject(a, b);
       }
       return a;
@@ -811,14 +811,14 @@ namespace ProtoBuf {
     /// Writes a BuyFromMarketResult on its own, with field header 1 emitted here rather than by a
     /// caller.
     /// </summary>
-    private static void Write(global::BuyFromMarketResult a, global::ProtoBuf.ProtoWriter b) {
+    private static void Write(BuyFromMarketResult a, global::ProtoBuf.ProtoWriter b) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
       switch (a) {
-        case global::BuyFromMarketResult.BuyFromMarketSucceed:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::BuyFromMarketResult.BuyFromMarketSucceed, b);
+        case BuyFromMarketResult.BuyFromMarketSucceed:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) BuyFromMarketResult.BuyFromMarketSucceed, b);
           break;
-        case global::BuyFromMarketResult.BuyFromMarketFailNonResource:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) global::BuyFromMarketResult.BuyFromMarketFailNonResource, b);
+        case BuyFromMarketResult.BuyFromMarketFailNonResource:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) BuyFromMarketResult.BuyFromMarketFailNonResource, b);
           break;
         default:
           global::ProtoBuf.ProtoWriter.ThrowEnumException(b, (object) a);
@@ -828,18 +828,18 @@ namespace ProtoBuf {
     /// <summary>
     /// Accepts only 1 and 2. Any other number, including 0, is passed to ThrowEnumException.
     /// </summary>
-    private static global::BuyFromMarketResult Read(global::BuyFromMarketResult a, global::ProtoBuf.ProtoReader b) {
-      global::BuyFromMarketResult result = default(global::BuyFromMarketResult);
+    private static BuyFromMarketResult Read(BuyFromMarketResult a, global::ProtoBuf.ProtoReader b) {
+      BuyFromMarketResult result = default(BuyFromMarketResult);
       int value = b.ReadInt32();
       switch (value) {
         default:
-          b.ThrowEnumException(typeof(global::BuyFromMarketResult), value);
+          b.ThrowEnumException(typeof(BuyFromMarketResult), value);
           break;
         case 1:
-          result = global::BuyFromMarketResult.BuyFromMarketSucceed;
+          result = BuyFromMarketResult.BuyFromMarketSucceed;
           break;
         case 2:
-          result = global::BuyFromMarketResult.BuyFromMarketFailNonResource;
+          result = BuyFromMarketResult.BuyFromMarketFailNonResource;
           break;
       }
       return result;
@@ -847,8 +847,8 @@ namespace ProtoBuf {
     /// <summary>
     /// shop_item_id and shop_item_num are always written, even when they are zero or negative.
     /// </summary>
-    private static void Write(global::BuyGuildShopItemRequest a, global::ProtoBuf.ProtoWriter b) {
-      if (((object) a).GetType() != typeof(global::BuyGuildShopItemRequest)) ThrowUnexpectedSubtype(typeof(global::BuyGuildShopItemRequest), ((object) a).GetType());
+    private static void Write(BuyGuildShopItemRequest a, global::ProtoBuf.ProtoWriter b) {
+      if (((object) a).GetType() != typeof(BuyGuildShopItemRequest)) ThrowUnexpectedSubtype(typeof(BuyGuildShopItemRequest), ((object) a).GetType());
       int i1 = a.shop_item_id;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(i1, b);
@@ -857,33 +857,33 @@ namespace ProtoBuf {
       global::ProtoBuf.ProtoWriter.WriteInt32(i2, b);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
-    private static global::BuyGuildShopItemRequest Read(global::BuyGuildShopItemRequest a, global::ProtoBuf.ProtoReader b) {
+    private static BuyGuildShopItemRequest Read(BuyGuildShopItemRequest a, global::ProtoBuf.ProtoReader b) {
       int fieldNumber;
       while ((fieldNumber = b.ReadFieldHeader()) > 0) switch (fieldNumber) {
         case 1:
           if (a == null) {
-            a = new global::BuyGuildShopItemRequest();
+            a = new BuyGuildShopItemRequest();
             global::ProtoBuf.ProtoReader.NoteObject(a, b);
           }
           a.shop_item_id = b.ReadInt32();
           continue;
         case 2:
           if (a == null) {
-            a = new global::BuyGuildShopItemRequest();
+            a = new BuyGuildShopItemRequest();
             global::ProtoBuf.ProtoReader.NoteObject(a, b);
           }
           a.shop_item_num = b.ReadInt32();
           continue;
         default:
           if (a == null) {
-            a = new global::BuyGuildShopItemRequest();
+            a = new BuyGuildShopItemRequest();
             global::ProtoBuf.ProtoReader.NoteObject(a, b);
           }
           b.AppendExtensionData(a);
           continue;
       }
       if (a == null) {
-        a = new global::BuyGuildShopItemRequest();
+        a = new BuyGuildShopItemRequest();
         global::ProtoBuf.ProtoReader.NoteObject(a, b);
       }
       return a;
@@ -892,8 +892,8 @@ namespace ProtoBuf {
     /// This message has no declared fields, so the writer re-emits only the unknown fields that
     /// were kept from a read.
     /// </summary>
-    private static void Write(global::BuyGuildShopItemResponse a, global::ProtoBuf.ProtoWriter b) {
-      if (((object) a).GetType() != typeof(global::BuyGuildShopItemResponse)) ThrowUnexpectedSubtype(typeof(global::BuyGuildShopItemResponse), ((object) a).GetType());
+    private static void Write(BuyGuildShopItemResponse a, global::ProtoBuf.ProtoWriter b) {
+      if (((object) a).GetType() != typeof(BuyGuildShopItemResponse)) ThrowUnexpectedSubtype(typeof(BuyGuildShopItemResponse), ((object) a).GetType());
       // A response built in code, not read from the wire, has nothing kept, so it writes zero
       // bytes.
       global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
@@ -902,19 +902,19 @@ namespace ProtoBuf {
     /// Every field number goes to the default branch and is kept. An empty input still produces a
     /// non-null object.
     /// </summary>
-    private static global::BuyGuildShopItemResponse Read(global::BuyGuildShopItemResponse a, global::ProtoBuf.ProtoReader b) {
+    private static BuyGuildShopItemResponse Read(BuyGuildShopItemResponse a, global::ProtoBuf.ProtoReader b) {
       int fieldNumber;
       while ((fieldNumber = b.ReadFieldHeader()) > 0) switch (fieldNumber) {
         default:
           if (a == null) {
-            a = new global::BuyGuildShopItemResponse();
+            a = new BuyGuildShopItemResponse();
             global::ProtoBuf.ProtoReader.NoteObject(a, b);
           }
           b.AppendExtensionData(a);
           continue;
       }
       if (a == null) {
-        a = new global::BuyGuildShopItemResponse();
+        a = new BuyGuildShopItemResponse();
         global::ProtoBuf.ProtoReader.NoteObject(a, b);
       }
       return a;
@@ -922,8 +922,8 @@ namespace ProtoBuf {
     /// <summary>
     /// config_id is always written as field 1. For example, a config_id of 12 encodes as 08 0C.
     /// </summary>
-    private static void Write(global::BuyMysteryItemRequest a, global::ProtoBuf.ProtoWriter b) {
-      if (((object) a).GetType() != typeof(global::BuyMysteryItemRequest)) ThrowUnexpectedSubtype(typeof(global::BuyMysteryItemRequest), ((object) a).GetType());
+    private static void Write(BuyMysteryItemRequest a, global::ProtoBuf.ProtoWriter b) {
+      if (((object) a).GetType() != typeof(BuyMysteryItemRequest)) ThrowUnexpectedSubtype(typeof(BuyMysteryItemRequest), ((object) a).GetType());
       int i1 = a.config_id;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(i1, b);

@@ -8,7 +8,7 @@ namespace ProtoBuf
     /// </summary>
     private static void Write(GuildCampfirePush.GuildCampFireEventType value, ProtoWriter writer)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       // The wire numbers 1 to 3 are fixed here, separate from the C# enum's own values. Reordering
       // or renumbering the enum does not change the wire format, but a new member needs a case
       // both here and in the matching Read.
@@ -87,7 +87,7 @@ namespace ProtoBuf
       GuildPosition new_position = value.new_position;
       // The position is always written, so an unset field still goes out as whatever
       // default(GuildPosition) maps to. If that default has no case below, writing throws.
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       // Wire values 1 to 6 run from Guest up to Jefe. Keep this in step with the Read switch
       // below.
       switch (new_position)
@@ -117,7 +117,7 @@ namespace ProtoBuf
       // The id is written as a plain Int32 varint. A negative id is valid but costs 10 bytes on
       // the wire.
       int changed_player_id = value.changed_player_id;
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
       ProtoWriter.WriteInt32(changed_player_id, writer);
       // Unknown fields captured while reading are written back, so a message read and re-written
       // keeps fields this code does not know.
@@ -286,7 +286,7 @@ namespace ProtoBuf
       }
       // The status is always written, including None, which maps to wire value 0.
       GuildStatus guildStatus = value.guild_status;
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
       // Unlike the other enums in this file, status numbering starts at 0: None is 0, up to Close
       // at 5.
       switch (guildStatus)
@@ -316,29 +316,29 @@ namespace ProtoBuf
       // The time and the level, gold and build counters are always written, even when zero, as
       // Int32 varints.
       int update_status_time = value.update_status_time;
-      ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
       ProtoWriter.WriteInt32(update_status_time, writer);
       int courage_tree_level = value.courage_tree_level;
-      ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
       ProtoWriter.WriteInt32(courage_tree_level, writer);
       int wisdom_tree_level = value.wisdom_tree_level;
-      ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
       ProtoWriter.WriteInt32(wisdom_tree_level, writer);
       int justice_tree_level = value.justice_tree_level;
-      ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
       ProtoWriter.WriteInt32(justice_tree_level, writer);
       int guild_gold = value.guild_gold;
-      ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
       ProtoWriter.WriteInt32(guild_gold, writer);
       int build_degree = value.build_degree;
-      ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
       ProtoWriter.WriteInt32(build_degree, writer);
       bool can_rename = value.can_rename;
       // The flag is written only when true. False is omitted and the reader leaves the field at
       // its default.
       if (can_rename)
       {
-        ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(can_rename, writer);
       }
       ProtoWriter.AppendExtensionData((IExtensible) value, writer);
@@ -559,7 +559,7 @@ namespace ProtoBuf
       if (value.GetType() != typeof (GuildEventDto))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (GuildEventDto), value.GetType());
       GuildEventType event_type = value.event_type;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       // Event wire values are spaced by 10, from 10 to 160, with MergeFailed at 131 next to
       // BeMerged at 130. That leaves room for values between them without renumbering.
       switch (event_type)
@@ -623,7 +623,7 @@ namespace ProtoBuf
       }
       // The event time is written as an Int32 varint and is always present, including zero.
       int time = value.time;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(time, writer);
       // Detail fields use numbers 3 to 8, 10 to 12, 14 and 15. Numbers 9 and 13 are not handled
       // here and go through the extension data when read.

@@ -9,7 +9,7 @@ namespace ProtoBuf
     /// checks the exact runtime type, emits known fields in ascending field-number order, and then
     /// re-emits unknown fields kept from an earlier read.
     /// </summary>
-    public sealed class MessageSerializer : global::ProtoBuf.Meta.TypeModel
+    public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
         /// Reads a GuildScienceLevelUpDto. Fields 1 to 3 are varints and field 4 is a string. Any

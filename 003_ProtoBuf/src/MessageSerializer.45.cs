@@ -16,7 +16,7 @@ namespace ProtoBuf
             // Required field, written even when 0. For example, equipment_id 150 encodes as header
             // byte 0x08 (field 1 shifted left by 3, wire type 0) followed by 0x96 0x01. A negative
             // value takes ten bytes, because int32 varints are sign-extended to 64 bits.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             global::ProtoBuf.IExtensible extensionObj = obj;
             // Kept unknown fields go after the known ones. Readers accept fields in any order, so
@@ -95,7 +95,7 @@ namespace ProtoBuf
             if(obj.GetType() != typeof(LevelUpGuildRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LevelUpGuildRequest), obj.GetType());
             int val = default(int);
             val = obj.next_level;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             global::ProtoBuf.IExtensible extensionObj = obj;
             global::ProtoBuf.ProtoWriter.AppendExtensionData(extensionObj, dest);
@@ -153,7 +153,7 @@ namespace ProtoBuf
             // The enum goes on the wire as its int value in a varint, under field number 1.
             ScienceType val = default(ScienceType);
             val = obj.science_type;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // Only the three named ScienceType members are written. Any other value, including an
             // integer cast to the enum, throws after the header for field 1 is already in dest, so
             // the output then holds a partial message. A new ScienceType member has to be added
@@ -177,7 +177,7 @@ namespace ProtoBuf
             val1 = obj.next_level;
             // Field 2 header byte is 0x10 (2 shifted left by 3, wire type 0). next_level is
             // written even when 0.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
             global::ProtoBuf.IExtensible extensionObj = obj;
             global::ProtoBuf.ProtoWriter.AppendExtensionData(extensionObj, dest);
@@ -268,7 +268,7 @@ namespace ProtoBuf
             if(obj.GetType() != typeof(LevelUpMemberScienceRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LevelUpMemberScienceRequest), obj.GetType());
             ScienceType val = default(ScienceType);
             val = obj.science_type;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // Same rule as the guild request: any value outside the three named members throws
             // with the field 1 header already written.
             switch (val)
@@ -288,7 +288,7 @@ namespace ProtoBuf
             }
             int val1 = default(int);
             val1 = obj.next_level;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
             global::ProtoBuf.IExtensible extensionObj = obj;
             global::ProtoBuf.ProtoWriter.AppendExtensionData(extensionObj, dest);
@@ -347,7 +347,7 @@ namespace ProtoBuf
             if(obj.GetType() != typeof(LevelUpMemberScienceResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LevelUpMemberScienceResponse), obj.GetType());
             ScienceType val = default(ScienceType);
             val = obj.science_type;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // Same enum rule as the requests: only the three named members can be written.
             // Anything else throws after the header for field 1.
             switch (val)
@@ -367,13 +367,13 @@ namespace ProtoBuf
             }
             int val1 = default(int);
             val1 = obj.new_level;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
             int val2 = default(int);
             val2 = obj.contribution;
             // Field 3 header byte is 0x18 (3 shifted left by 3, wire type 0). A contribution of 0
             // still costs two bytes, 0x18 0x00.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
             global::ProtoBuf.IExtensible extensionObj = obj;
             global::ProtoBuf.ProtoWriter.AppendExtensionData(extensionObj, dest);
@@ -439,11 +439,11 @@ namespace ProtoBuf
             if(obj.GetType() != typeof(LevelUpPetSpiritRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LevelUpPetSpiritRequest), obj.GetType());
             int val = default(int);
             val = obj.pet_sprit_id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             int val1 = default(int);
             val1 = obj.cost_pet_id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
             global::ProtoBuf.IExtensible extensionObj = obj;
             global::ProtoBuf.ProtoWriter.AppendExtensionData(extensionObj, dest);
@@ -485,7 +485,7 @@ namespace ProtoBuf
             if(obj.GetType() != typeof(LevelUpPetSpiritResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LevelUpPetSpiritResponse), obj.GetType());
             int val = default(int);
             val = obj.add_potential;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             int val1 = default(int);
             bool writeVal1 = default(bool);
@@ -496,7 +496,7 @@ namespace ProtoBuf
             writeVal1 = val1 != default(int);
             if (writeVal1)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
             }
             global::ProtoBuf.IExtensible extensionObj = obj;
@@ -540,7 +540,7 @@ namespace ProtoBuf
             if(obj.GetType() != typeof(LevelUpQualificationRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LevelUpQualificationRequest), obj.GetType());
             int val = default(int);
             val = obj.pet_id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             int val1 = default(int);
             bool writeVal1 = default(bool);
@@ -551,7 +551,7 @@ namespace ProtoBuf
             writeVal1 = val1 != default(int);
             if (writeVal1)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
             }
             global::ProtoBuf.IExtensible extensionObj = obj;
@@ -621,11 +621,11 @@ namespace ProtoBuf
             if(obj.GetType() != typeof(LevelUpSkillRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LevelUpSkillRequest), obj.GetType());
             int val = default(int);
             val = obj.current_cfg_id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             int val1 = default(int);
             val1 = obj.next_cfg_id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
             global::ProtoBuf.IExtensible extensionObj = obj;
             global::ProtoBuf.ProtoWriter.AppendExtensionData(extensionObj, dest);
@@ -691,7 +691,7 @@ namespace ProtoBuf
             if(obj.GetType() != typeof(LevelUpTaskStarRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LevelUpTaskStarRequest), obj.GetType());
             int val = default(int);
             val = obj.current_star;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             global::ProtoBuf.IExtensible extensionObj = obj;
             global::ProtoBuf.ProtoWriter.AppendExtensionData(extensionObj, dest);
@@ -727,7 +727,7 @@ namespace ProtoBuf
             if(obj.GetType() != typeof(LevelUpTaskStarResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LevelUpTaskStarResponse), obj.GetType());
             int val = default(int);
             val = obj.star;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             global::ProtoBuf.IExtensible extensionObj = obj;
             global::ProtoBuf.ProtoWriter.AppendExtensionData(extensionObj, dest);
@@ -763,7 +763,7 @@ namespace ProtoBuf
             if(obj.GetType() != typeof(LightMagicNodeRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LightMagicNodeRequest), obj.GetType());
             int val = default(int);
             val = obj.loop_id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             global::ProtoBuf.IExtensible extensionObj = obj;
             global::ProtoBuf.ProtoWriter.AppendExtensionData(extensionObj, dest);
@@ -799,7 +799,7 @@ namespace ProtoBuf
             if(obj.GetType() != typeof(LightMagicNodeResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LightMagicNodeResponse), obj.GetType());
             int val = default(int);
             val = obj.lighted_node_id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             global::ProtoBuf.IExtensible extensionObj = obj;
             global::ProtoBuf.ProtoWriter.AppendExtensionData(extensionObj, dest);

@@ -12,22 +12,22 @@ namespace ProtoBuf {
       int x1 = obj.cfg_id;
       // The header byte is (field << 3) | wire type. Field 1 as varint is 0x08, and field 4 is
       // 0x20.
-      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       // As a varint, 300 takes two bytes (0xAC 0x02). Any negative value, for example a position
       // of -1, takes ten bytes.
       ProtoWriter.WriteInt32(x1, writer);
       // position and state are always sent, even when 0, at two bytes each (header plus 0x00).
       int x2 = obj.position;
-      ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(x2, writer);
       int x3 = obj.state;
-      ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(x3, writer);
       int x4 = obj.expiration_time;
       // Zero counts as absent. An expiration_time of 0 puts nothing on the wire, and reading into
       // an existing object then leaves its old value instead of resetting it to 0.
       if (x4 != default(int)) {
-        ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(x4, writer);
       }
       // Fields kept from an earlier read go out after the known ones. Protobuf readers accept this
@@ -77,20 +77,20 @@ namespace ProtoBuf {
         }
       }
       // A message with no fields still yields a new instance, so this never returns null.
-      return obj ?? ProtoReader.NoteObject(new LightMonsterDto(), reader);
+      if (obj == null) ProtoReader.NoteObject(obj = new LightMonsterDto(), reader); return obj;
     }
 
     private static void Write(LocalDateDto obj, ProtoWriter writer) {
       if (obj.GetType() != typeof(LocalDateDto)) TypeModel.ThrowUnexpectedSubtype(typeof(LocalDateDto), obj.GetType());
       int x1 = obj.year;
       // Year, month and day are always sent, so an all-zero date still costs six bytes.
-      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(x1, writer);
       int x2 = obj.month;
-      ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(x2, writer);
       int x3 = obj.day;
-      ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(x3, writer);
       ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -124,7 +124,7 @@ namespace ProtoBuf {
           }
         }
       }
-      return obj ?? ProtoReader.NoteObject(new LocalDateDto(), reader);
+      if (obj == null) ProtoReader.NoteObject(obj = new LocalDateDto(), reader); return obj;
     }
 
     private static void Write(LocalDateTimeDto obj, ProtoWriter writer) {
@@ -191,19 +191,19 @@ namespace ProtoBuf {
           }
         }
       }
-      return obj ?? ProtoReader.NoteObject(new LocalDateTimeDto(), reader);
+      if (obj == null) ProtoReader.NoteObject(obj = new LocalDateTimeDto(), reader); return obj;
     }
 
     private static void Write(LocalTimeDto obj, ProtoWriter writer) {
       if (obj.GetType() != typeof(LocalTimeDto)) TypeModel.ThrowUnexpectedSubtype(typeof(LocalTimeDto), obj.GetType());
       int x1 = obj.hour;
-      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(x1, writer);
       int x2 = obj.minute;
-      ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(x2, writer);
       int x3 = obj.second;
-      ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(x3, writer);
       ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -237,13 +237,13 @@ namespace ProtoBuf {
           }
         }
       }
-      return obj ?? ProtoReader.NoteObject(new LocalTimeDto(), reader);
+      if (obj == null) ProtoReader.NoteObject(obj = new LocalTimeDto(), reader); return obj;
     }
 
     private static void Write(LoginChatServerRequest obj, ProtoWriter writer) {
       if (obj.GetType() != typeof(LoginChatServerRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(LoginChatServerRequest), obj.GetType());
       int x1 = obj.player_id;
-      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(x1, writer);
       {
         string x2 = obj.identifying_code;
@@ -280,14 +280,14 @@ namespace ProtoBuf {
           }
         }
       }
-      return obj ?? ProtoReader.NoteObject(new LoginChatServerRequest(), reader);
+      if (obj == null) ProtoReader.NoteObject(obj = new LoginChatServerRequest(), reader); return obj;
     }
 
     private static void Write(LoginChatServerResponse obj, ProtoWriter writer) {
       if (obj.GetType() != typeof(LoginChatServerResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(LoginChatServerResponse), obj.GetType());
       // result is always sent, whatever its value.
       LoginChatServerResponse.Result x1 = obj.result;
-      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch (x1) {
         case LoginChatServerResponse.Result.OK: ProtoWriter.WriteInt32(1, writer); break;
         case LoginChatServerResponse.Result.ID_NOT_MATCH: ProtoWriter.WriteInt32(2, writer); break;
@@ -329,7 +329,7 @@ namespace ProtoBuf {
           }
         }
       }
-      return obj ?? ProtoReader.NoteObject(new LoginChatServerResponse(), reader);
+      if (obj == null) ProtoReader.NoteObject(obj = new LoginChatServerResponse(), reader); return obj;
     }
 
     /// <summary>
@@ -337,7 +337,7 @@ namespace ProtoBuf {
     /// unnamed values as the message writer.
     /// </summary>
     private static void Write(LoginChatServerResponse.Result val, ProtoWriter writer) {
-      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch (val) {
         case LoginChatServerResponse.Result.OK: ProtoWriter.WriteInt32(1, writer); break;
         case LoginChatServerResponse.Result.ID_NOT_MATCH: ProtoWriter.WriteInt32(2, writer); break;
@@ -362,7 +362,7 @@ namespace ProtoBuf {
     private static void Write(LoginGsRequest obj, ProtoWriter writer) {
       if (obj.GetType() != typeof(LoginGsRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(LoginGsRequest), obj.GetType());
       int x1 = obj.account_id;
-      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(x1, writer);
       {
         string x2 = obj.identifying_code;
@@ -399,13 +399,13 @@ namespace ProtoBuf {
           }
         }
       }
-      return obj ?? ProtoReader.NoteObject(new LoginGsRequest(), reader);
+      if (obj == null) ProtoReader.NoteObject(obj = new LoginGsRequest(), reader); return obj;
     }
 
     private static void Write(LoginGsResponse obj, ProtoWriter writer) {
       if (obj.GetType() != typeof(LoginGsResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(LoginGsResponse), obj.GetType());
       LoginGsResponse.Result x1 = obj.result;
-      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch (x1) {
         case LoginGsResponse.Result.OK: ProtoWriter.WriteInt32(1, writer); break;
         case LoginGsResponse.Result.ID_NOT_MATCH: ProtoWriter.WriteInt32(2, writer); break;
@@ -444,11 +444,11 @@ namespace ProtoBuf {
           }
         }
       }
-      return obj ?? ProtoReader.NoteObject(new LoginGsResponse(), reader);
+      if (obj == null) ProtoReader.NoteObject(obj = new LoginGsResponse(), reader); return obj;
     }
 
     private static void Write(LoginGsResponse.Result val, ProtoWriter writer) {
-      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch (val) {
         case LoginGsResponse.Result.OK: ProtoWriter.WriteInt32(1, writer); break;
         case LoginGsResponse.Result.ID_NOT_MATCH: ProtoWriter.WriteInt32(2, writer); break;
@@ -477,7 +477,7 @@ namespace ProtoBuf {
       // The platform is always sent. The three sub-messages after it are each optional and are
       // omitted when null.
       LoginPlatformType x1 = obj.login_platform_type;
-      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch (x1) {
         case LoginPlatformType.INNER: ProtoWriter.WriteInt32(1, writer); break;
         case LoginPlatformType.HAPPY_UC: ProtoWriter.WriteInt32(2, writer); break;
@@ -576,7 +576,7 @@ namespace ProtoBuf {
           }
         }
       }
-      return obj ?? ProtoReader.NoteObject(new LoginLsRequest(), reader);
+      if (obj == null) ProtoReader.NoteObject(obj = new LoginLsRequest(), reader); return obj;
     }
 
     private static void Write(LoginLsResponse obj, ProtoWriter writer) {
@@ -599,13 +599,13 @@ namespace ProtoBuf {
           }
         }
       }
-      return obj ?? ProtoReader.NoteObject(new LoginLsResponse(), reader);
+      if (obj == null) ProtoReader.NoteObject(obj = new LoginLsResponse(), reader); return obj;
     }
 
     private static void Write(LoginLsResultPush obj, ProtoWriter writer) {
       if (obj.GetType() != typeof(LoginLsResultPush)) TypeModel.ThrowUnexpectedSubtype(typeof(LoginLsResultPush), obj.GetType());
       LoginLsResultPush.Result x1 = obj.result;
-      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch (x1) {
         case LoginLsResultPush.Result.OK: ProtoWriter.WriteInt32(1, writer); break;
         case LoginLsResultPush.Result.ID_NOT_MATCH: ProtoWriter.WriteInt32(2, writer); break;
@@ -626,19 +626,19 @@ namespace ProtoBuf {
       // Zero is not sent for the account id or either queue count. A reader reusing an object
       // keeps its previous value for any of these that is missing.
       if (x2 != default(int)) {
-        ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(x2, writer);
       }
       // Example: 150 in queue with position 3 is sent as header 0x28 then 0x96 0x01, followed by
       // header 0x30 then 0x03.
       int x3 = obj.total_num_in_queue;
       if (x3 != default(int)) {
-        ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(x3, writer);
       }
       int x4 = obj.my_pos_in_queue;
       if (x4 != default(int)) {
-        ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(x4, writer);
       }
       ProtoWriter.AppendExtensionData(obj, writer);
@@ -700,7 +700,7 @@ namespace ProtoBuf {
           }
         }
       }
-      return obj ?? ProtoReader.NoteObject(new LoginLsResultPush(), reader);
+      if (obj == null) ProtoReader.NoteObject(obj = new LoginLsResultPush(), reader); return obj;
     }
   }
 }

@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using Message;
-using Message.Dto;
-
 namespace ProtoBuf
 {
 	public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
@@ -219,21 +216,21 @@ namespace ProtoBuf
 							obj = new MarryOrderDto();
 							global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
-						List<global::Message.Dto.MarryPlayerDto> subObject6 = obj.guest;
+						List<MarryPlayerDto> subObject6 = obj.guest;
 						if (subObject6 == null)
-							subObject6 = new List<global::Message.Dto.MarryPlayerDto>();
+							subObject6 = new List<MarryPlayerDto>();
 						// Repeated field: the loop keeps reading while the next header has the
 						// same field number, so consecutive guests are taken in one pass. Guests
 						// separated by other fields re-enter this case and are appended.
 						var fieldNumber6 = reader.FieldNumber;
 						do
 						{
-							List<global::Message.Dto.MarryPlayerDto> object6 = subObject6;
+							List<MarryPlayerDto> object6 = subObject6;
 							global::ProtoBuf.SubItemToken token_MarryPlayerDto;
 							token_MarryPlayerDto = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 							// Each guest is read from null, so it becomes a fresh instance rather
 							// than merging into an earlier one.
-							global::Message.Dto.MarryPlayerDto object7 = Read((global::Message.Dto.MarryPlayerDto)null, reader);
+							MarryPlayerDto object7 = Read((MarryPlayerDto)null, reader);
 							global::ProtoBuf.ProtoReader.EndSubItem(token_MarryPlayerDto, reader);
 							object6.Add(object7);
 						} while (reader.TryReadFieldHeader(fieldNumber6));
@@ -266,10 +263,10 @@ namespace ProtoBuf
 		/// Only the exact type is accepted. A subclass could carry fields this writer does not
 		/// know, so it throws rather than silently dropping them.
 		/// </summary>
-		private static void Write(global::Message.Dto.MarryPlayerDto obj, global::ProtoBuf.ProtoWriter writer)
+		private static void Write(MarryPlayerDto obj, global::ProtoBuf.ProtoWriter writer)
 		{
-			if (obj.GetType() != typeof(global::Message.Dto.MarryPlayerDto))
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Dto.MarryPlayerDto), obj.GetType());
+			if (obj.GetType() != typeof(MarryPlayerDto))
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MarryPlayerDto), obj.GetType());
 			int value;
 			// player_id and profession are always written, even when zero, while cloth_id and
 			// weapon_id are left out at zero. For a new instance both forms read back as 0.
@@ -306,7 +303,7 @@ namespace ProtoBuf
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
 
-		private static global::Message.Dto.MarryPlayerDto Read(global::Message.Dto.MarryPlayerDto obj, global::ProtoBuf.ProtoReader reader)
+		private static MarryPlayerDto Read(MarryPlayerDto obj, global::ProtoBuf.ProtoReader reader)
 		{
 			for (int fieldNum; (fieldNum = reader.ReadFieldHeader()) > 0; )
 				switch (fieldNum)
@@ -315,7 +312,7 @@ namespace ProtoBuf
 					{
 						if (obj == null)
 						{
-							obj = new global::Message.Dto.MarryPlayerDto();
+							obj = new MarryPlayerDto();
 							global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
 						obj.player_id = reader.ReadInt32();
@@ -325,7 +322,7 @@ namespace ProtoBuf
 					{
 						if (obj == null)
 						{
-							obj = new global::Message.Dto.MarryPlayerDto();
+							obj = new MarryPlayerDto();
 							global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
 						string value = reader.ReadString();
@@ -340,7 +337,7 @@ namespace ProtoBuf
 					{
 						if (obj == null)
 						{
-							obj = new global::Message.Dto.MarryPlayerDto();
+							obj = new MarryPlayerDto();
 							global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
 						obj.profession = reader.ReadInt32();
@@ -350,7 +347,7 @@ namespace ProtoBuf
 					{
 						if (obj == null)
 						{
-							obj = new global::Message.Dto.MarryPlayerDto();
+							obj = new MarryPlayerDto();
 							global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
 						obj.cloth_id = reader.ReadInt32();
@@ -360,7 +357,7 @@ namespace ProtoBuf
 					{
 						if (obj == null)
 						{
-							obj = new global::Message.Dto.MarryPlayerDto();
+							obj = new MarryPlayerDto();
 							global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
 						obj.weapon_id = reader.ReadInt32();
@@ -369,7 +366,7 @@ namespace ProtoBuf
 					default:
 						if (obj == null)
 						{
-							obj = new global::Message.Dto.MarryPlayerDto();
+							obj = new MarryPlayerDto();
 							global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
 						reader.AppendExtensionData(obj);
@@ -377,7 +374,7 @@ namespace ProtoBuf
 				}
 			if (obj == null)
 			{
-				obj = new global::Message.Dto.MarryPlayerDto();
+				obj = new MarryPlayerDto();
 				global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 			}
 			return obj;
@@ -390,30 +387,30 @@ namespace ProtoBuf
 		/// type is written even for TEAM, whose wire value is 0. The numbers are not contiguous: 0,
 		/// 2, 3, 5. The reader has no case for 1 or 4 and rejects them.
 		/// </summary>
-		private static void Write(global::Message.Task.MatchAdvancedPvpRequest obj, global::ProtoBuf.ProtoWriter writer)
+		private static void Write(MatchAdvancedPvpRequest obj, global::ProtoBuf.ProtoWriter writer)
 		{
-			if (obj.GetType() != typeof(global::Message.Task.MatchAdvancedPvpRequest))
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Task.MatchAdvancedPvpRequest), obj.GetType());
+			if (obj.GetType() != typeof(MatchAdvancedPvpRequest))
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MatchAdvancedPvpRequest), obj.GetType());
 			bool is_match;
 			is_match = obj.is_match;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			// is_match is always written, even when false.
 			global::ProtoBuf.ProtoWriter.WriteBoolean(is_match, writer);
-			global::Message.Quest.AdvancedPvpType value2;
+			AdvancedPvpType value2;
 			value2 = obj.type;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			switch (value2)
 			{
-				case global::Message.Quest.AdvancedPvpType.TEAM:
+				case AdvancedPvpType.TEAM:
 					global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 					break;
-				case global::Message.Quest.AdvancedPvpType.GLADIATOR:
+				case AdvancedPvpType.GLADIATOR:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 					break;
-				case global::Message.Quest.AdvancedPvpType.ARENA:
+				case AdvancedPvpType.ARENA:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 					break;
-				case global::Message.Quest.AdvancedPvpType.ARENA_ROBOT:
+				case AdvancedPvpType.ARENA_ROBOT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 					break;
 				default:
@@ -423,11 +420,11 @@ namespace ProtoBuf
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
 
-		private static global::Message.Task.MatchAdvancedPvpRequest Read(global::Message.Task.MatchAdvancedPvpRequest obj, global::ProtoBuf.ProtoReader reader)
+		private static MatchAdvancedPvpRequest Read(MatchAdvancedPvpRequest obj, global::ProtoBuf.ProtoReader reader)
 		{
 			// If field 2 appears more than once, each occurrence assigns obj.type, so the last one
 			// wins.
-			global::Message.Quest.AdvancedPvpType value2 = default(global::Message.Quest.AdvancedPvpType);
+			AdvancedPvpType value2 = default(AdvancedPvpType);
 			for (int fieldNum; (fieldNum = reader.ReadFieldHeader()) > 0; )
 				switch (fieldNum)
 				{
@@ -435,7 +432,7 @@ namespace ProtoBuf
 					{
 						if (obj == null)
 						{
-							obj = new global::Message.Task.MatchAdvancedPvpRequest();
+							obj = new MatchAdvancedPvpRequest();
 							global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
 						obj.is_match = reader.ReadBoolean();
@@ -445,28 +442,28 @@ namespace ProtoBuf
 					{
 						if (obj == null)
 						{
-							obj = new global::Message.Task.MatchAdvancedPvpRequest();
+							obj = new MatchAdvancedPvpRequest();
 							global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
 						int tmpValue2 = reader.ReadInt32();
 						switch (tmpValue2)
 						{
 							case 0:
-								value2 = global::Message.Quest.AdvancedPvpType.TEAM;
+								value2 = AdvancedPvpType.TEAM;
 								break;
 							case 2:
-								value2 = global::Message.Quest.AdvancedPvpType.GLADIATOR;
+								value2 = AdvancedPvpType.GLADIATOR;
 								break;
 							case 3:
-								value2 = global::Message.Quest.AdvancedPvpType.ARENA;
+								value2 = AdvancedPvpType.ARENA;
 								break;
 							case 5:
-								value2 = global::Message.Quest.AdvancedPvpType.ARENA_ROBOT;
+								value2 = AdvancedPvpType.ARENA_ROBOT;
 								break;
 							default:
 								// An unmapped number such as 1 or 4 throws here, so obj.type is
 								// never set from it.
-								reader.ThrowEnumException(typeof(global::Message.Quest.AdvancedPvpType), tmpValue2);
+								reader.ThrowEnumException(typeof(AdvancedPvpType), tmpValue2);
 								break;
 						}
 						obj.type = value2;
@@ -475,7 +472,7 @@ namespace ProtoBuf
 					default:
 						if (obj == null)
 						{
-							obj = new global::Message.Task.MatchAdvancedPvpRequest();
+							obj = new MatchAdvancedPvpRequest();
 							global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
 						reader.AppendExtensionData(obj);
@@ -483,7 +480,7 @@ namespace ProtoBuf
 				}
 			if (obj == null)
 			{
-				obj = new global::Message.Task.MatchAdvancedPvpRequest();
+				obj = new MatchAdvancedPvpRequest();
 				global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 			}
 			return obj;
@@ -492,10 +489,10 @@ namespace ProtoBuf
 		#endregion
 		#region MatchAdvancedPvpResponse
 
-		private static void Write(global::Message.Task.MatchAdvancedPvpResponse obj, global::ProtoBuf.ProtoWriter writer)
+		private static void Write(MatchAdvancedPvpResponse obj, global::ProtoBuf.ProtoWriter writer)
 		{
-			if (obj.GetType() != typeof(global::Message.Task.MatchAdvancedPvpResponse))
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Task.MatchAdvancedPvpResponse), obj.GetType());
+			if (obj.GetType() != typeof(MatchAdvancedPvpResponse))
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MatchAdvancedPvpResponse), obj.GetType());
 			bool is_match;
 			is_match = obj.is_match;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -505,7 +502,7 @@ namespace ProtoBuf
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
 
-		private static global::Message.Task.MatchAdvancedPvpResponse Read(global::Message.Task.MatchAdvancedPvpResponse obj, global::ProtoBuf.ProtoReader reader)
+		private static MatchAdvancedPvpResponse Read(MatchAdvancedPvpResponse obj, global::ProtoBuf.ProtoReader reader)
 		{
 			for (int fieldNum; (fieldNum = reader.ReadFieldHeader()) > 0; )
 				switch (fieldNum)
@@ -514,7 +511,7 @@ namespace ProtoBuf
 					{
 						if (obj == null)
 						{
-							obj = new global::Message.Task.MatchAdvancedPvpResponse();
+							obj = new MatchAdvancedPvpResponse();
 							global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
 						obj.is_match = reader.ReadBoolean();
@@ -523,7 +520,7 @@ namespace ProtoBuf
 					default:
 						if (obj == null)
 						{
-							obj = new global::Message.Task.MatchAdvancedPvpResponse();
+							obj = new MatchAdvancedPvpResponse();
 							global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
 						reader.AppendExtensionData(obj);
@@ -531,7 +528,7 @@ namespace ProtoBuf
 				}
 			if (obj == null)
 			{
-				obj = new global::Message.Task.MatchAdvancedPvpResponse();
+				obj = new MatchAdvancedPvpResponse();
 				global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 			}
 			return obj;
@@ -544,10 +541,10 @@ namespace ProtoBuf
 		/// id, config_id and count are always written, and equiped only when true. For a new
 		/// instance, a false flag and an absent field both read back as false.
 		/// </summary>
-		private static void Write(global::Message.Dto.MaterialDto obj, global::ProtoBuf.ProtoWriter writer)
+		private static void Write(MaterialDto obj, global::ProtoBuf.ProtoWriter writer)
 		{
-			if (obj.GetType() != typeof(global::Message.Dto.MaterialDto))
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Dto.MaterialDto), obj.GetType());
+			if (obj.GetType() != typeof(MaterialDto))
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MaterialDto), obj.GetType());
 			int value;
 			value = obj.id;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -570,7 +567,7 @@ namespace ProtoBuf
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
 
-		private static global::Message.Dto.MaterialDto Read(global::Message.Dto.MaterialDto obj, global::ProtoBuf.ProtoReader reader)
+		private static MaterialDto Read(MaterialDto obj, global::ProtoBuf.ProtoReader reader)
 		{
 			for (int fieldNum; (fieldNum = reader.ReadFieldHeader()) > 0; )
 				switch (fieldNum)
@@ -579,7 +576,7 @@ namespace ProtoBuf
 					{
 						if (obj == null)
 						{
-							obj = new global::Message.Dto.MaterialDto();
+							obj = new MaterialDto();
 							global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
 						obj.id = reader.ReadInt32();
@@ -589,7 +586,7 @@ namespace ProtoBuf
 					{
 						if (obj == null)
 						{
-							obj = new global::Message.Dto.MaterialDto();
+							obj = new MaterialDto();
 							global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
 						obj.equiped = reader.ReadBoolean();
@@ -599,7 +596,7 @@ namespace ProtoBuf
 					{
 						if (obj == null)
 						{
-							obj = new global::Message.Dto.MaterialDto();
+							obj = new MaterialDto();
 							global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
 						obj.config_id = reader.ReadInt32();
@@ -609,7 +606,7 @@ namespace ProtoBuf
 					{
 						if (obj == null)
 						{
-							obj = new global::Message.Dto.MaterialDto();
+							obj = new MaterialDto();
 							global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
 						obj.count = reader.ReadInt32();
@@ -618,7 +615,7 @@ namespace ProtoBuf
 					default:
 						if (obj == null)
 						{
-							obj = new global::Message.Dto.MaterialDto();
+							obj = new MaterialDto();
 							global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
 						reader.AppendExtensionData(obj);
@@ -626,7 +623,7 @@ namespace ProtoBuf
 				}
 			if (obj == null)
 			{
-				obj = new global::Message.Dto.MaterialDto();
+				obj = new MaterialDto();
 				global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 			}
 			return obj;
@@ -639,87 +636,87 @@ namespace ProtoBuf
 		/// Wire numbers run 1 to 24, then 26 and 29. 25, 27 and 28 have no mapping in either
 		/// direction and throw. Keep this table and the reader below identical.
 		/// </summary>
-		private static void Write(global::Message.Dto.MaterialType value, global::ProtoBuf.ProtoWriter writer)
+		private static void Write(MaterialType value, global::ProtoBuf.ProtoWriter writer)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch (value)
 			{
-				case global::Message.Dto.MaterialType.MATERIAL:
+				case MaterialType.MATERIAL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 					break;
-				case global::Message.Dto.MaterialType.PROPS:
+				case MaterialType.PROPS:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 					break;
-				case global::Message.Dto.MaterialType.SPECIAL:
+				case MaterialType.SPECIAL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 					break;
-				case global::Message.Dto.MaterialType.GEM:
+				case MaterialType.GEM:
 					global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 					break;
-				case global::Message.Dto.MaterialType.GRIM:
+				case MaterialType.GRIM:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 					break;
-				case global::Message.Dto.MaterialType.RUNE:
+				case MaterialType.RUNE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 					break;
-				case global::Message.Dto.MaterialType.STAR_STONE:
+				case MaterialType.STAR_STONE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
 					break;
-				case global::Message.Dto.MaterialType.COMPOSE:
+				case MaterialType.COMPOSE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
 					break;
-				case global::Message.Dto.MaterialType.BOOK_SKILL:
+				case MaterialType.BOOK_SKILL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
 					break;
-				case global::Message.Dto.MaterialType.BOOK_SPEED:
+				case MaterialType.BOOK_SPEED:
 					global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
 					break;
-				case global::Message.Dto.MaterialType.BOOK_LIFE:
+				case MaterialType.BOOK_LIFE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
 					break;
-				case global::Message.Dto.MaterialType.BOOK_ATTACK:
+				case MaterialType.BOOK_ATTACK:
 					global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
 					break;
-				case global::Message.Dto.MaterialType.BOOK_DEFENSE:
+				case MaterialType.BOOK_DEFENSE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
 					break;
-				case global::Message.Dto.MaterialType.INNER_BEST:
+				case MaterialType.INNER_BEST:
 					global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
 					break;
-				case global::Message.Dto.MaterialType.INNER_ATTACK:
+				case MaterialType.INNER_ATTACK:
 					global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
 					break;
-				case global::Message.Dto.MaterialType.INNER_SPEED:
+				case MaterialType.INNER_SPEED:
 					global::ProtoBuf.ProtoWriter.WriteInt32(16, writer);
 					break;
-				case global::Message.Dto.MaterialType.INNER_LIFE:
+				case MaterialType.INNER_LIFE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(17, writer);
 					break;
-				case global::Message.Dto.MaterialType.INNER_PVP:
+				case MaterialType.INNER_PVP:
 					global::ProtoBuf.ProtoWriter.WriteInt32(18, writer);
 					break;
-				case global::Message.Dto.MaterialType.INNER_PVE:
+				case MaterialType.INNER_PVE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(19, writer);
 					break;
-				case global::Message.Dto.MaterialType.PVP_TICKET:
+				case MaterialType.PVP_TICKET:
 					global::ProtoBuf.ProtoWriter.WriteInt32(20, writer);
 					break;
-				case global::Message.Dto.MaterialType.PVE_TICKET:
+				case MaterialType.PVE_TICKET:
 					global::ProtoBuf.ProtoWriter.WriteInt32(21, writer);
 					break;
-				case global::Message.Dto.MaterialType.MELEE_WEAPON:
+				case MaterialType.MELEE_WEAPON:
 					global::ProtoBuf.ProtoWriter.WriteInt32(22, writer);
 					break;
-				case global::Message.Dto.MaterialType.STICK_HEAD:
+				case MaterialType.STICK_HEAD:
 					global::ProtoBuf.ProtoWriter.WriteInt32(23, writer);
 					break;
-				case global::Message.Dto.MaterialType.CHANGE_CARD:
+				case MaterialType.CHANGE_CARD:
 					global::ProtoBuf.ProtoWriter.WriteInt32(24, writer);
 					break;
-				case global::Message.Dto.MaterialType.BOOK_METAPHYSIC:
+				case MaterialType.BOOK_METAPHYSIC:
 					global::ProtoBuf.ProtoWriter.WriteInt32(26, writer);
 					break;
-				case global::Message.Dto.MaterialType.RIDE_SKIN:
+				case MaterialType.RIDE_SKIN:
 					global::ProtoBuf.ProtoWriter.WriteInt32(29, writer);
 					break;
 				default:
@@ -731,92 +728,92 @@ namespace ProtoBuf
 		/// <summary>
 		/// Mirror of the table above. The value parameter only picks the overload.
 		/// </summary>
-		private static global::Message.Dto.MaterialType Read(global::Message.Dto.MaterialType value, global::ProtoBuf.ProtoReader reader)
+		private static MaterialType Read(MaterialType value, global::ProtoBuf.ProtoReader reader)
 		{
-			global::Message.Dto.MaterialType result = default(global::Message.Dto.MaterialType);
+			MaterialType result = default(MaterialType);
 			int raw = reader.ReadInt32();
 			switch (raw)
 			{
 				case 1:
-					result = global::Message.Dto.MaterialType.MATERIAL;
+					result = MaterialType.MATERIAL;
 					break;
 				case 2:
-					result = global::Message.Dto.MaterialType.PROPS;
+					result = MaterialType.PROPS;
 					break;
 				case 3:
-					result = global::Message.Dto.MaterialType.SPECIAL;
+					result = MaterialType.SPECIAL;
 					break;
 				case 4:
-					result = global::Message.Dto.MaterialType.GEM;
+					result = MaterialType.GEM;
 					break;
 				case 5:
-					result = global::Message.Dto.MaterialType.GRIM;
+					result = MaterialType.GRIM;
 					break;
 				case 6:
-					result = global::Message.Dto.MaterialType.RUNE;
+					result = MaterialType.RUNE;
 					break;
 				case 7:
-					result = global::Message.Dto.MaterialType.STAR_STONE;
+					result = MaterialType.STAR_STONE;
 					break;
 				case 8:
-					result = global::Message.Dto.MaterialType.COMPOSE;
+					result = MaterialType.COMPOSE;
 					break;
 				case 9:
-					result = global::Message.Dto.MaterialType.BOOK_SKILL;
+					result = MaterialType.BOOK_SKILL;
 					break;
 				case 10:
-					result = global::Message.Dto.MaterialType.BOOK_SPEED;
+					result = MaterialType.BOOK_SPEED;
 					break;
 				case 11:
-					result = global::Message.Dto.MaterialType.BOOK_LIFE;
+					result = MaterialType.BOOK_LIFE;
 					break;
 				case 12:
-					result = global::Message.Dto.MaterialType.BOOK_ATTACK;
+					result = MaterialType.BOOK_ATTACK;
 					break;
 				case 13:
-					result = global::Message.Dto.MaterialType.BOOK_DEFENSE;
+					result = MaterialType.BOOK_DEFENSE;
 					break;
 				case 14:
-					result = global::Message.Dto.MaterialType.INNER_BEST;
+					result = MaterialType.INNER_BEST;
 					break;
 				case 15:
-					result = global::Message.Dto.MaterialType.INNER_ATTACK;
+					result = MaterialType.INNER_ATTACK;
 					break;
 				case 16:
-					result = global::Message.Dto.MaterialType.INNER_SPEED;
+					result = MaterialType.INNER_SPEED;
 					break;
 				case 17:
-					result = global::Message.Dto.MaterialType.INNER_LIFE;
+					result = MaterialType.INNER_LIFE;
 					break;
 				case 18:
-					result = global::Message.Dto.MaterialType.INNER_PVP;
+					result = MaterialType.INNER_PVP;
 					break;
 				case 19:
-					result = global::Message.Dto.MaterialType.INNER_PVE;
+					result = MaterialType.INNER_PVE;
 					break;
 				case 20:
-					result = global::Message.Dto.MaterialType.PVP_TICKET;
+					result = MaterialType.PVP_TICKET;
 					break;
 				case 21:
-					result = global::Message.Dto.MaterialType.PVE_TICKET;
+					result = MaterialType.PVE_TICKET;
 					break;
 				case 22:
-					result = global::Message.Dto.MaterialType.MELEE_WEAPON;
+					result = MaterialType.MELEE_WEAPON;
 					break;
 				case 23:
-					result = global::Message.Dto.MaterialType.STICK_HEAD;
+					result = MaterialType.STICK_HEAD;
 					break;
 				case 24:
-					result = global::Message.Dto.MaterialType.CHANGE_CARD;
+					result = MaterialType.CHANGE_CARD;
 					break;
 				case 26:
-					result = global::Message.Dto.MaterialType.BOOK_METAPHYSIC;
+					result = MaterialType.BOOK_METAPHYSIC;
 					break;
 				case 29:
-					result = global::Message.Dto.MaterialType.RIDE_SKIN;
+					result = MaterialType.RIDE_SKIN;
 					break;
 				default:
-					reader.ThrowEnumException(typeof(global::Message.Dto.MaterialType), raw);
+					reader.ThrowEnumException(typeof(MaterialType), raw);
 					break;
 			}
 			return result;
@@ -829,11 +826,11 @@ namespace ProtoBuf
 		/// Both players are optional. A null reference writes no field, so a reader sees the
 		/// property unset.
 		/// </summary>
-		private static void Write(global::Message.Dto.MemberOfflinePush obj, global::ProtoBuf.ProtoWriter writer)
+		private static void Write(MemberOfflinePush obj, global::ProtoBuf.ProtoWriter writer)
 		{
-			if (obj.GetType() != typeof(global::Message.Dto.MemberOfflinePush))
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Dto.MemberOfflinePush), obj.GetType());
-			global::Message.Dto.TeamOpPlayerDto value;
+			if (obj.GetType() != typeof(MemberOfflinePush))
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MemberOfflinePush), obj.GetType());
+			TeamOpPlayerDto value;
 			value = obj.player;
 			if (value != null)
 			{
@@ -845,7 +842,7 @@ namespace ProtoBuf
 				Write(value, writer);
 				global::ProtoBuf.ProtoWriter.EndSubItem(token_TeamOpPlayerDto, writer);
 			}
-			global::Message.Dto.TeamOpPlayerDto value2;
+			TeamOpPlayerDto value2;
 			value2 = obj.new_leader;
 			if (value2 != null)
 			{
@@ -858,7 +855,7 @@ namespace ProtoBuf
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
 
-		private static global::Message.Dto.MemberOfflinePush Read(global::Message.Dto.MemberOfflinePush obj, global::ProtoBuf.ProtoReader reader)
+		private static MemberOfflinePush Read(MemberOfflinePush obj, global::ProtoBuf.ProtoReader reader)
 		{
 			for (int fieldNum; (fieldNum = reader.ReadFieldHeader()) > 0; )
 				switch (fieldNum)
@@ -867,15 +864,15 @@ namespace ProtoBuf
 					{
 						if (obj == null)
 						{
-							obj = new global::Message.Dto.MemberOfflinePush();
+							obj = new MemberOfflinePush();
 							global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
-						global::Message.Dto.TeamOpPlayerDto subObject2 = obj.player;
+						TeamOpPlayerDto subObject2 = obj.player;
 						global::ProtoBuf.SubItemToken token_TeamOpPlayerDto;
 						token_TeamOpPlayerDto = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-						global::Message.Dto.TeamOpPlayerDto value_TeamOpPlayerDto = Read(subObject2, reader);
+						TeamOpPlayerDto value_TeamOpPlayerDto = Read(subObject2, reader);
 						global::ProtoBuf.ProtoReader.EndSubItem(token_TeamOpPlayerDto, reader);
-						global::Message.Dto.TeamOpPlayerDto value = value_TeamOpPlayerDto;
+						TeamOpPlayerDto value = value_TeamOpPlayerDto;
 						if (value != null)
 						{
 							obj.player = value;
@@ -886,16 +883,16 @@ namespace ProtoBuf
 					{
 						if (obj == null)
 						{
-							obj = new global::Message.Dto.MemberOfflinePush();
+							obj = new MemberOfflinePush();
 							global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
 						// Merges into the existing new_leader when one is already set.
-						global::Message.Dto.TeamOpPlayerDto subObject2 = obj.new_leader;
+						TeamOpPlayerDto subObject2 = obj.new_leader;
 						global::ProtoBuf.SubItemToken token_TeamOpPlayerDto;
 						token_TeamOpPlayerDto = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-						global::Message.Dto.TeamOpPlayerDto value_TeamOpPlayerDto = Read(subObject2, reader);
+						TeamOpPlayerDto value_TeamOpPlayerDto = Read(subObject2, reader);
 						global::ProtoBuf.ProtoReader.EndSubItem(token_TeamOpPlayerDto, reader);
-						global::Message.Dto.TeamOpPlayerDto value2 = value_TeamOpPlayerDto;
+						TeamOpPlayerDto value2 = value_TeamOpPlayerDto;
 						if (value2 != null)
 						{
 							obj.new_leader = value2;
@@ -905,7 +902,7 @@ namespace ProtoBuf
 					default:
 						if (obj == null)
 						{
-							obj = new global::Message.Dto.MemberOfflinePush();
+							obj = new MemberOfflinePush();
 							global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
 						reader.AppendExtensionData(obj);
@@ -913,7 +910,7 @@ namespace ProtoBuf
 				}
 			if (obj == null)
 			{
-				obj = new global::Message.Dto.MemberOfflinePush();
+				obj = new MemberOfflinePush();
 				global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 			}
 			return obj;
@@ -922,11 +919,11 @@ namespace ProtoBuf
 		#endregion
 		#region MemberOnlinePush
 
-		private static void Write(global::Message.Dto.MemberOnlinePush obj, global::ProtoBuf.ProtoWriter writer)
+		private static void Write(MemberOnlinePush obj, global::ProtoBuf.ProtoWriter writer)
 		{
-			if (obj.GetType() != typeof(global::Message.Dto.MemberOnlinePush))
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Dto.MemberOnlinePush), obj.GetType());
-			global::Message.Dto.TeamOpPlayerDto value;
+			if (obj.GetType() != typeof(MemberOnlinePush))
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MemberOnlinePush), obj.GetType());
+			TeamOpPlayerDto value;
 			value = obj.player;
 			if (value != null)
 			{
@@ -943,7 +940,7 @@ namespace ProtoBuf
 		/// MemberOnlinePush has only the player field, which is read the same way as in
 		/// MemberOfflinePush.
 		/// </summary>
-		private static global::Message.Dto.MemberOnlinePush Read(global::Message.Dto.MemberOnlinePush obj, global::ProtoBuf.ProtoReader reader)
+		private static MemberOnlinePush Read(MemberOnlinePush obj, global::ProtoBuf.ProtoReader reader)
 		{
 			for (int fieldNum; (fieldNum = reader.ReadFieldHeader()) > 0; )
 				switch (fieldNum)
@@ -952,15 +949,15 @@ namespace ProtoBuf
 					{
 						if (obj == null)
 						{
-							obj = new global::Message.Dto.MemberOnlinePush();
+							obj = new MemberOnlinePush();
 							global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
-						global::Message.Dto.TeamOpPlayerDto subObject2 = obj.player;
+						TeamOpPlayerDto subObject2 = obj.player;
 						global::ProtoBuf.SubItemToken token_TeamOpPlayerDto;
 						token_TeamOpPlayerDto = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-						global::Message.Dto.TeamOpPlayerDto value_TeamOpPlayerDto = Read(subObject2, reader);
+						TeamOpPlayerDto value_TeamOpPlayerDto = Read(subObject2, reader);
 						global::ProtoBuf.ProtoReader.EndSubItem(token_TeamOpPlayerDto, reader);
-						global::Message.Dto.TeamOpPlayerDto value = value_TeamOpPlayerDto;
+						TeamOpPlayerDto value = value_TeamOpPlayerDto;
 						if (value != null)
 						{
 							obj.player = value;
@@ -970,7 +967,7 @@ namespace ProtoBuf
 					default:
 						if (obj == null)
 						{
-							obj = new global::Message.Dto.MemberOnlinePush();
+							obj = new MemberOnlinePush();
 							global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
 						reader.AppendExtensionData(obj);
@@ -978,7 +975,7 @@ namespace ProtoBuf
 				}
 			if (obj == null)
 			{
-				obj = new global::Message.Dto.MemberOnlinePush();
+				obj = new MemberOnlinePush();
 				global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 			}
 			return obj;
@@ -991,10 +988,10 @@ namespace ProtoBuf
 		/// merge_time is a string on the wire and is written only when not null, so no date format
 		/// is checked here.
 		/// </summary>
-		private static void Write(global::Vip.Dto.MergeGiftInfoDto obj, global::ProtoBuf.ProtoWriter writer)
+		private static void Write(MergeGiftInfoDto obj, global::ProtoBuf.ProtoWriter writer)
 		{
-			if (obj.GetType() != typeof(global::Vip.Dto.MergeGiftInfoDto))
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Vip.Dto.MergeGiftInfoDto), obj.GetType());
+			if (obj.GetType() != typeof(MergeGiftInfoDto))
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MergeGiftInfoDto), obj.GetType());
 			string value;
 			value = obj.merge_server;
 			if (value != null)
@@ -1009,13 +1006,13 @@ namespace ProtoBuf
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
 				global::ProtoBuf.ProtoWriter.WriteString(value2, writer);
 			}
-			List<global::Message.Dto.ItemDto> value3;
+			List<ItemDto> value3;
 			value3 = obj.item_info;
 			// Each ItemDto gets its own field-3 header. A null list and an empty list both write
 			// nothing, so the reader cannot tell them apart.
 			if (value3 != null)
 			{
-				List<global::Message.Dto.ItemDto> arrayValue3 = value3;
+				List<ItemDto> arrayValue3 = value3;
 				foreach (var arrayItem3 in arrayValue3)
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
@@ -1025,11 +1022,11 @@ namespace ProtoBuf
 					global::ProtoBuf.ProtoWriter.EndSubItem(token_ItemDto, writer);
 				}
 			}
-			List<global::Message.Dto.ItemDto> value4;
+			List<ItemDto> value4;
 			value4 = obj.extra_item_info;
 			if (value4 != null)
 			{
-				List<global::Message.Dto.ItemDto> arrayValue4 = value4;
+				List<ItemDto> arrayValue4 = value4;
 				foreach (var arrayItem4 in arrayValue4)
 				{
 					// Extra items go under field 4. The two lists must keep distinct numbers, or
@@ -1044,7 +1041,7 @@ namespace ProtoBuf
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
 
-		private static global::Vip.Dto.MergeGiftInfoDto Read(global::Vip.Dto.MergeGiftInfoDto obj, global::ProtoBuf.ProtoReader reader)
+		private static MergeGiftInfoDto Read(MergeGiftInfoDto obj, global::ProtoBuf.ProtoReader reader)
 		{
 			for (int fieldNum; (fieldNum = reader.ReadFieldHeader()) > 0; )
 				switch (fieldNum)
@@ -1053,7 +1050,7 @@ namespace ProtoBuf
 					{
 						if (obj == null)
 						{
-							obj = new global::Vip.Dto.MergeGiftInfoDto();
+							obj = new MergeGiftInfoDto();
 							global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
 						string value = reader.ReadString();
@@ -1067,7 +1064,7 @@ namespace ProtoBuf
 					{
 						if (obj == null)
 						{
-							obj = new global::Vip.Dto.MergeGiftInfoDto();
+							obj = new MergeGiftInfoDto();
 							global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
 						string value2 = reader.ReadString();
@@ -1081,22 +1078,22 @@ namespace ProtoBuf
 					{
 						if (obj == null)
 						{
-							obj = new global::Vip.Dto.MergeGiftInfoDto();
+							obj = new MergeGiftInfoDto();
 							global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
-						List<global::Message.Dto.ItemDto> subObject5 = obj.item_info;
+						List<ItemDto> subObject5 = obj.item_info;
 						if (subObject5 == null)
-							subObject5 = new List<global::Message.Dto.ItemDto>();
+							subObject5 = new List<ItemDto>();
 						// Captures the number of the field being read, so the loop stops at the
 						// first header for any other field.
 						var fieldNumber5 = reader.FieldNumber;
 						do
 						{
-							List<global::Message.Dto.ItemDto> object5 = subObject5;
+							List<ItemDto> object5 = subObject5;
 							global::ProtoBuf.SubItemToken token_ItemDto;
 							token_ItemDto = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 							// Each item is read into a fresh instance.
-							global::Message.Dto.ItemDto object6 = Read((global::Message.Dto.ItemDto)null, reader);
+							ItemDto object6 = Read((ItemDto)null, reader);
 							global::ProtoBuf.ProtoReader.EndSubItem(token_ItemDto, reader);
 							object5.Add(object6);
 						} while (reader.TryReadFieldHeader(fieldNumber5));
@@ -1106,19 +1103,19 @@ namespace ProtoBuf
 					{
 						if (obj == null)
 						{
-							obj = new global::Vip.Dto.MergeGiftInfoDto();
+							obj = new MergeGiftInfoDto();
 							global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
-						List<global::Message.Dto.ItemDto> subObject6 = obj.extra_item_info;
+						List<ItemDto> subObject6 = obj.extra_item_info;
 						if (subObject6 == null)
-							subObject6 = new List<global::Message.Dto.ItemDto>();
+							subObject6 = new List<ItemDto>();
 						var fieldNumber6 = reader.FieldNumber;
 						do
 						{
-							List<global::Message.Dto.ItemDto> object7 = subObject6;
+							List<ItemDto> object7 = subObject6;
 							global::ProtoBuf.SubItemToken token_ItemDto;
 							token_ItemDto = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-							global::Message.Dto.ItemDto object8 = Read((global::Message.Dto.ItemDto)null, reader);
+							ItemDto object8 = Read((ItemDto)null, reader);
 							global::ProtoBuf.ProtoReader.EndSubItem(token_ItemDto, reader);
 							object7.Add(object8);
 						} while (reader.TryReadFieldHeader(fieldNumber6));
@@ -1127,7 +1124,7 @@ namespace ProtoBuf
 					default:
 						if (obj == null)
 						{
-							obj = new global::Vip.Dto.MergeGiftInfoDto();
+							obj = new MergeGiftInfoDto();
 							global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
 						reader.AppendExtensionData(obj);
@@ -1135,7 +1132,7 @@ namespace ProtoBuf
 				}
 			if (obj == null)
 			{
-				obj = new global::Vip.Dto.MergeGiftInfoDto();
+				obj = new MergeGiftInfoDto();
 				global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 			}
 			return obj;

@@ -11,7 +11,7 @@ namespace ProtoBuf
         /// </summary>
         private static void Write(VirtualNoMatchResonType a, ProtoWriter b)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             switch (a)
             {
                 case VirtualNoMatchResonType.VirtualResonOutOfOpenTime:

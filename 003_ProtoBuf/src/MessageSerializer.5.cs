@@ -52,7 +52,7 @@ namespace ProtoBuf {
 			int configId = a.config_id;
 			// Field 1 is written even when config_id is 0, so zero is always on the wire. For
 			// example, 300 encodes as 08 AC 02, where 0x08 is field 1 with varint wire type.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			// A negative int is sign-extended and takes ten bytes as a varint.
 			ProtoWriter.WriteInt32(configId, b);
 			// Extension data goes after the known fields, so unknown fields read earlier
@@ -94,12 +94,12 @@ namespace ProtoBuf {
 				TypeModel.ThrowUnexpectedSubtype(typeof(BuyNormalItemRequest), a.GetType());
 			}
 			int configId = a.config_id;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(configId, b);
 			int amount = a.amount;
 			// The header for field 2 as a varint is the byte 0x10, so an amount of 5 goes out as
 			// 10 05.
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 			ProtoWriter.WriteInt32(amount, b);
 			ProtoWriter.AppendExtensionData(a, b);
 		}
@@ -149,10 +149,10 @@ namespace ProtoBuf {
 				TypeModel.ThrowUnexpectedSubtype(typeof(BuyNormalItemResponse), a.GetType());
 			}
 			int configId = a.config_id;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(configId, b);
 			int amount = a.amount;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 			ProtoWriter.WriteInt32(amount, b);
 			ProtoWriter.AppendExtensionData(a, b);
 		}
@@ -205,7 +205,7 @@ namespace ProtoBuf {
 				TypeModel.ThrowUnexpectedSubtype(typeof(BuyPhysicalPowerRequest), a.GetType());
 			}
 			int spend = a.spend;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(spend, b);
 			ProtoWriter.AppendExtensionData(a, b);
 		}
@@ -245,7 +245,7 @@ namespace ProtoBuf {
 				TypeModel.ThrowUnexpectedSubtype(typeof(BuyPhysicalPowerResponse), a.GetType());
 			}
 			int newPower = a.new_power;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(newPower, b);
 			ProtoWriter.AppendExtensionData(a, b);
 		}
@@ -284,7 +284,7 @@ namespace ProtoBuf {
 				TypeModel.ThrowUnexpectedSubtype(typeof(BuyTradeItemRequest), a.GetType());
 			}
 			int itemId = a.item_id;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(itemId, b);
 			ProtoWriter.AppendExtensionData(a, b);
 		}
@@ -326,7 +326,7 @@ namespace ProtoBuf {
 			BuyTradeItemResponse.Result result = a.result;
 			// The header is written before the value is checked, so an out-of-range result throws
 			// with the header already in the writer.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			switch (result) {
 				case BuyTradeItemResponse.Result.Success:
 					ProtoWriter.WriteInt32(1, b);
@@ -408,7 +408,7 @@ namespace ProtoBuf {
 		/// writer.
 		/// </summary>
 		private static void Write(BuyTradeItemResponse.Result a, ProtoWriter b) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			switch (a) {
 				case BuyTradeItemResponse.Result.Success:
 					ProtoWriter.WriteInt32(1, b);
@@ -467,7 +467,7 @@ namespace ProtoBuf {
 				TypeModel.ThrowUnexpectedSubtype(typeof(CancelDeletePlayerRequest), a.GetType());
 			}
 			int playerId = a.player_id;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(playerId, b);
 			ProtoWriter.AppendExtensionData(a, b);
 		}
@@ -537,7 +537,7 @@ namespace ProtoBuf {
 				TypeModel.ThrowUnexpectedSubtype(typeof(CancelDismissGuildRequest), a.GetType());
 			}
 			int guildId = a.guild_id;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(guildId, b);
 			ProtoWriter.AppendExtensionData(a, b);
 		}
@@ -600,7 +600,7 @@ namespace ProtoBuf {
 				TypeModel.ThrowUnexpectedSubtype(typeof(CancelGmNoticePush), a.GetType());
 			}
 			int gmNoticeId = a.gm_notice_id;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(gmNoticeId, b);
 			ProtoWriter.AppendExtensionData(a, b);
 		}
@@ -833,7 +833,7 @@ namespace ProtoBuf {
 		/// out as 08 02: header byte 0x08, then value 2. Values outside the five members throw.
 		/// </summary>
 		private static void Write(CapsuleToysType a, ProtoWriter b) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			switch (a) {
 				case CapsuleToysType.Normal:
 					ProtoWriter.WriteInt32(0, b);

@@ -5,7 +5,7 @@ namespace ProtoBuf
 	/// format by hand. This overload turns each MsgIdEnum member into the exact integer the server
 	/// expects, so the switch below is the request-code contract with the server.
 	/// </summary>
-	public sealed class MessageSerializer : global::ProtoBuf.Meta.TypeModel
+	public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
 	{
 		/// <summary>
 		/// Writes obj as field 1 of the current message, holding its protocol number as a varint.

@@ -127,7 +127,7 @@ namespace ProtoBuf
       // is_order is written even when false, unlike the int fields below. True encodes as 0x08
       // 0x01 and false as 0x08 0x00.
       bool orderMarriagePush = obj.is_order;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteBoolean(orderMarriagePush, dest);
       // A null main_player omits field 2 entirely. A reader merging into an existing object then
       // keeps its own main_player.
@@ -146,13 +146,13 @@ namespace ProtoBuf
       int num1 = obj.order_time;
       if (num1 != 0)
       {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num1, dest);
       }
       int num2 = obj.marry_scope;
       if (num2 != 0)
       {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num2, dest);
       }
       ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
@@ -250,24 +250,24 @@ namespace ProtoBuf
       // The same rule applies as in the push: is_order is always sent, and the int fields only
       // when non-zero.
       bool orderMarriageRequest = obj.is_order;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteBoolean(orderMarriageRequest, dest);
       int num1 = obj.order_time;
       if (num1 != 0)
       {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num1, dest);
       }
       int num2 = obj.marry_id;
       if (num2 != 0)
       {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num2, dest);
       }
       int num3 = obj.marry_scope;
       if (num3 != 0)
       {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num3, dest);
       }
       ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
@@ -348,7 +348,7 @@ namespace ProtoBuf
       if (obj.GetType() != typeof (OrderMarriageResponse))
         TypeModel.ThrowUnexpectedSubtype(typeof (OrderMarriageResponse), obj.GetType());
       bool orderMarriageResponse = obj.is_order;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteBoolean(orderMarriageResponse, dest);
       ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
     }
@@ -432,7 +432,7 @@ namespace ProtoBuf
       // id and critical_times are always written, even when zero. player_name is written only when
       // non-null, but an empty string is still sent as field 2 with length 0 (bytes 0x12 0x00).
       int otherGoldenTouchCriticalInfoDto1 = obj.id;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(otherGoldenTouchCriticalInfoDto1, dest);
       string otherGoldenTouchCriticalInfoDto2 = obj.player_name;
       if (otherGoldenTouchCriticalInfoDto2 != null)
@@ -441,7 +441,7 @@ namespace ProtoBuf
         ProtoWriter.WriteString(otherGoldenTouchCriticalInfoDto2, dest);
       }
       int otherGoldenTouchCriticalInfoDto3 = obj.critical_times;
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
       ProtoWriter.WriteInt32(otherGoldenTouchCriticalInfoDto3, dest);
       ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
     }
@@ -525,7 +525,7 @@ namespace ProtoBuf
         ProtoWriter.EndSubItem(token, dest);
       }
       PlayerState playerState = obj.state;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       // The state is always written, even PLAYER_STEADY. That member encodes as 0, so a steady
       // player still costs two bytes: 0x10 0x00, where the header is (2 << 3) | 0 = 16.
       switch (playerState)
@@ -556,49 +556,49 @@ namespace ProtoBuf
       int otherPlayerDto1 = obj.leader_id;
       if (otherPlayerDto1 != 0)
       {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(otherPlayerDto1, dest);
       }
       int otherPlayerDto2 = obj.weapon_cfg_id;
       if (otherPlayerDto2 != 0)
       {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt32(otherPlayerDto2, dest);
       }
       int otherPlayerDto3 = obj.clothes_cfg_id;
       if (otherPlayerDto3 != 0)
       {
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteInt32(otherPlayerDto3, dest);
       }
       int num1 = obj.key_num;
       if (num1 != 0)
       {
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num1, dest);
       }
       int num2 = obj.respawn_id;
       if (num2 != 0)
       {
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num2, dest);
       }
       int num3 = obj.left_hp_percent;
       if (num3 != 0)
       {
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num3, dest);
       }
       int num4 = obj.left_flower_cfg_id;
       if (num4 != 0)
       {
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num4, dest);
       }
       int num5 = obj.left_flower_time;
       if (num5 != 0)
       {
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num5, dest);
       }
       ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
@@ -795,7 +795,7 @@ namespace ProtoBuf
         }
       }
       int enterScenePush4 = obj.scene_id;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt32(enterScenePush4, dest);
       ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
     }
@@ -877,12 +877,12 @@ namespace ProtoBuf
       // player_id is always sent. new_scene_id is sent only when non-zero, so a reader sees 0 both
       // for an explicit 0 and for an absent field.
       int exitScenePush1 = obj.player_id;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(exitScenePush1, dest);
       int exitScenePush2 = obj.new_scene_id;
       if (exitScenePush2 != 0)
       {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(exitScenePush2, dest);
       }
       ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
@@ -1000,55 +1000,55 @@ namespace ProtoBuf
       int otherPlayerInfoDto3 = obj.weapon_cfg_id;
       if (otherPlayerInfoDto3 != 0)
       {
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         ProtoWriter.WriteInt32(otherPlayerInfoDto3, dest);
       }
       int otherPlayerInfoDto4 = obj.clothes_cfg_id;
       if (otherPlayerInfoDto4 != 0)
       {
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
         ProtoWriter.WriteInt32(otherPlayerInfoDto4, dest);
       }
       int otherPlayerInfoDto5 = obj.beast_cfg_id;
       if (otherPlayerInfoDto5 != 0)
       {
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
         ProtoWriter.WriteInt32(otherPlayerInfoDto5, dest);
       }
       int num1 = obj.beast_tongling_level;
       if (num1 != 0)
       {
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num1, dest);
       }
       int num2 = obj.beast_mood_level;
       if (num2 != 0)
       {
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num2, dest);
       }
       int num3 = obj.skill_node;
       if (num3 != 0)
       {
-        ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num3, dest);
       }
       int num4 = obj.totem;
       if (num4 != 0)
       {
-        ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num4, dest);
       }
       int num5 = obj.talent;
       if (num5 != 0)
       {
-        ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num5, dest);
       }
       int num6 = obj.combat_effectiveness;
       if (num6 != 0)
       {
-        ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num6, dest);
       }
       ProtoWriter.AppendExtensionData((IExtensible) obj, dest);

@@ -213,7 +213,7 @@ namespace ProtoBuf
 														// Each list entry is read with null, so every
 														// element is a new instance. Repeated entries are
 														// appended and never merged.
-														PetFeatureDto item = MessageSerializer.Read(null, reader);
+														PetFeatureDto item = MessageSerializer.Read((PetFeatureDto)null, reader);
 														ProtoReader.EndSubItem(token, reader);
 														featureList.Add(item);
 													}
@@ -238,7 +238,7 @@ namespace ProtoBuf
 													{
 														List<SkillBookDto> skillBookList = list2;
 														SubItemToken token = ProtoReader.StartSubItem(reader);
-														SkillBookDto item2 = MessageSerializer.Read(null, reader);
+														SkillBookDto item2 = MessageSerializer.Read((SkillBookDto)null, reader);
 														ProtoReader.EndSubItem(token, reader);
 														skillBookList.Add(item2);
 													}

@@ -23,14 +23,14 @@ namespace ProtoBuf
             // Scalars are written even when they are zero or false, so every scalar field is
             // always on the wire. Field 1 as a varint has header byte 0x08, and an id of 300 then
             // follows as 0xAC 0x02.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // A negative value is sign-extended by the varint encoding and takes ten bytes.
             ProtoWriter.WriteInt32(num_id, dest);
             int num_cfg_id = obj.cfg_id;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num_cfg_id, dest);
             int num_potential = obj.potential;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num_potential, dest);
             List<int> list = obj.can_activate_skill_id;
             // A null list and an empty list both produce no field 4 bytes, so a reader cannot tell
@@ -43,18 +43,18 @@ namespace ProtoBuf
                     int num_can_activate_skill_id = enumerator_can_activate_skill_id.Current;
                     // Each skill id gets its own header (field 4, varint, byte 0x20). This is the
                     // unpacked layout, and list order is kept on the wire.
-                    ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(num_can_activate_skill_id, dest);
                 }
             }
             bool territoryFlag_is_equipped = obj.is_equipped;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(territoryFlag_is_equipped, dest);
             bool territoryFlag_bound = obj.bound;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(territoryFlag_bound, dest);
             int num_activate_index = obj.activate_index;
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num_activate_index, dest);
             // Unknown fields kept by Read are written after all known fields. A protobuf reader
             // does not depend on field order, but a re-serialised message need not be
@@ -152,7 +152,7 @@ namespace ProtoBuf
                                 {
                                     SubItemToken token2;
                                     token2 = ProtoReader.StartSubItem(source);
-                                    while (ProtoReader.HasSubValue(WireType.Varint, source))
+                                    while (ProtoReader.HasSubValue(WireType.Variant, source))
                                     {
                                         collection_can_activate_skill_id.Add(source.ReadInt32());
                                     }
@@ -249,7 +249,7 @@ namespace ProtoBuf
                 ThrowUnexpectedSubtype(typeof(PkDailyChallengeRequest), obj.GetType());
             }
             int num_player_id = obj.player_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num_player_id, dest);
             ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
         }
@@ -408,10 +408,10 @@ namespace ProtoBuf
                 ThrowUnexpectedSubtype(typeof(PkLadderRivalRequest), obj.GetType());
             }
             int num_rival_id = obj.rival_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num_rival_id, dest);
             bool territoryFlag_revenge = obj.revenge;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             // revenge is written even when false. It becomes header 0x10 followed by the single
             // byte 0x00.
             ProtoWriter.WriteBoolean(territoryFlag_revenge, dest);
@@ -498,7 +498,7 @@ namespace ProtoBuf
             bool territoryFlag_ok = obj.ok;
             // ok takes field 1 here. PkDailyChallengeResponse leaves field 1 unused, and both
             // responses put combat in field 2.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(territoryFlag_ok, dest);
             CombatDto combat = obj.combat;
             if (combat != null)
@@ -600,10 +600,10 @@ namespace ProtoBuf
                 ThrowUnexpectedSubtype(typeof(PkLogDto), obj.GetType());
             }
             int num_id = obj.id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num_id, dest);
             int num_level = obj.level;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num_level, dest);
             string name = obj.name;
             // A null name is left out. An empty string is still written as field 3 with length
@@ -614,22 +614,22 @@ namespace ProtoBuf
                 ProtoWriter.WriteString(name, dest);
             }
             int num_profession = obj.profession;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num_profession, dest);
             int num_clothes_id = obj.clothes_id;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num_clothes_id, dest);
             bool territoryFlag_won = obj.won;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(territoryFlag_won, dest);
             int num_time_stamp = obj.time_stamp;
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num_time_stamp, dest);
             int num_rank_before_pk = obj.rank_before_pk;
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num_rank_before_pk, dest);
             int num_rank_after_pk = obj.rank_after_pk;
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num_rank_after_pk, dest);
             ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
         }

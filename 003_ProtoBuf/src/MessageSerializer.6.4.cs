@@ -13,10 +13,10 @@ namespace ProtoBuf
             if (((object) a).GetType() != typeof (WatchCombatRequest))
                 ThrowUnexpectedSubtype(typeof (WatchCombatRequest), ((object) a).GetType());
             int num = a.player_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt32(num, b);
             WatchCombatType watchCombatType = a.watch_combat_type;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
             switch (watchCombatType)
             {
                 case WatchCombatType.WatchByPlayer:

@@ -21,10 +21,10 @@ namespace ProtoBuf
 			// ChallengeCombatRequest instead omit zero-valued ints, so here a reader always sees
 			// fields 1 and 2.
 			int num = obj.gem_cfg_id;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num, writer);
 			int num2 = obj.equipment_id;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num2, writer);
 			// Unknown fields captured when the message was read are appended after the known ones.
 			// This lets data from a newer peer pass through unchanged.
@@ -114,7 +114,7 @@ namespace ProtoBuf
 			// result is written as a plain int. The Result enum mapping is not applied here, so
 			// any int value goes out unchecked.
 			int num = obj.result;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num, writer);
 			ProtoWriter.AppendExtensionData(obj, writer);
 		}
@@ -175,7 +175,7 @@ namespace ProtoBuf
 		/// </summary>
 		private static void Write(CarveGemResponse.Result value, ProtoWriter writer)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			CarveGemResponse.Result result = value;
 			if (result != CarveGemResponse.Result.SUCCEED)
 			{
@@ -246,7 +246,7 @@ namespace ProtoBuf
 			// combat_type is always written, even for SINGLE_PVE (0). Unlike the int fields below,
 			// the field is present on the wire whatever its value.
 			CombatType combat_type = obj.combat_type;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			CombatType combatType = combat_type;
 			// Wire numbers 0 to 21 follow the order of the cases. Adding a CombatType member needs
 			// a case here and in the matching Read switch, in all three message types. Otherwise
@@ -340,19 +340,19 @@ namespace ProtoBuf
 			int combat_cfg_id = obj.combat_cfg_id;
 			if (combat_cfg_id != 0)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(combat_cfg_id, writer);
 			}
 			int combat_stage_count = obj.combat_stage_count;
 			if (combat_stage_count != 0)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(combat_stage_count, writer);
 			}
 			int join_combat_type = obj.join_combat_type;
 			if (join_combat_type != 0)
 			{
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(join_combat_type, writer);
 			}
 			// Extension data goes last, after all known fields.
@@ -570,7 +570,7 @@ namespace ProtoBuf
 				TypeModel.ThrowUnexpectedSubtype(typeof(ChallengeCombatRequest), obj.GetType());
 			}
 			CombatType combat_type = obj.combat_type;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			CombatType combatType = combat_type;
 			switch (combatType)
 			{
@@ -649,25 +649,25 @@ namespace ProtoBuf
 			int challenge_cfg_id = obj.challenge_cfg_id;
 			if (challenge_cfg_id != 0)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(challenge_cfg_id, writer);
 			}
 			int chapter_level_cfg_id = obj.chapter_level_cfg_id;
 			if (chapter_level_cfg_id != 0)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(chapter_level_cfg_id, writer);
 			}
 			int player_id = obj.player_id;
 			if (player_id != 0)
 			{
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(player_id, writer);
 			}
 			int activity_difficulty = obj.activity_difficulty;
 			if (activity_difficulty != 0)
 			{
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(activity_difficulty, writer);
 			}
 			ProtoWriter.AppendExtensionData(obj, writer);
@@ -875,7 +875,7 @@ namespace ProtoBuf
 				TypeModel.ThrowUnexpectedSubtype(typeof(ChallengeCombatResponse), obj.GetType());
 			}
 			CombatType combat_type = obj.combat_type;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			CombatType combatType = combat_type;
 			switch (combatType)
 			{
@@ -951,7 +951,7 @@ namespace ProtoBuf
 			}
 			// fail_type is always written, even as NONE (0), so it is never absent on the wire.
 			CombatChallengeFailType fail_type = obj.fail_type;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			CombatChallengeFailType combatChallengeFailType = fail_type;
 			// Wire numbers 0 to 19 follow the order of the cases, from NONE to QUIZ_RESET. Any
 			// other value throws. A new member needs a case here and in the reader.
@@ -1036,13 +1036,13 @@ namespace ProtoBuf
 			int combat_stage_count = obj.combat_stage_count;
 			if (combat_stage_count != 0)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(combat_stage_count, writer);
 			}
 			int combat_cfg_id = obj.combat_cfg_id;
 			if (combat_cfg_id != 0)
 			{
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(combat_cfg_id, writer);
 			}
 			// The list is written unpacked: each element gets its own field 6 header. For example,
@@ -1056,7 +1056,7 @@ namespace ProtoBuf
 				int count = list.Count;
 				while (i < count)
 				{
-					ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 					ProtoWriter.WriteInt32(list[i], writer);
 					i++;
 				}

@@ -9,7 +9,7 @@ namespace ProtoBuf
     /// held. When obj is null, an instance is created on the first field seen, so an empty payload
     /// still returns a new, empty object.
     /// </summary>
-    private static global::PlayerChangeDto Read(global::PlayerChangeDto obj, global::ProtoBuf.ProtoReader source)
+    private static PlayerChangeDto Read(PlayerChangeDto obj, global::ProtoBuf.ProtoReader source)
     {
       int fieldNumber;
       // ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item, which
@@ -23,7 +23,7 @@ namespace ProtoBuf
       {
         // Registering the new instance with NoteObject before any field is read lets reference
         // tracking in the reader resolve it while it is still being filled.
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerChangeDto(), source);
+        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PlayerChangeDto(), source);
         var val = source.ReadInt32();
         obj.new_blue_diamond = val;
         // The Specified flag records that the field was on the wire. A value of 0 then stays
@@ -33,7 +33,7 @@ namespace ProtoBuf
              break;
           case 2:
       {
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerChangeDto(), source);
+        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PlayerChangeDto(), source);
         var val = source.ReadInt32();
         obj.new_red_diamond = val;
         obj.new_red_diamondSpecified = true;
@@ -41,7 +41,7 @@ namespace ProtoBuf
              break;
           case 3:
       {
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerChangeDto(), source);
+        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PlayerChangeDto(), source);
         var val = source.ReadInt32();
         obj.new_gold = val;
         obj.new_goldSpecified = true;
@@ -49,7 +49,7 @@ namespace ProtoBuf
              break;
           case 4:
       {
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerChangeDto(), source);
+        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PlayerChangeDto(), source);
         var val = source.ReadInt32();
         obj.new_exp = val;
         obj.new_expSpecified = true;
@@ -57,7 +57,7 @@ namespace ProtoBuf
              break;
           case 5:
       {
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerChangeDto(), source);
+        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PlayerChangeDto(), source);
         var val = source.ReadInt32();
         obj.new_essence = val;
         obj.new_essenceSpecified = true;
@@ -65,7 +65,7 @@ namespace ProtoBuf
              break;
           case 6:
       {
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerChangeDto(), source);
+        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PlayerChangeDto(), source);
         var val = source.ReadInt32();
         obj.new_ladder_credites = val;
         obj.new_ladder_creditesSpecified = true;
@@ -73,7 +73,7 @@ namespace ProtoBuf
              break;
           case 7:
       {
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerChangeDto(), source);
+        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PlayerChangeDto(), source);
         var val = source.ReadInt32();
         obj.new_stamina = val;
         obj.new_staminaSpecified = true;
@@ -81,7 +81,7 @@ namespace ProtoBuf
              break;
           case 8:
       {
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerChangeDto(), source);
+        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PlayerChangeDto(), source);
         var val = source.ReadInt32();
         obj.new_physical_power = val;
         obj.new_physical_powerSpecified = true;
@@ -89,7 +89,7 @@ namespace ProtoBuf
              break;
           case 9:
       {
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerChangeDto(), source);
+        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PlayerChangeDto(), source);
         var val = source.ReadInt32();
         obj.new_level = val;
         obj.new_levelSpecified = true;
@@ -97,7 +97,7 @@ namespace ProtoBuf
              break;
           case 10:
       {
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerChangeDto(), source);
+        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PlayerChangeDto(), source);
         var val = source.ReadInt32();
         obj.new_pet_soul = val;
         obj.new_pet_soulSpecified = true;
@@ -105,10 +105,10 @@ namespace ProtoBuf
              break;
           case 11:
       {
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerChangeDto(), source);
+        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PlayerChangeDto(), source);
         // Elements are appended to the list already on obj when there is one, so merging into an
         // existing object adds to it and does not replace it.
-        var newList = ((obj.removed_item == null) ? new global::System.Collections.Generic.List<global::RemovedItemDto>() : obj.removed_item);
+        var newList = ((obj.removed_item == null) ? new global::System.Collections.Generic.List<RemovedItemDto>() : obj.removed_item);
         // The field number is saved so the loop below consumes only consecutive elements of this
         // same repeated field. If elements of this field arrive split by other fields, the case is
         // entered again for each run.
@@ -121,7 +121,7 @@ namespace ProtoBuf
           var tk = global::ProtoBuf.ProtoReader.StartSubItem(source);
           // A null target makes the nested Read create a fresh element for every entry, so no two
           // list entries share an instance.
-          var val = Read((global::RemovedItemDto)null, source);
+          var val = Read((RemovedItemDto)null, source);
           global::ProtoBuf.ProtoReader.EndSubItem(tk, source);
           newList.Add(val);
         } while (source.TryReadFieldHeader(num0));
@@ -129,7 +129,7 @@ namespace ProtoBuf
              break;
           case 12:
       {
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerChangeDto(), source);
+        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PlayerChangeDto(), source);
         var val = source.ReadInt32();
         obj.new_advanced_score = val;
         obj.new_advanced_scoreSpecified = true;
@@ -137,7 +137,7 @@ namespace ProtoBuf
              break;
           case 13:
       {
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerChangeDto(), source);
+        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PlayerChangeDto(), source);
         var val = source.ReadInt32();
         obj.new_virtual_score = val;
         obj.new_virtual_scoreSpecified = true;
@@ -145,7 +145,7 @@ namespace ProtoBuf
              break;
           case 14:
       {
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerChangeDto(), source);
+        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PlayerChangeDto(), source);
         var val = source.ReadInt32();
         obj.add_guild_contribute = val;
         obj.add_guild_contributeSpecified = true;
@@ -153,13 +153,13 @@ namespace ProtoBuf
              break;
           case 15:
       {
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerChangeDto(), source);
+        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PlayerChangeDto(), source);
         var tk = global::ProtoBuf.ProtoReader.StartSubItem(source);
         // The existing GlamourInfoDto is passed in, so a repeated field 15 merges into one
         // instance and does not replace it.
-        var val = Read((global::GlamourInfoDto)obj.GlamourInfoDto, source);
+        var val = Read((GlamourInfoDto)obj.GlamourInfoDto, source);
         global::ProtoBuf.ProtoReader.EndSubItem(tk, source);
-        global::GlamourInfoDto __val;
+        GlamourInfoDto __val;
         // The nested Read returns an object even for an empty sub-item, so this check only keeps
         // any existing value if null comes back.
         if ((__val = val) != null)
@@ -168,15 +168,15 @@ namespace ProtoBuf
              break;
           case 21:
       {
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerChangeDto(), source);
+        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PlayerChangeDto(), source);
         // New and modified lists use separate fields for the same element type, for example 21 and
         // 41 for MaterialDto. The field number alone decides which list an element belongs to.
-        var newList = ((obj.new_material == null) ? new global::System.Collections.Generic.List<global::MaterialDto>() : obj.new_material);
+        var newList = ((obj.new_material == null) ? new global::System.Collections.Generic.List<MaterialDto>() : obj.new_material);
         int num1 = source.FieldNumber;
         do
         {
           var tk = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          var val = Read((global::MaterialDto)null, source);
+          var val = Read((MaterialDto)null, source);
           global::ProtoBuf.ProtoReader.EndSubItem(tk, source);
           newList.Add(val);
         } while (source.TryReadFieldHeader(num1));
@@ -184,13 +184,13 @@ namespace ProtoBuf
              break;
           case 22:
       {
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerChangeDto(), source);
-        var newList = ((obj.new_skill_book == null) ? new global::System.Collections.Generic.List<global::SkillBookDto>() : obj.new_skill_book);
+        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PlayerChangeDto(), source);
+        var newList = ((obj.new_skill_book == null) ? new global::System.Collections.Generic.List<SkillBookDto>() : obj.new_skill_book);
         int num2 = source.FieldNumber;
         do
         {
           var tk = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          var val = Read((global::SkillBookDto)null, source);
+          var val = Read((SkillBookDto)null, source);
           global::ProtoBuf.ProtoReader.EndSubItem(tk, source);
           newList.Add(val);
         } while (source.TryReadFieldHeader(num2));
@@ -198,13 +198,13 @@ namespace ProtoBuf
              break;
           case 23:
       {
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerChangeDto(), source);
-        var newList = ((obj.new_equipment == null) ? new global::System.Collections.Generic.List<global::EquipmentDto>() : obj.new_equipment);
+        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PlayerChangeDto(), source);
+        var newList = ((obj.new_equipment == null) ? new global::System.Collections.Generic.List<EquipmentDto>() : obj.new_equipment);
         int num3 = source.FieldNumber;
         do
         {
           var tk = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          var val = Read((global::EquipmentDto)null, source);
+          var val = Read((EquipmentDto)null, source);
           global::ProtoBuf.ProtoReader.EndSubItem(tk, source);
           newList.Add(val);
         } while (source.TryReadFieldHeader(num3));
@@ -212,13 +212,13 @@ namespace ProtoBuf
              break;
           case 24:
       {
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerChangeDto(), source);
-        var newList = ((obj.new_pet == null) ? new global::System.Collections.Generic.List<global::PetDto>() : obj.new_pet);
+        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PlayerChangeDto(), source);
+        var newList = ((obj.new_pet == null) ? new global::System.Collections.Generic.List<PetDto>() : obj.new_pet);
         int num4 = source.FieldNumber;
         do
         {
           var tk = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          var val = Read((global::PetDto)null, source);
+          var val = Read((PetDto)null, source);
           global::ProtoBuf.ProtoReader.EndSubItem(tk, source);
           newList.Add(val);
         } while (source.TryReadFieldHeader(num4));
@@ -226,13 +226,13 @@ namespace ProtoBuf
              break;
           case 25:
       {
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerChangeDto(), source);
-        var newList = ((obj.new_gem == null) ? new global::System.Collections.Generic.List<global::GemDto>() : obj.new_gem);
+        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PlayerChangeDto(), source);
+        var newList = ((obj.new_gem == null) ? new global::System.Collections.Generic.List<GemDto>() : obj.new_gem);
         int num5 = source.FieldNumber;
         do
         {
           var tk = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          var val = Read((global::GemDto)null, source);
+          var val = Read((GemDto)null, source);
           global::ProtoBuf.ProtoReader.EndSubItem(tk, source);
           newList.Add(val);
         } while (source.TryReadFieldHeader(num5));
@@ -240,13 +240,13 @@ namespace ProtoBuf
              break;
           case 27:
       {
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerChangeDto(), source);
-        var newList = ((obj.new_pet_spirit == null) ? new global::System.Collections.Generic.List<global::PetSpiritDto>() : obj.new_pet_spirit);
+        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PlayerChangeDto(), source);
+        var newList = ((obj.new_pet_spirit == null) ? new global::System.Collections.Generic.List<PetSpiritDto>() : obj.new_pet_spirit);
         int num6 = source.FieldNumber;
         do
         {
           var tk = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          var val = Read((global::PetSpiritDto)null, source);
+          var val = Read((PetSpiritDto)null, source);
           global::ProtoBuf.ProtoReader.EndSubItem(tk, source);
           newList.Add(val);
         } while (source.TryReadFieldHeader(num6));
@@ -254,13 +254,13 @@ namespace ProtoBuf
              break;
           case 28:
       {
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerChangeDto(), source);
-        var newList = ((obj.new_auxiliary == null) ? new global::System.Collections.Generic.List<global::AuxiliaryPetDto>() : obj.new_auxiliary);
+        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PlayerChangeDto(), source);
+        var newList = ((obj.new_auxiliary == null) ? new global::System.Collections.Generic.List<AuxiliaryPetDto>() : obj.new_auxiliary);
         int num7 = source.FieldNumber;
         do
         {
           var tk = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          var val = Read((global::AuxiliaryPetDto)null, source);
+          var val = Read((AuxiliaryPetDto)null, source);
           global::ProtoBuf.ProtoReader.EndSubItem(tk, source);
           newList.Add(val);
         } while (source.TryReadFieldHeader(num7));
@@ -268,13 +268,13 @@ namespace ProtoBuf
              break;
           case 29:
       {
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerChangeDto(), source);
-        var newList = ((obj.new_wing == null) ? new global::System.Collections.Generic.List<global::WingDto>() : obj.new_wing);
+        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PlayerChangeDto(), source);
+        var newList = ((obj.new_wing == null) ? new global::System.Collections.Generic.List<WingDto>() : obj.new_wing);
         int num8 = source.FieldNumber;
         do
         {
           var tk = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          var val = Read((global::WingDto)null, source);
+          var val = Read((WingDto)null, source);
           global::ProtoBuf.ProtoReader.EndSubItem(tk, source);
           newList.Add(val);
         } while (source.TryReadFieldHeader(num8));
@@ -282,13 +282,13 @@ namespace ProtoBuf
              break;
           case 30:
       {
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerChangeDto(), source);
-        var newList = ((obj.new_signet == null) ? new global::System.Collections.Generic.List<global::SignetDto>() : obj.new_signet);
+        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PlayerChangeDto(), source);
+        var newList = ((obj.new_signet == null) ? new global::System.Collections.Generic.List<SignetDto>() : obj.new_signet);
         int num9 = source.FieldNumber;
         do
         {
           var tk = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          var val = Read((global::SignetDto)null, source);
+          var val = Read((SignetDto)null, source);
           global::ProtoBuf.ProtoReader.EndSubItem(tk, source);
           newList.Add(val);
         } while (source.TryReadFieldHeader(num9));
@@ -296,13 +296,13 @@ namespace ProtoBuf
              break;
           case 31:
       {
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerChangeDto(), source);
-        var newList = ((obj.new_fashion == null) ? new global::System.Collections.Generic.List<global::FashionDto>() : obj.new_fashion);
+        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PlayerChangeDto(), source);
+        var newList = ((obj.new_fashion == null) ? new global::System.Collections.Generic.List<FashionDto>() : obj.new_fashion);
         int num10 = source.FieldNumber;
         do
         {
           var tk = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          var val = Read((global::FashionDto)null, source);
+          var val = Read((FashionDto)null, source);
           global::ProtoBuf.ProtoReader.EndSubItem(tk, source);
           newList.Add(val);
         } while (source.TryReadFieldHeader(num10));
@@ -310,13 +310,13 @@ namespace ProtoBuf
              break;
           case 32:
       {
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerChangeDto(), source);
-        var newList = ((obj.new_furniture == null) ? new global::System.Collections.Generic.List<global::FurnitureDto>() : obj.new_furniture);
+        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PlayerChangeDto(), source);
+        var newList = ((obj.new_furniture == null) ? new global::System.Collections.Generic.List<FurnitureDto>() : obj.new_furniture);
         int num11 = source.FieldNumber;
         do
         {
           var tk = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          var val = Read((global::FurnitureDto)null, source);
+          var val = Read((FurnitureDto)null, source);
           global::ProtoBuf.ProtoReader.EndSubItem(tk, source);
           newList.Add(val);
         } while (source.TryReadFieldHeader(num11));
@@ -324,13 +324,13 @@ namespace ProtoBuf
              break;
           case 33:
       {
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerChangeDto(), source);
-        var newList = ((obj.new_combat_item == null) ? new global::System.Collections.Generic.List<global::CombatItemDto>() : obj.new_combat_item);
+        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PlayerChangeDto(), source);
+        var newList = ((obj.new_combat_item == null) ? new global::System.Collections.Generic.List<CombatItemDto>() : obj.new_combat_item);
         int num12 = source.FieldNumber;
         do
         {
           var tk = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          var val = Read((global::CombatItemDto)null, source);
+          var val = Read((CombatItemDto)null, source);
           global::ProtoBuf.ProtoReader.EndSubItem(tk, source);
           newList.Add(val);
         } while (source.TryReadFieldHeader(num12));
@@ -338,13 +338,13 @@ namespace ProtoBuf
              break;
           case 34:
       {
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerChangeDto(), source);
-        var newList = ((obj.new_mount == null) ? new global::System.Collections.Generic.List<global::MountDto>() : obj.new_mount);
+        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PlayerChangeDto(), source);
+        var newList = ((obj.new_mount == null) ? new global::System.Collections.Generic.List<MountDto>() : obj.new_mount);
         int num13 = source.FieldNumber;
         do
         {
           var tk = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          var val = Read((global::MountDto)null, source);
+          var val = Read((MountDto)null, source);
           global::ProtoBuf.ProtoReader.EndSubItem(tk, source);
           newList.Add(val);
         } while (source.TryReadFieldHeader(num13));
@@ -352,13 +352,13 @@ namespace ProtoBuf
              break;
           case 41:
       {
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerChangeDto(), source);
-        var newList = ((obj.modified_material == null) ? new global::System.Collections.Generic.List<global::MaterialDto>() : obj.modified_material);
+        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PlayerChangeDto(), source);
+        var newList = ((obj.modified_material == null) ? new global::System.Collections.Generic.List<MaterialDto>() : obj.modified_material);
         int num14 = source.FieldNumber;
         do
         {
           var tk = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          var val = Read((global::MaterialDto)null, source);
+          var val = Read((MaterialDto)null, source);
           global::ProtoBuf.ProtoReader.EndSubItem(tk, source);
           newList.Add(val);
         } while (source.TryReadFieldHeader(num14));
@@ -366,13 +366,13 @@ namespace ProtoBuf
              break;
           case 42:
       {
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerChangeDto(), source);
-        var newList = ((obj.modified_skill_book == null) ? new global::System.Collections.Generic.List<global::SkillBookDto>() : obj.modified_skill_book);
+        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PlayerChangeDto(), source);
+        var newList = ((obj.modified_skill_book == null) ? new global::System.Collections.Generic.List<SkillBookDto>() : obj.modified_skill_book);
         int num15 = source.FieldNumber;
         do
         {
           var tk = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          var val = Read((global::SkillBookDto)null, source);
+          var val = Read((SkillBookDto)null, source);
           global::ProtoBuf.ProtoReader.EndSubItem(tk, source);
           newList.Add(val);
         } while (source.TryReadFieldHeader(num15));
@@ -380,13 +380,13 @@ namespace ProtoBuf
              break;
           case 43:
       {
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerChangeDto(), source);
-        var newList = ((obj.modified_equipment == null) ? new global::System.Collections.Generic.List<global::EquipmentDto>() : obj.modified_equipment);
+        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PlayerChangeDto(), source);
+        var newList = ((obj.modified_equipment == null) ? new global::System.Collections.Generic.List<EquipmentDto>() : obj.modified_equipment);
         int num16 = source.FieldNumber;
         do
         {
           var tk = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          var val = Read((global::EquipmentDto)null, source);
+          var val = Read((EquipmentDto)null, source);
           global::ProtoBuf.ProtoReader.EndSubItem(tk, source);
           newList.Add(val);
         } while (source.TryReadFieldHeader(num16));
@@ -394,13 +394,13 @@ namespace ProtoBuf
              break;
           case 44:
       {
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerChangeDto(), source);
-        var newList = ((obj.modified_pet == null) ? new global::System.Collections.Generic.List<global::PetDto>() : obj.modified_pet);
+        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PlayerChangeDto(), source);
+        var newList = ((obj.modified_pet == null) ? new global::System.Collections.Generic.List<PetDto>() : obj.modified_pet);
         int num17 = source.FieldNumber;
         do
         {
           var tk = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          var val = Read((global::PetDto)null, source);
+          var val = Read((PetDto)null, source);
           global::ProtoBuf.ProtoReader.EndSubItem(tk, source);
           newList.Add(val);
         } while (source.TryReadFieldHeader(num17));
@@ -408,13 +408,13 @@ namespace ProtoBuf
              break;
           case 45:
       {
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerChangeDto(), source);
-        var newList = ((obj.modified_gem == null) ? new global::System.Collections.Generic.List<global::GemDto>() : obj.modified_gem);
+        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PlayerChangeDto(), source);
+        var newList = ((obj.modified_gem == null) ? new global::System.Collections.Generic.List<GemDto>() : obj.modified_gem);
         int num18 = source.FieldNumber;
         do
         {
           var tk = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          var val = Read((global::GemDto)null, source);
+          var val = Read((GemDto)null, source);
           global::ProtoBuf.ProtoReader.EndSubItem(tk, source);
           newList.Add(val);
         } while (source.TryReadFieldHeader(num18));
@@ -422,13 +422,13 @@ namespace ProtoBuf
              break;
           case 46:
       {
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerChangeDto(), source);
-        var newList = ((obj.modified_pet_spirit == null) ? new global::System.Collections.Generic.List<global::PetSpiritDto>() : obj.modified_pet_spirit);
+        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PlayerChangeDto(), source);
+        var newList = ((obj.modified_pet_spirit == null) ? new global::System.Collections.Generic.List<PetSpiritDto>() : obj.modified_pet_spirit);
         int num19 = source.FieldNumber;
         do
         {
           var tk = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          var val = Read((global::PetSpiritDto)null, source);
+          var val = Read((PetSpiritDto)null, source);
           global::ProtoBuf.ProtoReader.EndSubItem(tk, source);
           newList.Add(val);
         } while (source.TryReadFieldHeader(num19));
@@ -436,13 +436,13 @@ namespace ProtoBuf
              break;
           case 47:
       {
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerChangeDto(), source);
-        var newList = ((obj.modified_auxiliary == null) ? new global::System.Collections.Generic.List<global::AuxiliaryPetDto>() : obj.modified_auxiliary);
+        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PlayerChangeDto(), source);
+        var newList = ((obj.modified_auxiliary == null) ? new global::System.Collections.Generic.List<AuxiliaryPetDto>() : obj.modified_auxiliary);
         int num20 = source.FieldNumber;
         do
         {
           var tk = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          var val = Read((global::AuxiliaryPetDto)null, source);
+          var val = Read((AuxiliaryPetDto)null, source);
           global::ProtoBuf.ProtoReader.EndSubItem(tk, source);
           newList.Add(val);
         } while (source.TryReadFieldHeader(num20));
@@ -450,13 +450,13 @@ namespace ProtoBuf
              break;
           case 48:
       {
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerChangeDto(), source);
-        var newList = ((obj.modified_wing == null) ? new global::System.Collections.Generic.List<global::WingDto>() : obj.modified_wing);
+        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PlayerChangeDto(), source);
+        var newList = ((obj.modified_wing == null) ? new global::System.Collections.Generic.List<WingDto>() : obj.modified_wing);
         int num21 = source.FieldNumber;
         do
         {
           var tk = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          var val = Read((global::WingDto)null, source);
+          var val = Read((WingDto)null, source);
           global::ProtoBuf.ProtoReader.EndSubItem(tk, source);
           newList.Add(val);
         } while (source.TryReadFieldHeader(num21));
@@ -464,13 +464,13 @@ namespace ProtoBuf
              break;
           case 49:
       {
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerChangeDto(), source);
-        var newList = ((obj.modified_furniture == null) ? new global::System.Collections.Generic.List<global::FurnitureDto>() : obj.modified_furniture);
+        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PlayerChangeDto(), source);
+        var newList = ((obj.modified_furniture == null) ? new global::System.Collections.Generic.List<FurnitureDto>() : obj.modified_furniture);
         int num22 = source.FieldNumber;
         do
         {
           var tk = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          var val = Read((global::FurnitureDto)null, source);
+          var val = Read((FurnitureDto)null, source);
           global::ProtoBuf.ProtoReader.EndSubItem(tk, source);
           newList.Add(val);
         } while (source.TryReadFieldHeader(num22));
@@ -478,13 +478,13 @@ namespace ProtoBuf
              break;
           case 50:
       {
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerChangeDto(), source);
-        var newList = ((obj.modified_combat_item == null) ? new global::System.Collections.Generic.List<global::CombatItemDto>() : obj.modified_combat_item);
+        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PlayerChangeDto(), source);
+        var newList = ((obj.modified_combat_item == null) ? new global::System.Collections.Generic.List<CombatItemDto>() : obj.modified_combat_item);
         int num23 = source.FieldNumber;
         do
         {
           var tk = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          var val = Read((global::CombatItemDto)null, source);
+          var val = Read((CombatItemDto)null, source);
           global::ProtoBuf.ProtoReader.EndSubItem(tk, source);
           newList.Add(val);
         } while (source.TryReadFieldHeader(num23));
@@ -492,13 +492,13 @@ namespace ProtoBuf
              break;
           case 51:
       {
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerChangeDto(), source);
-        var newList = ((obj.modified_mount == null) ? new global::System.Collections.Generic.List<global::MountDto>() : obj.modified_mount);
+        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PlayerChangeDto(), source);
+        var newList = ((obj.modified_mount == null) ? new global::System.Collections.Generic.List<MountDto>() : obj.modified_mount);
         int num24 = source.FieldNumber;
         do
         {
           var tk = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          var val = Read((global::MountDto)null, source);
+          var val = Read((MountDto)null, source);
           global::ProtoBuf.ProtoReader.EndSubItem(tk, source);
           newList.Add(val);
         } while (source.TryReadFieldHeader(num24));
@@ -506,7 +506,7 @@ namespace ProtoBuf
              break;
           case 56:
       {
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerChangeDto(), source);
+        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PlayerChangeDto(), source);
         // This is the only boolean in the message. As with the integers, add_mailSpecified tells a
         // sent false apart from an absent field.
         var val = source.ReadBoolean();
@@ -516,13 +516,13 @@ namespace ProtoBuf
              break;
           case 57:
       {
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerChangeDto(), source);
-        var newList = ((obj.modified_fashion == null) ? new global::System.Collections.Generic.List<global::FashionDto>() : obj.modified_fashion);
+        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PlayerChangeDto(), source);
+        var newList = ((obj.modified_fashion == null) ? new global::System.Collections.Generic.List<FashionDto>() : obj.modified_fashion);
         int num25 = source.FieldNumber;
         do
         {
           var tk = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          var val = Read((global::FashionDto)null, source);
+          var val = Read((FashionDto)null, source);
           global::ProtoBuf.ProtoReader.EndSubItem(tk, source);
           newList.Add(val);
         } while (source.TryReadFieldHeader(num25));
@@ -530,7 +530,7 @@ namespace ProtoBuf
              break;
           case 58:
       {
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerChangeDto(), source);
+        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PlayerChangeDto(), source);
         var val = source.ReadInt32();
         obj.new_limit_blue = val;
         obj.new_limit_blueSpecified = true;
@@ -540,7 +540,7 @@ namespace ProtoBuf
           // extension data. A later Write can then emit them again unchanged.
           default:
       {
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerChangeDto(), source);
+        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PlayerChangeDto(), source);
         // AppendExtensionData reads the field's payload itself, so the reader stays aligned on the
         // next header.
         source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
@@ -549,18 +549,18 @@ namespace ProtoBuf
         }
       }
       // Reached when the payload had no fields at all, so the caller never gets null back.
-      if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerChangeDto(), source);
+      if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PlayerChangeDto(), source);
       return obj;
     }
     /// <summary>
     /// Writes a PlayerChangePush. Field 1 is always written, and field 2 only when a change is
     /// present. Any extension data goes last so unknown fields survive a read/write round trip.
     /// </summary>
-    private static void Write(global::PlayerChangePush obj, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(PlayerChangePush obj, global::ProtoBuf.ProtoWriter dest)
     {
     // This serializer only handles the exact type. A subclass would lose its own members here, so
     // it is rejected with an exception instead.
-    if(obj.GetType() != typeof(global::PlayerChangePush)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PlayerChangePush), obj.GetType());
+    if(obj.GetType() != typeof(PlayerChangePush)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PlayerChangePush), obj.GetType());
       // msg_id is written unconditionally, even when it is 0, so a reader always sees field 1.
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.msg_id, dest);
@@ -572,7 +572,7 @@ namespace ProtoBuf
         // StartSubItem reserves the length prefix, and EndSubItem fills it in once the nested
         // bytes are known. Every StartSubItem must be matched by its EndSubItem token.
         var __tk = global::ProtoBuf.ProtoWriter.StartSubItem((object)obj.change, dest);
-        Write((global::PlayerChangeDto)obj.change, dest);
+        Write((PlayerChangeDto)obj.change, dest);
         global::ProtoBuf.ProtoWriter.EndSubItem(__tk, dest);
       }
       // Fields read earlier into extension data are written back after the known fields, so their
@@ -583,7 +583,7 @@ namespace ProtoBuf
     /// Reads a PlayerChangePush. Like the DTO reader, it merges into a non-null obj and otherwise
     /// creates the instance on the first field.
     /// </summary>
-    private static global::PlayerChangePush Read(global::PlayerChangePush obj, global::ProtoBuf.ProtoReader source)
+    private static PlayerChangePush Read(PlayerChangePush obj, global::ProtoBuf.ProtoReader source)
     {
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -592,7 +592,7 @@ namespace ProtoBuf
         {
           case 1:
       {
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerChangePush(), source);
+        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PlayerChangePush(), source);
         var val = source.ReadInt32();
         // msg_id has no Specified flag, so a missing field 1 leaves whatever value obj already
         // held, or the default for a new instance.
@@ -601,13 +601,13 @@ namespace ProtoBuf
              break;
           case 2:
       {
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerChangePush(), source);
+        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PlayerChangePush(), source);
         var tk = global::ProtoBuf.ProtoReader.StartSubItem(source);
         // The change already on obj is passed down, so the nested Read merges into it. A repeated
         // field 2 therefore accumulates into one PlayerChangeDto.
-        var val = Read((global::PlayerChangeDto)obj.change, source);
+        var val = Read((PlayerChangeDto)obj.change, source);
         global::ProtoBuf.ProtoReader.EndSubItem(tk, source);
-        global::PlayerChangeDto __val;
+        PlayerChangeDto __val;
         // change is only replaced with a non-null result, which keeps an existing instance intact.
         if ((__val = val) != null)
           obj.change = __val;
@@ -615,7 +615,7 @@ namespace ProtoBuf
              break;
           default:
       {
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerChangePush(), source);
+        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PlayerChangePush(), source);
         // Unknown top-level fields are kept on the push itself, apart from any kept inside the
         // nested change.
         source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
@@ -624,7 +624,7 @@ namespace ProtoBuf
         }
       }
       // Even an empty push decodes to a non-null object with default values.
-      if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerChangePush(), source);
+      if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new PlayerChangePush(), source);
       return obj;
     }
   }

@@ -2,7 +2,6 @@ using System;
 using ProtoBuf.Meta;
 using System.Collections.Generic;
 using ProtoBuf;
-using MessageModel;
 namespace ProtoBuf
 {
     public sealed partial class MessageSerializer : TypeModel

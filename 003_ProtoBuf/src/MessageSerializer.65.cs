@@ -9,7 +9,7 @@ namespace ProtoBuf
     /// exactly that type. Read either fills the instance it is given or creates one, and it returns
     /// the result.
     /// </summary>
-    public sealed class MessageSerializer : TypeModel
+    public sealed partial class MessageSerializer : TypeModel
     {
         /// <summary>
         /// The wire layout is 1 player_id, 2 player_name, 3 guild_id, 4 guild_name, 5 score. It is
@@ -28,7 +28,7 @@ namespace ProtoBuf
             // two bytes: 08 00. WriteInt32 sign-extends negative values to a 10-byte varint. For
             // example, player_id 300 encodes as 08 AC 02.
             int playerId = dto.player_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(playerId, writer);
             string playerName = dto.player_name;
             // A null name writes nothing. An empty string is still written as 0x12 followed by
@@ -39,7 +39,7 @@ namespace ProtoBuf
                 ProtoWriter.WriteString(playerName, writer);
             }
             int guildId = dto.guild_id;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(guildId, writer);
             string guildName = dto.guild_name;
             if (guildName != null)
@@ -48,7 +48,7 @@ namespace ProtoBuf
                 ProtoWriter.WriteString(guildName, writer);
             }
             int score = dto.score;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(score, writer);
             // Extension data holds fields that were captured when an earlier Read met numbers it
             // did not know. Writing them back here, after the known fields, lets them survive a
@@ -185,7 +185,7 @@ namespace ProtoBuf
                 ThrowUnexpectedSubtype(typeof(RankByGlamourForWomenDto), dto.GetType());
             }
             int playerId = dto.player_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(playerId, writer);
             string playerName = dto.player_name;
             if (playerName != null)
@@ -194,7 +194,7 @@ namespace ProtoBuf
                 ProtoWriter.WriteString(playerName, writer);
             }
             int guildId = dto.guild_id;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(guildId, writer);
             string guildName = dto.guild_name;
             if (guildName != null)
@@ -203,7 +203,7 @@ namespace ProtoBuf
                 ProtoWriter.WriteString(guildName, writer);
             }
             int score = dto.score;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(score, writer);
             ProtoWriter.AppendExtensionData(dto, writer);
         }
@@ -327,13 +327,13 @@ namespace ProtoBuf
                 ProtoWriter.WriteString(guildName, writer);
             }
             int guildLevel = dto.guild_level;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(guildLevel, writer);
             int guildAdvance = dto.guild_advance;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(guildAdvance, writer);
             int guildId = dto.guild_id;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(guildId, writer);
             ProtoWriter.AppendExtensionData(dto, writer);
         }
@@ -441,13 +441,13 @@ namespace ProtoBuf
                 ProtoWriter.WriteString(guildName, writer);
             }
             int guildLevel = dto.guild_level;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(guildLevel, writer);
             int guildDegree = dto.guild_degree;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(guildDegree, writer);
             int guildId = dto.guild_id;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(guildId, writer);
             ProtoWriter.AppendExtensionData(dto, writer);
         }
@@ -548,7 +548,7 @@ namespace ProtoBuf
                 ThrowUnexpectedSubtype(typeof(RankByLevelDto), dto.GetType());
             }
             int playerId = dto.player_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(playerId, writer);
             string playerName = dto.player_name;
             if (playerName != null)
@@ -557,10 +557,10 @@ namespace ProtoBuf
                 ProtoWriter.WriteString(playerName, writer);
             }
             int level = dto.level;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(level, writer);
             int profession = dto.profession;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(profession, writer);
             ProtoWriter.AppendExtensionData(dto, writer);
         }
@@ -661,7 +661,7 @@ namespace ProtoBuf
                 ThrowUnexpectedSubtype(typeof(RankBySumCombatPropertyDto), dto.GetType());
             }
             int playerId = dto.player_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(playerId, writer);
             string playerName = dto.player_name;
             if (playerName != null)
@@ -670,10 +670,10 @@ namespace ProtoBuf
                 ProtoWriter.WriteString(playerName, writer);
             }
             int sumCombatValue = dto.sum_combat_value;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(sumCombatValue, writer);
             int profession = dto.profession;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(profession, writer);
             ProtoWriter.AppendExtensionData(dto, writer);
         }
@@ -768,7 +768,7 @@ namespace ProtoBuf
         /// </summary>
         private static void Write(RankType value, ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // The enum goes on the wire through an explicit mapping, not a cast. Valid wire
             // numbers are 1 to 7, 11 and 12. Any other enum value reaches ThrowEnumException, and
             // by then the field header above has already been written. The matching Read below
@@ -925,10 +925,10 @@ namespace ProtoBuf
                 ThrowUnexpectedSubtype(typeof(RareMonsterCountDto), dto.GetType());
             }
             int cfgId = dto.cfg_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(cfgId, writer);
             int rareCount = dto.rare_count;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(rareCount, writer);
             ProtoWriter.AppendExtensionData(dto, writer);
         }
@@ -997,14 +997,14 @@ namespace ProtoBuf
                 ThrowUnexpectedSubtype(typeof(RareMonsterDto), dto.GetType());
             }
             int cfgId = dto.cfg_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(cfgId, writer);
             int state = dto.state;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(state, writer);
             // expiration_time is sent as a signed 32-bit varint with no conversion applied here.
             int expirationTime = dto.expiration_time;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(expirationTime, writer);
             int monsterType = dto.monster_type;
             // monster_type is the only integer in these writers that is skipped when it is zero.
@@ -1012,7 +1012,7 @@ namespace ProtoBuf
             // reader leaves monster_type holding whatever the object had before reading.
             if (monsterType != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(monsterType, writer);
             }
             ProtoWriter.AppendExtensionData(dto, writer);
@@ -1109,10 +1109,10 @@ namespace ProtoBuf
                 ThrowUnexpectedSubtype(typeof(RareMonsterExchangeInfoDto), dto.GetType());
             }
             int exchangeId = dto.exchange_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(exchangeId, writer);
             int exchangeTime = dto.exchange_time;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(exchangeTime, writer);
             ProtoWriter.AppendExtensionData(dto, writer);
         }
@@ -1176,7 +1176,7 @@ namespace ProtoBuf
         /// </summary>
         private static void Write(RareMonsterType value, ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // Only RMT_DRAGON (wire 1) and RMT_GHOST (wire 2) can be written. Any other value
             // throws after the field header has gone out.
             if (value != RareMonsterType.RMT_DRAGON)
@@ -1229,13 +1229,13 @@ namespace ProtoBuf
                 ThrowUnexpectedSubtype(typeof(ReachAchievementPush), dto.GetType());
             }
             int id = dto.id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(id, writer);
             int progress = dto.progress;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(progress, writer);
             int star = dto.star;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(star, writer);
             ProtoWriter.AppendExtensionData(dto, writer);
         }
@@ -1318,7 +1318,7 @@ namespace ProtoBuf
                 ThrowUnexpectedSubtype(typeof(RealPVPCombatResultDto), dto.GetType());
             }
             bool is_win = dto.is_win;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // is_win is written even when false, as a varint 0 or 1. With header byte 0x08, a win
             // encodes as 08 01 and a loss as 08 00.
             ProtoWriter.WriteBoolean(is_win, writer);

@@ -60,14 +60,14 @@ namespace ProtoBuf
       if((object)instance.GetType() != (object)typeof(RechargeActivityRankDto)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RechargeActivityRankDto), instance.GetType());
       {
         int tmp = instance.id;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
       }
       {
         // id and rank are written even when 0, so a reader always sees them. A negative int32
         // costs a 10-byte varint: rank = -1 takes 1 header byte plus 10 value bytes.
         int tmp = instance.rank;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
       }
       // A null reward writes nothing, which looks the same on the wire as an empty list. Entries
@@ -89,7 +89,7 @@ namespace ProtoBuf
       }
       {
         int tmp = instance.reward_percent;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
       }
       if(instance.desc != null) {
@@ -174,7 +174,7 @@ namespace ProtoBuf
     {
       // The header is written before the switch, so an unmapped value throws only after the field
       // 1 header has already gone to dest.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch (value)
       {
         case RechargeActivityType.RECHARGE_ACTIVITY_TYPE_SINGLE_NUM: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
@@ -225,7 +225,7 @@ namespace ProtoBuf
       if((object)instance.GetType() != (object)typeof(RechargeActivityWeekyRewardStatusDto)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RechargeActivityWeekyRewardStatusDto), instance.GetType());
       {
         int tmp = instance.activity_cfg_id;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
       }
       // reward_cfg_id is written unpacked, one field 2 header per value. Four ids each below 128
@@ -234,13 +234,13 @@ namespace ProtoBuf
         System.Collections.Generic.List<int> list = instance.reward_cfg_id;
         for(int j = 0; j < list.Count; j++) {
           int item = list[j];
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(item, dest);
         }
       }
       {
         int tmp = instance.recharge_amount;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -268,7 +268,7 @@ namespace ProtoBuf
               global::ProtoBuf.SubItemToken tmpt = global::ProtoBuf.ProtoReader.StartSubItem(source);
               // HasSubValue stays true until the packed block's length is used up. A zero-length
               // block adds no entries.
-              while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source)) {
+              while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) {
                 int tmpy = source.ReadInt32();
                 tmpx.Add(tmpy); 
               }
@@ -303,12 +303,12 @@ namespace ProtoBuf
       if((object)instance.GetType() != (object)typeof(RechargeDto)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RechargeDto), instance.GetType());
       {
         int tmp = instance.addRMB;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
       }
       {
         int tmp = instance.type;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
       }
       {
@@ -316,7 +316,7 @@ namespace ProtoBuf
         // object already holds. A zero and an absent value look the same on the wire. addRMB and
         // type above are always written, even when 0.
         int tmp = instance.num;
-        if(tmp != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest); }
+        if(tmp != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest); }
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -357,7 +357,7 @@ namespace ProtoBuf
       if((object)instance.GetType() != (object)typeof(RecieveFlowerPush)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RecieveFlowerPush), instance.GetType());
       {
         int tmp = instance.config_id;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
       }
       if(instance.send_name != null) {
@@ -367,22 +367,22 @@ namespace ProtoBuf
       }
       {
         int tmp = instance.num;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
       }
       {
         // total_relation, add_relation and sender_id are each skipped at 0, unlike config_id and
         // num, which are always written.
         int tmp = instance.total_relation;
-        if(tmp != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest); }
+        if(tmp != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest); }
       }
       {
         int tmp = instance.add_relation;
-        if(tmp != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest); }
+        if(tmp != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest); }
       }
       {
         int tmp = instance.sender_id;
-        if(tmp != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest); }
+        if(tmp != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest); }
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -441,12 +441,12 @@ namespace ProtoBuf
       if((object)instance.GetType() != (object)typeof(RefinedPropertyDto)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RefinedPropertyDto), instance.GetType());
       {
         int tmp = instance.property_id;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
       }
       {
         int tmp = instance.quality;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
       }
       {
@@ -496,7 +496,7 @@ namespace ProtoBuf
     /// </summary>
     private static void Write(RefinedPropertyQuality value, global::ProtoBuf.ProtoWriter dest)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch (value)
       {
         case RefinedPropertyQuality.REFINED_PROPERTY_QUALITY_WHITE: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
@@ -528,7 +528,7 @@ namespace ProtoBuf
       if((object)instance.GetType() != (object)typeof(RefineEquipmentRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RefineEquipmentRequest), instance.GetType());
       {
         int tmp = instance.equipment_id;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
       }
       // Each flag costs 2 bytes (header plus a 1-byte varint), so five entries take 10 bytes. List
@@ -537,7 +537,7 @@ namespace ProtoBuf
         System.Collections.Generic.List<bool> list = instance.locked;
         for(int j = 0; j < list.Count; j++) {
           bool item = list[j];
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteBoolean(item, dest);
         }
       }
@@ -563,7 +563,7 @@ namespace ProtoBuf
             // both accepted.
             if(source.WireType == global::ProtoBuf.WireType.String) {
               global::ProtoBuf.SubItemToken tmpt = global::ProtoBuf.ProtoReader.StartSubItem(source);
-              while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source)) {
+              while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) {
                 bool tmpy = source.ReadBoolean();
                 tmpx.Add(tmpy); 
               }
@@ -643,7 +643,7 @@ namespace ProtoBuf
       {
         // refresh_type is skipped at 0, so a reader keeps the value its new object already holds.
         int tmp = instance.refresh_type;
-        if(tmp != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest); }
+        if(tmp != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest); }
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }

@@ -103,7 +103,7 @@ namespace ProtoBuf
       SpendType spendType = message.spend_type;
       // The header is written before the value is checked, so an unmapped SpendType throws with
       // field 1's tag already written.
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       // The wire numbers come from this switch, not from the enum's numeric values. SPEND_YUANBAO
       // goes out as 3 and SPEND_WULI as 200000, whatever SpendType declares. The switch in Read
       // must stay its exact inverse, or a value written here is rejected when read back.
@@ -207,12 +207,12 @@ namespace ProtoBuf
       if ((object) ((object) message).GetType() != (object) typeof (RefreshGuildTaskResponse))
         TypeModel.ThrowUnexpectedSubtype(typeof (RefreshGuildTaskResponse), ((object) message).GetType());
       int guildTaskId = message.guild_task_id;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       // Int32 fields are written even when zero, so every known field always appears on the wire.
       // A negative id is sign-extended to 64 bits and takes 10 bytes, while 300 takes 2.
       ProtoWriter.WriteInt32(guildTaskId, writer);
       GuildTaskStatus guildStatus = message.guild_status;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       switch (guildStatus)
       {
         case GuildTaskStatus.NOT_COMPLETE:
@@ -231,7 +231,7 @@ namespace ProtoBuf
       // start goes out as field 3 after the status. A failed status mapping throws before it is
       // reached.
       int start = message.start;
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteInt32(start, writer);
       ProtoWriter.AppendExtensionData((IExtensible) message, writer);
     }
@@ -324,7 +324,7 @@ namespace ProtoBuf
       if ((object) ((object) message).GetType() != (object) typeof (RefreshMysteryShopRequest))
         TypeModel.ThrowUnexpectedSubtype(typeof (RefreshMysteryShopRequest), ((object) message).GetType());
       SpendType spendType = message.spend_type;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (spendType)
       {
         case SpendType.SPEND_ITEM:
@@ -481,7 +481,7 @@ namespace ProtoBuf
       if ((object) ((object) message).GetType() != (object) typeof (RefusedToBeQueriedByOthersRequest))
         TypeModel.ThrowUnexpectedSubtype(typeof (RefusedToBeQueriedByOthersRequest), ((object) message).GetType());
       bool isRefused = message.is_refused;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       // false is still written, as varint 0, so field 1 is always present.
       ProtoWriter.WriteBoolean(isRefused, writer);
       ProtoWriter.AppendExtensionData((IExtensible) message, writer);
@@ -563,7 +563,7 @@ namespace ProtoBuf
       // This has the same single-field layout as RemoveFriendRequest. Nothing on the wire tells
       // the two apart; only the choice of serializer does.
       int playerId = message.player_id;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(playerId, writer);
       ProtoWriter.AppendExtensionData((IExtensible) message, writer);
     }
@@ -638,11 +638,11 @@ namespace ProtoBuf
       if ((object) ((object) message).GetType() != (object) typeof (RemovedItemDto))
         TypeModel.ThrowUnexpectedSubtype(typeof (RemovedItemDto), ((object) message).GetType());
       int itemId = message.item_id;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(itemId, writer);
       // Both ids are always written, field 1 before field 2. Read accepts them in either order.
       int cfgId = message.cfg_id;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(cfgId, writer);
       ProtoWriter.AppendExtensionData((IExtensible) message, writer);
     }
@@ -699,7 +699,7 @@ namespace ProtoBuf
       if ((object) ((object) message).GetType() != (object) typeof (RemoveFriendRequest))
         TypeModel.ThrowUnexpectedSubtype(typeof (RemoveFriendRequest), ((object) message).GetType());
       int playerId = message.player_id;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(playerId, writer);
       ProtoWriter.AppendExtensionData((IExtensible) message, writer);
     }
@@ -775,7 +775,7 @@ namespace ProtoBuf
         TypeModel.ThrowUnexpectedSubtype(typeof (RemoveNpcPush), ((object) message).GetType());
       // hunt_lib_id is written even when it is zero, so the push always carries field 1.
       int huntLibId = message.hunt_lib_id;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(huntLibId, writer);
       ProtoWriter.AppendExtensionData((IExtensible) message, writer);
     }
@@ -821,7 +821,7 @@ namespace ProtoBuf
       if ((object) ((object) message).GetType() != (object) typeof (RenameGuildPush))
         TypeModel.ThrowUnexpectedSubtype(typeof (RenameGuildPush), ((object) message).GetType());
       int guildId = message.guild_id;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(guildId, writer);
       string guildNewName = message.guild_new_name;
       // Only null suppresses field 2 here. An empty name is still sent as a tag plus a zero
@@ -944,7 +944,7 @@ namespace ProtoBuf
       // result travels as a plain int here, so values outside RenameGuildResponse.Result pass
       // through unchecked in both directions.
       int result = message.result;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(result, writer);
       ProtoWriter.AppendExtensionData((IExtensible) message, writer);
     }
@@ -991,19 +991,19 @@ namespace ProtoBuf
     /// </summary>
     private static void Write(RenameGuildResponse.Result value, ProtoWriter writer)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (value)
       {
-        case global::RenameGuildResponse.Result.SUCCESS:
+        case RenameGuildResponse.Result.SUCCESS:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case global::RenameGuildResponse.Result.OVER_RENAME_LIMIT:
+        case RenameGuildResponse.Result.OVER_RENAME_LIMIT:
           ProtoWriter.WriteInt32(2, writer);
           break;
-        case global::RenameGuildResponse.Result.DUP_NAME:
+        case RenameGuildResponse.Result.DUP_NAME:
           ProtoWriter.WriteInt32(3, writer);
           break;
-        case global::RenameGuildResponse.Result.BAD_WORDS:
+        case RenameGuildResponse.Result.BAD_WORDS:
           ProtoWriter.WriteInt32(4, writer);
           break;
         default:
@@ -1023,16 +1023,16 @@ namespace ProtoBuf
       switch (number)
       {
         case 1:
-          result = global::RenameGuildResponse.Result.SUCCESS;
+          result = RenameGuildResponse.Result.SUCCESS;
           break;
         case 2:
-          result = global::RenameGuildResponse.Result.OVER_RENAME_LIMIT;
+          result = RenameGuildResponse.Result.OVER_RENAME_LIMIT;
           break;
         case 3:
-          result = global::RenameGuildResponse.Result.DUP_NAME;
+          result = RenameGuildResponse.Result.DUP_NAME;
           break;
         case 4:
-          result = global::RenameGuildResponse.Result.BAD_WORDS;
+          result = RenameGuildResponse.Result.BAD_WORDS;
           break;
         default:
           reader.ThrowEnumException(typeof (RenameGuildResponse.Result), number);
@@ -1049,7 +1049,7 @@ namespace ProtoBuf
       if ((object) ((object) message).GetType() != (object) typeof (RenamePush))
         TypeModel.ThrowUnexpectedSubtype(typeof (RenamePush), ((object) message).GetType());
       int playerId = message.player_id;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(playerId, writer);
       string playerName = message.player_name;
       // Unlike RenameGuildPush, an empty name is also left out. On the wire, an empty name and a

@@ -46,7 +46,7 @@ namespace ProtoBuf
         private static void Write(RenameResult value, ProtoWriter dest) {
             // This standalone writer emits its own field 1 header. The matching Read below
             // consumes only the varint, so its caller must already have read the header.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);switch(value) {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);switch(value) {
                 // Codes 1 to 4 are fixed on the wire, and both ends must agree on them. A member
                 // with no case here makes the write throw.
                 case RenameResult.Success: ProtoWriter.WriteInt32((int)1, dest);
@@ -93,13 +93,13 @@ namespace ProtoBuf
             // Row, col and new_pet_id are always written, even when zero. As varints, small
             // positive numbers are short but negative ones are not: 300 takes two bytes, while -1
             // takes ten.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(row, dest);
             int col = value.col;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(col, dest);
             int newPetId = value.new_pet_id;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(newPetId, dest);
             // Unknown fields captured by the reader's default branch are written back after the
             // known ones. A message that passes through this code therefore keeps fields it does
@@ -132,7 +132,7 @@ namespace ProtoBuf
             if(((object)value).GetType() != typeof(ReplaceTeamPetResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(ReplaceTeamPetResponse), ((object)value).GetType());
             // This is always written, so false is explicit on the wire.
             bool ok = value.ok;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(ok, dest);
             ProtoWriter.AppendExtensionData(value, dest);
         }
@@ -194,10 +194,10 @@ namespace ProtoBuf
             if(((object)value).GetType() != typeof(ReplyToCompareNotesRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(ReplyToCompareNotesRequest), ((object)value).GetType());
             // Both fields are always written, even when they are zero or false.
             int playerId = value.player_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(playerId, dest);
             bool agreed = value.agreed;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(agreed, dest);
             ProtoWriter.AppendExtensionData(value, dest);
         }
@@ -223,7 +223,7 @@ namespace ProtoBuf
         private static void Write(ReplyToCompareNotesResponse value, ProtoWriter dest) {
             if(((object)value).GetType() != typeof(ReplyToCompareNotesResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(ReplyToCompareNotesResponse), ((object)value).GetType());
             ReplyToCompareNotesResponse.Result result = value.result;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // Unlike the team-application response, the result is always written, including
             // Success. Codes run 1 to 6. A value outside the named members throws rather than
             // going out as a raw number.
@@ -286,7 +286,7 @@ namespace ProtoBuf
         private static void Write(ReplyToCompareNotesResponse.Result value, ProtoWriter dest) {
             // This writer emits its own field 1 header and the fixed codes 1 to 6. Any other value
             // throws.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);switch(value) {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);switch(value) {
                 case ReplyToCompareNotesResponse.Result.Success: ProtoWriter.WriteInt32((int)1, dest);
                     break;
                 case ReplyToCompareNotesResponse.Result.NotInMainMap: ProtoWriter.WriteInt32((int)2, dest);
@@ -348,7 +348,7 @@ namespace ProtoBuf
                 // This is always written, so a refusal is explicit on the wire rather than
                 // inferred from a missing field.
                 bool agreed = value.agreed;
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(agreed, dest);
             }
             {
@@ -365,7 +365,7 @@ namespace ProtoBuf
                 // at its existing value. By contrast, agreed above is always written.
                 bool isOpenGuardianUi = value.is_open_guardian_ui;
                 if(isOpenGuardianUi) {
-                    ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                     ProtoWriter.WriteBoolean(isOpenGuardianUi, dest);
                 }
             }
@@ -406,10 +406,10 @@ namespace ProtoBuf
             if(((object)value).GetType() != typeof(ReplyToTeamApplicationRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(ReplyToTeamApplicationRequest), ((object)value).GetType());
             // Both fields are always written, even when they are zero or false.
             int applicantId = value.applicant_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(applicantId, dest);
             bool agreed = value.agreed;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(agreed, dest);
             ProtoWriter.AppendExtensionData(value, dest);
         }
@@ -442,7 +442,7 @@ namespace ProtoBuf
                 // instance already holds. Success therefore comes back after a round trip only if
                 // that starting value is Success.
                 if(result != ReplyToTeamApplicationResponse.Result.Success) {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);switch(result) {
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);switch(result) {
                         case ReplyToTeamApplicationResponse.Result.Success: ProtoWriter.WriteInt32((int)1, dest);
                             break;
                         case ReplyToTeamApplicationResponse.Result.MemberFull: ProtoWriter.WriteInt32((int)2, dest);
@@ -535,7 +535,7 @@ namespace ProtoBuf
         private static void Write(ReplyToTeamApplicationResponse.Result value, ProtoWriter dest) {
             // This writer uses the same codes, 1 to 10, as the message writer above, but it writes
             // Success as 1 instead of leaving it out.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);switch(value) {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);switch(value) {
                 case ReplyToTeamApplicationResponse.Result.Success: ProtoWriter.WriteInt32((int)1, dest);
                     break;
                 case ReplyToTeamApplicationResponse.Result.MemberFull: ProtoWriter.WriteInt32((int)2, dest);

@@ -11,7 +11,7 @@ namespace ProtoBuf
             // watch_success is always written, so false goes on the wire explicitly instead of
             // being left out.
             bool flag = a.watch_success;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteBoolean(flag, b);
             ProtoWriter.AppendExtensionData(a, b);
         }

@@ -10,10 +10,10 @@ namespace ProtoBuf
         /// sub-item, and that ends the loop. Fields may come in any order. When a scalar field
         /// appears twice, the last value wins.
         /// </summary>
-        private static global::ChallengeCombatResponse Read(global::ChallengeCombatResponse obj, global::ProtoBuf.ProtoReader reader)
+        private static ChallengeCombatResponse Read(ChallengeCombatResponse obj, global::ProtoBuf.ProtoReader reader)
         {
-            global::CombatType fieldValue = default;
-            global::CombatChallengeFailType fieldValue2 = default;
+            CombatType fieldValue = default;
+            CombatChallengeFailType fieldValue2 = default;
             int num;
             CombatDto fieldValue3;
             while ((num = reader.ReadFieldHeader()) > 0)
@@ -27,7 +27,7 @@ namespace ProtoBuf
                             // any field may be the first one on the wire.
                             if (obj == null)
                             {
-                                ChallengeCombatResponse instance = new global::ChallengeCombatResponse();
+                                ChallengeCombatResponse instance = new ChallengeCombatResponse();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                                 obj = instance;
                             }
@@ -37,51 +37,51 @@ namespace ProtoBuf
                             // CombatType member needs its own branch here before it can be
                             // received.
                             if (num5 == 0)
-                                fieldValue = (global::CombatType)0;
+                                fieldValue = (CombatType)0;
                             else if (num5 == 1)
-                                fieldValue = (global::CombatType)1;
+                                fieldValue = (CombatType)1;
                             else if (num5 == 2)
-                                fieldValue = (global::CombatType)2;
+                                fieldValue = (CombatType)2;
                             else if (num5 == 3)
-                                fieldValue = (global::CombatType)3;
+                                fieldValue = (CombatType)3;
                             else if (num5 == 4)
-                                fieldValue = (global::CombatType)4;
+                                fieldValue = (CombatType)4;
                             else if (num5 == 5)
-                                fieldValue = (global::CombatType)5;
+                                fieldValue = (CombatType)5;
                             else if (num5 == 6)
-                                fieldValue = (global::CombatType)6;
+                                fieldValue = (CombatType)6;
                             else if (num5 == 7)
-                                fieldValue = (global::CombatType)7;
+                                fieldValue = (CombatType)7;
                             else if (num5 == 8)
-                                fieldValue = (global::CombatType)8;
+                                fieldValue = (CombatType)8;
                             else if (num5 == 9)
-                                fieldValue = (global::CombatType)9;
+                                fieldValue = (CombatType)9;
                             else if (num5 == 10)
-                                fieldValue = (global::CombatType)10;
+                                fieldValue = (CombatType)10;
                             else if (num5 == 11)
-                                fieldValue = (global::CombatType)11;
+                                fieldValue = (CombatType)11;
                             else if (num5 == 12)
-                                fieldValue = (global::CombatType)12;
+                                fieldValue = (CombatType)12;
                             else if (num5 == 13)
-                                fieldValue = (global::CombatType)13;
+                                fieldValue = (CombatType)13;
                             else if (num5 == 14)
-                                fieldValue = (global::CombatType)14;
+                                fieldValue = (CombatType)14;
                             else if (num5 == 15)
-                                fieldValue = (global::CombatType)15;
+                                fieldValue = (CombatType)15;
                             else if (num5 == 16)
-                                fieldValue = (global::CombatType)16;
+                                fieldValue = (CombatType)16;
                             else if (num5 == 17)
-                                fieldValue = (global::CombatType)17;
+                                fieldValue = (CombatType)17;
                             else if (num5 == 18)
-                                fieldValue = (global::CombatType)18;
+                                fieldValue = (CombatType)18;
                             else if (num5 == 19)
-                                fieldValue = (global::CombatType)19;
+                                fieldValue = (CombatType)19;
                             else if (num5 == 20)
-                                fieldValue = (global::CombatType)20;
+                                fieldValue = (CombatType)20;
                             else if (num5 == 21)
-                                fieldValue = (global::CombatType)21;
+                                fieldValue = (CombatType)21;
                             else
-                                reader.ThrowEnumException(typeof(global::CombatType), num5);
+                                reader.ThrowEnumException(typeof(CombatType), num5);
 
                             fieldValue = fieldValue;
                             obj.combat_type = fieldValue;
@@ -91,7 +91,7 @@ namespace ProtoBuf
                         {
                             if (obj == null)
                             {
-                                ChallengeCombatResponse instance2 = new global::ChallengeCombatResponse();
+                                ChallengeCombatResponse instance2 = new ChallengeCombatResponse();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance2, reader);
                                 obj = instance2;
                             }
@@ -100,47 +100,47 @@ namespace ProtoBuf
                             // number throws through ThrowEnumException. A new member needs its own
                             // branch here.
                             if (num6 == 0)
-                                fieldValue2 = (global::CombatChallengeFailType)0;
+                                fieldValue2 = (CombatChallengeFailType)0;
                             else if (num6 == 1)
-                                fieldValue2 = (global::CombatChallengeFailType)1;
+                                fieldValue2 = (CombatChallengeFailType)1;
                             else if (num6 == 2)
-                                fieldValue2 = (global::CombatChallengeFailType)2;
+                                fieldValue2 = (CombatChallengeFailType)2;
                             else if (num6 == 3)
-                                fieldValue2 = (global::CombatChallengeFailType)3;
+                                fieldValue2 = (CombatChallengeFailType)3;
                             else if (num6 == 4)
-                                fieldValue2 = (global::CombatChallengeFailType)4;
+                                fieldValue2 = (CombatChallengeFailType)4;
                             else if (num6 == 5)
-                                fieldValue2 = (global::CombatChallengeFailType)5;
+                                fieldValue2 = (CombatChallengeFailType)5;
                             else if (num6 == 6)
-                                fieldValue2 = (global::CombatChallengeFailType)6;
+                                fieldValue2 = (CombatChallengeFailType)6;
                             else if (num6 == 7)
-                                fieldValue2 = (global::CombatChallengeFailType)7;
+                                fieldValue2 = (CombatChallengeFailType)7;
                             else if (num6 == 8)
-                                fieldValue2 = (global::CombatChallengeFailType)8;
+                                fieldValue2 = (CombatChallengeFailType)8;
                             else if (num6 == 9)
-                                fieldValue2 = (global::CombatChallengeFailType)9;
+                                fieldValue2 = (CombatChallengeFailType)9;
                             else if (num6 == 10)
-                                fieldValue2 = (global::CombatChallengeFailType)10;
+                                fieldValue2 = (CombatChallengeFailType)10;
                             else if (num6 == 11)
-                                fieldValue2 = (global::CombatChallengeFailType)11;
+                                fieldValue2 = (CombatChallengeFailType)11;
                             else if (num6 == 12)
-                                fieldValue2 = (global::CombatChallengeFailType)12;
+                                fieldValue2 = (CombatChallengeFailType)12;
                             else if (num6 == 13)
-                                fieldValue2 = (global::CombatChallengeFailType)13;
+                                fieldValue2 = (CombatChallengeFailType)13;
                             else if (num6 == 14)
-                                fieldValue2 = (global::CombatChallengeFailType)14;
+                                fieldValue2 = (CombatChallengeFailType)14;
                             else if (num6 == 15)
-                                fieldValue2 = (global::CombatChallengeFailType)15;
+                                fieldValue2 = (CombatChallengeFailType)15;
                             else if (num6 == 16)
-                                fieldValue2 = (global::CombatChallengeFailType)16;
+                                fieldValue2 = (CombatChallengeFailType)16;
                             else if (num6 == 17)
-                                fieldValue2 = (global::CombatChallengeFailType)17;
+                                fieldValue2 = (CombatChallengeFailType)17;
                             else if (num6 == 18)
-                                fieldValue2 = (global::CombatChallengeFailType)18;
+                                fieldValue2 = (CombatChallengeFailType)18;
                             else if (num6 == 19)
-                                fieldValue2 = (global::CombatChallengeFailType)19;
+                                fieldValue2 = (CombatChallengeFailType)19;
                             else
-                                reader.ThrowEnumException(typeof(global::CombatChallengeFailType), num6);
+                                reader.ThrowEnumException(typeof(CombatChallengeFailType), num6);
 
                             fieldValue2 = fieldValue2;
                             obj.fail_type = fieldValue2;
@@ -150,7 +150,7 @@ namespace ProtoBuf
                         {
                             if (obj == null)
                             {
-                                ChallengeCombatResponse instance3 = new global::ChallengeCombatResponse();
+                                ChallengeCombatResponse instance3 = new ChallengeCombatResponse();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance3, reader);
                                 obj = instance3;
                             }
@@ -177,7 +177,7 @@ namespace ProtoBuf
                         {
                             if (obj == null)
                             {
-                                ChallengeCombatResponse instance4 = new global::ChallengeCombatResponse();
+                                ChallengeCombatResponse instance4 = new ChallengeCombatResponse();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance4, reader);
                                 obj = instance4;
                             }
@@ -190,7 +190,7 @@ namespace ProtoBuf
                         {
                             if (obj == null)
                             {
-                                ChallengeCombatResponse instance5 = new global::ChallengeCombatResponse();
+                                ChallengeCombatResponse instance5 = new ChallengeCombatResponse();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance5, reader);
                                 obj = instance5;
                             }
@@ -203,7 +203,7 @@ namespace ProtoBuf
                         {
                             if (obj == null)
                             {
-                                ChallengeCombatResponse instance6 = new global::ChallengeCombatResponse();
+                                ChallengeCombatResponse instance6 = new ChallengeCombatResponse();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance6, reader);
                                 obj = instance6;
                             }
@@ -236,7 +236,7 @@ namespace ProtoBuf
                                 // at the end of the whole message. For example, the bytes 32 03 01
                                 // 02 05 (field 6, length 3) append 1, 2 and 5.
                                 SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                                 {
                                     list.Add(reader.ReadInt32());
                                 }
@@ -255,7 +255,7 @@ namespace ProtoBuf
                         {
                             if (obj == null)
                             {
-                                ChallengeCombatResponse instance7 = new global::ChallengeCombatResponse();
+                                ChallengeCombatResponse instance7 = new ChallengeCombatResponse();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance7, reader);
                                 obj = instance7;
                             }
@@ -270,7 +270,7 @@ namespace ProtoBuf
             // never returns null.
             if (obj == null)
             {
-                ChallengeCombatResponse instance8 = new global::ChallengeCombatResponse();
+                ChallengeCombatResponse instance8 = new ChallengeCombatResponse();
                 global::ProtoBuf.ProtoReader.NoteObject(instance8, reader);
                 obj = instance8;
             }
@@ -278,23 +278,23 @@ namespace ProtoBuf
             return obj;
         }
 
-        private static void Write(global::ChangeAchievementRequest model, global::ProtoBuf.ProtoWriter writer)
+        private static void Write(ChangeAchievementRequest model, global::ProtoBuf.ProtoWriter writer)
         {
             // Only the exact type is written. A subclass is rejected by ThrowUnexpectedSubtype
             // because its extra members have no field numbers here.
-            if (model.GetType() != typeof(global::ChangeAchievementRequest))
+            if (model.GetType() != typeof(ChangeAchievementRequest))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ChangeAchievementRequest), model.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ChangeAchievementRequest), model.GetType());
             }
 
             // Both fields are written even when zero. Field 1 as a varint has header byte 0x08, so
             // equipment_id 0 costs two bytes (08 00) and 150 costs three (08 96 01). A negative
             // value is sign-extended to 64 bits and takes ten bytes after the header.
             int value = model.equipment_id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             int value2 = model.achievement_id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(value2, writer);
             // Extension data goes last, after the known fields. It re-emits any unknown fields
             // that Read captured on this object.
@@ -305,7 +305,7 @@ namespace ProtoBuf
         /// Reads a ChangeAchievementRequest. Field 1 is equipment_id and field 2 is achievement_id,
         /// matching Write. Anything else becomes extension data.
         /// </summary>
-        private static global::ChangeAchievementRequest Read(global::ChangeAchievementRequest obj, global::ProtoBuf.ProtoReader reader)
+        private static ChangeAchievementRequest Read(ChangeAchievementRequest obj, global::ProtoBuf.ProtoReader reader)
         {
             int num;
             while ((num = reader.ReadFieldHeader()) > 0)
@@ -316,7 +316,7 @@ namespace ProtoBuf
                         {
                             if (obj == null)
                             {
-                                global::ChangeAchievementRequest changeAchievementRequest = new global::ChangeAchievementRequest();
+                                ChangeAchievementRequest changeAchievementRequest = new ChangeAchievementRequest();
                                 global::ProtoBuf.ProtoReader.NoteObject(changeAchievementRequest, reader);
                                 obj = changeAchievementRequest;
                             }
@@ -329,7 +329,7 @@ namespace ProtoBuf
                         {
                             if (obj == null)
                             {
-                                global::ChangeAchievementRequest changeAchievementRequest2 = new global::ChangeAchievementRequest();
+                                ChangeAchievementRequest changeAchievementRequest2 = new ChangeAchievementRequest();
                                 global::ProtoBuf.ProtoReader.NoteObject(changeAchievementRequest2, reader);
                                 obj = changeAchievementRequest2;
                             }
@@ -342,7 +342,7 @@ namespace ProtoBuf
                         {
                             if (obj == null)
                             {
-                                global::ChangeAchievementRequest changeAchievementRequest3 = new global::ChangeAchievementRequest();
+                                ChangeAchievementRequest changeAchievementRequest3 = new ChangeAchievementRequest();
                                 global::ProtoBuf.ProtoReader.NoteObject(changeAchievementRequest3, reader);
                                 obj = changeAchievementRequest3;
                             }
@@ -355,7 +355,7 @@ namespace ProtoBuf
 
             if (obj == null)
             {
-                global::ChangeAchievementRequest changeAchievementRequest4 = new global::ChangeAchievementRequest();
+                ChangeAchievementRequest changeAchievementRequest4 = new ChangeAchievementRequest();
                 global::ProtoBuf.ProtoReader.NoteObject(changeAchievementRequest4, reader);
                 obj = changeAchievementRequest4;
             }
@@ -367,17 +367,17 @@ namespace ProtoBuf
         /// ChangeAchievementResponse has no known fields, so only extension data is written. An
         /// instance with none encodes as zero bytes.
         /// </summary>
-        private static void Write(global::ChangeAchievementResponse model, global::ProtoBuf.ProtoWriter writer)
+        private static void Write(ChangeAchievementResponse model, global::ProtoBuf.ProtoWriter writer)
         {
-            if (model.GetType() != typeof(global::ChangeAchievementResponse))
+            if (model.GetType() != typeof(ChangeAchievementResponse))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ChangeAchievementResponse), model.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ChangeAchievementResponse), model.GetType());
             }
 
             global::ProtoBuf.ProtoWriter.AppendExtensionData(model, writer);
         }
 
-        private static global::ChangeAchievementResponse Read(global::ChangeAchievementResponse obj, global::ProtoBuf.ProtoReader reader)
+        private static ChangeAchievementResponse Read(ChangeAchievementResponse obj, global::ProtoBuf.ProtoReader reader)
         {
             int num;
             while ((num = reader.ReadFieldHeader()) > 0)
@@ -386,7 +386,7 @@ namespace ProtoBuf
                 // AppendExtensionData consumes the field's payload as well as storing it.
                 if (obj == null)
                 {
-                    global::ChangeAchievementResponse changeAchievementResponse = new global::ChangeAchievementResponse();
+                    ChangeAchievementResponse changeAchievementResponse = new ChangeAchievementResponse();
                     global::ProtoBuf.ProtoReader.NoteObject(changeAchievementResponse, reader);
                     obj = changeAchievementResponse;
                 }
@@ -397,7 +397,7 @@ namespace ProtoBuf
             // Zero bytes of input still produce an instance.
             if (obj == null)
             {
-                global::ChangeAchievementResponse changeAchievementResponse2 = new global::ChangeAchievementResponse();
+                ChangeAchievementResponse changeAchievementResponse2 = new ChangeAchievementResponse();
                 global::ProtoBuf.ProtoReader.NoteObject(changeAchievementResponse2, reader);
                 obj = changeAchievementResponse2;
             }
@@ -409,21 +409,21 @@ namespace ProtoBuf
         /// npc_id, npc_config_id and change_type are always written as fields 1 to 3, zeros
         /// included. change_type is a plain int, so neither side checks its range.
         /// </summary>
-        private static void Write(global::ChangeCityRuinsNpcStatePush model, global::ProtoBuf.ProtoWriter writer)
+        private static void Write(ChangeCityRuinsNpcStatePush model, global::ProtoBuf.ProtoWriter writer)
         {
-            if (model.GetType() != typeof(global::ChangeCityRuinsNpcStatePush))
+            if (model.GetType() != typeof(ChangeCityRuinsNpcStatePush))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ChangeCityRuinsNpcStatePush), model.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ChangeCityRuinsNpcStatePush), model.GetType());
             }
 
             int value = model.npc_id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             int value2 = model.npc_config_id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(value2, writer);
             int value3 = model.change_type;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(value3, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(model, writer);
         }
@@ -432,7 +432,7 @@ namespace ProtoBuf
         /// Reads the three ints of ChangeCityRuinsNpcStatePush. A field missing from the wire
         /// leaves the property as the object already had it.
         /// </summary>
-        private static global::ChangeCityRuinsNpcStatePush Read(global::ChangeCityRuinsNpcStatePush obj, global::ProtoBuf.ProtoReader reader)
+        private static ChangeCityRuinsNpcStatePush Read(ChangeCityRuinsNpcStatePush obj, global::ProtoBuf.ProtoReader reader)
         {
             int num;
             while ((num = reader.ReadFieldHeader()) > 0)
@@ -443,7 +443,7 @@ namespace ProtoBuf
                         {
                             if (obj == null)
                             {
-                                global::ChangeCityRuinsNpcStatePush changeCityRuinsNpcStatePush = new global::ChangeCityRuinsNpcStatePush();
+                                ChangeCityRuinsNpcStatePush changeCityRuinsNpcStatePush = new ChangeCityRuinsNpcStatePush();
                                 global::ProtoBuf.ProtoReader.NoteObject(changeCityRuinsNpcStatePush, reader);
                                 obj = changeCityRuinsNpcStatePush;
                             }
@@ -456,7 +456,7 @@ namespace ProtoBuf
                         {
                             if (obj == null)
                             {
-                                global::ChangeCityRuinsNpcStatePush changeCityRuinsNpcStatePush2 = new global::ChangeCityRuinsNpcStatePush();
+                                ChangeCityRuinsNpcStatePush changeCityRuinsNpcStatePush2 = new ChangeCityRuinsNpcStatePush();
                                 global::ProtoBuf.ProtoReader.NoteObject(changeCityRuinsNpcStatePush2, reader);
                                 obj = changeCityRuinsNpcStatePush2;
                             }
@@ -469,7 +469,7 @@ namespace ProtoBuf
                         {
                             if (obj == null)
                             {
-                                global::ChangeCityRuinsNpcStatePush changeCityRuinsNpcStatePush3 = new global::ChangeCityRuinsNpcStatePush();
+                                ChangeCityRuinsNpcStatePush changeCityRuinsNpcStatePush3 = new ChangeCityRuinsNpcStatePush();
                                 global::ProtoBuf.ProtoReader.NoteObject(changeCityRuinsNpcStatePush3, reader);
                                 obj = changeCityRuinsNpcStatePush3;
                             }
@@ -482,7 +482,7 @@ namespace ProtoBuf
                         {
                             if (obj == null)
                             {
-                                global::ChangeCityRuinsNpcStatePush changeCityRuinsNpcStatePush4 = new global::ChangeCityRuinsNpcStatePush();
+                                ChangeCityRuinsNpcStatePush changeCityRuinsNpcStatePush4 = new ChangeCityRuinsNpcStatePush();
                                 global::ProtoBuf.ProtoReader.NoteObject(changeCityRuinsNpcStatePush4, reader);
                                 obj = changeCityRuinsNpcStatePush4;
                             }
@@ -495,7 +495,7 @@ namespace ProtoBuf
 
             if (obj == null)
             {
-                global::ChangeCityRuinsNpcStatePush changeCityRuinsNpcStatePush5 = new global::ChangeCityRuinsNpcStatePush();
+                ChangeCityRuinsNpcStatePush changeCityRuinsNpcStatePush5 = new ChangeCityRuinsNpcStatePush();
                 global::ProtoBuf.ProtoReader.NoteObject(changeCityRuinsNpcStatePush5, reader);
                 obj = changeCityRuinsNpcStatePush5;
             }
@@ -507,18 +507,18 @@ namespace ProtoBuf
         /// is_common is sent as a varint 0 or 1 under header 0x10, so true is the two bytes 10 01
         /// and false is 10 00. Both fields are always written.
         /// </summary>
-        private static void Write(global::ChangeCombatItemStateRequest model, global::ProtoBuf.ProtoWriter writer)
+        private static void Write(ChangeCombatItemStateRequest model, global::ProtoBuf.ProtoWriter writer)
         {
-            if (model.GetType() != typeof(global::ChangeCombatItemStateRequest))
+            if (model.GetType() != typeof(ChangeCombatItemStateRequest))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ChangeCombatItemStateRequest), model.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ChangeCombatItemStateRequest), model.GetType());
             }
 
             int value = model.item_cfg_id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             bool value2 = model.is_common;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(value2, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(model, writer);
         }
@@ -527,7 +527,7 @@ namespace ProtoBuf
         /// Reads item_cfg_id (field 1) and is_common (field 2). A repeated field keeps its last
         /// value.
         /// </summary>
-        private static global::ChangeCombatItemStateRequest Read(global::ChangeCombatItemStateRequest obj, global::ProtoBuf.ProtoReader reader)
+        private static ChangeCombatItemStateRequest Read(ChangeCombatItemStateRequest obj, global::ProtoBuf.ProtoReader reader)
         {
             int num;
             while ((num = reader.ReadFieldHeader()) > 0)
@@ -538,7 +538,7 @@ namespace ProtoBuf
                         {
                             if (obj == null)
                             {
-                                global::ChangeCombatItemStateRequest changeCombatItemStateRequest = new global::ChangeCombatItemStateRequest();
+                                ChangeCombatItemStateRequest changeCombatItemStateRequest = new ChangeCombatItemStateRequest();
                                 global::ProtoBuf.ProtoReader.NoteObject(changeCombatItemStateRequest, reader);
                                 obj = changeCombatItemStateRequest;
                             }
@@ -551,7 +551,7 @@ namespace ProtoBuf
                         {
                             if (obj == null)
                             {
-                                global::ChangeCombatItemStateRequest changeCombatItemStateRequest2 = new global::ChangeCombatItemStateRequest();
+                                ChangeCombatItemStateRequest changeCombatItemStateRequest2 = new ChangeCombatItemStateRequest();
                                 global::ProtoBuf.ProtoReader.NoteObject(changeCombatItemStateRequest2, reader);
                                 obj = changeCombatItemStateRequest2;
                             }
@@ -564,7 +564,7 @@ namespace ProtoBuf
                         {
                             if (obj == null)
                             {
-                                global::ChangeCombatItemStateRequest changeCombatItemStateRequest3 = new global::ChangeCombatItemStateRequest();
+                                ChangeCombatItemStateRequest changeCombatItemStateRequest3 = new ChangeCombatItemStateRequest();
                                 global::ProtoBuf.ProtoReader.NoteObject(changeCombatItemStateRequest3, reader);
                                 obj = changeCombatItemStateRequest3;
                             }
@@ -577,7 +577,7 @@ namespace ProtoBuf
 
             if (obj == null)
             {
-                global::ChangeCombatItemStateRequest changeCombatItemStateRequest4 = new global::ChangeCombatItemStateRequest();
+                ChangeCombatItemStateRequest changeCombatItemStateRequest4 = new ChangeCombatItemStateRequest();
                 global::ProtoBuf.ProtoReader.NoteObject(changeCombatItemStateRequest4, reader);
                 obj = changeCombatItemStateRequest4;
             }
@@ -589,23 +589,23 @@ namespace ProtoBuf
         /// Encodes exactly like ChangeCombatItemStateRequest, with item_cfg_id as field 1 and
         /// is_common as field 2. Bytes of either message parse as the other.
         /// </summary>
-        private static void Write(global::ChangeCombatItemStateResponse model, global::ProtoBuf.ProtoWriter writer)
+        private static void Write(ChangeCombatItemStateResponse model, global::ProtoBuf.ProtoWriter writer)
         {
-            if (model.GetType() != typeof(global::ChangeCombatItemStateResponse))
+            if (model.GetType() != typeof(ChangeCombatItemStateResponse))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ChangeCombatItemStateResponse), model.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ChangeCombatItemStateResponse), model.GetType());
             }
 
             int value = model.item_cfg_id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             bool value2 = model.is_common;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(value2, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(model, writer);
         }
 
-        private static global::ChangeCombatItemStateResponse Read(global::ChangeCombatItemStateResponse obj, global::ProtoBuf.ProtoReader reader)
+        private static ChangeCombatItemStateResponse Read(ChangeCombatItemStateResponse obj, global::ProtoBuf.ProtoReader reader)
         {
             int num;
             while ((num = reader.ReadFieldHeader()) > 0)
@@ -616,7 +616,7 @@ namespace ProtoBuf
                         {
                             if (obj == null)
                             {
-                                global::ChangeCombatItemStateResponse changeCombatItemStateResponse = new global::ChangeCombatItemStateResponse();
+                                ChangeCombatItemStateResponse changeCombatItemStateResponse = new ChangeCombatItemStateResponse();
                                 global::ProtoBuf.ProtoReader.NoteObject(changeCombatItemStateResponse, reader);
                                 obj = changeCombatItemStateResponse;
                             }
@@ -629,7 +629,7 @@ namespace ProtoBuf
                         {
                             if (obj == null)
                             {
-                                global::ChangeCombatItemStateResponse changeCombatItemStateResponse2 = new global::ChangeCombatItemStateResponse();
+                                ChangeCombatItemStateResponse changeCombatItemStateResponse2 = new ChangeCombatItemStateResponse();
                                 global::ProtoBuf.ProtoReader.NoteObject(changeCombatItemStateResponse2, reader);
                                 obj = changeCombatItemStateResponse2;
                             }
@@ -642,7 +642,7 @@ namespace ProtoBuf
                         {
                             if (obj == null)
                             {
-                                global::ChangeCombatItemStateResponse changeCombatItemStateResponse3 = new global::ChangeCombatItemStateResponse();
+                                ChangeCombatItemStateResponse changeCombatItemStateResponse3 = new ChangeCombatItemStateResponse();
                                 global::ProtoBuf.ProtoReader.NoteObject(changeCombatItemStateResponse3, reader);
                                 obj = changeCombatItemStateResponse3;
                             }
@@ -655,7 +655,7 @@ namespace ProtoBuf
 
             if (obj == null)
             {
-                global::ChangeCombatItemStateResponse changeCombatItemStateResponse4 = new global::ChangeCombatItemStateResponse();
+                ChangeCombatItemStateResponse changeCombatItemStateResponse4 = new ChangeCombatItemStateResponse();
                 global::ProtoBuf.ProtoReader.NoteObject(changeCombatItemStateResponse4, reader);
                 obj = changeCombatItemStateResponse4;
             }
@@ -668,21 +668,21 @@ namespace ProtoBuf
         /// to 4 are optional and skipped when zero. Field numbers must stay in step with the cases
         /// in the matching Read, or the other side files the value as extension data.
         /// </summary>
-        private static void Write(global::ChangeFormationRequest model, global::ProtoBuf.ProtoWriter writer)
+        private static void Write(ChangeFormationRequest model, global::ProtoBuf.ProtoWriter writer)
         {
-            if (model.GetType() != typeof(global::ChangeFormationRequest))
+            if (model.GetType() != typeof(ChangeFormationRequest))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ChangeFormationRequest), model.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ChangeFormationRequest), model.GetType());
             }
 
             // move_type is always written and only 1 and 3 are valid. Any other value, 0 included,
             // makes ThrowEnumException throw, and no value is written for the field.
-            global::MoveType moveType = model.move_type;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
-            global::MoveType moveType2 = moveType;
-            if (moveType2 == (global::MoveType)1)
+            MoveType moveType = model.move_type;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+            MoveType moveType2 = moveType;
+            if (moveType2 == (MoveType)1)
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
-            else if (moveType2 == (global::MoveType)3)
+            else if (moveType2 == (MoveType)3)
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             else
                 global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, moveType2);
@@ -693,30 +693,30 @@ namespace ProtoBuf
             int num = model.pet_id;
             if (num != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
 
             int num2 = model.formation_slot_1;
             if (num2 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
             }
 
             int num3 = model.formation_slot_2;
             if (num3 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
             }
 
             global::ProtoBuf.ProtoWriter.AppendExtensionData(model, writer);
         }
 
-        private static global::ChangeFormationRequest Read(global::ChangeFormationRequest obj, global::ProtoBuf.ProtoReader reader)
+        private static ChangeFormationRequest Read(ChangeFormationRequest obj, global::ProtoBuf.ProtoReader reader)
         {
-            global::MoveType fieldValue = default;
+            MoveType fieldValue = default;
             int num;
             while ((num = reader.ReadFieldHeader()) > 0)
             {
@@ -726,7 +726,7 @@ namespace ProtoBuf
                         {
                             if (obj == null)
                             {
-                                global::ChangeFormationRequest ChangeFormationRequest = new global::ChangeFormationRequest();
+                                ChangeFormationRequest ChangeFormationRequest = new ChangeFormationRequest();
                                 global::ProtoBuf.ProtoReader.NoteObject(ChangeFormationRequest, reader);
                                 obj = ChangeFormationRequest;
                             }
@@ -735,11 +735,11 @@ namespace ProtoBuf
                             // Mirrors Write: only 1 and 3 are read back as MoveType, and 0, 2 or
                             // any other number throws.
                             if (num4 == 1)
-                                fieldValue = (global::MoveType)1;
+                                fieldValue = (MoveType)1;
                             else if (num4 == 3)
-                                fieldValue = (global::MoveType)3;
+                                fieldValue = (MoveType)3;
                             else
-                                reader.ThrowEnumException(typeof(global::MoveType), num4);
+                                reader.ThrowEnumException(typeof(MoveType), num4);
 
                             fieldValue = fieldValue;
                             obj.move_type = fieldValue;
@@ -749,7 +749,7 @@ namespace ProtoBuf
                         {
                             if (obj == null)
                             {
-                                global::ChangeFormationRequest changeFormationRequest = new global::ChangeFormationRequest();
+                                ChangeFormationRequest changeFormationRequest = new ChangeFormationRequest();
                                 global::ProtoBuf.ProtoReader.NoteObject(changeFormationRequest, reader);
                                 obj = changeFormationRequest;
                             }
@@ -762,7 +762,7 @@ namespace ProtoBuf
                         {
                             if (obj == null)
                             {
-                                global::ChangeFormationRequest changeFormationRequest2 = new global::ChangeFormationRequest();
+                                ChangeFormationRequest changeFormationRequest2 = new ChangeFormationRequest();
                                 global::ProtoBuf.ProtoReader.NoteObject(changeFormationRequest2, reader);
                                 obj = changeFormationRequest2;
                             }
@@ -775,7 +775,7 @@ namespace ProtoBuf
                         {
                             if (obj == null)
                             {
-                                global::ChangeFormationRequest changeFormationRequest3 = new global::ChangeFormationRequest();
+                                ChangeFormationRequest changeFormationRequest3 = new ChangeFormationRequest();
                                 global::ProtoBuf.ProtoReader.NoteObject(changeFormationRequest3, reader);
                                 obj = changeFormationRequest3;
                             }
@@ -788,7 +788,7 @@ namespace ProtoBuf
                         {
                             if (obj == null)
                             {
-                                global::ChangeFormationRequest changeFormationRequest4 = new global::ChangeFormationRequest();
+                                ChangeFormationRequest changeFormationRequest4 = new ChangeFormationRequest();
                                 global::ProtoBuf.ProtoReader.NoteObject(changeFormationRequest4, reader);
                                 obj = changeFormationRequest4;
                             }
@@ -801,7 +801,7 @@ namespace ProtoBuf
 
             if (obj == null)
             {
-                global::ChangeFormationRequest changeFormationRequest5 = new global::ChangeFormationRequest();
+                ChangeFormationRequest changeFormationRequest5 = new ChangeFormationRequest();
                 global::ProtoBuf.ProtoReader.NoteObject(changeFormationRequest5, reader);
                 obj = changeFormationRequest5;
             }
@@ -809,21 +809,21 @@ namespace ProtoBuf
             return obj;
         }
 
-        private static void Write(global::ChangeFormationResponse model, global::ProtoBuf.ProtoWriter writer)
+        private static void Write(ChangeFormationResponse model, global::ProtoBuf.ProtoWriter writer)
         {
-            if (model.GetType() != typeof(global::ChangeFormationResponse))
+            if (model.GetType() != typeof(ChangeFormationResponse))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ChangeFormationResponse), model.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ChangeFormationResponse), model.GetType());
             }
 
             // Encodes exactly like ChangeFormationRequest, with the same field numbers, types,
             // move_type check and zero skipping. Bytes of either message parse as the other.
-            global::MoveType moveType = model.move_type;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
-            global::MoveType moveType2 = moveType;
-            if (moveType2 == (global::MoveType)1)
+            MoveType moveType = model.move_type;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+            MoveType moveType2 = moveType;
+            if (moveType2 == (MoveType)1)
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
-            else if (moveType2 == (global::MoveType)3)
+            else if (moveType2 == (MoveType)3)
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             else
                 global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, moveType2);
@@ -831,30 +831,30 @@ namespace ProtoBuf
             int num = model.pet_id;
             if (num != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
 
             int num2 = model.formation_slot_1;
             if (num2 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
             }
 
             int num3 = model.formation_slot_2;
             if (num3 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
             }
 
             global::ProtoBuf.ProtoWriter.AppendExtensionData(model, writer);
         }
 
-        private static global::ChangeFormationResponse Read(global::ChangeFormationResponse obj, global::ProtoBuf.ProtoReader reader)
+        private static ChangeFormationResponse Read(ChangeFormationResponse obj, global::ProtoBuf.ProtoReader reader)
         {
-            global::MoveType fieldValue = default;
+            MoveType fieldValue = default;
             int num;
             while ((num = reader.ReadFieldHeader()) > 0)
             {
@@ -864,7 +864,7 @@ namespace ProtoBuf
                         {
                             if (obj == null)
                             {
-                                global::ChangeFormationResponse changeFormationResponse = new global::ChangeFormationResponse();
+                                ChangeFormationResponse changeFormationResponse = new ChangeFormationResponse();
                                 global::ProtoBuf.ProtoReader.NoteObject(changeFormationResponse, reader);
                                 obj = changeFormationResponse;
                             }
@@ -872,11 +872,11 @@ namespace ProtoBuf
                             int num4 = reader.ReadInt32();
                             // Only MoveType 1 and 3 are accepted, the same as on the write side.
                             if (num4 == 1)
-                                fieldValue = (global::MoveType)1;
+                                fieldValue = (MoveType)1;
                             else if (num4 == 3)
-                                fieldValue = (global::MoveType)3;
+                                fieldValue = (MoveType)3;
                             else
-                                reader.ThrowEnumException(typeof(global::MoveType), num4);
+                                reader.ThrowEnumException(typeof(MoveType), num4);
 
                             fieldValue = fieldValue;
                             obj.move_type = fieldValue;
@@ -886,7 +886,7 @@ namespace ProtoBuf
                         {
                             if (obj == null)
                             {
-                                global::ChangeFormationResponse changeFormationResponse2 = new global::ChangeFormationResponse();
+                                ChangeFormationResponse changeFormationResponse2 = new ChangeFormationResponse();
                                 global::ProtoBuf.ProtoReader.NoteObject(changeFormationResponse2, reader);
                                 obj = changeFormationResponse2;
                             }
@@ -899,7 +899,7 @@ namespace ProtoBuf
                         {
                             if (obj == null)
                             {
-                                global::ChangeFormationResponse changeFormationResponse3 = new global::ChangeFormationResponse();
+                                ChangeFormationResponse changeFormationResponse3 = new ChangeFormationResponse();
                                 global::ProtoBuf.ProtoReader.NoteObject(changeFormationResponse3, reader);
                                 obj = changeFormationResponse3;
                             }
@@ -912,7 +912,7 @@ namespace ProtoBuf
                         {
                             if (obj == null)
                             {
-                                global::ChangeFormationResponse changeFormationResponse4 = new global::ChangeFormationResponse();
+                                ChangeFormationResponse changeFormationResponse4 = new ChangeFormationResponse();
                                 global::ProtoBuf.ProtoReader.NoteObject(changeFormationResponse4, reader);
                                 obj = changeFormationResponse4;
                             }
@@ -925,7 +925,7 @@ namespace ProtoBuf
                         {
                             if (obj == null)
                             {
-                                global::ChangeFormationResponse changeFormationResponse5 = new global::ChangeFormationResponse();
+                                ChangeFormationResponse changeFormationResponse5 = new ChangeFormationResponse();
                                 global::ProtoBuf.ProtoReader.NoteObject(changeFormationResponse5, reader);
                                 obj = changeFormationResponse5;
                             }
@@ -938,7 +938,7 @@ namespace ProtoBuf
 
             if (obj == null)
             {
-                global::ChangeFormationResponse changeFormationResponse6 = new global::ChangeFormationResponse();
+                ChangeFormationResponse changeFormationResponse6 = new ChangeFormationResponse();
                 global::ProtoBuf.ProtoReader.NoteObject(changeFormationResponse6, reader);
                 obj = changeFormationResponse6;
             }
@@ -946,11 +946,11 @@ namespace ProtoBuf
             return obj;
         }
 
-        private static void Write(global::ChangeGuildManifestoRequest model, global::ProtoBuf.ProtoWriter writer)
+        private static void Write(ChangeGuildManifestoRequest model, global::ProtoBuf.ProtoWriter writer)
         {
-            if (model.GetType() != typeof(global::ChangeGuildManifestoRequest))
+            if (model.GetType() != typeof(ChangeGuildManifestoRequest))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ChangeGuildManifestoRequest), model.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ChangeGuildManifestoRequest), model.GetType());
             }
 
             // A null manifesto is skipped entirely, while an empty string is still written as
@@ -966,7 +966,7 @@ namespace ProtoBuf
             global::ProtoBuf.ProtoWriter.AppendExtensionData(model, writer);
         }
 
-        private static global::ChangeGuildManifestoRequest Read(global::ChangeGuildManifestoRequest obj, global::ProtoBuf.ProtoReader reader)
+        private static ChangeGuildManifestoRequest Read(ChangeGuildManifestoRequest obj, global::ProtoBuf.ProtoReader reader)
         {
             int num;
             while ((num = reader.ReadFieldHeader()) > 0)
@@ -977,7 +977,7 @@ namespace ProtoBuf
                         {
                             if (obj == null)
                             {
-                                global::ChangeGuildManifestoRequest changeGuildManifestoRequest = new global::ChangeGuildManifestoRequest();
+                                ChangeGuildManifestoRequest changeGuildManifestoRequest = new ChangeGuildManifestoRequest();
                                 global::ProtoBuf.ProtoReader.NoteObject(changeGuildManifestoRequest, reader);
                                 obj = changeGuildManifestoRequest;
                             }
@@ -995,7 +995,7 @@ namespace ProtoBuf
                         {
                             if (obj == null)
                             {
-                                global::ChangeGuildManifestoRequest changeGuildManifestoRequest2 = new global::ChangeGuildManifestoRequest();
+                                ChangeGuildManifestoRequest changeGuildManifestoRequest2 = new ChangeGuildManifestoRequest();
                                 global::ProtoBuf.ProtoReader.NoteObject(changeGuildManifestoRequest2, reader);
                                 obj = changeGuildManifestoRequest2;
                             }
@@ -1008,7 +1008,7 @@ namespace ProtoBuf
 
             if (obj == null)
             {
-                global::ChangeGuildManifestoRequest changeGuildManifestoRequest3 = new global::ChangeGuildManifestoRequest();
+                ChangeGuildManifestoRequest changeGuildManifestoRequest3 = new ChangeGuildManifestoRequest();
                 global::ProtoBuf.ProtoReader.NoteObject(changeGuildManifestoRequest3, reader);
                 obj = changeGuildManifestoRequest3;
             }
@@ -1019,17 +1019,17 @@ namespace ProtoBuf
         /// <summary>
         /// ChangeGuildManifestoResponse has no known fields, so only extension data is written.
         /// </summary>
-        private static void Write(global::ChangeGuildManifestoResponse model, global::ProtoBuf.ProtoWriter writer)
+        private static void Write(ChangeGuildManifestoResponse model, global::ProtoBuf.ProtoWriter writer)
         {
-            if (model.GetType() != typeof(global::ChangeGuildManifestoResponse))
+            if (model.GetType() != typeof(ChangeGuildManifestoResponse))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ChangeGuildManifestoResponse), model.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ChangeGuildManifestoResponse), model.GetType());
             }
 
             global::ProtoBuf.ProtoWriter.AppendExtensionData(model, writer);
         }
 
-        private static global::ChangeGuildManifestoResponse Read(global::ChangeGuildManifestoResponse obj, global::ProtoBuf.ProtoReader reader)
+        private static ChangeGuildManifestoResponse Read(ChangeGuildManifestoResponse obj, global::ProtoBuf.ProtoReader reader)
         {
             int num;
             while ((num = reader.ReadFieldHeader()) > 0)
@@ -1037,7 +1037,7 @@ namespace ProtoBuf
                 // Every incoming field is unknown here and is kept as extension data.
                 if (obj == null)
                 {
-                    global::ChangeGuildManifestoResponse changeGuildManifestoResponse = new global::ChangeGuildManifestoResponse();
+                    ChangeGuildManifestoResponse changeGuildManifestoResponse = new ChangeGuildManifestoResponse();
                     global::ProtoBuf.ProtoReader.NoteObject(changeGuildManifestoResponse, reader);
                     obj = changeGuildManifestoResponse;
                 }
@@ -1047,7 +1047,7 @@ namespace ProtoBuf
 
             if (obj == null)
             {
-                global::ChangeGuildManifestoResponse changeGuildManifestoResponse2 = new global::ChangeGuildManifestoResponse();
+                ChangeGuildManifestoResponse changeGuildManifestoResponse2 = new ChangeGuildManifestoResponse();
                 global::ProtoBuf.ProtoReader.NoteObject(changeGuildManifestoResponse2, reader);
                 obj = changeGuildManifestoResponse2;
             }
@@ -1059,18 +1059,18 @@ namespace ProtoBuf
         /// Both ints are always written, zeros included. new_state is an unchecked int, so any
         /// value passes through unchanged.
         /// </summary>
-        private static void Write(global::ChangeLightMonsterStatePush model, global::ProtoBuf.ProtoWriter writer)
+        private static void Write(ChangeLightMonsterStatePush model, global::ProtoBuf.ProtoWriter writer)
         {
-            if (model.GetType() != typeof(global::ChangeLightMonsterStatePush))
+            if (model.GetType() != typeof(ChangeLightMonsterStatePush))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ChangeLightMonsterStatePush), model.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ChangeLightMonsterStatePush), model.GetType());
             }
 
             int value = model.monster_cfg_id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             int value2 = model.new_state;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(value2, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(model, writer);
         }
@@ -1078,7 +1078,7 @@ namespace ProtoBuf
         /// <summary>
         /// Reads monster_cfg_id (field 1) and new_state (field 2) with no range check.
         /// </summary>
-        private static global::ChangeLightMonsterStatePush Read(global::ChangeLightMonsterStatePush obj, global::ProtoBuf.ProtoReader reader)
+        private static ChangeLightMonsterStatePush Read(ChangeLightMonsterStatePush obj, global::ProtoBuf.ProtoReader reader)
         {
             int num;
             while ((num = reader.ReadFieldHeader()) > 0)
@@ -1089,7 +1089,7 @@ namespace ProtoBuf
                         {
                             if (obj == null)
                             {
-                                global::ChangeLightMonsterStatePush changeLightMonsterStatePush = new global::ChangeLightMonsterStatePush();
+                                ChangeLightMonsterStatePush changeLightMonsterStatePush = new ChangeLightMonsterStatePush();
                                 global::ProtoBuf.ProtoReader.NoteObject(changeLightMonsterStatePush, reader);
                                 obj = changeLightMonsterStatePush;
                             }
@@ -1102,7 +1102,7 @@ namespace ProtoBuf
                         {
                             if (obj == null)
                             {
-                                global::ChangeLightMonsterStatePush changeLightMonsterStatePush2 = new global::ChangeLightMonsterStatePush();
+                                ChangeLightMonsterStatePush changeLightMonsterStatePush2 = new ChangeLightMonsterStatePush();
                                 global::ProtoBuf.ProtoReader.NoteObject(changeLightMonsterStatePush2, reader);
                                 obj = changeLightMonsterStatePush2;
                             }
@@ -1115,7 +1115,7 @@ namespace ProtoBuf
                         {
                             if (obj == null)
                             {
-                                global::ChangeLightMonsterStatePush changeLightMonsterStatePush3 = new global::ChangeLightMonsterStatePush();
+                                ChangeLightMonsterStatePush changeLightMonsterStatePush3 = new ChangeLightMonsterStatePush();
                                 global::ProtoBuf.ProtoReader.NoteObject(changeLightMonsterStatePush3, reader);
                                 obj = changeLightMonsterStatePush3;
                             }
@@ -1128,7 +1128,7 @@ namespace ProtoBuf
 
             if (obj == null)
             {
-                global::ChangeLightMonsterStatePush changeLightMonsterStatePush4 = new global::ChangeLightMonsterStatePush();
+                ChangeLightMonsterStatePush changeLightMonsterStatePush4 = new ChangeLightMonsterStatePush();
                 global::ProtoBuf.ProtoReader.NoteObject(changeLightMonsterStatePush4, reader);
                 obj = changeLightMonsterStatePush4;
             }
@@ -1140,15 +1140,15 @@ namespace ProtoBuf
         /// position is always written as field 1, including 0 and negative values. Neither side
         /// checks its range.
         /// </summary>
-        private static void Write(global::ChangeMainTargetRequest model, global::ProtoBuf.ProtoWriter writer)
+        private static void Write(ChangeMainTargetRequest model, global::ProtoBuf.ProtoWriter writer)
         {
-            if (model.GetType() != typeof(global::ChangeMainTargetRequest))
+            if (model.GetType() != typeof(ChangeMainTargetRequest))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ChangeMainTargetRequest), model.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ChangeMainTargetRequest), model.GetType());
             }
 
             int value = model.position;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(model, writer);
         }
@@ -1156,7 +1156,7 @@ namespace ProtoBuf
         /// <summary>
         /// Reads position from field 1. Any other field number goes to extension data.
         /// </summary>
-        private static global::ChangeMainTargetRequest Read(global::ChangeMainTargetRequest obj, global::ProtoBuf.ProtoReader reader)
+        private static ChangeMainTargetRequest Read(ChangeMainTargetRequest obj, global::ProtoBuf.ProtoReader reader)
         {
             int num;
             while ((num = reader.ReadFieldHeader()) > 0)
@@ -1167,7 +1167,7 @@ namespace ProtoBuf
                         {
                             if (obj == null)
                             {
-                                global::ChangeMainTargetRequest changeMainTargetRequest = new global::ChangeMainTargetRequest();
+                                ChangeMainTargetRequest changeMainTargetRequest = new ChangeMainTargetRequest();
                                 global::ProtoBuf.ProtoReader.NoteObject(changeMainTargetRequest, reader);
                                 obj = changeMainTargetRequest;
                             }
@@ -1180,7 +1180,7 @@ namespace ProtoBuf
                         {
                             if (obj == null)
                             {
-                                global::ChangeMainTargetRequest changeMainTargetRequest2 = new global::ChangeMainTargetRequest();
+                                ChangeMainTargetRequest changeMainTargetRequest2 = new ChangeMainTargetRequest();
                                 global::ProtoBuf.ProtoReader.NoteObject(changeMainTargetRequest2, reader);
                                 obj = changeMainTargetRequest2;
                             }
@@ -1193,7 +1193,7 @@ namespace ProtoBuf
 
             if (obj == null)
             {
-                global::ChangeMainTargetRequest changeMainTargetRequest3 = new global::ChangeMainTargetRequest();
+                ChangeMainTargetRequest changeMainTargetRequest3 = new ChangeMainTargetRequest();
                 global::ProtoBuf.ProtoReader.NoteObject(changeMainTargetRequest3, reader);
                 obj = changeMainTargetRequest3;
             }
@@ -1204,17 +1204,17 @@ namespace ProtoBuf
         /// <summary>
         /// ChangeMainTargetResponse has no known fields, so only extension data is written.
         /// </summary>
-        private static void Write(global::ChangeMainTargetResponse model, global::ProtoBuf.ProtoWriter writer)
+        private static void Write(ChangeMainTargetResponse model, global::ProtoBuf.ProtoWriter writer)
         {
-            if (model.GetType() != typeof(global::ChangeMainTargetResponse))
+            if (model.GetType() != typeof(ChangeMainTargetResponse))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ChangeMainTargetResponse), model.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ChangeMainTargetResponse), model.GetType());
             }
 
             global::ProtoBuf.ProtoWriter.AppendExtensionData(model, writer);
         }
 
-        private static global::ChangeMainTargetResponse Read(global::ChangeMainTargetResponse obj, global::ProtoBuf.ProtoReader reader)
+        private static ChangeMainTargetResponse Read(ChangeMainTargetResponse obj, global::ProtoBuf.ProtoReader reader)
         {
             int num;
             while ((num = reader.ReadFieldHeader()) > 0)
@@ -1223,7 +1223,7 @@ namespace ProtoBuf
                 // input still returns a new instance.
                 if (obj == null)
                 {
-                    global::ChangeMainTargetResponse changeMainTargetResponse = new global::ChangeMainTargetResponse();
+                    ChangeMainTargetResponse changeMainTargetResponse = new ChangeMainTargetResponse();
                     global::ProtoBuf.ProtoReader.NoteObject(changeMainTargetResponse, reader);
                     obj = changeMainTargetResponse;
                 }
@@ -1233,7 +1233,7 @@ namespace ProtoBuf
 
             if (obj == null)
             {
-                global::ChangeMainTargetResponse changeMainTargetResponse2 = new global::ChangeMainTargetResponse();
+                ChangeMainTargetResponse changeMainTargetResponse2 = new ChangeMainTargetResponse();
                 global::ProtoBuf.ProtoReader.NoteObject(changeMainTargetResponse2, reader);
                 obj = changeMainTargetResponse2;
             }

@@ -10,7 +10,7 @@ namespace ProtoBuf
     private static void Write(RespondToGuildResult a, ProtoWriter b)
     {
       // The enum goes out as field 1, with its number as a varint.
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
       // Unlike the other enums in this file, 0 is a valid value here. Anything outside 0 to 2
       // throws after the field header is already written.
       if (a == (RespondToGuildResult) 0)
@@ -61,10 +61,10 @@ namespace ProtoBuf
         TypeModel.ThrowUnexpectedSubtype(typeof (ResponseChallengeActivityPush), ((object) a).GetType());
       // player_id is always written, even as 0.
       int playerId = a.player_id;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
       ProtoWriter.WriteInt32(playerId, b);
       ResponseChallengeActivityType response = a.response;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
       ResponseChallengeActivityType challengeActivityType = response;
       // Only 1 and 2 are accepted. Zero, the default of any enum, is not among them, so a message
       // whose response was never assigned throws here instead of being sent.
@@ -159,7 +159,7 @@ namespace ProtoBuf
       if (((object) a).GetType() != typeof (ResponseChallengeActivityRequest))
         TypeModel.ThrowUnexpectedSubtype(typeof (ResponseChallengeActivityRequest), ((object) a).GetType());
       ResponseChallengeActivityType response = a.response;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
       ResponseChallengeActivityType challengeActivityType = response;
       // As in the push message, only 1 and 2 pass, so an unassigned response throws.
       if (challengeActivityType == (ResponseChallengeActivityType) 1)
@@ -262,7 +262,7 @@ namespace ProtoBuf
 
     private static void Write(ResponseChallengeActivityType a, ProtoWriter b)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
       // Zero is rejected here as well, so the default value of this enum cannot be written.
       if (a == (ResponseChallengeActivityType) 1)
         ProtoWriter.WriteInt32(1, b);
@@ -296,7 +296,7 @@ namespace ProtoBuf
         TypeModel.ThrowUnexpectedSubtype(typeof (ResponseInviteMarriagePush), ((object) a).GetType());
       // response is always written, even as 0.
       int response = a.response;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
       ProtoWriter.WriteInt32(response, b);
       MarryPlayerDto invitedPlayer = a.invited_player;
       // A null invited player is left out entirely. The receiver then keeps whatever
@@ -378,11 +378,11 @@ namespace ProtoBuf
       if (((object) a).GetType() != typeof (ResponseInviteMarriageRequest))
         TypeModel.ThrowUnexpectedSubtype(typeof (ResponseInviteMarriageRequest), ((object) a).GetType());
       int response = a.response;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
       ProtoWriter.WriteInt32(response, b);
       // be_invite_id is always written, even as 0.
       int beInviteId = a.be_invite_id;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
       ProtoWriter.WriteInt32(beInviteId, b);
       ProtoWriter.AppendExtensionData((IExtensible) a, b);
     }
@@ -474,10 +474,10 @@ namespace ProtoBuf
       // stage and join_combat_type are always written, even as 0, so a reader always overwrites
       // both.
       int stage = a.stage;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
       ProtoWriter.WriteInt32(stage, b);
       int joinCombatType = a.join_combat_type;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
       ProtoWriter.WriteInt32(joinCombatType, b);
       ProtoWriter.AppendExtensionData((IExtensible) a, b);
     }
@@ -534,7 +534,7 @@ namespace ProtoBuf
       if (((object) a).GetType() != typeof (ResumeCombatResponse))
         TypeModel.ThrowUnexpectedSubtype(typeof (ResumeCombatResponse), ((object) a).GetType());
       ResumeCombatResultType result = a.result;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
       ResumeCombatResultType resumeCombatResultType = result;
       // The result must be 1 to 5. The unset default 0 throws, so result has to be assigned before
       // the message is written.
@@ -569,19 +569,19 @@ namespace ProtoBuf
       // already holds, so a zero reads back as zero only into an instance whose field is zero.
       if (currentStage != 0)
       {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
         ProtoWriter.WriteInt32(currentStage, b);
       }
       int countdownTime = a.countdown_time;
       if (countdownTime != 0)
       {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
         ProtoWriter.WriteInt32(countdownTime, b);
       }
       int combatCfgId = a.combat_cfg_id;
       if (combatCfgId != 0)
       {
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
         ProtoWriter.WriteInt32(combatCfgId, b);
       }
       CombatTeamDto guestTeam = a.guest_team;
@@ -736,7 +736,7 @@ namespace ProtoBuf
     private static void Write(ResumeCombatResultType a, ProtoWriter b)
     {
       // Field 1 carries the number. Only 1 to 5 are written, and anything else throws.
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
       if (a == (ResumeCombatResultType) 1)
         ProtoWriter.WriteInt32(1, b);
       else if (a == (ResumeCombatResultType) 2)
@@ -779,13 +779,13 @@ namespace ProtoBuf
         TypeModel.ThrowUnexpectedSubtype(typeof (RideMountPush), ((object) a).GetType());
       // player_id and mount_cfg_id are written even when 0.
       int playerId = a.player_id;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
       ProtoWriter.WriteInt32(playerId, b);
       int mountCfgId = a.mount_cfg_id;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
       ProtoWriter.WriteInt32(mountCfgId, b);
       bool isRide = a.is_ride;
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
       // is_ride is always written as a varint, 0 or 1, even when false.
       ProtoWriter.WriteBoolean(isRide, b);
       ProtoWriter.AppendExtensionData((IExtensible) a, b);
@@ -853,7 +853,7 @@ namespace ProtoBuf
       if (((object) a).GetType() != typeof (RideMountRequest))
         TypeModel.ThrowUnexpectedSubtype(typeof (RideMountRequest), ((object) a).GetType());
       bool isRide = a.is_ride;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
       // Written even when false, so the receiver always overwrites is_ride.
       ProtoWriter.WriteBoolean(isRide, b);
       ProtoWriter.AppendExtensionData((IExtensible) a, b);
@@ -932,10 +932,10 @@ namespace ProtoBuf
       int leftCount = a.left_count;
       // left_count, reward_progress and last_add_lottery_left are written even when zero, so a
       // reader always overwrites them.
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
       ProtoWriter.WriteInt32(leftCount, b);
       int rewardProgress = a.reward_progress;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
       ProtoWriter.WriteInt32(rewardProgress, b);
       List<int> boxState = a.box_state;
       if (boxState != null)
@@ -944,12 +944,12 @@ namespace ProtoBuf
         // form.
         foreach (int num in boxState)
         {
-          ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+          ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
           ProtoWriter.WriteInt32(num, b);
         }
       }
       int lastAddLotteryLeft = a.last_add_lottery_left;
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
       ProtoWriter.WriteInt32(lastAddLotteryLeft, b);
       ProtoWriter.AppendExtensionData((IExtensible) a, b);
     }
@@ -1011,7 +1011,7 @@ namespace ProtoBuf
             SubItemToken token = ProtoReader.StartSubItem(b);
             // Reads varints until the block's length prefix is used up. An empty block adds
             // nothing.
-            while (ProtoReader.HasSubValue(WireType.Varint, b))
+            while (ProtoReader.HasSubValue(WireType.Variant, b))
               intList.Add(b.ReadInt32());
             ProtoReader.EndSubItem(token, b);
             continue;

@@ -12,7 +12,7 @@ namespace ProtoBuf
         /// at the end if there were no fields, so empty input still returns a non-null instance.
         /// Unknown field numbers are kept as extension data.
         /// </summary>
-        private static global::SellItemRequest Read(global::SellItemRequest value, global::ProtoBuf.ProtoReader source)
+        private static SellItemRequest Read(SellItemRequest value, global::ProtoBuf.ProtoReader source)
         {
             int num;
             // ReadFieldHeader returns 0 at the end of the message or sub-message, which ends the
@@ -24,19 +24,19 @@ namespace ProtoBuf
                     case 1:
                         // NoteObject registers the new instance with the reader right after
                         // creation, before any field is assigned to it.
-                        if (value == null) { value = new global::SellItemRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new SellItemRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
                         value.id = source.ReadInt32();
                         break;
                     case 2:
-                        if (value == null) { value = new global::SellItemRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new SellItemRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
                         value.cfg_id = source.ReadInt32();
                         break;
                     case 3:
-                        if (value == null) { value = new global::SellItemRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new SellItemRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
                         value.count = source.ReadInt32();
                         break;
                     default:
-                        if (value == null) { value = new global::SellItemRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new SellItemRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
                         // Unknown field numbers are stored on the object instead of being skipped,
                         // so they can be written back out unchanged by a later Write.
                         source.AppendExtensionData(value);
@@ -45,16 +45,16 @@ namespace ProtoBuf
             }
             // Reached with value still null only when the input held no fields at all. The result
             // is a default-constructed object, never null.
-            if (value == null) { value = new global::SellItemRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+            if (value == null) { value = new SellItemRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
             return value;
         }
-        private static void Write(global::SellItemResponse obj, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(SellItemResponse obj, global::ProtoBuf.ProtoWriter dest)
         {
             // Only the exact type is accepted. A subclass would have fields this writer does not
             // know about, so it throws instead of silently dropping them.
-            if (obj.GetType() != typeof(global::SellItemResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SellItemResponse), obj.GetType());
-            global::PlayerChangeDto val1;
-            val1 = ((global::SellItemResponse)obj).change;
+            if (obj.GetType() != typeof(SellItemResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(SellItemResponse), obj.GetType());
+            PlayerChangeDto val1;
+            val1 = ((SellItemResponse)obj).change;
             // A null change writes nothing. On read, the missing field 1 leaves change at whatever
             // the new object was constructed with.
             if (val1 != null)
@@ -71,7 +71,7 @@ namespace ProtoBuf
             // read go back onto the wire.
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
-        private static global::SellItemResponse Read(global::SellItemResponse value, global::ProtoBuf.ProtoReader source)
+        private static SellItemResponse Read(SellItemResponse value, global::ProtoBuf.ProtoReader source)
         {
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
@@ -79,49 +79,49 @@ namespace ProtoBuf
                 switch (num)
                 {
                     case 1:
-                        if (value == null) { value = new global::SellItemResponse(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new SellItemResponse(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
                         // The current change object is passed into the nested Read, so a second
                         // field 1 merges into the first instead of replacing it.
-                        global::PlayerChangeDto val2 = ((global::SellItemResponse)value).change;
+                        PlayerChangeDto val2 = ((SellItemResponse)value).change;
                         // StartSubItem limits the reader to the nested message's length.
                         // EndSubItem must follow the nested Read so that reading resumes after the
                         // sub-message.
                         var tok1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         val2 = MessageSerializer.Read(val2, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(tok1, source);
-                        global::PlayerChangeDto val1;
+                        PlayerChangeDto val1;
                         // change is only assigned when the nested read yields a non-null object,
                         // so a null result leaves the existing change in place.
                         if ((val1 = val2) != null)
                         {
-                            ((global::SellItemResponse)value).change = val1;
+                            ((SellItemResponse)value).change = val1;
                         }
                         break;
                     default:
-                        if (value == null) { value = new global::SellItemResponse(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new SellItemResponse(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
                         source.AppendExtensionData(value);
                         break;
                 }
             }
-            if (value == null) { value = new global::SellItemResponse(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+            if (value == null) { value = new SellItemResponse(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
             return value;
         }
-        private static void Write(global::SellToMarketRequest obj, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(SellToMarketRequest obj, global::ProtoBuf.ProtoWriter dest)
         {
-            if (obj.GetType() != typeof(global::SellToMarketRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SellToMarketRequest), obj.GetType());
+            if (obj.GetType() != typeof(SellToMarketRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(SellToMarketRequest), obj.GetType());
             int num1;
-            num1 = ((global::SellToMarketRequest)obj).cfg_id;
+            num1 = ((SellToMarketRequest)obj).cfg_id;
             // cfg_id and count are written even when zero, so the receiver always gets both
             // fields.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
             int num2;
-            num2 = ((global::SellToMarketRequest)obj).count;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            num2 = ((SellToMarketRequest)obj).count;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
-        private static global::SellToMarketRequest Read(global::SellToMarketRequest value, global::ProtoBuf.ProtoReader source)
+        private static SellToMarketRequest Read(SellToMarketRequest value, global::ProtoBuf.ProtoReader source)
         {
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
@@ -130,36 +130,36 @@ namespace ProtoBuf
                 switch (num)
                 {
                     case 1:
-                        if (value == null) { value = new global::SellToMarketRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new SellToMarketRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
                         num2 = source.ReadInt32();
-                        ((global::SellToMarketRequest)value).cfg_id = num2;
+                        ((SellToMarketRequest)value).cfg_id = num2;
                         break;
                     case 2:
-                        if (value == null) { value = new global::SellToMarketRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new SellToMarketRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
                         num2 = source.ReadInt32();
-                        ((global::SellToMarketRequest)value).count = num2;
+                        ((SellToMarketRequest)value).count = num2;
                         break;
                     default:
-                        if (value == null) { value = new global::SellToMarketRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new SellToMarketRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
                         source.AppendExtensionData(value);
                         break;
                 }
             }
-            if (value == null) { value = new global::SellToMarketRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+            if (value == null) { value = new SellToMarketRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
             return value;
         }
         /// <summary>
         /// This message has no known fields. Only preserved extension data is ever written.
         /// </summary>
-        private static void Write(global::SellToMarketResponse obj, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(SellToMarketResponse obj, global::ProtoBuf.ProtoWriter dest)
         {
-            if (obj.GetType() != typeof(global::SellToMarketResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SellToMarketResponse), obj.GetType());
+            if (obj.GetType() != typeof(SellToMarketResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(SellToMarketResponse), obj.GetType());
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
         /// <summary>
         /// With no known fields, every incoming field goes into extension data.
         /// </summary>
-        private static global::SellToMarketResponse Read(global::SellToMarketResponse value, global::ProtoBuf.ProtoReader source)
+        private static SellToMarketResponse Read(SellToMarketResponse value, global::ProtoBuf.ProtoReader source)
         {
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
@@ -167,46 +167,46 @@ namespace ProtoBuf
                 switch (num)
                 {
                     default:
-                        if (value == null) { value = new global::SellToMarketResponse(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new SellToMarketResponse(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
                         source.AppendExtensionData(value);
                         break;
                 }
             }
-            if (value == null) { value = new global::SellToMarketResponse(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+            if (value == null) { value = new SellToMarketResponse(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
             return value;
         }
-        private static void Write(global::SellTradeItemRequest obj, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(SellTradeItemRequest obj, global::ProtoBuf.ProtoWriter dest)
         {
-            if (obj.GetType() != typeof(global::SellTradeItemRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SellTradeItemRequest), obj.GetType());
+            if (obj.GetType() != typeof(SellTradeItemRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(SellTradeItemRequest), obj.GetType());
             int num1;
-            num1 = ((global::SellTradeItemRequest)obj).cfg_id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            num1 = ((SellTradeItemRequest)obj).cfg_id;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
             int num2;
-            num2 = ((global::SellTradeItemRequest)obj).item_id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            num2 = ((SellTradeItemRequest)obj).item_id;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
             int num3;
-            num3 = ((global::SellTradeItemRequest)obj).count;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            num3 = ((SellTradeItemRequest)obj).count;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
             int num4;
-            num4 = ((global::SellTradeItemRequest)obj).unit_price;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            num4 = ((SellTradeItemRequest)obj).unit_price;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
             int num5;
-            num5 = ((global::SellTradeItemRequest)obj).time;
+            num5 = ((SellTradeItemRequest)obj).time;
             // time is the only field in this message that is left out when zero. Fields 1 to 4 are
             // always written, even when zero, so a reader sees them present; a zero time simply
             // never arrives.
             if (num5 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num5, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
-        private static global::SellTradeItemRequest Read(global::SellTradeItemRequest value, global::ProtoBuf.ProtoReader source)
+        private static SellTradeItemRequest Read(SellTradeItemRequest value, global::ProtoBuf.ProtoReader source)
         {
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
@@ -215,45 +215,45 @@ namespace ProtoBuf
                 switch (num)
                 {
                     case 1:
-                        if (value == null) { value = new global::SellTradeItemRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new SellTradeItemRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
                         num2 = source.ReadInt32();
-                        ((global::SellTradeItemRequest)value).cfg_id = num2;
+                        ((SellTradeItemRequest)value).cfg_id = num2;
                         break;
                     case 2:
-                        if (value == null) { value = new global::SellTradeItemRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new SellTradeItemRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
                         num2 = source.ReadInt32();
-                        ((global::SellTradeItemRequest)value).item_id = num2;
+                        ((SellTradeItemRequest)value).item_id = num2;
                         break;
                     case 3:
-                        if (value == null) { value = new global::SellTradeItemRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new SellTradeItemRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
                         num2 = source.ReadInt32();
-                        ((global::SellTradeItemRequest)value).count = num2;
+                        ((SellTradeItemRequest)value).count = num2;
                         break;
                     case 4:
-                        if (value == null) { value = new global::SellTradeItemRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new SellTradeItemRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
                         num2 = source.ReadInt32();
-                        ((global::SellTradeItemRequest)value).unit_price = num2;
+                        ((SellTradeItemRequest)value).unit_price = num2;
                         break;
                     case 5:
-                        if (value == null) { value = new global::SellTradeItemRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new SellTradeItemRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
                         num2 = source.ReadInt32();
-                        ((global::SellTradeItemRequest)value).time = num2;
+                        ((SellTradeItemRequest)value).time = num2;
                         break;
                     default:
-                        if (value == null) { value = new global::SellTradeItemRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new SellTradeItemRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
                         source.AppendExtensionData(value);
                         break;
                 }
             }
-            if (value == null) { value = new global::SellTradeItemRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+            if (value == null) { value = new SellTradeItemRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
             return value;
         }
-        private static void Write(global::SellTradeItemResponse obj, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(SellTradeItemResponse obj, global::ProtoBuf.ProtoWriter dest)
         {
-            if (obj.GetType() != typeof(global::SellTradeItemResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SellTradeItemResponse), obj.GetType());
+            if (obj.GetType() != typeof(SellTradeItemResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(SellTradeItemResponse), obj.GetType());
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
-        private static global::SellTradeItemResponse Read(global::SellTradeItemResponse value, global::ProtoBuf.ProtoReader source)
+        private static SellTradeItemResponse Read(SellTradeItemResponse value, global::ProtoBuf.ProtoReader source)
         {
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
@@ -261,19 +261,19 @@ namespace ProtoBuf
                 switch (num)
                 {
                     default:
-                        if (value == null) { value = new global::SellTradeItemResponse(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new SellTradeItemResponse(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
                         source.AppendExtensionData(value);
                         break;
                 }
             }
-            if (value == null) { value = new global::SellTradeItemResponse(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+            if (value == null) { value = new SellTradeItemResponse(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
             return value;
         }
-        private static void Write(global::SendBarragePush obj, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(SendBarragePush obj, global::ProtoBuf.ProtoWriter dest)
         {
-            if (obj.GetType() != typeof(global::SendBarragePush)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SendBarragePush), obj.GetType());
-            global::BarrageDto val1;
-            val1 = ((global::SendBarragePush)obj).barrage;
+            if (obj.GetType() != typeof(SendBarragePush)) TypeModel.ThrowUnexpectedSubtype(typeof(SendBarragePush), obj.GetType());
+            BarrageDto val1;
+            val1 = ((SendBarragePush)obj).barrage;
             if (val1 != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
@@ -283,7 +283,7 @@ namespace ProtoBuf
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
-        private static global::SendBarragePush Read(global::SendBarragePush value, global::ProtoBuf.ProtoReader source)
+        private static SendBarragePush Read(SendBarragePush value, global::ProtoBuf.ProtoReader source)
         {
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
@@ -291,31 +291,31 @@ namespace ProtoBuf
                 switch (num)
                 {
                     case 1:
-                        if (value == null) { value = new global::SendBarragePush(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-                        global::BarrageDto val2 = ((global::SendBarragePush)value).barrage;
+                        if (value == null) { value = new SendBarragePush(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        BarrageDto val2 = ((SendBarragePush)value).barrage;
                         var tok1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         val2 = MessageSerializer.Read(val2, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(tok1, source);
-                        global::BarrageDto val1;
+                        BarrageDto val1;
                         if ((val1 = val2) != null)
                         {
-                            ((global::SendBarragePush)value).barrage = val1;
+                            ((SendBarragePush)value).barrage = val1;
                         }
                         break;
                     default:
-                        if (value == null) { value = new global::SendBarragePush(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new SendBarragePush(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
                         source.AppendExtensionData(value);
                         break;
                 }
             }
-            if (value == null) { value = new global::SendBarragePush(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+            if (value == null) { value = new SendBarragePush(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
             return value;
         }
-        private static void Write(global::SendBarrageRequest obj, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(SendBarrageRequest obj, global::ProtoBuf.ProtoWriter dest)
         {
-            if (obj.GetType() != typeof(global::SendBarrageRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SendBarrageRequest), obj.GetType());
-            global::BarrageDto val1;
-            val1 = ((global::SendBarrageRequest)obj).barrage;
+            if (obj.GetType() != typeof(SendBarrageRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(SendBarrageRequest), obj.GetType());
+            BarrageDto val1;
+            val1 = ((SendBarrageRequest)obj).barrage;
             if (val1 != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
@@ -325,7 +325,7 @@ namespace ProtoBuf
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
-        private static global::SendBarrageRequest Read(global::SendBarrageRequest value, global::ProtoBuf.ProtoReader source)
+        private static SendBarrageRequest Read(SendBarrageRequest value, global::ProtoBuf.ProtoReader source)
         {
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
@@ -333,32 +333,32 @@ namespace ProtoBuf
                 switch (num)
                 {
                     case 1:
-                        if (value == null) { value = new global::SendBarrageRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-                        global::BarrageDto val2 = ((global::SendBarrageRequest)value).barrage;
+                        if (value == null) { value = new SendBarrageRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        BarrageDto val2 = ((SendBarrageRequest)value).barrage;
                         var tok1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         val2 = MessageSerializer.Read(val2, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(tok1, source);
-                        global::BarrageDto val1;
+                        BarrageDto val1;
                         if ((val1 = val2) != null)
                         {
-                            ((global::SendBarrageRequest)value).barrage = val1;
+                            ((SendBarrageRequest)value).barrage = val1;
                         }
                         break;
                     default:
-                        if (value == null) { value = new global::SendBarrageRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new SendBarrageRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
                         source.AppendExtensionData(value);
                         break;
                 }
             }
-            if (value == null) { value = new global::SendBarrageRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+            if (value == null) { value = new SendBarrageRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
             return value;
         }
-        private static void Write(global::SendBarrageResponse obj, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(SendBarrageResponse obj, global::ProtoBuf.ProtoWriter dest)
         {
-            if (obj.GetType() != typeof(global::SendBarrageResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SendBarrageResponse), obj.GetType());
+            if (obj.GetType() != typeof(SendBarrageResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(SendBarrageResponse), obj.GetType());
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
-        private static global::SendBarrageResponse Read(global::SendBarrageResponse value, global::ProtoBuf.ProtoReader source)
+        private static SendBarrageResponse Read(SendBarrageResponse value, global::ProtoBuf.ProtoReader source)
         {
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
@@ -366,28 +366,28 @@ namespace ProtoBuf
                 switch (num)
                 {
                     default:
-                        if (value == null) { value = new global::SendBarrageResponse(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new SendBarrageResponse(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
                         source.AppendExtensionData(value);
                         break;
                 }
             }
-            if (value == null) { value = new global::SendBarrageResponse(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+            if (value == null) { value = new SendBarrageResponse(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
             return value;
         }
-        private static void Write(global::SendBigExpressionPush obj, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(SendBigExpressionPush obj, global::ProtoBuf.ProtoWriter dest)
         {
-            if (obj.GetType() != typeof(global::SendBigExpressionPush)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SendBigExpressionPush), obj.GetType());
+            if (obj.GetType() != typeof(SendBigExpressionPush)) TypeModel.ThrowUnexpectedSubtype(typeof(SendBigExpressionPush), obj.GetType());
             int num1;
-            num1 = ((global::SendBigExpressionPush)obj).player_id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            num1 = ((SendBigExpressionPush)obj).player_id;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
             int num2;
-            num2 = ((global::SendBigExpressionPush)obj).expression_id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            num2 = ((SendBigExpressionPush)obj).expression_id;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
-        private static global::SendBigExpressionPush Read(global::SendBigExpressionPush value, global::ProtoBuf.ProtoReader source)
+        private static SendBigExpressionPush Read(SendBigExpressionPush value, global::ProtoBuf.ProtoReader source)
         {
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
@@ -396,34 +396,34 @@ namespace ProtoBuf
                 switch (num)
                 {
                     case 1:
-                        if (value == null) { value = new global::SendBigExpressionPush(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new SendBigExpressionPush(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
                         num2 = source.ReadInt32();
-                        ((global::SendBigExpressionPush)value).player_id = num2;
+                        ((SendBigExpressionPush)value).player_id = num2;
                         break;
                     case 2:
-                        if (value == null) { value = new global::SendBigExpressionPush(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new SendBigExpressionPush(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
                         num2 = source.ReadInt32();
-                        ((global::SendBigExpressionPush)value).expression_id = num2;
+                        ((SendBigExpressionPush)value).expression_id = num2;
                         break;
                     default:
-                        if (value == null) { value = new global::SendBigExpressionPush(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new SendBigExpressionPush(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
                         source.AppendExtensionData(value);
                         break;
                 }
             }
-            if (value == null) { value = new global::SendBigExpressionPush(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+            if (value == null) { value = new SendBigExpressionPush(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
             return value;
         }
-        private static void Write(global::SendBigExpressionRequest obj, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(SendBigExpressionRequest obj, global::ProtoBuf.ProtoWriter dest)
         {
-            if (obj.GetType() != typeof(global::SendBigExpressionRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SendBigExpressionRequest), obj.GetType());
+            if (obj.GetType() != typeof(SendBigExpressionRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(SendBigExpressionRequest), obj.GetType());
             int num1;
-            num1 = ((global::SendBigExpressionRequest)obj).expression_id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            num1 = ((SendBigExpressionRequest)obj).expression_id;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
-        private static global::SendBigExpressionRequest Read(global::SendBigExpressionRequest value, global::ProtoBuf.ProtoReader source)
+        private static SendBigExpressionRequest Read(SendBigExpressionRequest value, global::ProtoBuf.ProtoReader source)
         {
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
@@ -431,34 +431,34 @@ namespace ProtoBuf
                 switch (num)
                 {
                     case 1:
-                        if (value == null) { value = new global::SendBigExpressionRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new SendBigExpressionRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
                         int num2;
                         num2 = source.ReadInt32();
-                        ((global::SendBigExpressionRequest)value).expression_id = num2;
+                        ((SendBigExpressionRequest)value).expression_id = num2;
                         break;
                     default:
-                        if (value == null) { value = new global::SendBigExpressionRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new SendBigExpressionRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
                         source.AppendExtensionData(value);
                         break;
                 }
             }
-            if (value == null) { value = new global::SendBigExpressionRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+            if (value == null) { value = new SendBigExpressionRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
             return value;
         }
-        private static void Write(global::SendBigExpressionResponse obj, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(SendBigExpressionResponse obj, global::ProtoBuf.ProtoWriter dest)
         {
-            if (obj.GetType() != typeof(global::SendBigExpressionResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SendBigExpressionResponse), obj.GetType());
-            global::SendBigExpressionResponse.SendBigExpressionResult val1;
-            val1 = ((global::SendBigExpressionResponse)obj).result;
+            if (obj.GetType() != typeof(SendBigExpressionResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(SendBigExpressionResponse), obj.GetType());
+            SendBigExpressionResponse.SendBigExpressionResult val1;
+            val1 = ((SendBigExpressionResponse)obj).result;
             // The field header is written before the switch, so an enum value with no mapping
             // throws after the header is already in dest. The partly written output must then be
             // discarded.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest); switch (val1)
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); switch (val1)
             {
-                case global::SendBigExpressionResponse.SendBigExpressionResult.OK:
+                case SendBigExpressionResponse.SendBigExpressionResult.OK:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::SendBigExpressionResponse.SendBigExpressionResult.Error:
+                case SendBigExpressionResponse.SendBigExpressionResult.Error:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 default:
@@ -467,57 +467,57 @@ namespace ProtoBuf
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
-        private static global::SendBigExpressionResponse Read(global::SendBigExpressionResponse value, global::ProtoBuf.ProtoReader source)
+        private static SendBigExpressionResponse Read(SendBigExpressionResponse value, global::ProtoBuf.ProtoReader source)
         {
             // Declared outside the loop, so if field 1 appears more than once, the last valid
             // value is the one stored.
-            global::SendBigExpressionResponse.SendBigExpressionResult val2 = default(global::SendBigExpressionResponse.SendBigExpressionResult);
+            SendBigExpressionResponse.SendBigExpressionResult val2 = default(SendBigExpressionResponse.SendBigExpressionResult);
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
             {
                 switch (num)
                 {
                     case 1:
-                        if (value == null) { value = new global::SendBigExpressionResponse(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new SendBigExpressionResponse(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
                         int num2;
                         // Wire values map as 1 to OK and 2 to Error. Any other number throws
                         // instead of being kept as an unknown value.
                         num2 = source.ReadInt32(); switch (num2)
                         {
                             case 1:
-                                val2 = global::SendBigExpressionResponse.SendBigExpressionResult.OK;
+                                val2 = SendBigExpressionResponse.SendBigExpressionResult.OK;
                                 break;
                             case 2:
-                                val2 = global::SendBigExpressionResponse.SendBigExpressionResult.Error;
+                                val2 = SendBigExpressionResponse.SendBigExpressionResult.Error;
                                 break;
                             default:
-                                source.ThrowEnumException(typeof(global::SendBigExpressionResponse.SendBigExpressionResult), num2);
+                                source.ThrowEnumException(typeof(SendBigExpressionResponse.SendBigExpressionResult), num2);
                                 break;
                         }
                         var ret1 = val2;
-                        ((global::SendBigExpressionResponse)value).result = ret1;
+                        ((SendBigExpressionResponse)value).result = ret1;
                         break;
                     default:
-                        if (value == null) { value = new global::SendBigExpressionResponse(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new SendBigExpressionResponse(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
                         source.AppendExtensionData(value);
                         break;
                 }
             }
-            if (value == null) { value = new global::SendBigExpressionResponse(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+            if (value == null) { value = new SendBigExpressionResponse(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
             return value;
         }
         /// <summary>
         /// Writes the enum as field 1 with its own header, using the same 1 and 2 mapping as the
         /// message writer.
         /// </summary>
-        private static void Write(global::SendBigExpressionResponse.SendBigExpressionResult obj, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(SendBigExpressionResponse.SendBigExpressionResult obj, global::ProtoBuf.ProtoWriter dest)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest); switch (obj)
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); switch (obj)
             {
-                case global::SendBigExpressionResponse.SendBigExpressionResult.OK:
+                case SendBigExpressionResponse.SendBigExpressionResult.OK:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::SendBigExpressionResponse.SendBigExpressionResult.Error:
+                case SendBigExpressionResponse.SendBigExpressionResult.Error:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 default:
@@ -529,79 +529,79 @@ namespace ProtoBuf
         /// Reads a bare varint with no field header. The value parameter is never read; the result
         /// comes only from the wire.
         /// </summary>
-        private static global::SendBigExpressionResponse.SendBigExpressionResult Read(global::SendBigExpressionResponse.SendBigExpressionResult value, global::ProtoBuf.ProtoReader source)
+        private static SendBigExpressionResponse.SendBigExpressionResult Read(SendBigExpressionResponse.SendBigExpressionResult value, global::ProtoBuf.ProtoReader source)
         {
-            global::SendBigExpressionResponse.SendBigExpressionResult val2 = default(global::SendBigExpressionResponse.SendBigExpressionResult);
+            SendBigExpressionResponse.SendBigExpressionResult val2 = default(SendBigExpressionResponse.SendBigExpressionResult);
             int num2;
             num2 = source.ReadInt32(); switch (num2)
             {
                 case 1:
-                    val2 = global::SendBigExpressionResponse.SendBigExpressionResult.OK;
+                    val2 = SendBigExpressionResponse.SendBigExpressionResult.OK;
                     break;
                 case 2:
-                    val2 = global::SendBigExpressionResponse.SendBigExpressionResult.Error;
+                    val2 = SendBigExpressionResponse.SendBigExpressionResult.Error;
                     break;
                 default:
-                    source.ThrowEnumException(typeof(global::SendBigExpressionResponse.SendBigExpressionResult), num2);
+                    source.ThrowEnumException(typeof(SendBigExpressionResponse.SendBigExpressionResult), num2);
                     break;
             }
             return val2;
         }
-        private static void Write(global::SendChatRequest obj, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(SendChatRequest obj, global::ProtoBuf.ProtoWriter dest)
         {
-            if (obj.GetType() != typeof(global::SendChatRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SendChatRequest), obj.GetType());
-            global::ChannelType val1;
-            val1 = ((global::SendChatRequest)obj).channel;
+            if (obj.GetType() != typeof(SendChatRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(SendChatRequest), obj.GetType());
+            ChannelType val1;
+            val1 = ((SendChatRequest)obj).channel;
             // Enum members map to fixed wire numbers: Current 1, World 2, Group 3, Map 4, System
             // 5, Reward 6, Union 7, GameNotice 8. The header comes first, so an unmapped value
             // throws with the header already written.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest); switch (val1)
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); switch (val1)
             {
-                case global::ChannelType.ChannelCurrent:
+                case ChannelType.ChannelCurrent:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::ChannelType.ChannelWorld:
+                case ChannelType.ChannelWorld:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case global::ChannelType.ChannelGroup:
+                case ChannelType.ChannelGroup:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
-                case global::ChannelType.ChannelMap:
+                case ChannelType.ChannelMap:
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
-                case global::ChannelType.ChannelSystem:
+                case ChannelType.ChannelSystem:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
-                case global::ChannelType.ChannelReward:
+                case ChannelType.ChannelReward:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                     break;
-                case global::ChannelType.ChannelUnion:
+                case ChannelType.ChannelUnion:
                     global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                     break;
-                case global::ChannelType.ChannelGameNotice:
+                case ChannelType.ChannelGameNotice:
                     global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                     break;
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val1);
                     break;
-            } List<int> val2 = ((global::SendChatRequest)obj).player_id;
+            } List<int> val2 = ((SendChatRequest)obj).player_id;
             if (val2 != null) { List<int> list = val2;
                 { foreach (int val in list)
                     {
-                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                         global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
                     }
                 }
             }
             int num3;
-            num3 = ((global::SendChatRequest)obj).map_id;
+            num3 = ((SendChatRequest)obj).map_id;
             if (num3 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
             }
             string val3;
-            val3 = ((global::SendChatRequest)obj).msg;
+            val3 = ((SendChatRequest)obj).msg;
             // An empty msg is left out, the same as null. A reader cannot tell whether the sender
             // had null or an empty string.
             if (val3 != null && val3 != "")
@@ -610,7 +610,7 @@ namespace ProtoBuf
                 global::ProtoBuf.ProtoWriter.WriteString(val3, dest);
             }
             byte[] val4;
-            val4 = ((global::SendChatRequest)obj).sound;
+            val4 = ((SendChatRequest)obj).sound;
             // Only null is left out here. An empty byte array is still written as a zero-length
             // field 5, unlike msg, which drops empty strings.
             if (val4 != null)
@@ -619,14 +619,14 @@ namespace ProtoBuf
                 global::ProtoBuf.ProtoWriter.WriteBytes(val4, dest);
             }
             int num5;
-            num5 = ((global::SendChatRequest)obj).guild_id;
+            num5 = ((SendChatRequest)obj).guild_id;
             if (num5 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num5, dest);
             }
             float num6;
-            num6 = ((global::SendChatRequest)obj).sound_time;
+            num6 = ((SendChatRequest)obj).sound_time;
             // Zero is left out. Negative zero also compares equal to 0.0 and is dropped, while NaN
             // compares unequal and is written. The value goes out as four raw bytes (Fixed32), not
             // as a varint.
@@ -634,10 +634,10 @@ namespace ProtoBuf
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Fixed32, dest);
                 global::ProtoBuf.ProtoWriter.WriteSingle(num6, dest);
-            } List<global::ChatHyperlinkDto> val7 = ((global::SendChatRequest)obj).hyper_link;
+            } List<ChatHyperlinkDto> val7 = ((SendChatRequest)obj).hyper_link;
             if (val7 != null)
-            { List<global::ChatHyperlinkDto> list = val7;
-                { foreach (global::ChatHyperlinkDto val in list)
+            { List<ChatHyperlinkDto> list = val7;
+                { foreach (ChatHyperlinkDto val in list)
                     {
                         // Each hyperlink is written as its own length-delimited field 8, in list
                         // order. The reader rebuilds the list in that same order.
@@ -650,11 +650,11 @@ namespace ProtoBuf
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
-        private static global::SendChatRequest Read(global::SendChatRequest value, global::ProtoBuf.ProtoReader source)
+        private static SendChatRequest Read(SendChatRequest value, global::ProtoBuf.ProtoReader source)
         {
             // Declared outside the loop, so a repeated field 1 leaves the last mapped channel in
             // place.
-            global::ChannelType val2 = default(global::ChannelType);
+            ChannelType val2 = default(ChannelType);
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
             {
@@ -662,46 +662,46 @@ namespace ProtoBuf
                 switch (num)
                 {
                     case 1:
-                        if (value == null) { value = new global::SendChatRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new SendChatRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
                         // Any wire number outside 1 to 8 throws instead of being kept. An unknown
                         // field is kept as extension data, but an unknown channel value ends the
                         // whole read.
                         num2 = source.ReadInt32(); switch (num2)
                         {
                             case 1:
-                                val2 = global::ChannelType.ChannelCurrent;
+                                val2 = ChannelType.ChannelCurrent;
                                 break;
                             case 2:
-                                val2 = global::ChannelType.ChannelWorld;
+                                val2 = ChannelType.ChannelWorld;
                                 break;
                             case 3:
-                                val2 = global::ChannelType.ChannelGroup;
+                                val2 = ChannelType.ChannelGroup;
                                 break;
                             case 4:
-                                val2 = global::ChannelType.ChannelMap;
+                                val2 = ChannelType.ChannelMap;
                                 break;
                             case 5:
-                                val2 = global::ChannelType.ChannelSystem;
+                                val2 = ChannelType.ChannelSystem;
                                 break;
                             case 6:
-                                val2 = global::ChannelType.ChannelReward;
+                                val2 = ChannelType.ChannelReward;
                                 break;
                             case 7:
-                                val2 = global::ChannelType.ChannelUnion;
+                                val2 = ChannelType.ChannelUnion;
                                 break;
                             case 8:
-                                val2 = global::ChannelType.ChannelGameNotice;
+                                val2 = ChannelType.ChannelGameNotice;
                                 break;
                             default:
-                                source.ThrowEnumException(typeof(global::ChannelType), num2);
+                                source.ThrowEnumException(typeof(ChannelType), num2);
                                 break;
                         }
                         var ret1 = val2;
-                        ((global::SendChatRequest)value).channel = ret1;
+                        ((SendChatRequest)value).channel = ret1;
                         break;
                     case 2:
-                        if (value == null) { value = new global::SendChatRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-                        List<int> val4 = ((global::SendChatRequest)value).player_id;
+                        if (value == null) { value = new SendChatRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        List<int> val4 = ((SendChatRequest)value).player_id;
                         val4 = val4 ?? new List<int>();
                         // Accepts both encodings of the repeated field. Unpacked, each element has
                         // its own field-2 header, and TryReadFieldHeader keeps consuming the
@@ -711,89 +711,89 @@ namespace ProtoBuf
                         if (source.WireType != global::ProtoBuf.WireType.String) { num2 = source.FieldNumber; do{ val4.Add(source.ReadInt32()); }while (source.TryReadFieldHeader(num2)); }
                         else
                         {
-                            var tok = global::ProtoBuf.ProtoReader.StartSubItem(source); while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source)) { val4.Add(source.ReadInt32()); } global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
+                            var tok = global::ProtoBuf.ProtoReader.StartSubItem(source); while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) { val4.Add(source.ReadInt32()); } global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
                         }
                         break;
                     case 3:
-                        if (value == null) { value = new global::SendChatRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new SendChatRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
                         num2 = source.ReadInt32();
-                        ((global::SendChatRequest)value).map_id = num2;
+                        ((SendChatRequest)value).map_id = num2;
                         break;
                     case 4:
-                        if (value == null) { value = new global::SendChatRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new SendChatRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
                         // A null string is never stored, so msg keeps its previous value in that
                         // case.
                         string val5 = source.ReadString();
                         if (val5 != null)
                         {
-                            ((global::SendChatRequest)value).msg = val5;
+                            ((SendChatRequest)value).msg = val5;
                         }
                         break;
                     case 5:
-                        if (value == null) { value = new global::SendChatRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new SendChatRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
                         // AppendBytes adds the incoming bytes to whatever sound already holds. If
                         // field 5 arrives twice, or the target already has sound data, the result
                         // is the bytes joined together, not just the last chunk.
-                        byte[] val6 = global::ProtoBuf.ProtoReader.AppendBytes((byte[])((global::SendChatRequest)value).sound, source);
+                        byte[] val6 = global::ProtoBuf.ProtoReader.AppendBytes((byte[])((SendChatRequest)value).sound, source);
                         if (val6 != null)
                         {
-                            ((global::SendChatRequest)value).sound = val6;
+                            ((SendChatRequest)value).sound = val6;
                         }
                         break;
                     case 6:
-                        if (value == null) { value = new global::SendChatRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new SendChatRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
                         num2 = source.ReadInt32();
-                        ((global::SendChatRequest)value).guild_id = num2;
+                        ((SendChatRequest)value).guild_id = num2;
                         break;
                     case 7:
-                        if (value == null) { value = new global::SendChatRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new SendChatRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
                         float num3;
                         // Read as four raw bytes, matching the Fixed32 encoding used by the
                         // writer.
                         num3 = source.ReadSingle();
-                        ((global::SendChatRequest)value).sound_time = num3;
+                        ((SendChatRequest)value).sound_time = num3;
                         break;
                     case 8:
-                        if (value == null) { value = new global::SendChatRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-                        List<global::ChatHyperlinkDto> val9 = ((global::SendChatRequest)value).hyper_link;
-                        val9 = val9 ?? new List<global::ChatHyperlinkDto>();
+                        if (value == null) { value = new SendChatRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        List<ChatHyperlinkDto> val9 = ((SendChatRequest)value).hyper_link;
+                        val9 = val9 ?? new List<ChatHyperlinkDto>();
                         // Each hyperlink is read into a new object (null is passed), so repeated
                         // field-8 entries become separate list items instead of merging into one.
                         // The loop consumes consecutive field-8 headers with the same number.
-                        num2 = source.FieldNumber; do{List<global::ChatHyperlinkDto> list = val9 ; global::ChatHyperlinkDto val10; global::ProtoBuf.SubItemToken tok = global::ProtoBuf.ProtoReader.StartSubItem(source); val10 = MessageSerializer.Read(((global::ChatHyperlinkDto)null), source); global::ProtoBuf.ProtoReader.EndSubItem(tok, source);  list.Add(val10); }while (source.TryReadFieldHeader(num2));
+                        num2 = source.FieldNumber; do{List<ChatHyperlinkDto> list = val9 ; ChatHyperlinkDto val10; global::ProtoBuf.SubItemToken tok = global::ProtoBuf.ProtoReader.StartSubItem(source); val10 = MessageSerializer.Read(((ChatHyperlinkDto)null), source); global::ProtoBuf.ProtoReader.EndSubItem(tok, source);  list.Add(val10); }while (source.TryReadFieldHeader(num2));
                         break;
                     default:
-                        if (value == null) { value = new global::SendChatRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                        if (value == null) { value = new SendChatRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
                         source.AppendExtensionData(value);
                         break;
                 }
             }
-            if (value == null) { value = new global::SendChatRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+            if (value == null) { value = new SendChatRequest(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
             return value;
         }
-        private static void Write(global::SendChatResponse obj, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(SendChatResponse obj, global::ProtoBuf.ProtoWriter dest)
         {
-            if (obj.GetType() != typeof(global::SendChatResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SendChatResponse), obj.GetType());
-            global::SendChatResponse.Result val1;
-            val1 = ((global::SendChatResponse)obj).result;
+            if (obj.GetType() != typeof(SendChatResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(SendChatResponse), obj.GetType());
+            SendChatResponse.Result val1;
+            val1 = ((SendChatResponse)obj).result;
             // Result members map to wire numbers as Success 1, TooFarAway 2, BanChat 3,
             // SensitiveWord 4, BadChannel 5. Any other value throws after the header is already
             // written.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest); switch (val1)
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); switch (val1)
             {
-                case global::SendChatResponse.Result.Success:
+                case SendChatResponse.Result.Success:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::SendChatResponse.Result.TooFarAway:
+                case SendChatResponse.Result.TooFarAway:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case global::SendChatResponse.Result.BanChat:
+                case SendChatResponse.Result.BanChat:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
-                case global::SendChatResponse.Result.SensitiveWord:
+                case SendChatResponse.Result.SensitiveWord:
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
-                case global::SendChatResponse.Result.BadChannel:
+                case SendChatResponse.Result.BadChannel:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
                 default:

@@ -13,7 +13,7 @@ namespace ProtoBuf
 		/// </summary>
 		private static void Write(SendTeamInvitationResponse.Result svalue, ProtoWriter writer)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (svalue)
 			{
 				case SendTeamInvitationResponse.Result.InCd:
@@ -175,7 +175,7 @@ namespace ProtoBuf
 			}
 			// cfg_id is written even when 0, so the reader always sees field 1.
 			int cfg_id = obj.cfg_id;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(cfg_id, writer);
 			ProtoWriter.AppendExtensionData(obj, writer);
 		}
@@ -220,7 +220,7 @@ namespace ProtoBuf
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SendWeddingGiftResponse), obj.GetType());
 			}
 			SendWeddingGiftResponse.SendWeddingGiftResult result = obj.result;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			// Only Success (1) and LackMoney (2) exist on the wire; any other value throws before
 			// extension data is appended.
 			switch (result)
@@ -292,7 +292,7 @@ namespace ProtoBuf
 		/// </summary>
 		private static void Write(SendWeddingGiftResponse.SendWeddingGiftResult svalue, ProtoWriter writer)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (svalue)
 			{
 				case SendWeddingGiftResponse.SendWeddingGiftResult.Success:
@@ -331,7 +331,7 @@ namespace ProtoBuf
 		/// </summary>
 		private static void Write(ShareStateType svalue, ProtoWriter writer)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (svalue)
 			{
 				case ShareStateType.None:
@@ -381,10 +381,10 @@ namespace ProtoBuf
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ShopItemDto), obj.GetType());
 			}
 			int cfg_id = obj.cfg_id;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(cfg_id, writer);
 			int buy_count = obj.buy_count;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(buy_count, writer);
 			int expiration_time = obj.expiration_time;
 			// expiration_time is omitted when 0, so reading into an existing ShopItemDto keeps its
@@ -392,7 +392,7 @@ namespace ProtoBuf
 			// written.
 			if (expiration_time != 0)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(expiration_time, writer);
 			}
 			ProtoWriter.AppendExtensionData(obj, writer);
@@ -467,7 +467,7 @@ namespace ProtoBuf
 		/// </summary>
 		private static void Write(SignetColor svalue, ProtoWriter writer)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (svalue)
 			{
 				case SignetColor.Purple:
@@ -524,10 +524,10 @@ namespace ProtoBuf
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SignetDto), obj.GetType());
 			}
 			int id = obj.id;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(id, writer);
 			int cfgId = obj.cfgId;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(cfgId, writer);
 			List<SignetPropertyDto> signet_property = obj.signet_property;
 			// A null list writes nothing, and an empty list also writes nothing, so a reader
@@ -548,10 +548,10 @@ namespace ProtoBuf
 			// save and equiped are always written, false included, so a reader always receives
 			// fields 4 and 5.
 			bool save = obj.save;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(save, writer);
 			bool equiped = obj.equiped;
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(equiped, writer);
 			ProtoWriter.AppendExtensionData(obj, writer);
 		}
@@ -670,10 +670,10 @@ namespace ProtoBuf
 			}
 			// lv and exp are always written, zeros included.
 			int lv = obj.lv;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(lv, writer);
 			int exp = obj.exp;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(exp, writer);
 			ProtoWriter.AppendExtensionData(obj, writer);
 		}
@@ -733,13 +733,13 @@ namespace ProtoBuf
 			// All three ints are always written, zeros included, so a reader sees fields 1 to 3
 			// for every property.
 			int signetAttribute = obj.signetAttribute;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(signetAttribute, writer);
 			int signetQuality = obj.signetQuality;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(signetQuality, writer);
 			int signetValue = obj.signetValue;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(signetValue, writer);
 			ProtoWriter.AppendExtensionData(obj, writer);
 		}
@@ -808,7 +808,7 @@ namespace ProtoBuf
 		/// </summary>
 		private static void Write(SignetType svalue, ProtoWriter writer)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (svalue)
 			{
 				case SignetType.TaiSui:
@@ -858,10 +858,10 @@ namespace ProtoBuf
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SignInDto), obj.GetType());
 			}
 			int day = obj.day;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(day, writer);
 			SignInStatus status = obj.status;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			// The status mapping is inlined and must match Write(SignInStatus): NotSigned 0,
 			// Signed 1, Reissued 2, UnSigned 3.
 			switch (status)
@@ -962,7 +962,7 @@ namespace ProtoBuf
 			}
 			// is_nomal is always written, so false travels as an explicit 0.
 			bool is_nomal = obj.is_nomal;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(is_nomal, writer);
 			ProtoWriter.AppendExtensionData(obj, writer);
 		}
@@ -1009,7 +1009,7 @@ namespace ProtoBuf
 			SignInStatus status = obj.status;
 			// Status goes in field 2, and field 1 is never written. The reader looks only for
 			// field 2, so a field 1 sent by a peer ends up in extension data.
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			switch (status)
 			{
 				case SignInStatus.NotSigned:
@@ -1090,7 +1090,7 @@ namespace ProtoBuf
 		/// </summary>
 		private static void Write(SignInStatus svalue, ProtoWriter writer)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (svalue)
 			{
 				case SignInStatus.NotSigned:

@@ -1,11 +1,11 @@
 namespace ProtoBuf {
   public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel {
-    private static void Write(global::SimplePetDto pValue, global::ProtoBuf.ProtoWriter dest) {
+    private static void Write(SimplePetDto pValue, global::ProtoBuf.ProtoWriter dest) {
       var __typed_val = pValue;
       // Only the exact type is accepted; a subclass instance throws because this writer knows only
       // this type's fields and would silently drop the subclass's.
-      if((object)__typed_val.GetType() != (object)typeof(global::SimplePetDto))
-          global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SimplePetDto), __typed_val.GetType());
+      if((object)__typed_val.GetType() != (object)typeof(SimplePetDto))
+          global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SimplePetDto), __typed_val.GetType());
       {
         var __val = __typed_val.pet_id;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -46,9 +46,9 @@ namespace ProtoBuf {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
         switch(__val)
         {
-          case global::PetProtectionStatus.NotProtected: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::PetProtectionStatus.NotProtected, dest); break;
-          case global::PetProtectionStatus.NormalProtected: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::PetProtectionStatus.NormalProtected, dest); break;
-          case global::PetProtectionStatus.AllProtected: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::PetProtectionStatus.AllProtected, dest); break;
+          case PetProtectionStatus.NotProtected: global::ProtoBuf.ProtoWriter.WriteInt32((int)PetProtectionStatus.NotProtected, dest); break;
+          case PetProtectionStatus.NormalProtected: global::ProtoBuf.ProtoWriter.WriteInt32((int)PetProtectionStatus.NormalProtected, dest); break;
+          case PetProtectionStatus.AllProtected: global::ProtoBuf.ProtoWriter.WriteInt32((int)PetProtectionStatus.AllProtected, dest); break;
           // Writing an enum value outside the three listed members throws after the field header
           // is written, so the stream is left partial and must not be used.
           default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, __val); break;
@@ -63,13 +63,13 @@ namespace ProtoBuf {
       // last regardless of their field numbers.
       global::ProtoBuf.ProtoWriter.AppendExtensionData(__typed_val, dest);
     }
-    private static global::SimplePetDto Read(global::SimplePetDto pValue, global::ProtoBuf.ProtoReader source) {
-      global::SimplePetDto __result = pValue;
+    private static SimplePetDto Read(SimplePetDto pValue, global::ProtoBuf.ProtoReader source) {
+      SimplePetDto __result = pValue;
       int num;
       // read_protection_status is declared outside the loop and only assigned inside the field 7
       // case, so if field 7 never arrives the object keeps whatever protection_status it already
       // had or its default.
-      global::PetProtectionStatus read_protection_status = default(global::PetProtectionStatus);
+      PetProtectionStatus read_protection_status = default(PetProtectionStatus);
       while ((num = source.ReadFieldHeader()) > 0)
         switch(num)
         {
@@ -77,7 +77,7 @@ namespace ProtoBuf {
               // Each field case creates the object on first use and registers it with NoteObject,
               // so a caller passing null still gets a fresh instance whose fields come from the
               // stream.
-              if(__result == null) { __result = new global::SimplePetDto(); global::ProtoBuf.ProtoReader.NoteObject(__result, source); }
+              if(__result == null) { __result = new SimplePetDto(); global::ProtoBuf.ProtoReader.NoteObject(__result, source); }
               {
                 var __val = source.ReadInt32();
                 __result.pet_id = __val;
@@ -85,7 +85,7 @@ namespace ProtoBuf {
               continue;
             }
           case 2: {
-              if(__result == null) { __result = new global::SimplePetDto(); global::ProtoBuf.ProtoReader.NoteObject(__result, source); }
+              if(__result == null) { __result = new SimplePetDto(); global::ProtoBuf.ProtoReader.NoteObject(__result, source); }
               {
                 var __val = source.ReadInt32();
                 __result.cfg_id = __val;
@@ -93,7 +93,7 @@ namespace ProtoBuf {
               continue;
             }
           case 3: {
-              if(__result == null) { __result = new global::SimplePetDto(); global::ProtoBuf.ProtoReader.NoteObject(__result, source); }
+              if(__result == null) { __result = new SimplePetDto(); global::ProtoBuf.ProtoReader.NoteObject(__result, source); }
               {
                 var __val = source.ReadString();
                 // A null from ReadString is not stored, so the existing name is kept in that case.
@@ -105,7 +105,7 @@ namespace ProtoBuf {
               continue;
             }
           case 4: {
-              if(__result == null) { __result = new global::SimplePetDto(); global::ProtoBuf.ProtoReader.NoteObject(__result, source); }
+              if(__result == null) { __result = new SimplePetDto(); global::ProtoBuf.ProtoReader.NoteObject(__result, source); }
               {
                 var __val = source.ReadInt32();
                 __result.extra_qualification = __val;
@@ -113,7 +113,7 @@ namespace ProtoBuf {
               continue;
             }
           case 5: {
-              if(__result == null) { __result = new global::SimplePetDto(); global::ProtoBuf.ProtoReader.NoteObject(__result, source); }
+              if(__result == null) { __result = new SimplePetDto(); global::ProtoBuf.ProtoReader.NoteObject(__result, source); }
               {
                 var __val = source.ReadInt32();
                 __result.qualification_level = __val;
@@ -121,7 +121,7 @@ namespace ProtoBuf {
               continue;
             }
           case 6: {
-              if(__result == null) { __result = new global::SimplePetDto(); global::ProtoBuf.ProtoReader.NoteObject(__result, source); }
+              if(__result == null) { __result = new SimplePetDto(); global::ProtoBuf.ProtoReader.NoteObject(__result, source); }
               {
                 var __val = source.ReadInt32();
                 __result.stoneNum = __val;
@@ -129,25 +129,25 @@ namespace ProtoBuf {
               continue;
             }
           case 7: {
-              if(__result == null) { __result = new global::SimplePetDto(); global::ProtoBuf.ProtoReader.NoteObject(__result, source); }
+              if(__result == null) { __result = new SimplePetDto(); global::ProtoBuf.ProtoReader.NoteObject(__result, source); }
               {
                 var __readpint32 = source.ReadInt32();
                 switch(__readpint32)
                 {
-                  case (int)global::PetProtectionStatus.NotProtected: read_protection_status = global::PetProtectionStatus.NotProtected; break;
-                  case (int)global::PetProtectionStatus.NormalProtected: read_protection_status = global::PetProtectionStatus.NormalProtected; break;
-                  case (int)global::PetProtectionStatus.AllProtected: read_protection_status = global::PetProtectionStatus.AllProtected; break;
+                  case (int)PetProtectionStatus.NotProtected: read_protection_status = PetProtectionStatus.NotProtected; break;
+                  case (int)PetProtectionStatus.NormalProtected: read_protection_status = PetProtectionStatus.NormalProtected; break;
+                  case (int)PetProtectionStatus.AllProtected: read_protection_status = PetProtectionStatus.AllProtected; break;
                   // An int with no matching PetProtectionStatus member makes the read throw
                   // instead of storing an undefined enum value, so adding a member on the sending
                   // side needs this switch updated too.
-                  default: source.ThrowEnumException(typeof(global::PetProtectionStatus), __readpint32); break;
+                  default: source.ThrowEnumException(typeof(PetProtectionStatus), __readpint32); break;
                 }
                 __result.protection_status = read_protection_status;
               }
               continue;
             }
           case 8: {
-              if(__result == null) { __result = new global::SimplePetDto(); global::ProtoBuf.ProtoReader.NoteObject(__result, source); }
+              if(__result == null) { __result = new SimplePetDto(); global::ProtoBuf.ProtoReader.NoteObject(__result, source); }
               {
                 var __val = source.ReadBoolean();
                 __result.bound = __val;
@@ -155,7 +155,7 @@ namespace ProtoBuf {
               continue;
             }
           default: {
-              if(__result == null) { __result = new global::SimplePetDto(); global::ProtoBuf.ProtoReader.NoteObject(__result, source); }
+              if(__result == null) { __result = new SimplePetDto(); global::ProtoBuf.ProtoReader.NoteObject(__result, source); }
               // Unknown field numbers are kept as extension data on the object, and the matching
               // Write appends them back, so fields from newer peers survive a read-then-write
               // round trip.
@@ -164,13 +164,13 @@ namespace ProtoBuf {
             }
         }
       // An empty message with no fields still yields a new default instance rather than null.
-      if(__result == null) { __result = new global::SimplePetDto(); global::ProtoBuf.ProtoReader.NoteObject(__result, source); }
+      if(__result == null) { __result = new SimplePetDto(); global::ProtoBuf.ProtoReader.NoteObject(__result, source); }
       return __result;
     }
-    private static void Write(global::SkillBookDto pValue, global::ProtoBuf.ProtoWriter dest) {
+    private static void Write(SkillBookDto pValue, global::ProtoBuf.ProtoWriter dest) {
       var __typed_val = pValue;
-      if((object)__typed_val.GetType() != (object)typeof(global::SkillBookDto))
-          global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SkillBookDto), __typed_val.GetType());
+      if((object)__typed_val.GetType() != (object)typeof(SkillBookDto))
+          global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SkillBookDto), __typed_val.GetType());
       {
         var __val = __typed_val.id;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -218,14 +218,14 @@ namespace ProtoBuf {
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(__typed_val, dest);
     }
-    private static global::SkillBookDto Read(global::SkillBookDto pValue, global::ProtoBuf.ProtoReader source) {
-      global::SkillBookDto __result = pValue;
+    private static SkillBookDto Read(SkillBookDto pValue, global::ProtoBuf.ProtoReader source) {
+      SkillBookDto __result = pValue;
       int num;
       while ((num = source.ReadFieldHeader()) > 0)
         switch(num)
         {
           case 1: {
-              if(__result == null) { __result = new global::SkillBookDto(); global::ProtoBuf.ProtoReader.NoteObject(__result, source); }
+              if(__result == null) { __result = new SkillBookDto(); global::ProtoBuf.ProtoReader.NoteObject(__result, source); }
               {
                 var __val = source.ReadInt32();
                 __result.id = __val;
@@ -233,7 +233,7 @@ namespace ProtoBuf {
               continue;
             }
           case 2: {
-              if(__result == null) { __result = new global::SkillBookDto(); global::ProtoBuf.ProtoReader.NoteObject(__result, source); }
+              if(__result == null) { __result = new SkillBookDto(); global::ProtoBuf.ProtoReader.NoteObject(__result, source); }
               {
                 var __val = source.ReadBoolean();
                 __result.equiped = __val;
@@ -241,7 +241,7 @@ namespace ProtoBuf {
               continue;
             }
           case 3: {
-              if(__result == null) { __result = new global::SkillBookDto(); global::ProtoBuf.ProtoReader.NoteObject(__result, source); }
+              if(__result == null) { __result = new SkillBookDto(); global::ProtoBuf.ProtoReader.NoteObject(__result, source); }
               {
                 var __val = source.ReadInt32();
                 __result.config_id = __val;
@@ -249,7 +249,7 @@ namespace ProtoBuf {
               continue;
             }
           case 4: {
-              if(__result == null) { __result = new global::SkillBookDto(); global::ProtoBuf.ProtoReader.NoteObject(__result, source); }
+              if(__result == null) { __result = new SkillBookDto(); global::ProtoBuf.ProtoReader.NoteObject(__result, source); }
               {
                 var __val = source.ReadInt32();
                 __result.type = __val;
@@ -257,7 +257,7 @@ namespace ProtoBuf {
               continue;
             }
           case 5: {
-              if(__result == null) { __result = new global::SkillBookDto(); global::ProtoBuf.ProtoReader.NoteObject(__result, source); }
+              if(__result == null) { __result = new SkillBookDto(); global::ProtoBuf.ProtoReader.NoteObject(__result, source); }
               {
                 var __val = source.ReadInt32();
                 __result.star = __val;
@@ -265,7 +265,7 @@ namespace ProtoBuf {
               continue;
             }
           case 6: {
-              if(__result == null) { __result = new global::SkillBookDto(); global::ProtoBuf.ProtoReader.NoteObject(__result, source); }
+              if(__result == null) { __result = new SkillBookDto(); global::ProtoBuf.ProtoReader.NoteObject(__result, source); }
               {
                 var __val = source.ReadInt32();
                 __result.xp = __val;
@@ -273,7 +273,7 @@ namespace ProtoBuf {
               continue;
             }
           case 7: {
-              if(__result == null) { __result = new global::SkillBookDto(); global::ProtoBuf.ProtoReader.NoteObject(__result, source); }
+              if(__result == null) { __result = new SkillBookDto(); global::ProtoBuf.ProtoReader.NoteObject(__result, source); }
               {
                 var __val = source.ReadInt32();
                 __result.slot = __val;
@@ -281,18 +281,18 @@ namespace ProtoBuf {
               continue;
             }
           default: {
-              if(__result == null) { __result = new global::SkillBookDto(); global::ProtoBuf.ProtoReader.NoteObject(__result, source); }
+              if(__result == null) { __result = new SkillBookDto(); global::ProtoBuf.ProtoReader.NoteObject(__result, source); }
               source.AppendExtensionData(__result);
               continue;
             }
         }
-      if(__result == null) { __result = new global::SkillBookDto(); global::ProtoBuf.ProtoReader.NoteObject(__result, source); }
+      if(__result == null) { __result = new SkillBookDto(); global::ProtoBuf.ProtoReader.NoteObject(__result, source); }
       return __result;
     }
-    private static void Write(global::SkillCdInfo pValue, global::ProtoBuf.ProtoWriter dest) {
+    private static void Write(SkillCdInfo pValue, global::ProtoBuf.ProtoWriter dest) {
       var __typed_val = pValue;
-      if((object)__typed_val.GetType() != (object)typeof(global::SkillCdInfo))
-          global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SkillCdInfo), __typed_val.GetType());
+      if((object)__typed_val.GetType() != (object)typeof(SkillCdInfo))
+          global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SkillCdInfo), __typed_val.GetType());
       {
         var __val = __typed_val.skill_id;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -305,14 +305,14 @@ namespace ProtoBuf {
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(__typed_val, dest);
     }
-    private static global::SkillCdInfo Read(global::SkillCdInfo pValue, global::ProtoBuf.ProtoReader source) {
-      global::SkillCdInfo __result = pValue;
+    private static SkillCdInfo Read(SkillCdInfo pValue, global::ProtoBuf.ProtoReader source) {
+      SkillCdInfo __result = pValue;
       int num;
       while ((num = source.ReadFieldHeader()) > 0)
         switch(num)
         {
           case 1: {
-              if(__result == null) { __result = new global::SkillCdInfo(); global::ProtoBuf.ProtoReader.NoteObject(__result, source); }
+              if(__result == null) { __result = new SkillCdInfo(); global::ProtoBuf.ProtoReader.NoteObject(__result, source); }
               {
                 var __val = source.ReadInt32();
                 __result.skill_id = __val;
@@ -320,7 +320,7 @@ namespace ProtoBuf {
               continue;
             }
           case 2: {
-              if(__result == null) { __result = new global::SkillCdInfo(); global::ProtoBuf.ProtoReader.NoteObject(__result, source); }
+              if(__result == null) { __result = new SkillCdInfo(); global::ProtoBuf.ProtoReader.NoteObject(__result, source); }
               {
                 var __val = source.ReadInt32();
                 __result.skill_cd = __val;
@@ -328,37 +328,37 @@ namespace ProtoBuf {
               continue;
             }
           default: {
-              if(__result == null) { __result = new global::SkillCdInfo(); global::ProtoBuf.ProtoReader.NoteObject(__result, source); }
+              if(__result == null) { __result = new SkillCdInfo(); global::ProtoBuf.ProtoReader.NoteObject(__result, source); }
               source.AppendExtensionData(__result);
               continue;
             }
         }
-      if(__result == null) { __result = new global::SkillCdInfo(); global::ProtoBuf.ProtoReader.NoteObject(__result, source); }
+      if(__result == null) { __result = new SkillCdInfo(); global::ProtoBuf.ProtoReader.NoteObject(__result, source); }
       return __result;
     }
     /// <summary>
     /// A bare SkillEmitPriorityType is written as field 1 holding its int value; values outside the
     /// listed members throw rather than being sent.
     /// </summary>
-    private static void Write(global::SkillEmitPriorityType pValue, global::ProtoBuf.ProtoWriter dest) {
+    private static void Write(SkillEmitPriorityType pValue, global::ProtoBuf.ProtoWriter dest) {
       var __val = pValue;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch(__val)
       {
-        case global::SkillEmitPriorityType.TWICE_ATTACK: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::SkillEmitPriorityType.TWICE_ATTACK, dest); break;
-        case global::SkillEmitPriorityType.TRIGGER_ADD_DAMAGE_WHEN_KILL_BUFF: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::SkillEmitPriorityType.TRIGGER_ADD_DAMAGE_WHEN_KILL_BUFF, dest); break;
-        case global::SkillEmitPriorityType.CRIT_DMG: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::SkillEmitPriorityType.CRIT_DMG, dest); break;
-        case global::SkillEmitPriorityType.CONTROL_BUFF: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::SkillEmitPriorityType.CONTROL_BUFF, dest); break;
-        case global::SkillEmitPriorityType.BRAND_BUFF: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::SkillEmitPriorityType.BRAND_BUFF, dest); break;
-        case global::SkillEmitPriorityType.ONE_HIT_DIE_BUFF: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::SkillEmitPriorityType.ONE_HIT_DIE_BUFF, dest); break;
-        case global::SkillEmitPriorityType.UNTARGETABLE_BUFF: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::SkillEmitPriorityType.UNTARGETABLE_BUFF, dest); break;
-        case global::SkillEmitPriorityType.CONTROL_BUFF_UNBREAKABLE: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::SkillEmitPriorityType.CONTROL_BUFF_UNBREAKABLE, dest); break;
-        case global::SkillEmitPriorityType.BRAND_BUFF_DAMAGE: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::SkillEmitPriorityType.BRAND_BUFF_DAMAGE, dest); break;
-        case global::SkillEmitPriorityType.DEFENSE_ONE_TIME: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::SkillEmitPriorityType.DEFENSE_ONE_TIME, dest); break;
-        case global::SkillEmitPriorityType.DEFENSE_ALL_ROUND: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::SkillEmitPriorityType.DEFENSE_ALL_ROUND, dest); break;
-        case global::SkillEmitPriorityType.DEFENSE_IMMUNITY: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::SkillEmitPriorityType.DEFENSE_IMMUNITY, dest); break;
-        case global::SkillEmitPriorityType.EMIT_SECOND_SKILL_BUFF: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::SkillEmitPriorityType.EMIT_SECOND_SKILL_BUFF, dest); break;
-        case global::SkillEmitPriorityType.NORMAL: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::SkillEmitPriorityType.NORMAL, dest); break;
+        case SkillEmitPriorityType.TWICE_ATTACK: global::ProtoBuf.ProtoWriter.WriteInt32((int)SkillEmitPriorityType.TWICE_ATTACK, dest); break;
+        case SkillEmitPriorityType.TRIGGER_ADD_DAMAGE_WHEN_KILL_BUFF: global::ProtoBuf.ProtoWriter.WriteInt32((int)SkillEmitPriorityType.TRIGGER_ADD_DAMAGE_WHEN_KILL_BUFF, dest); break;
+        case SkillEmitPriorityType.CRIT_DMG: global::ProtoBuf.ProtoWriter.WriteInt32((int)SkillEmitPriorityType.CRIT_DMG, dest); break;
+        case SkillEmitPriorityType.CONTROL_BUFF: global::ProtoBuf.ProtoWriter.WriteInt32((int)SkillEmitPriorityType.CONTROL_BUFF, dest); break;
+        case SkillEmitPriorityType.BRAND_BUFF: global::ProtoBuf.ProtoWriter.WriteInt32((int)SkillEmitPriorityType.BRAND_BUFF, dest); break;
+        case SkillEmitPriorityType.ONE_HIT_DIE_BUFF: global::ProtoBuf.ProtoWriter.WriteInt32((int)SkillEmitPriorityType.ONE_HIT_DIE_BUFF, dest); break;
+        case SkillEmitPriorityType.UNTARGETABLE_BUFF: global::ProtoBuf.ProtoWriter.WriteInt32((int)SkillEmitPriorityType.UNTARGETABLE_BUFF, dest); break;
+        case SkillEmitPriorityType.CONTROL_BUFF_UNBREAKABLE: global::ProtoBuf.ProtoWriter.WriteInt32((int)SkillEmitPriorityType.CONTROL_BUFF_UNBREAKABLE, dest); break;
+        case SkillEmitPriorityType.BRAND_BUFF_DAMAGE: global::ProtoBuf.ProtoWriter.WriteInt32((int)SkillEmitPriorityType.BRAND_BUFF_DAMAGE, dest); break;
+        case SkillEmitPriorityType.DEFENSE_ONE_TIME: global::ProtoBuf.ProtoWriter.WriteInt32((int)SkillEmitPriorityType.DEFENSE_ONE_TIME, dest); break;
+        case SkillEmitPriorityType.DEFENSE_ALL_ROUND: global::ProtoBuf.ProtoWriter.WriteInt32((int)SkillEmitPriorityType.DEFENSE_ALL_ROUND, dest); break;
+        case SkillEmitPriorityType.DEFENSE_IMMUNITY: global::ProtoBuf.ProtoWriter.WriteInt32((int)SkillEmitPriorityType.DEFENSE_IMMUNITY, dest); break;
+        case SkillEmitPriorityType.EMIT_SECOND_SKILL_BUFF: global::ProtoBuf.ProtoWriter.WriteInt32((int)SkillEmitPriorityType.EMIT_SECOND_SKILL_BUFF, dest); break;
+        case SkillEmitPriorityType.NORMAL: global::ProtoBuf.ProtoWriter.WriteInt32((int)SkillEmitPriorityType.NORMAL, dest); break;
         default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, __val); break;
       }
     }
@@ -366,33 +366,33 @@ namespace ProtoBuf {
     /// pValue is ignored because an enum has no state to merge into; the result depends only on the
     /// int read from the stream.
     /// </summary>
-    private static global::SkillEmitPriorityType Read(global::SkillEmitPriorityType pValue, global::ProtoBuf.ProtoReader source) {
+    private static SkillEmitPriorityType Read(SkillEmitPriorityType pValue, global::ProtoBuf.ProtoReader source) {
       var __readpint32 = source.ReadInt32();
       switch(__readpint32)
       {
-        case (int)global::SkillEmitPriorityType.TWICE_ATTACK: return global::SkillEmitPriorityType.TWICE_ATTACK;
-        case (int)global::SkillEmitPriorityType.TRIGGER_ADD_DAMAGE_WHEN_KILL_BUFF: return global::SkillEmitPriorityType.TRIGGER_ADD_DAMAGE_WHEN_KILL_BUFF;
-        case (int)global::SkillEmitPriorityType.CRIT_DMG: return global::SkillEmitPriorityType.CRIT_DMG;
-        case (int)global::SkillEmitPriorityType.CONTROL_BUFF: return global::SkillEmitPriorityType.CONTROL_BUFF;
-        case (int)global::SkillEmitPriorityType.BRAND_BUFF: return global::SkillEmitPriorityType.BRAND_BUFF;
-        case (int)global::SkillEmitPriorityType.ONE_HIT_DIE_BUFF: return global::SkillEmitPriorityType.ONE_HIT_DIE_BUFF;
-        case (int)global::SkillEmitPriorityType.UNTARGETABLE_BUFF: return global::SkillEmitPriorityType.UNTARGETABLE_BUFF;
-        case (int)global::SkillEmitPriorityType.CONTROL_BUFF_UNBREAKABLE: return global::SkillEmitPriorityType.CONTROL_BUFF_UNBREAKABLE;
-        case (int)global::SkillEmitPriorityType.BRAND_BUFF_DAMAGE: return global::SkillEmitPriorityType.BRAND_BUFF_DAMAGE;
-        case (int)global::SkillEmitPriorityType.DEFENSE_ONE_TIME: return global::SkillEmitPriorityType.DEFENSE_ONE_TIME;
-        case (int)global::SkillEmitPriorityType.DEFENSE_ALL_ROUND: return global::SkillEmitPriorityType.DEFENSE_ALL_ROUND;
-        case (int)global::SkillEmitPriorityType.DEFENSE_IMMUNITY: return global::SkillEmitPriorityType.DEFENSE_IMMUNITY;
-        case (int)global::SkillEmitPriorityType.EMIT_SECOND_SKILL_BUFF: return global::SkillEmitPriorityType.EMIT_SECOND_SKILL_BUFF;
-        case (int)global::SkillEmitPriorityType.NORMAL: return global::SkillEmitPriorityType.NORMAL;
+        case (int)SkillEmitPriorityType.TWICE_ATTACK: return SkillEmitPriorityType.TWICE_ATTACK;
+        case (int)SkillEmitPriorityType.TRIGGER_ADD_DAMAGE_WHEN_KILL_BUFF: return SkillEmitPriorityType.TRIGGER_ADD_DAMAGE_WHEN_KILL_BUFF;
+        case (int)SkillEmitPriorityType.CRIT_DMG: return SkillEmitPriorityType.CRIT_DMG;
+        case (int)SkillEmitPriorityType.CONTROL_BUFF: return SkillEmitPriorityType.CONTROL_BUFF;
+        case (int)SkillEmitPriorityType.BRAND_BUFF: return SkillEmitPriorityType.BRAND_BUFF;
+        case (int)SkillEmitPriorityType.ONE_HIT_DIE_BUFF: return SkillEmitPriorityType.ONE_HIT_DIE_BUFF;
+        case (int)SkillEmitPriorityType.UNTARGETABLE_BUFF: return SkillEmitPriorityType.UNTARGETABLE_BUFF;
+        case (int)SkillEmitPriorityType.CONTROL_BUFF_UNBREAKABLE: return SkillEmitPriorityType.CONTROL_BUFF_UNBREAKABLE;
+        case (int)SkillEmitPriorityType.BRAND_BUFF_DAMAGE: return SkillEmitPriorityType.BRAND_BUFF_DAMAGE;
+        case (int)SkillEmitPriorityType.DEFENSE_ONE_TIME: return SkillEmitPriorityType.DEFENSE_ONE_TIME;
+        case (int)SkillEmitPriorityType.DEFENSE_ALL_ROUND: return SkillEmitPriorityType.DEFENSE_ALL_ROUND;
+        case (int)SkillEmitPriorityType.DEFENSE_IMMUNITY: return SkillEmitPriorityType.DEFENSE_IMMUNITY;
+        case (int)SkillEmitPriorityType.EMIT_SECOND_SKILL_BUFF: return SkillEmitPriorityType.EMIT_SECOND_SKILL_BUFF;
+        case (int)SkillEmitPriorityType.NORMAL: return SkillEmitPriorityType.NORMAL;
         // The return after ThrowEnumException exists only so every path returns a value; the throw
         // means an unknown int never becomes a silent default.
-        default: source.ThrowEnumException(typeof(global::SkillEmitPriorityType), __readpint32); return default(global::SkillEmitPriorityType);
+        default: source.ThrowEnumException(typeof(SkillEmitPriorityType), __readpint32); return default(SkillEmitPriorityType);
       }
     }
-    private static void Write(global::SkillEmitter pValue, global::ProtoBuf.ProtoWriter dest) {
+    private static void Write(SkillEmitter pValue, global::ProtoBuf.ProtoWriter dest) {
       var __typed_val = pValue;
-      if((object)__typed_val.GetType() != (object)typeof(global::SkillEmitter))
-          global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SkillEmitter), __typed_val.GetType());
+      if((object)__typed_val.GetType() != (object)typeof(SkillEmitter))
+          global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SkillEmitter), __typed_val.GetType());
       {
         var __val = __typed_val.is_beast;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -417,20 +417,20 @@ namespace ProtoBuf {
         // at zero.
         switch(__val)
         {
-          case global::SkillEmitPriorityType.TWICE_ATTACK: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::SkillEmitPriorityType.TWICE_ATTACK, dest); break;
-          case global::SkillEmitPriorityType.TRIGGER_ADD_DAMAGE_WHEN_KILL_BUFF: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::SkillEmitPriorityType.TRIGGER_ADD_DAMAGE_WHEN_KILL_BUFF, dest); break;
-          case global::SkillEmitPriorityType.CRIT_DMG: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::SkillEmitPriorityType.CRIT_DMG, dest); break;
-          case global::SkillEmitPriorityType.CONTROL_BUFF: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::SkillEmitPriorityType.CONTROL_BUFF, dest); break;
-          case global::SkillEmitPriorityType.BRAND_BUFF: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::SkillEmitPriorityType.BRAND_BUFF, dest); break;
-          case global::SkillEmitPriorityType.ONE_HIT_DIE_BUFF: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::SkillEmitPriorityType.ONE_HIT_DIE_BUFF, dest); break;
-          case global::SkillEmitPriorityType.UNTARGETABLE_BUFF: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::SkillEmitPriorityType.UNTARGETABLE_BUFF, dest); break;
-          case global::SkillEmitPriorityType.CONTROL_BUFF_UNBREAKABLE: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::SkillEmitPriorityType.CONTROL_BUFF_UNBREAKABLE, dest); break;
-          case global::SkillEmitPriorityType.BRAND_BUFF_DAMAGE: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::SkillEmitPriorityType.BRAND_BUFF_DAMAGE, dest); break;
-          case global::SkillEmitPriorityType.DEFENSE_ONE_TIME: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::SkillEmitPriorityType.DEFENSE_ONE_TIME, dest); break;
-          case global::SkillEmitPriorityType.DEFENSE_ALL_ROUND: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::SkillEmitPriorityType.DEFENSE_ALL_ROUND, dest); break;
-          case global::SkillEmitPriorityType.DEFENSE_IMMUNITY: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::SkillEmitPriorityType.DEFENSE_IMMUNITY, dest); break;
-          case global::SkillEmitPriorityType.EMIT_SECOND_SKILL_BUFF: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::SkillEmitPriorityType.EMIT_SECOND_SKILL_BUFF, dest); break;
-          case global::SkillEmitPriorityType.NORMAL: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::SkillEmitPriorityType.NORMAL, dest); break;
+          case SkillEmitPriorityType.TWICE_ATTACK: global::ProtoBuf.ProtoWriter.WriteInt32((int)SkillEmitPriorityType.TWICE_ATTACK, dest); break;
+          case SkillEmitPriorityType.TRIGGER_ADD_DAMAGE_WHEN_KILL_BUFF: global::ProtoBuf.ProtoWriter.WriteInt32((int)SkillEmitPriorityType.TRIGGER_ADD_DAMAGE_WHEN_KILL_BUFF, dest); break;
+          case SkillEmitPriorityType.CRIT_DMG: global::ProtoBuf.ProtoWriter.WriteInt32((int)SkillEmitPriorityType.CRIT_DMG, dest); break;
+          case SkillEmitPriorityType.CONTROL_BUFF: global::ProtoBuf.ProtoWriter.WriteInt32((int)SkillEmitPriorityType.CONTROL_BUFF, dest); break;
+          case SkillEmitPriorityType.BRAND_BUFF: global::ProtoBuf.ProtoWriter.WriteInt32((int)SkillEmitPriorityType.BRAND_BUFF, dest); break;
+          case SkillEmitPriorityType.ONE_HIT_DIE_BUFF: global::ProtoBuf.ProtoWriter.WriteInt32((int)SkillEmitPriorityType.ONE_HIT_DIE_BUFF, dest); break;
+          case SkillEmitPriorityType.UNTARGETABLE_BUFF: global::ProtoBuf.ProtoWriter.WriteInt32((int)SkillEmitPriorityType.UNTARGETABLE_BUFF, dest); break;
+          case SkillEmitPriorityType.CONTROL_BUFF_UNBREAKABLE: global::ProtoBuf.ProtoWriter.WriteInt32((int)SkillEmitPriorityType.CONTROL_BUFF_UNBREAKABLE, dest); break;
+          case SkillEmitPriorityType.BRAND_BUFF_DAMAGE: global::ProtoBuf.ProtoWriter.WriteInt32((int)SkillEmitPriorityType.BRAND_BUFF_DAMAGE, dest); break;
+          case SkillEmitPriorityType.DEFENSE_ONE_TIME: global::ProtoBuf.ProtoWriter.WriteInt32((int)SkillEmitPriorityType.DEFENSE_ONE_TIME, dest); break;
+          case SkillEmitPriorityType.DEFENSE_ALL_ROUND: global::ProtoBuf.ProtoWriter.WriteInt32((int)SkillEmitPriorityType.DEFENSE_ALL_ROUND, dest); break;
+          case SkillEmitPriorityType.DEFENSE_IMMUNITY: global::ProtoBuf.ProtoWriter.WriteInt32((int)SkillEmitPriorityType.DEFENSE_IMMUNITY, dest); break;
+          case SkillEmitPriorityType.EMIT_SECOND_SKILL_BUFF: global::ProtoBuf.ProtoWriter.WriteInt32((int)SkillEmitPriorityType.EMIT_SECOND_SKILL_BUFF, dest); break;
+          case SkillEmitPriorityType.NORMAL: global::ProtoBuf.ProtoWriter.WriteInt32((int)SkillEmitPriorityType.NORMAL, dest); break;
           default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, __val); break;
         }
       }

@@ -1,6 +1,5 @@
 namespace ProtoBuf
 {
-	using proto;
     using System;
     using System.Collections.Generic;
     using global::ProtoBuf;

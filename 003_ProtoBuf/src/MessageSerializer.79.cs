@@ -158,7 +158,7 @@ namespace ProtoBuf {
       // A countdown_time of 0 is never written. A reader cannot tell 0 from an absent field, and
       // both leave the default in place.
       if (num != 0) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
       }
       var list = StartRunPush_.passive_skill_buff;
@@ -177,7 +177,7 @@ namespace ProtoBuf {
       var flag = StartRunPush_.ready_state;
       // Unlike countdown_time, ready_state is always written, so false still costs two bytes:
       // header 0x18 (field 3, varint) then 0x00.
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteBoolean(flag, writer);
       // Unknown fields are appended after all known ones. Re-encoded bytes can therefore order
       // fields differently from the input while decoding to the same values.
@@ -255,10 +255,10 @@ namespace ProtoBuf {
       var match = StartVirtualBattleMatchPush_.match;
       // match and error are always written, even when false or 0, so both are present on every
       // encoded push.
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteBoolean(match, writer);
       var error = StartVirtualBattleMatchPush_.error;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       // WriteInt32 uses a plain varint. A negative error such as -1 takes ten bytes, while 1 takes
       // one (0x01).
       ProtoWriter.WriteInt32(error, writer);
@@ -336,7 +336,7 @@ namespace ProtoBuf {
         TypeModel.ThrowUnexpectedSubtype(typeof(StartVirtualBattleMatchRequest), StartVirtualBattleMatchRequest_.GetType());
       }
       var match = StartVirtualBattleMatchRequest_.match;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       // match is always written. A false request encodes as 0x08 0x00 rather than as an empty
       // body.
       ProtoWriter.WriteBoolean(match, writer);
@@ -410,7 +410,7 @@ namespace ProtoBuf {
         ProtoWriter.WriteString(player_name, writer);
       }
       var player_id = SummonTeammatePush_.player_id;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(player_id, writer);
       var match_condition = SummonTeammatePush_.match_condition;
       // A null match_condition writes nothing. On read, the member then keeps whatever the
@@ -424,7 +424,7 @@ namespace ProtoBuf {
       var pro_id = SummonTeammatePush_.pro_id;
       // pro_id is skipped when 0, so 0 and an absent field read back the same.
       if (pro_id != 0) {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(pro_id, writer);
       }
       ProtoWriter.AppendExtensionData(SummonTeammatePush_, writer);
@@ -676,17 +676,17 @@ namespace ProtoBuf {
       // All four coordinates are always written, including 0. A move from row 0, col 0 is sent
       // explicitly as 0x08 0x00 0x10 0x00 before the target cell.
       var from_row = SwapTeamCellRequest_.from_row;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       // Coordinates are plain varints, so any negative value costs ten bytes on the wire.
       ProtoWriter.WriteInt32(from_row, writer);
       var from_col = SwapTeamCellRequest_.from_col;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(from_col, writer);
       var to_row = SwapTeamCellRequest_.to_row;
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteInt32(to_row, writer);
       var to_col = SwapTeamCellRequest_.to_col;
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
       ProtoWriter.WriteInt32(to_col, writer);
       ProtoWriter.AppendExtensionData(SwapTeamCellRequest_, writer);
     }
@@ -756,7 +756,7 @@ namespace ProtoBuf {
     private static void Write(SwapTeamCellResponse SwapTeamCellResponse_, ProtoWriter writer) {
       if (SwapTeamCellResponse_.GetType() != typeof(SwapTeamCellResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(SwapTeamCellResponse), SwapTeamCellResponse_.GetType());
       var ok = SwapTeamCellResponse_.ok;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       // ok is always written, so false is sent explicitly as header 0x08 then 0x00.
       ProtoWriter.WriteBoolean(ok, writer);
       ProtoWriter.AppendExtensionData(SwapTeamCellResponse_, writer);
@@ -797,10 +797,10 @@ namespace ProtoBuf {
       // The local named row holds row1. row1 goes out as field 1 and row2 as field 2; Read maps
       // them back the same way.
       var row = SwapTeamRowRequest_.row1;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(row, writer);
       var row2 = SwapTeamRowRequest_.row2;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(row2, writer);
       ProtoWriter.AppendExtensionData(SwapTeamRowRequest_, writer);
     }
@@ -849,7 +849,7 @@ namespace ProtoBuf {
     private static void Write(SwapTeamRowResponse SwapTeamRowResponse_, ProtoWriter writer) {
       if (SwapTeamRowResponse_.GetType() != typeof(SwapTeamRowResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(SwapTeamRowResponse), SwapTeamRowResponse_.GetType());
       var ok = SwapTeamRowResponse_.ok;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteBoolean(ok, writer);
       ProtoWriter.AppendExtensionData(SwapTeamRowResponse_, writer);
     }
@@ -891,10 +891,10 @@ namespace ProtoBuf {
       // activityId and difficulty are always written, even when 0. For example, activityId 5
       // encodes as 0x08 0x05, and difficulty 2 as 0x10 0x02.
       var activityId = SweepActivityCombatRequest_.activityId;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(activityId, writer);
       var difficulty = SweepActivityCombatRequest_.difficulty;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(difficulty, writer);
       ProtoWriter.AppendExtensionData(SweepActivityCombatRequest_, writer);
     }

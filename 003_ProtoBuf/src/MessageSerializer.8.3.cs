@@ -5,8 +5,8 @@ namespace ProtoBuf {
         /// <summary>
         /// This request is empty, so only kept extension data is written.
         /// </summary>
-        static void Write(global::GetMyTradeInfoRequest obj, ProtoWriter writer) {
-            if((object)obj.GetType() != (object)typeof(global::GetMyTradeInfoRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::GetMyTradeInfoRequest), obj.GetType());
+        static void Write(GetMyTradeInfoRequest obj, ProtoWriter writer) {
+            if((object)obj.GetType() != (object)typeof(GetMyTradeInfoRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(GetMyTradeInfoRequest), obj.GetType());
             ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
         }
     }

@@ -652,7 +652,7 @@ namespace ProtoBuf
                 case PlayerState.Leave:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
-                case PlayerState.Offline:
+                case (PlayerState)3:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
                 case PlayerState.Establish:
@@ -713,7 +713,7 @@ namespace ProtoBuf
                                 state = PlayerState.Leave;
                                 break;
                             case 3:
-                                state = PlayerState.Offline;
+                                state = (PlayerState)3;
                                 break;
                             case 4:
                                 state = PlayerState.Establish;
@@ -767,7 +767,7 @@ namespace ProtoBuf
                 case PlayerState.Leave:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
-                case PlayerState.Offline:
+                case (PlayerState)3:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
                 case PlayerState.Establish:
@@ -819,7 +819,7 @@ namespace ProtoBuf
                             state = PlayerState.Leave;
                             break;
                         case 3:
-                            state = PlayerState.Offline;
+                            state = (PlayerState)3;
                             break;
                         case 4:
                             state = PlayerState.Establish;
@@ -880,7 +880,7 @@ namespace ProtoBuf
             // GuildPosition uses wire numbers 1 to 6, so no position is ever written as 0.
             switch (position)
             {
-                case GuildPosition.Member:
+                case (GuildPosition)1:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
                 case GuildPosition.OfficePromotion:
@@ -941,7 +941,7 @@ namespace ProtoBuf
                         switch (positionValue)
                         {
                             case 1:
-                                position = GuildPosition.Member;
+                                position = (GuildPosition)1;
                                 break;
                             case 2:
                                 position = GuildPosition.OfficePromotion;

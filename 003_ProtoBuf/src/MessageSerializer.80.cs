@@ -85,7 +85,7 @@ namespace ProtoBuf
       SweepActivityCombatResponse.SweepActivityCombatResult value = instance.result;
       // The header is written before the switch, so it has already reached dest when an unmapped
       // value throws below.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch (value)
       {
         // Wire values 1 to 4 are the contract with peers. Renumbering here without changing the
@@ -187,7 +187,7 @@ namespace ProtoBuf
     /// </summary>
     private static void Write(SweepActivityCombatResponse.SweepActivityCombatResult value, global::ProtoBuf.ProtoWriter dest)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch (value)
       {
         case SweepActivityCombatResponse.SweepActivityCombatResult.UNKOWN:
@@ -250,17 +250,17 @@ namespace ProtoBuf
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SweepChapterLevelRequest), type);
       }
       int value = instance.chapter_cfg_id;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
       int value0 = instance.level_cfg_id;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(value0, dest);
       bool value1 = instance.hard;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
       // A bool goes out as varint 1 or 0.
       global::ProtoBuf.ProtoWriter.WriteBoolean(value1, dest);
       int value2 = instance.count;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(value2, dest);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -358,7 +358,7 @@ namespace ProtoBuf
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SweepChapterLevelResponse), type);
       }
       SweepChapterLevelResponse.SweepResultType value = instance.result;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch (value)
       {
         case SweepChapterLevelResponse.SweepResultType.SUCCESS:
@@ -380,7 +380,7 @@ namespace ProtoBuf
       // then 0xAC, 0x02.
       if (value0 != (default(int)))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(value0, dest);
       }
 
@@ -388,7 +388,7 @@ namespace ProtoBuf
       // The same zero-skip rule applies to field 3.
       if (value1 != (default(int)))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(value1, dest);
       }
 
@@ -489,7 +489,7 @@ namespace ProtoBuf
     /// </summary>
     private static void Write(SweepChapterLevelResponse.SweepResultType value, global::ProtoBuf.ProtoWriter dest)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch (value)
       {
         case SweepChapterLevelResponse.SweepResultType.SUCCESS:
@@ -546,31 +546,31 @@ namespace ProtoBuf
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyncBuffEffectPush), type);
       }
       int value = instance.position;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
       int value0 = instance.hp_change;
       // WriteInt32 sign-extends negatives, so a negative hp_change such as -5 takes ten value
       // bytes, while zero takes none.
       if (value0 != (default(int)))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(value0, dest);
       }
 
       int value1 = instance.energy_change;
       if (value1 != (default(int)))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(value1, dest);
       }
 
       int value2 = instance.buff_id;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(value2, dest);
       int value3 = instance.left_hp;
       if (value3 != (default(int)))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(value3, dest);
       }
 
@@ -598,7 +598,7 @@ namespace ProtoBuf
       int value4 = instance.add_damage_when_low_hp;
       if (value4 != (default(int)))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(value4, dest);
       }
 
@@ -761,7 +761,7 @@ namespace ProtoBuf
         while (e.MoveNext())
         {
           int value = e.Current;
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
       }
@@ -812,7 +812,7 @@ namespace ProtoBuf
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                 // HasSubValue stays true until the block's declared length is used up, so a
                 // zero-length block adds nothing.
-                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                 {
                   list.Add(source.ReadInt32());
                 }
@@ -856,7 +856,7 @@ namespace ProtoBuf
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyncCombatRunPush), type);
       }
       bool value = instance.start;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteBoolean(value, dest);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -921,7 +921,7 @@ namespace ProtoBuf
         while (e.MoveNext())
         {
           int value = e.Current;
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
       }
@@ -934,7 +934,7 @@ namespace ProtoBuf
         while (e0.MoveNext())
         {
           int value0 = e0.Current;
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(value0, dest);
         }
       }
@@ -981,7 +981,7 @@ namespace ProtoBuf
               else
               {
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                 {
                   list.Add(source.ReadInt32());
                 }
@@ -1016,7 +1016,7 @@ namespace ProtoBuf
               else
               {
                 global::ProtoBuf.SubItemToken token0 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                 {
                   list.Add(source.ReadInt32());
                 }
@@ -1058,10 +1058,10 @@ namespace ProtoBuf
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyncEventAttackStatePush), type);
       }
       int value = instance.position_id;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
       bool value0 = instance.is_ready;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteBoolean(value0, dest);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -1133,7 +1133,7 @@ namespace ProtoBuf
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyncFailUseSkillPush), type);
       }
       int value = instance.skill_id;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -1194,13 +1194,13 @@ namespace ProtoBuf
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyncFakeDeathBuffPush), type);
       }
       int value = instance.position;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
       int value0 = instance.new_hp;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(value0, dest);
       int value1 = instance.buff_id;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(value1, dest);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }

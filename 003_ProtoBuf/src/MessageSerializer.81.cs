@@ -82,20 +82,20 @@ namespace ProtoBuf
       int operateType = obj.operate_type;
       // operate_type is written even when zero, so the reader always sees field 1; the optional
       // ids below are skipped at zero and read back as the default 0.
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(operateType, dest);
       int mapGuardianId = obj.map_guardian_id;
       // A zero id is omitted from the stream; the reader cannot tell a sent zero from an absent
       // field, both decode to 0.
       if (mapGuardianId != 0)
       {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(mapGuardianId, dest);
       }
       int playerId = obj.player_id;
       if (playerId != 0)
       {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(playerId, dest);
       }
       List<TeamGuardianStateDto> state = obj.state;
@@ -117,7 +117,7 @@ namespace ProtoBuf
       int difficulty = obj.difficulty;
       // difficulty is emitted unconditionally, unlike the id fields, so the stream always carries
       // field 5 even when it is zero.
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
       ProtoWriter.WriteInt32(difficulty, dest);
       // Unknown fields captured while reading are written back after the known ones, so a message
       // passed through this code keeps fields that this model does not know.
@@ -226,23 +226,23 @@ namespace ProtoBuf
       // position and buff_id are always written, even at zero, so they are present in every
       // encoded removal.
       int position = obj.position;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(position, dest);
       int buffId = obj.buff_id;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt32(buffId, dest);
       int speed = obj.speed;
       // speed is optional on the wire: zero is not written and reads back as zero.
       if (speed != 0)
       {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(speed, dest);
       }
       bool isRemovedByEvent = obj.is_removed_by_event;
       // The flag is written only when true; false and absent both decode as false.
       if (isRemovedByEvent)
       {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(isRemovedByEvent, dest);
       }
       ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
@@ -320,14 +320,14 @@ namespace ProtoBuf
       if (obj.GetType() != typeof (SyncTeamLeaderOperatePush))
         TypeModel.ThrowUnexpectedSubtype(typeof (SyncTeamLeaderOperatePush), obj.GetType());
       int operateType = obj.operate_type;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(operateType, dest);
       int operateValue = obj.operate_value;
       // operate_value is dropped at zero; operate_type is always sent so the receiver sees an
       // explicit operation code.
       if (operateValue != 0)
       {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(operateValue, dest);
       }
       ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
@@ -386,7 +386,7 @@ namespace ProtoBuf
         TypeModel.ThrowUnexpectedSubtype(typeof (TakeBackTradeItemRequest), obj.GetType());
       int itemId = obj.item_id;
       // item_id is written even when zero, so a request always carries field 1.
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(itemId, dest);
       ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
     }
@@ -434,7 +434,7 @@ namespace ProtoBuf
         TypeModel.ThrowUnexpectedSubtype(typeof (TakeBackTradeItemResponse), obj.GetType());
       bool ok = obj.ok;
       // ok is always sent, so false travels as an explicit value rather than being left out.
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteBoolean(ok, dest);
       ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
     }
@@ -481,7 +481,7 @@ namespace ProtoBuf
       if (obj.GetType() != typeof (TakeDownTradeItemRequest))
         TypeModel.ThrowUnexpectedSubtype(typeof (TakeDownTradeItemRequest), obj.GetType());
       int itemId = obj.item_id;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(itemId, dest);
       ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
     }
@@ -530,7 +530,7 @@ namespace ProtoBuf
       // The enum is sent as its underlying integer without the range check the standalone enum
       // Write performs, so an undefined value is encoded as-is.
       int result = (int) obj.result;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32((int) result, dest);
       ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
     }
@@ -580,7 +580,7 @@ namespace ProtoBuf
     /// </summary>
     private static void Write(TakeDownTradeItemResponse.Result obj, ProtoWriter dest)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch (obj)
       {
         case TakeDownTradeItemResponse.Result.Undefined_Result:
@@ -626,7 +626,7 @@ namespace ProtoBuf
     /// </summary>
     private static void Write(TalentType obj, ProtoWriter dest)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch (obj)
       {
         case TalentType.TYPE_GOOD:
@@ -667,7 +667,7 @@ namespace ProtoBuf
     /// </summary>
     private static void Write(TargetType obj, ProtoWriter dest)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch (obj)
       {
         case TargetType.TYPE_SELF:
@@ -707,10 +707,10 @@ namespace ProtoBuf
       int cfgId = obj.cfg_id;
       // Both cfg_id and progress are always written, so a record with zero progress is still sent
       // in full.
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(cfgId, dest);
       int progress = obj.progress;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt32(progress, dest);
       ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
     }
@@ -768,7 +768,7 @@ namespace ProtoBuf
     /// </summary>
     private static void Write(TaskType obj, ProtoWriter dest)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch (obj)
       {
         case TaskType.types_undefined:
@@ -1051,13 +1051,13 @@ namespace ProtoBuf
       // all-default push encodes only its unknown fields.
       if (memberId != 0)
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(memberId, dest);
       }
       int memberNewLevel = obj.member_new_level;
       if (memberNewLevel != 0)
       {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(memberNewLevel, dest);
       }
       bool formationChange = obj.formation_change;
@@ -1065,7 +1065,7 @@ namespace ProtoBuf
       // is absent.
       if (formationChange)
       {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(formationChange, dest);
       }
       ProtoWriter.AppendExtensionData((IExtensible) obj, dest);

@@ -92,7 +92,7 @@ namespace ProtoBuf
       // leader_id and hunt_lib_id are always written, even when they are 0. A reader therefore
       // always sees these fields.
       int num1 = obj.leader_id;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num1, dest);
       string tag = obj.tag;
       // A null tag is left out completely. An empty string is still written as a zero-length
@@ -103,7 +103,7 @@ namespace ProtoBuf
         ProtoWriter.WriteString(tag, dest);
       }
       int num2 = obj.hunt_lib_id;
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num2, dest);
       List<TeamRowDto> row = obj.row;
       if (row != null)
@@ -224,7 +224,7 @@ namespace ProtoBuf
     /// </summary>
     private static void Write(TeamGuardianOperationType obj, ProtoWriter dest)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch (obj)
       {
         case TeamGuardianOperationType.TG_ADD:
@@ -295,10 +295,10 @@ namespace ProtoBuf
       if (((object) obj).GetType() != typeof (TeamGuardianStateDto))
         TypeModel.ThrowUnexpectedSubtype(typeof (TeamGuardianStateDto), ((object) obj).GetType());
       int num1 = obj.player_id;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num1, dest);
       TeamGuardianStateType state = obj.state;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       // State is written as its wire number from 1 to 7. The mapping must stay the same as the one
       // in the state Read below and in the standalone TeamGuardianStateType Write.
       switch (state)
@@ -331,7 +331,7 @@ namespace ProtoBuf
           break;
       }
       int num2 = obj.profession;
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num2, dest);
       string name = obj.name;
       if (name != null)
@@ -457,7 +457,7 @@ namespace ProtoBuf
     /// </summary>
     private static void Write(TeamGuardianStateType obj, ProtoWriter dest)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch (obj)
       {
         case TeamGuardianStateType.TEAM_GUARDIAN_ADDING:
@@ -523,7 +523,7 @@ namespace ProtoBuf
     /// </summary>
     private static void Write(TeamLeaderOperateType obj, ProtoWriter dest)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       if (obj == TeamLeaderOperateType.TEAM_LEADER_OPERATE_FORMATION)
         ProtoWriter.WriteInt32(1, dest);
       else
@@ -553,7 +553,7 @@ namespace ProtoBuf
       if (((object) obj).GetType() != typeof (TeamMatchConditionDto))
         TypeModel.ThrowUnexpectedSubtype(typeof (TeamMatchConditionDto), ((object) obj).GetType());
       TeamMatchConditionType type = obj.type;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch (type)
       {
         case TeamMatchConditionType.TEAM_MATCH_NEW_LINE:
@@ -573,7 +573,7 @@ namespace ProtoBuf
       {
         foreach (int num in values)
         {
-          ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+          ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
           ProtoWriter.WriteInt32(num, dest);
         }
       }
@@ -644,7 +644,7 @@ namespace ProtoBuf
               SubItemToken token = ProtoReader.StartSubItem(source);
               // HasSubValue returns false at the end of the packed block. An empty block adds
               // nothing.
-              while (ProtoReader.HasSubValue(WireType.Varint, source))
+              while (ProtoReader.HasSubValue(WireType.Variant, source))
                 values.Add(source.ReadInt32());
               ProtoReader.EndSubItem(token, source);
             }
@@ -675,7 +675,7 @@ namespace ProtoBuf
     /// </summary>
     private static void Write(TeamMatchConditionType obj, ProtoWriter dest)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch (obj)
       {
         case TeamMatchConditionType.TEAM_MATCH_NEW_LINE:
@@ -719,7 +719,7 @@ namespace ProtoBuf
       if (((object) obj).GetType() != typeof (TeamMatchResultPush))
         TypeModel.ThrowUnexpectedSubtype(typeof (TeamMatchResultPush), ((object) obj).GetType());
       TeamMatchResultType result = obj.result;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch (result)
       {
         case TeamMatchResultType.TEAM_MATCH_FAIL_UNKNOWN:
@@ -890,7 +890,7 @@ namespace ProtoBuf
     /// </summary>
     private static void Write(TeamMatchResultType obj, ProtoWriter dest)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch (obj)
       {
         case TeamMatchResultType.TEAM_MATCH_FAIL_UNKNOWN:
@@ -939,14 +939,14 @@ namespace ProtoBuf
       if (((object) obj).GetType() != typeof (TeammateBeKilledDto))
         TypeModel.ThrowUnexpectedSubtype(typeof (TeammateBeKilledDto), ((object) obj).GetType());
       int num1 = obj.buff_id;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num1, dest);
       List<int> teammatePosition = obj.teammate_position;
       if (teammatePosition != null)
       {
         foreach (int num2 in teammatePosition)
         {
-          ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+          ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
           ProtoWriter.WriteInt32(num2, dest);
         }
       }
@@ -999,7 +999,7 @@ namespace ProtoBuf
             else
             {
               SubItemToken token = ProtoReader.StartSubItem(source);
-              while (ProtoReader.HasSubValue(WireType.Varint, source))
+              while (ProtoReader.HasSubValue(WireType.Variant, source))
                 positions.Add(source.ReadInt32());
               ProtoReader.EndSubItem(token, source);
             }
@@ -1033,13 +1033,13 @@ namespace ProtoBuf
       if (((object) obj).GetType() != typeof (TeamOpPlayerDto))
         TypeModel.ThrowUnexpectedSubtype(typeof (TeamOpPlayerDto), ((object) obj).GetType());
       int id = obj.id;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(id, dest);
       int num1 = obj.profession;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num1, dest);
       int num2 = obj.level;
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num2, dest);
       string name = obj.name;
       if (name != null)
@@ -1052,13 +1052,13 @@ namespace ProtoBuf
       // default for them. Any 0 used as a real value is not sent.
       if (num3 != 0)
       {
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num3, dest);
       }
       int num4 = obj.clothes_cfg_id;
       if (num4 != 0)
       {
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num4, dest);
       }
       // Unknown fields kept from an earlier read are written last, after every known field.

@@ -11,7 +11,7 @@ namespace ProtoBuf
         /// Reads a team operation player into instance, creating it if null. name is replaced only
         /// by a non-null string.
         /// </summary>
-        private static global::TeamOpPlayerDto Read(global::TeamOpPlayerDto instance, ProtoReader source)
+        private static TeamOpPlayerDto Read(TeamOpPlayerDto instance, ProtoReader source)
         {
             int fieldNumber;
             // ReadFieldHeader returns 0 at the end of the message or of the current sub-item,
@@ -24,19 +24,19 @@ namespace ProtoBuf
                         // The instance is created lazily on the first field, so a caller-supplied
                         // instance is merged into rather than replaced. NoteObject registers the
                         // new object with the reader before any of its fields are set.
-                        if (instance == null) { instance = new global::TeamOpPlayerDto(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new TeamOpPlayerDto(); ProtoReader.NoteObject(instance, source); }
                         instance.id = source.ReadInt32();
                         break;
                     case 2:
-                        if (instance == null) { instance = new global::TeamOpPlayerDto(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new TeamOpPlayerDto(); ProtoReader.NoteObject(instance, source); }
                         instance.profession = source.ReadInt32();
                         break;
                     case 3:
-                        if (instance == null) { instance = new global::TeamOpPlayerDto(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new TeamOpPlayerDto(); ProtoReader.NoteObject(instance, source); }
                         instance.level = source.ReadInt32();
                         break;
                     case 4:
-                        if (instance == null) { instance = new global::TeamOpPlayerDto(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new TeamOpPlayerDto(); ProtoReader.NoteObject(instance, source); }
                         var projectedName = source.ReadString();
                         // A null result leaves the existing name unchanged rather than clearing
                         // it.
@@ -44,15 +44,15 @@ namespace ProtoBuf
                             instance.name = projectedName;
                         break;
                     case 5:
-                        if (instance == null) { instance = new global::TeamOpPlayerDto(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new TeamOpPlayerDto(); ProtoReader.NoteObject(instance, source); }
                         instance.weapon_cfg_id = source.ReadInt32();
                         break;
                     case 6:
-                        if (instance == null) { instance = new global::TeamOpPlayerDto(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new TeamOpPlayerDto(); ProtoReader.NoteObject(instance, source); }
                         instance.clothes_cfg_id = source.ReadInt32();
                         break;
                     default:
-                        if (instance == null) { instance = new global::TeamOpPlayerDto(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new TeamOpPlayerDto(); ProtoReader.NoteObject(instance, source); }
                         // Unknown field numbers are kept as extension data, and Write appends them
                         // again. Fields from a peer with a larger schema therefore survive a read
                         // and write round trip.
@@ -62,18 +62,18 @@ namespace ProtoBuf
             }
             // A message with no fields still yields a new instance, so this method never returns
             // null.
-            if (instance == null) { instance = new global::TeamOpPlayerDto(); ProtoReader.NoteObject(instance, source); }
+            if (instance == null) { instance = new TeamOpPlayerDto(); ProtoReader.NoteObject(instance, source); }
             return instance;
         }
 
         /// <summary>
         /// Writes all three ids unconditionally, zero included.
         /// </summary>
-        private static void Write(global::TeamPetDto instance, ProtoWriter dest)
+        private static void Write(TeamPetDto instance, ProtoWriter dest)
         {
             // Only the exact type is accepted. A subclass is rejected with an exception instead of
             // being written as its base type.
-            if (instance.GetType() != typeof(global::TeamPetDto)) ThrowUnexpectedSubtype(typeof(global::TeamPetDto), instance.GetType());
+            if (instance.GetType() != typeof(TeamPetDto)) ThrowUnexpectedSubtype(typeof(TeamPetDto), instance.GetType());
             var player_id = instance.player_id;
             // The header byte is (field << 3) | wire type, so field 1 varint is 0x08. Field
             // numbers up to 15 keep the header at one byte. WriteInt32 encodes 150 as 0x96 0x01,
@@ -92,7 +92,7 @@ namespace ProtoBuf
         /// <summary>
         /// Reads a pet into instance, creating it if null. Absent fields keep their prior values.
         /// </summary>
-        private static global::TeamPetDto Read(global::TeamPetDto instance, ProtoReader source)
+        private static TeamPetDto Read(TeamPetDto instance, ProtoReader source)
         {
             int fieldNumber;
             while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -100,24 +100,24 @@ namespace ProtoBuf
                 switch (fieldNumber)
                 {
                     case 1:
-                        if (instance == null) { instance = new global::TeamPetDto(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new TeamPetDto(); ProtoReader.NoteObject(instance, source); }
                         instance.player_id = source.ReadInt32();
                         break;
                     case 2:
-                        if (instance == null) { instance = new global::TeamPetDto(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new TeamPetDto(); ProtoReader.NoteObject(instance, source); }
                         instance.pet_id = source.ReadInt32();
                         break;
                     case 3:
-                        if (instance == null) { instance = new global::TeamPetDto(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new TeamPetDto(); ProtoReader.NoteObject(instance, source); }
                         instance.cfg_id = source.ReadInt32();
                         break;
                     default:
-                        if (instance == null) { instance = new global::TeamPetDto(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new TeamPetDto(); ProtoReader.NoteObject(instance, source); }
                         source.AppendExtensionData(instance);
                         break;
                 }
             }
-            if (instance == null) { instance = new global::TeamPetDto(); ProtoReader.NoteObject(instance, source); }
+            if (instance == null) { instance = new TeamPetDto(); ProtoReader.NoteObject(instance, source); }
             return instance;
         }
 
@@ -125,9 +125,9 @@ namespace ProtoBuf
         /// Writes a team member. Fields 1 to 7 are always present, name is present when non-null,
         /// and fields 8 to 12 only when nonzero.
         /// </summary>
-        private static void Write(global::TeamPlayerDto instance, ProtoWriter dest)
+        private static void Write(TeamPlayerDto instance, ProtoWriter dest)
         {
-            if (instance.GetType() != typeof(global::TeamPlayerDto)) ThrowUnexpectedSubtype(typeof(global::TeamPlayerDto), instance.GetType());
+            if (instance.GetType() != typeof(TeamPlayerDto)) ThrowUnexpectedSubtype(typeof(TeamPlayerDto), instance.GetType());
             var player_id = instance.player_id;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(player_id, dest);
@@ -193,7 +193,7 @@ namespace ProtoBuf
         /// Reads a team member field by field into instance, creating it if null. Any field that is
         /// absent keeps its prior value.
         /// </summary>
-        private static global::TeamPlayerDto Read(global::TeamPlayerDto instance, ProtoReader source)
+        private static TeamPlayerDto Read(TeamPlayerDto instance, ProtoReader source)
         {
             int fieldNumber;
             while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -201,71 +201,71 @@ namespace ProtoBuf
                 switch (fieldNumber)
                 {
                     case 1:
-                        if (instance == null) { instance = new global::TeamPlayerDto(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new TeamPlayerDto(); ProtoReader.NoteObject(instance, source); }
                         instance.player_id = source.ReadInt32();
                         break;
                     case 2:
-                        if (instance == null) { instance = new global::TeamPlayerDto(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new TeamPlayerDto(); ProtoReader.NoteObject(instance, source); }
                         instance.profession = source.ReadInt32();
                         break;
                     case 3:
-                        if (instance == null) { instance = new global::TeamPlayerDto(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new TeamPlayerDto(); ProtoReader.NoteObject(instance, source); }
                         instance.level = source.ReadInt32();
                         break;
                     case 4:
-                        if (instance == null) { instance = new global::TeamPlayerDto(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new TeamPlayerDto(); ProtoReader.NoteObject(instance, source); }
                         instance.beast_id = source.ReadInt32();
                         break;
                     case 5:
-                        if (instance == null) { instance = new global::TeamPlayerDto(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new TeamPlayerDto(); ProtoReader.NoteObject(instance, source); }
                         var projectedName = source.ReadString();
                         if (projectedName != null)
                             instance.name = projectedName;
                         break;
                     case 6:
-                        if (instance == null) { instance = new global::TeamPlayerDto(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new TeamPlayerDto(); ProtoReader.NoteObject(instance, source); }
                         instance.online = source.ReadBoolean();
                         break;
                     case 7:
-                        if (instance == null) { instance = new global::TeamPlayerDto(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new TeamPlayerDto(); ProtoReader.NoteObject(instance, source); }
                         instance.clothes_id = source.ReadInt32();
                         break;
                     case 8:
-                        if (instance == null) { instance = new global::TeamPlayerDto(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new TeamPlayerDto(); ProtoReader.NoteObject(instance, source); }
                         instance.offline_time = source.ReadInt32();
                         break;
                     case 9:
-                        if (instance == null) { instance = new global::TeamPlayerDto(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new TeamPlayerDto(); ProtoReader.NoteObject(instance, source); }
                         instance.guild_id = source.ReadInt32();
                         break;
                     case 10:
-                        if (instance == null) { instance = new global::TeamPlayerDto(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new TeamPlayerDto(); ProtoReader.NoteObject(instance, source); }
                         instance.guild_position = source.ReadInt32();
                         break;
                     case 11:
-                        if (instance == null) { instance = new global::TeamPlayerDto(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new TeamPlayerDto(); ProtoReader.NoteObject(instance, source); }
                         instance.guild_war_token_num = source.ReadInt32();
                         break;
                     case 12:
-                        if (instance == null) { instance = new global::TeamPlayerDto(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new TeamPlayerDto(); ProtoReader.NoteObject(instance, source); }
                         instance.order_marriage_time = source.ReadInt32();
                         break;
                     default:
-                        if (instance == null) { instance = new global::TeamPlayerDto(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new TeamPlayerDto(); ProtoReader.NoteObject(instance, source); }
                         source.AppendExtensionData(instance);
                         break;
                 }
             }
-            if (instance == null) { instance = new global::TeamPlayerDto(); ProtoReader.NoteObject(instance, source); }
+            if (instance == null) { instance = new TeamPlayerDto(); ProtoReader.NoteObject(instance, source); }
             return instance;
         }
 
         /// <summary>
         /// Writes each non-null cell as a nested message. A null cell writes nothing.
         /// </summary>
-        private static void Write(global::TeamRowDto instance, ProtoWriter dest)
+        private static void Write(TeamRowDto instance, ProtoWriter dest)
         {
-            if (instance.GetType() != typeof(global::TeamRowDto)) ThrowUnexpectedSubtype(typeof(global::TeamRowDto), instance.GetType());
+            if (instance.GetType() != typeof(TeamRowDto)) ThrowUnexpectedSubtype(typeof(TeamRowDto), instance.GetType());
             var subItemProjected = instance.cell1;
             if (subItemProjected != null)
             {
@@ -290,7 +290,7 @@ namespace ProtoBuf
         /// <summary>
         /// Reads a row, merging each incoming cell into the cell already held.
         /// </summary>
-        private static global::TeamRowDto Read(global::TeamRowDto instance, ProtoReader source)
+        private static TeamRowDto Read(TeamRowDto instance, ProtoReader source)
         {
             int fieldNumber;
             while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -298,7 +298,7 @@ namespace ProtoBuf
                 switch (fieldNumber)
                 {
                     case 1:
-                        if (instance == null) { instance = new global::TeamRowDto(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new TeamRowDto(); ProtoReader.NoteObject(instance, source); }
                         // The current cell is passed in so that a repeated field 1 merges into it,
                         // as protobuf does when a message field appears twice.
                         var subItemProjected = instance.cell1;
@@ -312,7 +312,7 @@ namespace ProtoBuf
                             instance.cell1 = subItemProjected;
                         break;
                     case 2:
-                        if (instance == null) { instance = new global::TeamRowDto(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new TeamRowDto(); ProtoReader.NoteObject(instance, source); }
                         var subItemProjected2 = instance.cell2;
                         {
                             SubItemToken subItemToken = ProtoReader.StartSubItem(source);
@@ -324,26 +324,26 @@ namespace ProtoBuf
                             instance.cell2 = subItemProjected2;
                         break;
                     default:
-                        if (instance == null) { instance = new global::TeamRowDto(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new TeamRowDto(); ProtoReader.NoteObject(instance, source); }
                         source.AppendExtensionData(instance);
                         break;
                 }
             }
-            if (instance == null) { instance = new global::TeamRowDto(); ProtoReader.NoteObject(instance, source); }
+            if (instance == null) { instance = new TeamRowDto(); ProtoReader.NoteObject(instance, source); }
             return instance;
         }
 
         /// <summary>
         /// Writes only extension data; the type has no known fields.
         /// </summary>
-        private static void Write(global::TeamStartCombatPush instance, ProtoWriter dest)
+        private static void Write(TeamStartCombatPush instance, ProtoWriter dest)
         {
-            if (instance.GetType() != typeof(global::TeamStartCombatPush)) ThrowUnexpectedSubtype(typeof(global::TeamStartCombatPush), instance.GetType());
+            if (instance.GetType() != typeof(TeamStartCombatPush)) ThrowUnexpectedSubtype(typeof(TeamStartCombatPush), instance.GetType());
             // This message has no fields of its own. Its encoding is only the carried-over
             // extension data, which is zero bytes for a fresh instance.
             ProtoWriter.AppendExtensionData(instance, dest);
         }
-        private static global::TeamStartCombatPush Read(global::TeamStartCombatPush instance, ProtoReader source)
+        private static TeamStartCombatPush Read(TeamStartCombatPush instance, ProtoReader source)
         {
             int fieldNumber;
             while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -353,21 +353,21 @@ namespace ProtoBuf
                     // No field number is known to this type, so every field goes to extension
                     // data.
                     default:
-                        if (instance == null) { instance = new global::TeamStartCombatPush(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new TeamStartCombatPush(); ProtoReader.NoteObject(instance, source); }
                         source.AppendExtensionData(instance);
                         break;
                 }
             }
-            if (instance == null) { instance = new global::TeamStartCombatPush(); ProtoReader.NoteObject(instance, source); }
+            if (instance == null) { instance = new TeamStartCombatPush(); ProtoReader.NoteObject(instance, source); }
             return instance;
         }
 
         /// <summary>
         /// Writes the login fields that are non-empty, each as a length-delimited string.
         /// </summary>
-        private static void Write(global::ThirdPlatformLoginDto instance, ProtoWriter dest)
+        private static void Write(ThirdPlatformLoginDto instance, ProtoWriter dest)
         {
-            if (instance.GetType() != typeof(global::ThirdPlatformLoginDto)) ThrowUnexpectedSubtype(typeof(global::ThirdPlatformLoginDto), instance.GetType());
+            if (instance.GetType() != typeof(ThirdPlatformLoginDto)) ThrowUnexpectedSubtype(typeof(ThirdPlatformLoginDto), instance.GetType());
             // Both null and an empty string are omitted, so a receiver cannot tell them apart.
             // After a round trip the field keeps whatever value a fresh instance starts with. By
             // contrast, TeamPlayerDto.name and TimedNoticeDto.text do send an empty string.
@@ -421,7 +421,7 @@ namespace ProtoBuf
         /// <summary>
         /// Reads login fields into instance. A null string never overwrites a value already set.
         /// </summary>
-        private static global::ThirdPlatformLoginDto Read(global::ThirdPlatformLoginDto instance, ProtoReader source)
+        private static ThirdPlatformLoginDto Read(ThirdPlatformLoginDto instance, ProtoReader source)
         {
             int fieldNumber;
             while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -429,51 +429,51 @@ namespace ProtoBuf
                 switch (fieldNumber)
                 {
                     case 1:
-                        if (instance == null) { instance = new global::ThirdPlatformLoginDto(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new ThirdPlatformLoginDto(); ProtoReader.NoteObject(instance, source); }
                         var projectedtoken = source.ReadString();
                         if (projectedtoken != null)
                             instance.token = projectedtoken;
                         break;
                     case 2:
-                        if (instance == null) { instance = new global::ThirdPlatformLoginDto(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new ThirdPlatformLoginDto(); ProtoReader.NoteObject(instance, source); }
                         var projectedusedId = source.ReadString();
                         if (projectedusedId != null)
                             instance.usedId = projectedusedId;
                         break;
                     case 3:
-                        if (instance == null) { instance = new global::ThirdPlatformLoginDto(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new ThirdPlatformLoginDto(); ProtoReader.NoteObject(instance, source); }
                         var projectedsign = source.ReadString();
                         if (projectedsign != null)
                             instance.sign = projectedsign;
                         break;
                     case 4:
-                        if (instance == null) { instance = new global::ThirdPlatformLoginDto(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new ThirdPlatformLoginDto(); ProtoReader.NoteObject(instance, source); }
                         var projectedaccount_name = source.ReadString();
                         if (projectedaccount_name != null)
                             instance.account_name = projectedaccount_name;
                         break;
                     case 5:
-                        if (instance == null) { instance = new global::ThirdPlatformLoginDto(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new ThirdPlatformLoginDto(); ProtoReader.NoteObject(instance, source); }
                         var projecteddevice = source.ReadString();
                         if (projecteddevice != null)
                             instance.device = projecteddevice;
                         break;
                     default:
-                        if (instance == null) { instance = new global::ThirdPlatformLoginDto(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new ThirdPlatformLoginDto(); ProtoReader.NoteObject(instance, source); }
                         source.AppendExtensionData(instance);
                         break;
                 }
             }
-            if (instance == null) { instance = new global::ThirdPlatformLoginDto(); ProtoReader.NoteObject(instance, source); }
+            if (instance == null) { instance = new ThirdPlatformLoginDto(); ProtoReader.NoteObject(instance, source); }
             return instance;
         }
 
         /// <summary>
         /// Writes a notice with a fixed id, time and space fields, and optional text.
         /// </summary>
-        private static void Write(global::TimedNoticeDto instance, ProtoWriter dest)
+        private static void Write(TimedNoticeDto instance, ProtoWriter dest)
         {
-            if (instance.GetType() != typeof(global::TimedNoticeDto)) ThrowUnexpectedSubtype(typeof(global::TimedNoticeDto), instance.GetType());
+            if (instance.GetType() != typeof(TimedNoticeDto)) ThrowUnexpectedSubtype(typeof(TimedNoticeDto), instance.GetType());
             // id, start_time, end_time and space are always written, even when zero. Only text is
             // optional.
             var id = instance.id;
@@ -496,7 +496,7 @@ namespace ProtoBuf
             ProtoWriter.WriteInt32(space, dest);
             ProtoWriter.AppendExtensionData(instance, dest);
         }
-        private static global::TimedNoticeDto Read(global::TimedNoticeDto instance, ProtoReader source)
+        private static TimedNoticeDto Read(TimedNoticeDto instance, ProtoReader source)
         {
             int fieldNumber;
             while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -504,43 +504,43 @@ namespace ProtoBuf
                 switch (fieldNumber)
                 {
                     case 1:
-                        if (instance == null) { instance = new global::TimedNoticeDto(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new TimedNoticeDto(); ProtoReader.NoteObject(instance, source); }
                         instance.id = source.ReadInt32();
                         break;
                     case 2:
-                        if (instance == null) { instance = new global::TimedNoticeDto(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new TimedNoticeDto(); ProtoReader.NoteObject(instance, source); }
                         var projectedtext = source.ReadString();
                         if (projectedtext != null)
                             instance.text = projectedtext;
                         break;
                     case 3:
-                        if (instance == null) { instance = new global::TimedNoticeDto(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new TimedNoticeDto(); ProtoReader.NoteObject(instance, source); }
                         instance.start_time = source.ReadInt32();
                         break;
                     case 4:
-                        if (instance == null) { instance = new global::TimedNoticeDto(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new TimedNoticeDto(); ProtoReader.NoteObject(instance, source); }
                         instance.end_time = source.ReadInt32();
                         break;
                     case 5:
-                        if (instance == null) { instance = new global::TimedNoticeDto(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new TimedNoticeDto(); ProtoReader.NoteObject(instance, source); }
                         instance.space = source.ReadInt32();
                         break;
                     default:
-                        if (instance == null) { instance = new global::TimedNoticeDto(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new TimedNoticeDto(); ProtoReader.NoteObject(instance, source); }
                         source.AppendExtensionData(instance);
                         break;
                 }
             }
-            if (instance == null) { instance = new global::TimedNoticeDto(); ProtoReader.NoteObject(instance, source); }
+            if (instance == null) { instance = new TimedNoticeDto(); ProtoReader.NoteObject(instance, source); }
             return instance;
         }
 
         /// <summary>
         /// Writes the notice list, then the single notice and guild notice when each is non-null.
         /// </summary>
-        private static void Write(global::TimedNoticePush instance, ProtoWriter dest)
+        private static void Write(TimedNoticePush instance, ProtoWriter dest)
         {
-            if (instance.GetType() != typeof(global::TimedNoticePush)) ThrowUnexpectedSubtype(typeof(global::TimedNoticePush), instance.GetType());
+            if (instance.GetType() != typeof(TimedNoticePush)) ThrowUnexpectedSubtype(typeof(TimedNoticePush), instance.GetType());
             var subItemProjected = instance.timed_notice;
             if (subItemProjected != null)
             {
@@ -577,7 +577,7 @@ namespace ProtoBuf
         /// <summary>
         /// Reads the notice list and the two single notices.
         /// </summary>
-        private static global::TimedNoticePush Read(global::TimedNoticePush instance, ProtoReader source)
+        private static TimedNoticePush Read(TimedNoticePush instance, ProtoReader source)
         {
             int fieldNumber;
             while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -585,12 +585,12 @@ namespace ProtoBuf
                 switch (fieldNumber)
                 {
                     case 1:
-                        if (instance == null) { instance = new global::TimedNoticePush(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new TimedNoticePush(); ProtoReader.NoteObject(instance, source); }
                         // A list is created here when the instance holds none. The loop below adds
                         // every adjacent field 1 entry to it.
                         var lstProjected = instance.timed_notice;
                         if (lstProjected == null)
-                            lstProjected = new List<global::TimedNoticeDto>();
+                            lstProjected = new List<TimedNoticeDto>();
                         // Repeated entries arrive as separate field 1 records. The number is kept
                         // so TryReadFieldHeader consumes headers only while they carry that same
                         // number. For example, headers 1, 1, 2 add two entries in one pass, and
@@ -599,12 +599,12 @@ namespace ProtoBuf
                         int readFieldNumberProjected = source.FieldNumber;
                         do
                         {
-                            global::TimedNoticeDto subItemProjected0 = default(global::TimedNoticeDto);
+                            TimedNoticeDto subItemProjected0 = default(TimedNoticeDto);
                             {
                                 SubItemToken subItemToken = ProtoReader.StartSubItem(source);
                                 // Each entry is read into a fresh instance rather than merged into
                                 // an existing one, so entries never share state.
-                                var readProjected3 = Read(default(global::TimedNoticeDto), source);
+                                var readProjected3 = Read(default(TimedNoticeDto), source);
                                 ProtoReader.EndSubItem(subItemToken, source);
                                 subItemProjected0 = readProjected3;
                             }
@@ -613,7 +613,7 @@ namespace ProtoBuf
                         while (source.TryReadFieldHeader(readFieldNumberProjected));
                         break;
                     case 2:
-                        if (instance == null) { instance = new global::TimedNoticePush(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new TimedNoticePush(); ProtoReader.NoteObject(instance, source); }
                         // As with TeamRowDto cells, an existing notice is merged with the incoming
                         // one rather than replaced.
                         var subItemProjected1 = instance.notice;
@@ -627,7 +627,7 @@ namespace ProtoBuf
                             instance.notice = subItemProjected1;
                         break;
                     case 3:
-                        if (instance == null) { instance = new global::TimedNoticePush(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new TimedNoticePush(); ProtoReader.NoteObject(instance, source); }
                         var subItemProjected2 = instance.guild_notice;
                         {
                             SubItemToken subItemToken = ProtoReader.StartSubItem(source);
@@ -639,12 +639,12 @@ namespace ProtoBuf
                             instance.guild_notice = subItemProjected2;
                         break;
                     default:
-                        if (instance == null) { instance = new global::TimedNoticePush(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new TimedNoticePush(); ProtoReader.NoteObject(instance, source); }
                         source.AppendExtensionData(instance);
                         break;
                 }
             }
-            if (instance == null) { instance = new global::TimedNoticePush(); ProtoReader.NoteObject(instance, source); }
+            if (instance == null) { instance = new TimedNoticePush(); ProtoReader.NoteObject(instance, source); }
             return instance;
         }
 
@@ -653,41 +653,41 @@ namespace ProtoBuf
         /// values. Reordering enum members leaves the wire format unchanged, but a new member needs
         /// a case here and in Read.
         /// </summary>
-        private static void Write(global::TimeLimitActivityType value, ProtoWriter dest)
+        private static void Write(TimeLimitActivityType value, ProtoWriter dest)
         {
             // The header is written before the value is matched. An unmapped value then throws
             // with the header already in the output and no value after it.
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (value)
             {
-                case global::TimeLimitActivityType.Starcraft:
+                case TimeLimitActivityType.Starcraft:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::TimeLimitActivityType.Gift:
+                case TimeLimitActivityType.Gift:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
-                case global::TimeLimitActivityType.Pet:
+                case TimeLimitActivityType.Pet:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
-                case global::TimeLimitActivityType.Title:
+                case TimeLimitActivityType.Title:
                     ProtoWriter.WriteInt32(4, dest);
                     break;
-                case global::TimeLimitActivityType.SkinStarcraft:
+                case TimeLimitActivityType.SkinStarcraft:
                     ProtoWriter.WriteInt32(5, dest);
                     break;
-                case global::TimeLimitActivityType.ChapterCombat:
+                case TimeLimitActivityType.ChapterCombat:
                     ProtoWriter.WriteInt32(6, dest);
                     break;
-                case global::TimeLimitActivityType.ChapterTimeAttack:
+                case TimeLimitActivityType.ChapterTimeAttack:
                     ProtoWriter.WriteInt32(7, dest);
                     break;
-                case global::TimeLimitActivityType.LimitedTimeOrder:
+                case TimeLimitActivityType.LimitedTimeOrder:
                     ProtoWriter.WriteInt32(8, dest);
                     break;
-                case global::TimeLimitActivityType.MallPicture:
+                case TimeLimitActivityType.MallPicture:
                     ProtoWriter.WriteInt32(9, dest);
                     break;
-                case global::TimeLimitActivityType.PersonalCombat:
+                case TimeLimitActivityType.PersonalCombat:
                     ProtoWriter.WriteInt32(10, dest);
                     break;
                 default:
@@ -698,36 +698,36 @@ namespace ProtoBuf
         /// <summary>
         /// Maps a wire value back to its enum member using the same numbers that Write uses.
         /// </summary>
-        private static global::TimeLimitActivityType Read(global::TimeLimitActivityType value, ProtoReader source)
+        private static TimeLimitActivityType Read(TimeLimitActivityType value, ProtoReader source)
         {
             int wireValue = source.ReadInt32();
             switch (wireValue)
             {
-                case 1: return global::TimeLimitActivityType.Starcraft;
-                case 2: return global::TimeLimitActivityType.Gift;
-                case 3: return global::TimeLimitActivityType.Pet;
-                case 4: return global::TimeLimitActivityType.Title;
-                case 5: return global::TimeLimitActivityType.SkinStarcraft;
-                case 6: return global::TimeLimitActivityType.ChapterCombat;
-                case 7: return global::TimeLimitActivityType.ChapterTimeAttack;
-                case 8: return global::TimeLimitActivityType.LimitedTimeOrder;
-                case 9: return global::TimeLimitActivityType.MallPicture;
-                case 10: return global::TimeLimitActivityType.PersonalCombat;
+                case 1: return TimeLimitActivityType.Starcraft;
+                case 2: return TimeLimitActivityType.Gift;
+                case 3: return TimeLimitActivityType.Pet;
+                case 4: return TimeLimitActivityType.Title;
+                case 5: return TimeLimitActivityType.SkinStarcraft;
+                case 6: return TimeLimitActivityType.ChapterCombat;
+                case 7: return TimeLimitActivityType.ChapterTimeAttack;
+                case 8: return TimeLimitActivityType.LimitedTimeOrder;
+                case 9: return TimeLimitActivityType.MallPicture;
+                case 10: return TimeLimitActivityType.PersonalCombat;
                 // Wire values outside 1 to 10 throw instead of yielding an undefined enum value.
-                default: source.ThrowEnumException(typeof(global::TimeLimitActivityType), wireValue);
+                default: source.ThrowEnumException(typeof(TimeLimitActivityType), wireValue);
                 break;
             }
             // This is reached only if the throw call returns. The compiler requires a value on
             // this path.
-            return default(global::TimeLimitActivityType);
+            return default(TimeLimitActivityType);
         }
 
         /// <summary>
         /// Writes the activity state. Both fields are always present.
         /// </summary>
-        private static void Write(global::TimeOpenActivityStatePush instance, ProtoWriter dest)
+        private static void Write(TimeOpenActivityStatePush instance, ProtoWriter dest)
         {
-            if (instance.GetType() != typeof(global::TimeOpenActivityStatePush)) ThrowUnexpectedSubtype(typeof(global::TimeOpenActivityStatePush), instance.GetType());
+            if (instance.GetType() != typeof(TimeOpenActivityStatePush)) ThrowUnexpectedSubtype(typeof(TimeOpenActivityStatePush), instance.GetType());
             var activity_type = instance.activity_type;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // activity_type travels as a plain int, not through the TimeLimitActivityType mapping.
@@ -742,7 +742,7 @@ namespace ProtoBuf
         /// <summary>
         /// Reads the activity state into instance, creating it if null.
         /// </summary>
-        private static global::TimeOpenActivityStatePush Read(global::TimeOpenActivityStatePush instance, ProtoReader source)
+        private static TimeOpenActivityStatePush Read(TimeOpenActivityStatePush instance, ProtoReader source)
         {
             int fieldNumber;
             while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -750,20 +750,20 @@ namespace ProtoBuf
                 switch (fieldNumber)
                 {
                     case 1:
-                        if (instance == null) { instance = new global::TimeOpenActivityStatePush(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new TimeOpenActivityStatePush(); ProtoReader.NoteObject(instance, source); }
                         instance.activity_type = source.ReadInt32();
                         break;
                     case 2:
-                        if (instance == null) { instance = new global::TimeOpenActivityStatePush(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new TimeOpenActivityStatePush(); ProtoReader.NoteObject(instance, source); }
                         instance.is_opened = source.ReadBoolean();
                         break;
                     default:
-                        if (instance == null) { instance = new global::TimeOpenActivityStatePush(); ProtoReader.NoteObject(instance, source); }
+                        if (instance == null) { instance = new TimeOpenActivityStatePush(); ProtoReader.NoteObject(instance, source); }
                         source.AppendExtensionData(instance);
                         break;
                 }
             }
-            if (instance == null) { instance = new global::TimeOpenActivityStatePush(); ProtoReader.NoteObject(instance, source); }
+            if (instance == null) { instance = new TimeOpenActivityStatePush(); ProtoReader.NoteObject(instance, source); }
             return instance;
         }
 
@@ -771,9 +771,9 @@ namespace ProtoBuf
         /// Writes title info. The exact-type check comes first, so nothing reaches dest for a
         /// rejected subtype.
         /// </summary>
-        private static void Write(global::TitleInfoDto instance, ProtoWriter dest)
+        private static void Write(TitleInfoDto instance, ProtoWriter dest)
         {
-            if (instance.GetType() != typeof(global::TitleInfoDto)) ThrowUnexpectedSubtype(typeof(global::TitleInfoDto), instance.GetType());
+            if (instance.GetType() != typeof(TitleInfoDto)) ThrowUnexpectedSubtype(typeof(TitleInfoDto), instance.GetType());
             // All four fields are always written, including zero and false.
             var title_id = instance.title_id;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);

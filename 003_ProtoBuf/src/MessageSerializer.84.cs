@@ -61,7 +61,7 @@ namespace ProtoBuf {
 		// Every enum writer emits its value under field 1 as a varint, so a bare enum is framed as
 		// a one-field message. The matching Read only consumes the integer, so the caller must
 		// already have read the field header.
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		// The wire code comes from this table, not from the enum's numeric value. Reordering or
 		// renumbering the C# enum leaves the format unchanged, but a new member must be added here
 		// and in Read, or writing it throws.
@@ -203,18 +203,18 @@ namespace ProtoBuf {
 		// then leaves today_rmb at its default of 0, so a zero value survives the round trip
 		// either way.
 		int num = instance.current_rmb;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num, dest);
 		int num2 = instance.total_rmb;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num2, dest);
 		int num3 = instance.vip_level;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num3, dest);
 		int num4 = instance.today_rmb;
 		if(num4 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num4, dest);
 		}
 		// Any unknown fields picked up by an earlier Read are written back after the known ones.
@@ -273,22 +273,22 @@ namespace ProtoBuf {
 			TypeModel.ThrowUnexpectedSubtype(typeof(TradeItemDto), type);
 		}
 		int val_id = instance.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(val_id, dest);
 		int val_cfg_id = instance.cfg_id;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(val_cfg_id, dest);
 		int val_amount = instance.amount;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(val_amount, dest);
 		int val_unit_price = instance.unit_price;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(val_unit_price, dest);
 		int val_publish_time = instance.publish_time;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(val_publish_time, dest);
 		TradeItemStatus val_status = instance.status;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 		// The status code skips 2. Opend is written as 0, so it is still emitted explicitly
 		// because field 6 is always written.
 		switch(val_status)
@@ -338,32 +338,32 @@ namespace ProtoBuf {
 		int val_maxPlayerId = instance.maxPlayerId;
 		if(val_maxPlayerId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val_maxPlayerId, dest);
 		}
 		int val_maxPrice = instance.maxPrice;
 		if(val_maxPrice != 0)
 		{
-			ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val_maxPrice, dest);
 		}
 		bool val_has_pay = instance.has_pay;
 		// A false has_pay is omitted; the reader's default of false gives the same result.
 		if(val_has_pay)
 		{
-			ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(val_has_pay, dest);
 		}
 		int val_end_time = instance.end_time;
 		if(val_end_time != 0)
 		{
-			ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val_end_time, dest);
 		}
 		int val_auction_hour = instance.auction_hour;
 		if(val_auction_hour != 0)
 		{
-			ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val_auction_hour, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
@@ -509,7 +509,7 @@ namespace ProtoBuf {
 	}
 	private static void Write(TradeItemSortPropertyType value, ProtoWriter dest)
 	{
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		switch(value)
 		{
 			// Wire codes 1-4 are fixed per member; 0 is not a valid sort code and throws on read.
@@ -555,7 +555,7 @@ namespace ProtoBuf {
 	}
 	private static void Write(TradeItemSortType value, ProtoWriter dest)
 	{
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		switch(value)
 		{
 			case TradeItemSortType.PetsExpAsc:
@@ -588,7 +588,7 @@ namespace ProtoBuf {
 	}
 	private static void Write(TradeItemStatus value, ProtoWriter dest)
 	{
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		switch(value)
 		{
 			// This table must stay identical to the inline one in the TradeItemDto writer and
@@ -635,7 +635,7 @@ namespace ProtoBuf {
 	}
 	private static void Write(TradeItemType value, ProtoWriter dest)
 	{
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		switch(value)
 		{
 			case TradeItemType.PetsOnSale:
@@ -755,7 +755,7 @@ namespace ProtoBuf {
 		// to_player_id is always written, so a zero id is sent explicitly rather than left
 		// implied.
 		int num = instance.to_player_id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -790,7 +790,7 @@ namespace ProtoBuf {
 		}
 		// ok is always written, so false is carried on the wire rather than implied by absence.
 		bool val_ok = instance.ok;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteBoolean(val_ok, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -828,14 +828,14 @@ namespace ProtoBuf {
 		int num = instance.transfer_cfg_id;
 		if(num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		
 		int num2 = instance.finish_time;
 		if(num2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num2, dest);
 		}
 		
@@ -882,7 +882,7 @@ namespace ProtoBuf {
 		// player_id is always written. now_statues is skipped when null, so the receiver cannot
 		// tell a null state from one that was never sent.
 		int num = instance.player_id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num, dest);
 		TransFormationDto val_now_statues = instance.now_statues;
 		if(val_now_statues != null)

@@ -106,7 +106,7 @@ namespace ProtoBuf
             {
                 // The header for field 1 as a varint is (1 << 3) | 0 = 0x08. An id of 300 then
                 // takes two bytes, AC 02. A negative int32 is sign-extended and takes 10 bytes.
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp0, dest);
             }
 
@@ -116,7 +116,7 @@ namespace ProtoBuf
             // while that starting value is RenameSuccess.
             if (tmp1 != global::ProtoBuf.RenameResult.RenameSuccess)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 switch (tmp1)
                 {
                     case global::ProtoBuf.RenameResult.RenameSuccess: ProtoWriter.WriteInt32(1, dest); break;
@@ -167,11 +167,11 @@ namespace ProtoBuf
 
             if (obj.GetType() != typeof(global::ProtoBuf.UseSkillPush)) ThrowUnexpectedSubtype(typeof(global::ProtoBuf.UseSkillPush), obj.GetType());
             int tmp0 = obj.position_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp0, dest);
 
             int tmp1 = obj.skill_id;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp1, dest);
 
             ProtoWriter.AppendExtensionData(obj, dest);
@@ -211,18 +211,18 @@ namespace ProtoBuf
 
             if (obj.GetType() != typeof(global::ProtoBuf.UseSkillRequest)) ThrowUnexpectedSubtype(typeof(global::ProtoBuf.UseSkillRequest), obj.GetType());
             int tmp0 = obj.position_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp0, dest);
 
             int tmp1 = obj.skill_id;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp1, dest);
 
             int tmp2 = obj.main_target_position;
             // Zero is omitted, so a target of 0 and an unset target decode the same way.
             if (tmp2 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp2, dest);
             }
 
@@ -269,15 +269,15 @@ namespace ProtoBuf
             // result, skill_id and left_energy are always written. A negative left_energy costs 10
             // bytes on the wire.
             int tmp0 = obj.result;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp0, dest);
 
             int tmp1 = obj.skill_id;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp1, dest);
 
             int tmp2 = obj.left_energy;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp2, dest);
 
             int tmp3 = obj.skill_cd;
@@ -285,7 +285,7 @@ namespace ProtoBuf
             // object.
             if (tmp3 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp3, dest);
             }
 
@@ -318,7 +318,7 @@ namespace ProtoBuf
 
             if (obj.GetType() != typeof(global::ProtoBuf.UseTreasureMapRequest)) ThrowUnexpectedSubtype(typeof(global::ProtoBuf.UseTreasureMapRequest), obj.GetType());
             int tmp0 = obj.cfg_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp0, dest);
 
             ProtoWriter.AppendExtensionData(obj, dest);
@@ -350,7 +350,7 @@ namespace ProtoBuf
 
             if (obj.GetType() != typeof(global::ProtoBuf.UseTreasureMapResponse)) ThrowUnexpectedSubtype(typeof(global::ProtoBuf.UseTreasureMapResponse), obj.GetType());
             int tmp0 = obj.event_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp0, dest);
 
             ProtoWriter.AppendExtensionData(obj, dest);
@@ -394,15 +394,15 @@ namespace ProtoBuf
 
             if (obj.GetType() != typeof(global::ProtoBuf.VipDetailDto)) ThrowUnexpectedSubtype(typeof(global::ProtoBuf.VipDetailDto), obj.GetType());
             int tmp0 = obj.vip_level;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp0, dest);
 
             bool tmp1 = obj.free_item;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(tmp1, dest);
 
             bool tmp2 = obj.buy_item;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(tmp2, dest);
 
             ProtoWriter.AppendExtensionData(obj, dest);
@@ -496,11 +496,11 @@ namespace ProtoBuf
 
             if (obj.GetType() != typeof(global::ProtoBuf.VipInfoDto)) ThrowUnexpectedSubtype(typeof(global::ProtoBuf.VipInfoDto), obj.GetType());
             int tmp0 = obj.vip_level;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp0, dest);
 
             int tmp1 = obj.total_recharge;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp1, dest);
 
             int tmp2 = obj.today_recharge;
@@ -508,7 +508,7 @@ namespace ProtoBuf
             // total_recharge are always written.
             if (tmp2 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp2, dest);
             }
 
@@ -543,28 +543,28 @@ namespace ProtoBuf
             // Only true is written. False is left to the reader's starting value.
             if (tmp7 == true)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(tmp7, dest);
             }
 
             int tmp8 = obj.current_blue_diamond;
             if (tmp8 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp8, dest);
             }
 
             int tmp9 = obj.recharge_rebate;
             if (tmp9 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp9, dest);
             }
 
             int tmp10 = obj.current_red_diamond;
             if (tmp10 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp10, dest);
             }
 
@@ -655,16 +655,16 @@ namespace ProtoBuf
 
             if (obj.GetType() != typeof(global::ProtoBuf.VirtualBattleGiftDto)) ThrowUnexpectedSubtype(typeof(global::ProtoBuf.VirtualBattleGiftDto), obj.GetType());
             int tmp0 = obj.id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp0, dest);
 
             int tmp1 = obj.progress;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp1, dest);
 
             // isClaim is written even when false, as are id and progress when zero.
             bool tmp2 = obj.isClaim;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(tmp2, dest);
 
             ProtoWriter.AppendExtensionData(obj, dest);
@@ -719,7 +719,7 @@ namespace ProtoBuf
 
             if (obj.GetType() != typeof(global::ProtoBuf.VirtualBattleLogDto)) ThrowUnexpectedSubtype(typeof(global::ProtoBuf.VirtualBattleLogDto), obj.GetType());
             bool tmp0 = obj.winOrLost;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(tmp0, dest);
 
             {

@@ -1,4 +1,3 @@
-using MessageModel;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
@@ -11,7 +10,7 @@ namespace ProtoBuf {
     /// Fills a WingDto from one message. A null value is created on the first field read, so the
     /// method never returns null. Every field here is an int32 varint.
     /// </summary>
-    private static global::WingDto Read(global::WingDto value, ProtoBuf.ProtoReader source) {
+    private static WingDto Read(WingDto value, ProtoBuf.ProtoReader source) {
       int num;
       // ReadFieldHeader returns 0 at the end of the message or the enclosing sub-item, which ends
       // the loop.
@@ -21,7 +20,7 @@ namespace ProtoBuf {
             // The instance is registered with NoteObject as soon as it is created, before any
             // field is applied, so the reader can track it as the object being built.
             if (value == null) {
-              global::WingDto note = new global::WingDto();
+              WingDto note = new WingDto();
               ProtoBuf.ProtoReader.NoteObject((object) note, source);
               value = note;
             }
@@ -30,7 +29,7 @@ namespace ProtoBuf {
             continue;
           case 2:
             if (value == null) {
-              global::WingDto note = new global::WingDto();
+              WingDto note = new WingDto();
               ProtoBuf.ProtoReader.NoteObject((object) note, source);
               value = note;
             }
@@ -39,7 +38,7 @@ namespace ProtoBuf {
             continue;
           case 3:
             if (value == null) {
-              global::WingDto note = new global::WingDto();
+              WingDto note = new WingDto();
               ProtoBuf.ProtoReader.NoteObject((object) note, source);
               value = note;
             }
@@ -48,7 +47,7 @@ namespace ProtoBuf {
             continue;
           case 4:
             if (value == null) {
-              global::WingDto note = new global::WingDto();
+              WingDto note = new WingDto();
               ProtoBuf.ProtoReader.NoteObject((object) note, source);
               value = note;
             }
@@ -57,7 +56,7 @@ namespace ProtoBuf {
             continue;
           case 5:
             if (value == null) {
-              global::WingDto note = new global::WingDto();
+              WingDto note = new WingDto();
               ProtoBuf.ProtoReader.NoteObject((object) note, source);
               value = note;
             }
@@ -66,7 +65,7 @@ namespace ProtoBuf {
             continue;
           default:
             if (value == null) {
-              global::WingDto note = new global::WingDto();
+              WingDto note = new WingDto();
               ProtoBuf.ProtoReader.NoteObject((object) note, source);
               value = note;
             }
@@ -78,18 +77,18 @@ namespace ProtoBuf {
       }
       // An empty message carries no fields but still produces a new, default-valued instance.
       if (value == null) {
-        global::WingDto note = new global::WingDto();
+        WingDto note = new WingDto();
         ProtoBuf.ProtoReader.NoteObject((object) note, source);
         value = note;
       }
       return value;
     }
     
-    private static void Write(global::WinLoginDto obj, ProtoBuf.ProtoWriter dest) {
+    private static void Write(WinLoginDto obj, ProtoBuf.ProtoWriter dest) {
       // Only the exact type is accepted. A subclass instance throws here instead of being written
       // without its extra members.
-      if (((object) obj).GetType() != typeof (global::WinLoginDto))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::WinLoginDto), ((object) obj).GetType());
+      if (((object) obj).GetType() != typeof (WinLoginDto))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (WinLoginDto), ((object) obj).GetType());
       // A null string is skipped entirely. On read, an absent field leaves the property at
       // whatever the instance already holds.
       string account_name = obj.account_name;
@@ -110,13 +109,13 @@ namespace ProtoBuf {
     /// <summary>
     /// A null string from ReadString is ignored, so an existing value is not cleared.
     /// </summary>
-    private static global::WinLoginDto Read(global::WinLoginDto value, ProtoBuf.ProtoReader source) {
+    private static WinLoginDto Read(WinLoginDto value, ProtoBuf.ProtoReader source) {
       int num;
       while (((uint) (num = source.ReadFieldHeader())) > 0U) {
         switch (num) {
           case 1:
             if (value == null) {
-              global::WinLoginDto note = new global::WinLoginDto();
+              WinLoginDto note = new WinLoginDto();
               ProtoBuf.ProtoReader.NoteObject((object) note, source);
               value = note;
             }
@@ -128,7 +127,7 @@ namespace ProtoBuf {
             continue;
           case 2:
             if (value == null) {
-              global::WinLoginDto note = new global::WinLoginDto();
+              WinLoginDto note = new WinLoginDto();
               ProtoBuf.ProtoReader.NoteObject((object) note, source);
               value = note;
             }
@@ -140,7 +139,7 @@ namespace ProtoBuf {
             continue;
           default:
             if (value == null) {
-              global::WinLoginDto note = new global::WinLoginDto();
+              WinLoginDto note = new WinLoginDto();
               ProtoBuf.ProtoReader.NoteObject((object) note, source);
               value = note;
             }
@@ -149,23 +148,23 @@ namespace ProtoBuf {
         }
       }
       if (value == null) {
-        global::WinLoginDto note = new global::WinLoginDto();
+        WinLoginDto note = new WinLoginDto();
         ProtoBuf.ProtoReader.NoteObject((object) note, source);
         value = note;
       }
       return value;
     }
     
-    private static void Write(global::WorldBossCombatDto obj, ProtoBuf.ProtoWriter dest) {
-      if (((object) obj).GetType() != typeof (global::WorldBossCombatDto))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::WorldBossCombatDto), ((object) obj).GetType());
+    private static void Write(WorldBossCombatDto obj, ProtoBuf.ProtoWriter dest) {
+      if (((object) obj).GetType() != typeof (WorldBossCombatDto))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (WorldBossCombatDto), ((object) obj).GetType());
       // Each list entry is written with its own field-1 header as a length-delimited sub-message.
       // A null list writes nothing, and so does an empty one.
-      List<global::WorldBossRankDto> list = obj.top_five_rank;
+      List<WorldBossRankDto> list = obj.top_five_rank;
       if (list != null) {
-        using (List<global::WorldBossRankDto>.Enumerator enumerator = list.GetEnumerator()) {
+        using (List<WorldBossRankDto>.Enumerator enumerator = list.GetEnumerator()) {
           while (enumerator.MoveNext()) {
-            global::WorldBossRankDto item = enumerator.Current;
+            WorldBossRankDto item = enumerator.Current;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
             // StartSubItem and EndSubItem bracket the nested write so the length prefix for field
             // 1 covers exactly this rank's bytes.
@@ -175,7 +174,7 @@ namespace ProtoBuf {
           }
         }
       }
-      global::WorldBossRankDto myself_rank = obj.myself_rank;
+      WorldBossRankDto myself_rank = obj.myself_rank;
       if (myself_rank != null) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) myself_rank, dest);
@@ -200,28 +199,28 @@ namespace ProtoBuf {
     /// <summary>
     /// Fills a WorldBossCombatDto, creating it on the first field if value is null.
     /// </summary>
-    private static global::WorldBossCombatDto Read(global::WorldBossCombatDto value, ProtoBuf.ProtoReader source) {
+    private static WorldBossCombatDto Read(WorldBossCombatDto value, ProtoBuf.ProtoReader source) {
       int num1;
       while (((uint) (num1 = source.ReadFieldHeader())) > 0U) {
         switch (num1) {
           case 1:
             if (value == null) {
-              global::WorldBossCombatDto note = new global::WorldBossCombatDto();
+              WorldBossCombatDto note = new WorldBossCombatDto();
               ProtoBuf.ProtoReader.NoteObject((object) note, source);
               value = note;
             }
-            List<global::WorldBossRankDto> topFiveRank = value.top_five_rank;
-            List<global::WorldBossRankDto> obj1 = topFiveRank != null ? topFiveRank : new List<global::WorldBossRankDto>();
+            List<WorldBossRankDto> topFiveRank = value.top_five_rank;
+            List<WorldBossRankDto> obj1 = topFiveRank != null ? topFiveRank : new List<WorldBossRankDto>();
             // The field number is captured so TryReadFieldHeader below keeps consuming directly
             // following field-1 records in this same case. Each record is read into a fresh
             // WorldBossRankDto, not merged into an existing one.
             int field = source.FieldNumber;
             do {
-              List<global::WorldBossRankDto> obj = obj1;
+              List<WorldBossRankDto> obj = obj1;
               // The sub-item token must be passed to EndSubItem before the next header is read, or
               // the reader's position inside the nested length is lost.
               ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-              global::WorldBossRankDto item = Read((global::WorldBossRankDto) null, source);
+              WorldBossRankDto item = Read((WorldBossRankDto) null, source);
               ProtoBuf.ProtoReader.EndSubItem(token, source);
               obj.Add(item);
             }
@@ -229,15 +228,15 @@ namespace ProtoBuf {
             continue;
           case 2:
             if (value == null) {
-              global::WorldBossCombatDto note = new global::WorldBossCombatDto();
+              WorldBossCombatDto note = new WorldBossCombatDto();
               ProtoBuf.ProtoReader.NoteObject((object) note, source);
               value = note;
             }
             // Unlike the list entries, myself_rank is merged: Read receives the existing instance.
             // A repeated field 2 therefore updates the same object rather than replacing it.
-            global::WorldBossRankDto myselfRank = value.myself_rank;
+            WorldBossRankDto myselfRank = value.myself_rank;
             ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(source);
-            global::WorldBossRankDto obj2 = Read(myselfRank, source);
+            WorldBossRankDto obj2 = Read(myselfRank, source);
             ProtoBuf.ProtoReader.EndSubItem(token1, source);
             if (obj2 != null) {
               value.myself_rank = obj2;
@@ -246,7 +245,7 @@ namespace ProtoBuf {
             continue;
           case 3:
             if (value == null) {
-              global::WorldBossCombatDto note = new global::WorldBossCombatDto();
+              WorldBossCombatDto note = new WorldBossCombatDto();
               ProtoBuf.ProtoReader.NoteObject((object) note, source);
               value = note;
             }
@@ -255,7 +254,7 @@ namespace ProtoBuf {
             continue;
           case 4:
             if (value == null) {
-              global::WorldBossCombatDto note = new global::WorldBossCombatDto();
+              WorldBossCombatDto note = new WorldBossCombatDto();
               ProtoBuf.ProtoReader.NoteObject((object) note, source);
               value = note;
             }
@@ -264,7 +263,7 @@ namespace ProtoBuf {
             continue;
           case 5:
             if (value == null) {
-              global::WorldBossCombatDto note = new global::WorldBossCombatDto();
+              WorldBossCombatDto note = new WorldBossCombatDto();
               ProtoBuf.ProtoReader.NoteObject((object) note, source);
               value = note;
             }
@@ -273,7 +272,7 @@ namespace ProtoBuf {
             continue;
           default:
             if (value == null) {
-              global::WorldBossCombatDto note = new global::WorldBossCombatDto();
+              WorldBossCombatDto note = new WorldBossCombatDto();
               ProtoBuf.ProtoReader.NoteObject((object) note, source);
               value = note;
             }
@@ -282,16 +281,16 @@ namespace ProtoBuf {
         }
       }
       if (value == null) {
-        global::WorldBossCombatDto note = new global::WorldBossCombatDto();
+        WorldBossCombatDto note = new WorldBossCombatDto();
         ProtoBuf.ProtoReader.NoteObject((object) note, source);
         value = note;
       }
       return value;
     }
     
-    private static void Write(global::WorldBossCombatResultDto obj, ProtoBuf.ProtoWriter dest) {
-      if (((object) obj).GetType() != typeof (global::WorldBossCombatResultDto))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::WorldBossCombatResultDto), ((object) obj).GetType());
+    private static void Write(WorldBossCombatResultDto obj, ProtoBuf.ProtoWriter dest) {
+      if (((object) obj).GetType() != typeof (WorldBossCombatResultDto))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (WorldBossCombatResultDto), ((object) obj).GetType());
       // is_win and combat_total_damage are always emitted, false and 0 included.
       bool is_win = obj.is_win;
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -301,7 +300,7 @@ namespace ProtoBuf {
       ProtoBuf.ProtoWriter.WriteInt32(combat_total_damage, dest);
       // The nested combat record reuses the WorldBossCombatDto writer, so its own exact-type check
       // and extension data apply inside this sub-item.
-      global::WorldBossCombatDto combat_result = obj.world_boss_combat_result;
+      WorldBossCombatDto combat_result = obj.world_boss_combat_result;
       if (combat_result != null) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) combat_result, dest);
@@ -314,13 +313,13 @@ namespace ProtoBuf {
     /// <summary>
     /// Fills a WorldBossCombatResultDto, creating it on the first field if value is null.
     /// </summary>
-    private static global::WorldBossCombatResultDto Read(global::WorldBossCombatResultDto value, ProtoBuf.ProtoReader source) {
+    private static WorldBossCombatResultDto Read(WorldBossCombatResultDto value, ProtoBuf.ProtoReader source) {
       int num;
       while (((uint) (num = source.ReadFieldHeader())) > 0U) {
         switch (num) {
           case 1:
             if (value == null) {
-              global::WorldBossCombatResultDto note = new global::WorldBossCombatResultDto();
+              WorldBossCombatResultDto note = new WorldBossCombatResultDto();
               ProtoBuf.ProtoReader.NoteObject((object) note, source);
               value = note;
             }
@@ -329,7 +328,7 @@ namespace ProtoBuf {
             continue;
           case 2:
             if (value == null) {
-              global::WorldBossCombatResultDto note = new global::WorldBossCombatResultDto();
+              WorldBossCombatResultDto note = new WorldBossCombatResultDto();
               ProtoBuf.ProtoReader.NoteObject((object) note, source);
               value = note;
             }
@@ -338,15 +337,15 @@ namespace ProtoBuf {
             continue;
           case 3:
             if (value == null) {
-              global::WorldBossCombatResultDto note = new global::WorldBossCombatResultDto();
+              WorldBossCombatResultDto note = new WorldBossCombatResultDto();
               ProtoBuf.ProtoReader.NoteObject((object) note, source);
               value = note;
             }
             // Field 3 is merged into any combat record already present, the same way myself_rank
             // is.
-            global::WorldBossCombatDto combatResult = value.world_boss_combat_result;
+            WorldBossCombatDto combatResult = value.world_boss_combat_result;
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-            global::WorldBossCombatDto obj = Read(combatResult, source);
+            WorldBossCombatDto obj = Read(combatResult, source);
             ProtoBuf.ProtoReader.EndSubItem(token, source);
             if (obj != null) {
               value.world_boss_combat_result = obj;
@@ -355,7 +354,7 @@ namespace ProtoBuf {
             continue;
           default:
             if (value == null) {
-              global::WorldBossCombatResultDto note = new global::WorldBossCombatResultDto();
+              WorldBossCombatResultDto note = new WorldBossCombatResultDto();
               ProtoBuf.ProtoReader.NoteObject((object) note, source);
               value = note;
             }
@@ -364,7 +363,7 @@ namespace ProtoBuf {
         }
       }
       if (value == null) {
-        global::WorldBossCombatResultDto note = new global::WorldBossCombatResultDto();
+        WorldBossCombatResultDto note = new WorldBossCombatResultDto();
         ProtoBuf.ProtoReader.NoteObject((object) note, source);
         value = note;
       }
@@ -374,9 +373,9 @@ namespace ProtoBuf {
     /// <summary>
     /// Writes one rank entry. It is used both for list entries and for myself_rank.
     /// </summary>
-    private static void Write(global::WorldBossRankDto obj, ProtoBuf.ProtoWriter dest) {
-      if (((object) obj).GetType() != typeof (global::WorldBossRankDto))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::WorldBossRankDto), ((object) obj).GetType());
+    private static void Write(WorldBossRankDto obj, ProtoBuf.ProtoWriter dest) {
+      if (((object) obj).GetType() != typeof (WorldBossRankDto))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (WorldBossRankDto), ((object) obj).GetType());
       string name = obj.name;
       if (name != null) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
@@ -400,13 +399,13 @@ namespace ProtoBuf {
     /// Fills a WorldBossRankDto, creating it on the first field if value is null. Callers for the
     /// top-five list always pass null, so each entry is a fresh object.
     /// </summary>
-    private static global::WorldBossRankDto Read(global::WorldBossRankDto value, ProtoBuf.ProtoReader source) {
+    private static WorldBossRankDto Read(WorldBossRankDto value, ProtoBuf.ProtoReader source) {
       int num1;
       while (((uint) (num1 = source.ReadFieldHeader())) > 0U) {
         switch (num1) {
           case 1:
             if (value == null) {
-              global::WorldBossRankDto note = new global::WorldBossRankDto();
+              WorldBossRankDto note = new WorldBossRankDto();
               ProtoBuf.ProtoReader.NoteObject((object) note, source);
               value = note;
             }
@@ -418,7 +417,7 @@ namespace ProtoBuf {
             continue;
           case 2:
             if (value == null) {
-              global::WorldBossRankDto note = new global::WorldBossRankDto();
+              WorldBossRankDto note = new WorldBossRankDto();
               ProtoBuf.ProtoReader.NoteObject((object) note, source);
               value = note;
             }
@@ -427,7 +426,7 @@ namespace ProtoBuf {
             continue;
           case 3:
             if (value == null) {
-              global::WorldBossRankDto note = new global::WorldBossRankDto();
+              WorldBossRankDto note = new WorldBossRankDto();
               ProtoBuf.ProtoReader.NoteObject((object) note, source);
               value = note;
             }
@@ -436,7 +435,7 @@ namespace ProtoBuf {
             continue;
           default:
             if (value == null) {
-              global::WorldBossRankDto note = new global::WorldBossRankDto();
+              WorldBossRankDto note = new WorldBossRankDto();
               ProtoBuf.ProtoReader.NoteObject((object) note, source);
               value = note;
             }
@@ -445,7 +444,7 @@ namespace ProtoBuf {
         }
       }
       if (value == null) {
-        global::WorldBossRankDto note = new global::WorldBossRankDto();
+        WorldBossRankDto note = new WorldBossRankDto();
         ProtoBuf.ProtoReader.NoteObject((object) note, source);
         value = note;
       }

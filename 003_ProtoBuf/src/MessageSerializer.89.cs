@@ -1,3 +1,4 @@
+using MessageModel = global::ProtoBuf;
 namespace ProtoBuf
 {
 	public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel
@@ -10,7 +11,7 @@ namespace ProtoBuf
 		/// case up by one, and whatever hands these indexes to callers has to change in the same
 		/// step. Exceptions thrown inside Write are not caught here and reach the caller unchanged.
 		/// </summary>
-		protected internal void Serialize(int index, object value, ProtoWriter dest)
+		protected override void Serialize(int index, object value, ProtoWriter dest)
 		{
 			// There is no default branch. A negative index, or any index of 1193 or above, leaves
 			// the switch without touching dest and without an exception, so the caller cannot tell

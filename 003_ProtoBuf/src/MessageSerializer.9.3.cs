@@ -14,10 +14,10 @@ namespace ProtoBuf
             if (((object) a).GetType() != typeof (WatcherDto))
                 ThrowUnexpectedSubtype(typeof (WatcherDto), ((object) a).GetType());
             int num1 = a.player_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt32(num1, b);
             int num2 = a.profession_id;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
             ProtoWriter.WriteInt32(num2, b);
             string name = a.name;
             if (name != null)
@@ -26,10 +26,10 @@ namespace ProtoBuf
                 ProtoWriter.WriteString(name, b);
             }
             int num3 = a.weapon_cfg_id;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
             ProtoWriter.WriteInt32(num3, b);
             int num4 = a.clothes_cfg_id;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
             ProtoWriter.WriteInt32(num4, b);
             // Extension data goes last, after field 5.
             ProtoWriter.AppendExtensionData(a, b);

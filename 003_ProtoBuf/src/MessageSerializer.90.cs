@@ -10,7 +10,7 @@ namespace ProtoBuf
 		/// its key names. Any other object throws InvalidCastException before any byte is read. The
 		/// method returns whatever the selected reader returns.
 		/// </summary>
-		protected internal override object Deserialize(int MessageTypeKey, object value, global::ProtoBuf.ProtoReader source)
+		protected override object Deserialize(int MessageTypeKey, object value, global::ProtoBuf.ProtoReader source)
 		{
 	// The order of keys follows type names sorted alphabetically, ignoring case. Inserting,
 	// removing or renaming a type in the middle renumbers every key after it, so new types should

@@ -4,14 +4,14 @@ namespace ProtoBuf
     
     public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
     {
-        private static void Write(global::GetWeddingInfoResponse value, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(GetWeddingInfoResponse value, global::ProtoBuf.ProtoWriter dest)
         {
             // Only the exact type is accepted. A derived instance throws here, because this writer
             // emits only the fields declared on GetWeddingInfoResponse and would drop anything a
             // subclass adds. A null value throws NullReferenceException at GetType.
-            if (value.GetType() != typeof(global::GetWeddingInfoResponse))
+            if (value.GetType() != typeof(GetWeddingInfoResponse))
             {
-                ThrowUnexpectedSubtype(typeof(global::GetWeddingInfoResponse), value.GetType());
+                ThrowUnexpectedSubtype(typeof(GetWeddingInfoResponse), value.GetType());
             }
             
             // Field 1 is written even when it is zero, so the wire always carries it. Its tag byte
@@ -19,7 +19,7 @@ namespace ProtoBuf
             int val0 = ((int)value.type);
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
-            global::MarryOrderDto val1 = value.marry_order;
+            MarryOrderDto val1 = value.marry_order;
             // A null marry_order omits field 2 entirely. The reader then keeps whatever
             // marry_order its target already holds.
             if (val1 != null)
@@ -41,17 +41,17 @@ namespace ProtoBuf
                 global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
             }
             
-            global::System.Collections.Generic.List<global::WeddingGiftDto> val3 = value.gift_log;
+            global::System.Collections.Generic.List<WeddingGiftDto> val3 = value.gift_log;
             // A null list and an empty list both write nothing, so a reader cannot tell them
             // apart.
             if (val3 != null)
             {
-                global::System.Collections.Generic.List<global::WeddingGiftDto>.Enumerator en0 = val3.GetEnumerator();
+                global::System.Collections.Generic.List<WeddingGiftDto>.Enumerator en0 = val3.GetEnumerator();
                 while (en0.MoveNext())
                 {
                     // Every element must be non-null, because the nested Write calls GetType on
                     // it.
-                    global::WeddingGiftDto item0 = en0.Current;
+                    WeddingGiftDto item0 = en0.Current;
                     // Each element gets its own field 5 header and is not packed. Three gifts
                     // produce three separate tag, length and body records. Field numbers jump from
                     // 3 to 5, and a field 4 on the wire has no case in Read.
@@ -79,7 +79,7 @@ namespace ProtoBuf
         /// This merges into value when one is passed, and otherwise creates an instance. Scalars
         /// take the last value seen, the nested message merges, and lists gain items.
         /// </summary>
-        private static global::GetWeddingInfoResponse Read(global::GetWeddingInfoResponse value, global::ProtoBuf.ProtoReader source)
+        private static GetWeddingInfoResponse Read(GetWeddingInfoResponse value, global::ProtoBuf.ProtoReader source)
         {
             int num;
             // ReadFieldHeader returns 0 at the end of the stream or at the end of the current
@@ -95,7 +95,7 @@ namespace ProtoBuf
                         // object references can resolve it.
                         if (value == null)
                         {
-                            global::GetWeddingInfoResponse tmp0 = new global::GetWeddingInfoResponse();
+                            GetWeddingInfoResponse tmp0 = new GetWeddingInfoResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(tmp0, source);
                             value = tmp0;
                         }
@@ -108,7 +108,7 @@ namespace ProtoBuf
                     {
                         if (value == null)
                         {
-                            global::GetWeddingInfoResponse tmp1 = new global::GetWeddingInfoResponse();
+                            GetWeddingInfoResponse tmp1 = new GetWeddingInfoResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(tmp1, source);
                             value = tmp1;
                         }
@@ -116,13 +116,13 @@ namespace ProtoBuf
                         // The existing marry_order is passed in, so a second field 2 in the same
                         // stream merges into the first object rather than replacing it. A fresh
                         // object is created only when none is held yet.
-                        global::MarryOrderDto tmp2 = value.marry_order;
+                        MarryOrderDto tmp2 = value.marry_order;
                         global::ProtoBuf.SubItemToken token0 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        global::MarryOrderDto val1 = Read(tmp2, source);
+                        MarryOrderDto val1 = Read(tmp2, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token0, source);
                         if (val1 != null)
                         {
-                            global::MarryOrderDto val2 = val1;
+                            MarryOrderDto val2 = val1;
                             value.marry_order = val2;
                         }
                         break;
@@ -131,7 +131,7 @@ namespace ProtoBuf
                     {
                         if (value == null)
                         {
-                            global::GetWeddingInfoResponse tmp3 = new global::GetWeddingInfoResponse();
+                            GetWeddingInfoResponse tmp3 = new GetWeddingInfoResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(tmp3, source);
                             value = tmp3;
                         }
@@ -144,15 +144,15 @@ namespace ProtoBuf
                     {
                         if (value == null)
                         {
-                            global::GetWeddingInfoResponse tmp4 = new global::GetWeddingInfoResponse();
+                            GetWeddingInfoResponse tmp4 = new GetWeddingInfoResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(tmp4, source);
                             value = tmp4;
                         }
                         
-                        global::System.Collections.Generic.List<global::WeddingGiftDto> tmp5 = value.gift_log;
+                        global::System.Collections.Generic.List<WeddingGiftDto> tmp5 = value.gift_log;
                         if (tmp5 == null)
                         {
-                            tmp5 = new global::System.Collections.Generic.List<global::WeddingGiftDto>();
+                            tmp5 = new global::System.Collections.Generic.List<WeddingGiftDto>();
                         }
                         
                         // This loop reads every consecutive field 5 record in one pass.
@@ -163,14 +163,14 @@ namespace ProtoBuf
                         int tmpFieldNumber = source.FieldNumber;
                         do
                         {
-                            global::System.Collections.Generic.List<global::WeddingGiftDto> tmp6 = tmp5;
+                            global::System.Collections.Generic.List<WeddingGiftDto> tmp6 = tmp5;
                             // StartSubItem limits the nested Read to the element's length prefix.
                             // The inner loop therefore stops at the element boundary instead of
                             // reading on into the parent's fields.
                             global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             // Passing default makes each element a new instance, so no gift is
                             // merged into another.
-                            global::WeddingGiftDto tmp7 = Read(default(global::WeddingGiftDto), source);
+                            WeddingGiftDto tmp7 = Read(default(WeddingGiftDto), source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token1, source);
                             tmp6.Add(tmp7);
                         }
@@ -182,7 +182,7 @@ namespace ProtoBuf
                     {
                         if (value == null)
                         {
-                            global::GetWeddingInfoResponse tmp8 = new global::GetWeddingInfoResponse();
+                            GetWeddingInfoResponse tmp8 = new GetWeddingInfoResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(tmp8, source);
                             value = tmp8;
                         }
@@ -195,7 +195,7 @@ namespace ProtoBuf
                     {
                         if (value == null)
                         {
-                            global::GetWeddingInfoResponse tmp9 = new global::GetWeddingInfoResponse();
+                            GetWeddingInfoResponse tmp9 = new GetWeddingInfoResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(tmp9, source);
                             value = tmp9;
                         }
@@ -212,7 +212,7 @@ namespace ProtoBuf
             // instance.
             if (value == null)
             {
-                global::GetWeddingInfoResponse tmp = new global::GetWeddingInfoResponse();
+                GetWeddingInfoResponse tmp = new GetWeddingInfoResponse();
                 global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
                 value = tmp;
             }
@@ -223,16 +223,16 @@ namespace ProtoBuf
         /// This request declares no fields. Only extension data is written, so an instance without
         /// any encodes as zero bytes.
         /// </summary>
-        private static void Write(global::GetWeeklyRechargeActivityInfoRequest value, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(GetWeeklyRechargeActivityInfoRequest value, global::ProtoBuf.ProtoWriter dest)
         {
-            if (value.GetType() != typeof(global::GetWeeklyRechargeActivityInfoRequest))
+            if (value.GetType() != typeof(GetWeeklyRechargeActivityInfoRequest))
             {
-                ThrowUnexpectedSubtype(typeof(global::GetWeeklyRechargeActivityInfoRequest), value.GetType());
+                ThrowUnexpectedSubtype(typeof(GetWeeklyRechargeActivityInfoRequest), value.GetType());
             }
             
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
-        private static global::GetWeeklyRechargeActivityInfoRequest Read(global::GetWeeklyRechargeActivityInfoRequest value, global::ProtoBuf.ProtoReader source)
+        private static GetWeeklyRechargeActivityInfoRequest Read(GetWeeklyRechargeActivityInfoRequest value, global::ProtoBuf.ProtoReader source)
         {
             int num;
             // This request has no known fields, so every field read goes into extension data.
@@ -240,7 +240,7 @@ namespace ProtoBuf
             {
                 if (value == null)
                 {
-                    global::GetWeeklyRechargeActivityInfoRequest tmp0 = new global::GetWeeklyRechargeActivityInfoRequest();
+                    GetWeeklyRechargeActivityInfoRequest tmp0 = new GetWeeklyRechargeActivityInfoRequest();
                     global::ProtoBuf.ProtoReader.NoteObject(tmp0, source);
                     value = tmp0;
                 }
@@ -250,31 +250,31 @@ namespace ProtoBuf
             
             if (value == null)
             {
-                global::GetWeeklyRechargeActivityInfoRequest tmp = new global::GetWeeklyRechargeActivityInfoRequest();
+                GetWeeklyRechargeActivityInfoRequest tmp = new GetWeeklyRechargeActivityInfoRequest();
                 global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
                 value = tmp;
             }
             
             return value;
         }
-        private static void Write(global::GetWeeklyRechargeActivityInfoResponse value, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(GetWeeklyRechargeActivityInfoResponse value, global::ProtoBuf.ProtoWriter dest)
         {
-            if (value.GetType() != typeof(global::GetWeeklyRechargeActivityInfoResponse))
+            if (value.GetType() != typeof(GetWeeklyRechargeActivityInfoResponse))
             {
-                ThrowUnexpectedSubtype(typeof(global::GetWeeklyRechargeActivityInfoResponse), value.GetType());
+                ThrowUnexpectedSubtype(typeof(GetWeeklyRechargeActivityInfoResponse), value.GetType());
             }
             
             // Each reward status is written as its own field 1 record. A null list and an empty
             // list both write nothing.
-            global::System.Collections.Generic.List<global::RechargeActivityWeekyRewardStatusDto> val0 = value.reward;
+            global::System.Collections.Generic.List<RechargeActivityWeekyRewardStatusDto> val0 = value.reward;
             if (val0 != null)
             {
-                global::System.Collections.Generic.List<global::RechargeActivityWeekyRewardStatusDto>.Enumerator en0 = val0.GetEnumerator();
+                global::System.Collections.Generic.List<RechargeActivityWeekyRewardStatusDto>.Enumerator en0 = val0.GetEnumerator();
                 while (en0.MoveNext())
                 {
                     // Every element must be non-null, because the nested Write calls GetType on
                     // it.
-                    global::RechargeActivityWeekyRewardStatusDto item0 = en0.Current;
+                    RechargeActivityWeekyRewardStatusDto item0 = en0.Current;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
                     global::ProtoBuf.SubItemToken token0 = global::ProtoBuf.ProtoWriter.StartSubItem(item0, dest);
                     Write(item0, dest);
@@ -284,7 +284,7 @@ namespace ProtoBuf
             
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
-        private static global::GetWeeklyRechargeActivityInfoResponse Read(global::GetWeeklyRechargeActivityInfoResponse value, global::ProtoBuf.ProtoReader source)
+        private static GetWeeklyRechargeActivityInfoResponse Read(GetWeeklyRechargeActivityInfoResponse value, global::ProtoBuf.ProtoReader source)
         {
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
@@ -295,15 +295,15 @@ namespace ProtoBuf
                     {
                         if (value == null)
                         {
-                            global::GetWeeklyRechargeActivityInfoResponse tmp0 = new global::GetWeeklyRechargeActivityInfoResponse();
+                            GetWeeklyRechargeActivityInfoResponse tmp0 = new GetWeeklyRechargeActivityInfoResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(tmp0, source);
                             value = tmp0;
                         }
                         
-                        global::System.Collections.Generic.List<global::RechargeActivityWeekyRewardStatusDto> tmp1 = value.reward;
+                        global::System.Collections.Generic.List<RechargeActivityWeekyRewardStatusDto> tmp1 = value.reward;
                         if (tmp1 == null)
                         {
-                            tmp1 = new global::System.Collections.Generic.List<global::RechargeActivityWeekyRewardStatusDto>();
+                            tmp1 = new global::System.Collections.Generic.List<RechargeActivityWeekyRewardStatusDto>();
                         }
                         
                         // This loop reads consecutive field 1 records in one pass. A field 1 that
@@ -311,11 +311,11 @@ namespace ProtoBuf
                         int tmpFieldNumber = source.FieldNumber;
                         do
                         {
-                            global::System.Collections.Generic.List<global::RechargeActivityWeekyRewardStatusDto> tmp2 = tmp1;
+                            global::System.Collections.Generic.List<RechargeActivityWeekyRewardStatusDto> tmp2 = tmp1;
                             global::ProtoBuf.SubItemToken token0 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             // Each reward status starts from a new instance rather than merging
                             // into an earlier one.
-                            global::RechargeActivityWeekyRewardStatusDto tmp3 = Read(default(global::RechargeActivityWeekyRewardStatusDto), source);
+                            RechargeActivityWeekyRewardStatusDto tmp3 = Read(default(RechargeActivityWeekyRewardStatusDto), source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token0, source);
                             tmp2.Add(tmp3);
                         }
@@ -327,7 +327,7 @@ namespace ProtoBuf
                     {
                         if (value == null)
                         {
-                            global::GetWeeklyRechargeActivityInfoResponse tmp4 = new global::GetWeeklyRechargeActivityInfoResponse();
+                            GetWeeklyRechargeActivityInfoResponse tmp4 = new GetWeeklyRechargeActivityInfoResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(tmp4, source);
                             value = tmp4;
                         }
@@ -340,7 +340,7 @@ namespace ProtoBuf
             
             if (value == null)
             {
-                global::GetWeeklyRechargeActivityInfoResponse tmp = new global::GetWeeklyRechargeActivityInfoResponse();
+                GetWeeklyRechargeActivityInfoResponse tmp = new GetWeeklyRechargeActivityInfoResponse();
                 global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
                 value = tmp;
             }
@@ -351,23 +351,23 @@ namespace ProtoBuf
         /// This request has no fields, so it encodes as zero bytes unless it carries extension
         /// data.
         /// </summary>
-        private static void Write(global::GetWorldLevelInfoRequest value, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(GetWorldLevelInfoRequest value, global::ProtoBuf.ProtoWriter dest)
         {
-            if (value.GetType() != typeof(global::GetWorldLevelInfoRequest))
+            if (value.GetType() != typeof(GetWorldLevelInfoRequest))
             {
-                ThrowUnexpectedSubtype(typeof(global::GetWorldLevelInfoRequest), value.GetType());
+                ThrowUnexpectedSubtype(typeof(GetWorldLevelInfoRequest), value.GetType());
             }
             
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
-        private static global::GetWorldLevelInfoRequest Read(global::GetWorldLevelInfoRequest value, global::ProtoBuf.ProtoReader source)
+        private static GetWorldLevelInfoRequest Read(GetWorldLevelInfoRequest value, global::ProtoBuf.ProtoReader source)
         {
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
             {
                 if (value == null)
                 {
-                    global::GetWorldLevelInfoRequest tmp0 = new global::GetWorldLevelInfoRequest();
+                    GetWorldLevelInfoRequest tmp0 = new GetWorldLevelInfoRequest();
                     global::ProtoBuf.ProtoReader.NoteObject(tmp0, source);
                     value = tmp0;
                 }
@@ -377,18 +377,18 @@ namespace ProtoBuf
             
             if (value == null)
             {
-                global::GetWorldLevelInfoRequest tmp = new global::GetWorldLevelInfoRequest();
+                GetWorldLevelInfoRequest tmp = new GetWorldLevelInfoRequest();
                 global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
                 value = tmp;
             }
             
             return value;
         }
-        private static void Write(global::GetWorldLevelInfoResponse value, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(GetWorldLevelInfoResponse value, global::ProtoBuf.ProtoWriter dest)
         {
-            if (value.GetType() != typeof(global::GetWorldLevelInfoResponse))
+            if (value.GetType() != typeof(GetWorldLevelInfoResponse))
             {
-                ThrowUnexpectedSubtype(typeof(global::GetWorldLevelInfoResponse), value.GetType());
+                ThrowUnexpectedSubtype(typeof(GetWorldLevelInfoResponse), value.GetType());
             }
             
             // world_level is always written, so zero goes out as 0x08 0x00 rather than being left
@@ -398,7 +398,7 @@ namespace ProtoBuf
             global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
-        private static global::GetWorldLevelInfoResponse Read(global::GetWorldLevelInfoResponse value, global::ProtoBuf.ProtoReader source)
+        private static GetWorldLevelInfoResponse Read(GetWorldLevelInfoResponse value, global::ProtoBuf.ProtoReader source)
         {
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
@@ -409,7 +409,7 @@ namespace ProtoBuf
                     {
                         if (value == null)
                         {
-                            global::GetWorldLevelInfoResponse tmp0 = new global::GetWorldLevelInfoResponse();
+                            GetWorldLevelInfoResponse tmp0 = new GetWorldLevelInfoResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(tmp0, source);
                             value = tmp0;
                         }
@@ -422,7 +422,7 @@ namespace ProtoBuf
                     {
                         if (value == null)
                         {
-                            global::GetWorldLevelInfoResponse tmp1 = new global::GetWorldLevelInfoResponse();
+                            GetWorldLevelInfoResponse tmp1 = new GetWorldLevelInfoResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(tmp1, source);
                             value = tmp1;
                         }
@@ -435,7 +435,7 @@ namespace ProtoBuf
             
             if (value == null)
             {
-                global::GetWorldLevelInfoResponse tmp = new global::GetWorldLevelInfoResponse();
+                GetWorldLevelInfoResponse tmp = new GetWorldLevelInfoResponse();
                 global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
                 value = tmp;
             }
@@ -448,21 +448,21 @@ namespace ProtoBuf
         /// integer cast to the enum, throws instead of being written, after the field header has
         /// already gone out.
         /// </summary>
-        private static void Write(global::GiftBagErrorCode value, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(GiftBagErrorCode value, global::ProtoBuf.ProtoWriter dest)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (value)
             {
-                case global::GiftBagErrorCode.NOT_FOUND_GIFT_BAG:
+                case GiftBagErrorCode.NOT_FOUND_GIFT_BAG:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::GiftBagErrorCode.GIFT_BAG_IS_SELL_OUT:
+                case GiftBagErrorCode.GIFT_BAG_IS_SELL_OUT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case global::GiftBagErrorCode.NOT_ENOUGH_DIAMOND:
+                case GiftBagErrorCode.NOT_ENOUGH_DIAMOND:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
-                case global::GiftBagErrorCode.NOT_ENOUGH_MONEY:
+                case GiftBagErrorCode.NOT_ENOUGH_MONEY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
                 default:
@@ -470,37 +470,37 @@ namespace ProtoBuf
                     break;
             }
         }
-        private static global::GiftBagErrorCode Read(global::GiftBagErrorCode value, global::ProtoBuf.ProtoReader source)
+        private static GiftBagErrorCode Read(GiftBagErrorCode value, global::ProtoBuf.ProtoReader source)
         {
-            global::GiftBagErrorCode result = default(global::GiftBagErrorCode);
+            GiftBagErrorCode result = default(GiftBagErrorCode);
             // Wire numbers outside 1 to 4 throw, so an unmapped code fails the read rather than
             // decoding quietly.
             int num = source.ReadInt32();
             switch (num)
             {
                 case 1:
-                    result = global::GiftBagErrorCode.NOT_FOUND_GIFT_BAG;
+                    result = GiftBagErrorCode.NOT_FOUND_GIFT_BAG;
                     break;
                 case 2:
-                    result = global::GiftBagErrorCode.GIFT_BAG_IS_SELL_OUT;
+                    result = GiftBagErrorCode.GIFT_BAG_IS_SELL_OUT;
                     break;
                 case 3:
-                    result = global::GiftBagErrorCode.NOT_ENOUGH_DIAMOND;
+                    result = GiftBagErrorCode.NOT_ENOUGH_DIAMOND;
                     break;
                 case 4:
-                    result = global::GiftBagErrorCode.NOT_ENOUGH_MONEY;
+                    result = GiftBagErrorCode.NOT_ENOUGH_MONEY;
                     break;
                 default:
-                    source.ThrowEnumException(typeof(global::GiftBagErrorCode), num);
+                    source.ThrowEnumException(typeof(GiftBagErrorCode), num);
                     break;
             }
             return result;
         }
-        private static void Write(global::GlamourInfoDto value, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(GlamourInfoDto value, global::ProtoBuf.ProtoWriter dest)
         {
-            if (value.GetType() != typeof(global::GlamourInfoDto))
+            if (value.GetType() != typeof(GlamourInfoDto))
             {
-                ThrowUnexpectedSubtype(typeof(global::GlamourInfoDto), value.GetType());
+                ThrowUnexpectedSubtype(typeof(GlamourInfoDto), value.GetType());
             }
             
             // Fields 1, 3 and 4 are written even when they are zero, and only the send_flower list
@@ -509,15 +509,15 @@ namespace ProtoBuf
             int val0 = value.daily_send_count;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
-            global::System.Collections.Generic.List<global::SendFlowerInfoDto> val1 = value.send_flower;
+            global::System.Collections.Generic.List<SendFlowerInfoDto> val1 = value.send_flower;
             if (val1 != null)
             {
-                global::System.Collections.Generic.List<global::SendFlowerInfoDto>.Enumerator en0 = val1.GetEnumerator();
+                global::System.Collections.Generic.List<SendFlowerInfoDto>.Enumerator en0 = val1.GetEnumerator();
                 while (en0.MoveNext())
                 {
                     // Every flower entry must be non-null, because the nested Write calls GetType
                     // on it.
-                    global::SendFlowerInfoDto item0 = en0.Current;
+                    SendFlowerInfoDto item0 = en0.Current;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
                     global::ProtoBuf.SubItemToken token0 = global::ProtoBuf.ProtoWriter.StartSubItem(item0, dest);
                     Write(item0, dest);
@@ -533,7 +533,7 @@ namespace ProtoBuf
             global::ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
-        private static global::GlamourInfoDto Read(global::GlamourInfoDto value, global::ProtoBuf.ProtoReader source)
+        private static GlamourInfoDto Read(GlamourInfoDto value, global::ProtoBuf.ProtoReader source)
         {
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
@@ -544,7 +544,7 @@ namespace ProtoBuf
                     {
                         if (value == null)
                         {
-                            global::GlamourInfoDto tmp0 = new global::GlamourInfoDto();
+                            GlamourInfoDto tmp0 = new GlamourInfoDto();
                             global::ProtoBuf.ProtoReader.NoteObject(tmp0, source);
                             value = tmp0;
                         }
@@ -557,15 +557,15 @@ namespace ProtoBuf
                     {
                         if (value == null)
                         {
-                            global::GlamourInfoDto tmp1 = new global::GlamourInfoDto();
+                            GlamourInfoDto tmp1 = new GlamourInfoDto();
                             global::ProtoBuf.ProtoReader.NoteObject(tmp1, source);
                             value = tmp1;
                         }
                         
-                        global::System.Collections.Generic.List<global::SendFlowerInfoDto> tmp2 = value.send_flower;
+                        global::System.Collections.Generic.List<SendFlowerInfoDto> tmp2 = value.send_flower;
                         if (tmp2 == null)
                         {
-                            tmp2 = new global::System.Collections.Generic.List<global::SendFlowerInfoDto>();
+                            tmp2 = new global::System.Collections.Generic.List<SendFlowerInfoDto>();
                         }
                         
                         // This loop reads consecutive field 2 records together. Flower entries
@@ -573,10 +573,10 @@ namespace ProtoBuf
                         int tmpFieldNumber = source.FieldNumber;
                         do
                         {
-                            global::System.Collections.Generic.List<global::SendFlowerInfoDto> tmp3 = tmp2;
+                            global::System.Collections.Generic.List<SendFlowerInfoDto> tmp3 = tmp2;
                             global::ProtoBuf.SubItemToken token0 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             // Each flower entry is read into a new instance.
-                            global::SendFlowerInfoDto tmp4 = Read(default(global::SendFlowerInfoDto), source);
+                            SendFlowerInfoDto tmp4 = Read(default(SendFlowerInfoDto), source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token0, source);
                             tmp3.Add(tmp4);
                         }
@@ -588,7 +588,7 @@ namespace ProtoBuf
                     {
                         if (value == null)
                         {
-                            global::GlamourInfoDto tmp5 = new global::GlamourInfoDto();
+                            GlamourInfoDto tmp5 = new GlamourInfoDto();
                             global::ProtoBuf.ProtoReader.NoteObject(tmp5, source);
                             value = tmp5;
                         }
@@ -601,7 +601,7 @@ namespace ProtoBuf
                     {
                         if (value == null)
                         {
-                            global::GlamourInfoDto tmp6 = new global::GlamourInfoDto();
+                            GlamourInfoDto tmp6 = new GlamourInfoDto();
                             global::ProtoBuf.ProtoReader.NoteObject(tmp6, source);
                             value = tmp6;
                         }
@@ -614,7 +614,7 @@ namespace ProtoBuf
                     {
                         if (value == null)
                         {
-                            global::GlamourInfoDto tmp7 = new global::GlamourInfoDto();
+                            GlamourInfoDto tmp7 = new GlamourInfoDto();
                             global::ProtoBuf.ProtoReader.NoteObject(tmp7, source);
                             value = tmp7;
                         }
@@ -627,18 +627,18 @@ namespace ProtoBuf
             
             if (value == null)
             {
-                global::GlamourInfoDto tmp = new global::GlamourInfoDto();
+                GlamourInfoDto tmp = new GlamourInfoDto();
                 global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
                 value = tmp;
             }
             
             return value;
         }
-        private static void Write(global::GmOpenActivityDto value, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(GmOpenActivityDto value, global::ProtoBuf.ProtoWriter dest)
         {
-            if (value.GetType() != typeof(global::GmOpenActivityDto))
+            if (value.GetType() != typeof(GmOpenActivityDto))
             {
-                ThrowUnexpectedSubtype(typeof(global::GmOpenActivityDto), value.GetType());
+                ThrowUnexpectedSubtype(typeof(GmOpenActivityDto), value.GetType());
             }
             
             // function_id, begin_time and end_time are always written. level_limit and activity_id
@@ -671,7 +671,7 @@ namespace ProtoBuf
             
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
-        private static global::GmOpenActivityDto Read(global::GmOpenActivityDto value, global::ProtoBuf.ProtoReader source)
+        private static GmOpenActivityDto Read(GmOpenActivityDto value, global::ProtoBuf.ProtoReader source)
         {
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
@@ -682,7 +682,7 @@ namespace ProtoBuf
                     {
                         if (value == null)
                         {
-                            global::GmOpenActivityDto tmp0 = new global::GmOpenActivityDto();
+                            GmOpenActivityDto tmp0 = new GmOpenActivityDto();
                             global::ProtoBuf.ProtoReader.NoteObject(tmp0, source);
                             value = tmp0;
                         }
@@ -695,7 +695,7 @@ namespace ProtoBuf
                     {
                         if (value == null)
                         {
-                            global::GmOpenActivityDto tmp1 = new global::GmOpenActivityDto();
+                            GmOpenActivityDto tmp1 = new GmOpenActivityDto();
                             global::ProtoBuf.ProtoReader.NoteObject(tmp1, source);
                             value = tmp1;
                         }
@@ -708,7 +708,7 @@ namespace ProtoBuf
                     {
                         if (value == null)
                         {
-                            global::GmOpenActivityDto tmp2 = new global::GmOpenActivityDto();
+                            GmOpenActivityDto tmp2 = new GmOpenActivityDto();
                             global::ProtoBuf.ProtoReader.NoteObject(tmp2, source);
                             value = tmp2;
                         }
@@ -721,7 +721,7 @@ namespace ProtoBuf
                     {
                         if (value == null)
                         {
-                            global::GmOpenActivityDto tmp3 = new global::GmOpenActivityDto();
+                            GmOpenActivityDto tmp3 = new GmOpenActivityDto();
                             global::ProtoBuf.ProtoReader.NoteObject(tmp3, source);
                             value = tmp3;
                         }
@@ -734,7 +734,7 @@ namespace ProtoBuf
                     {
                         if (value == null)
                         {
-                            global::GmOpenActivityDto tmp4 = new global::GmOpenActivityDto();
+                            GmOpenActivityDto tmp4 = new GmOpenActivityDto();
                             global::ProtoBuf.ProtoReader.NoteObject(tmp4, source);
                             value = tmp4;
                         }
@@ -747,7 +747,7 @@ namespace ProtoBuf
                     {
                         if (value == null)
                         {
-                            global::GmOpenActivityDto tmp5 = new global::GmOpenActivityDto();
+                            GmOpenActivityDto tmp5 = new GmOpenActivityDto();
                             global::ProtoBuf.ProtoReader.NoteObject(tmp5, source);
                             value = tmp5;
                         }
@@ -760,31 +760,31 @@ namespace ProtoBuf
             
             if (value == null)
             {
-                global::GmOpenActivityDto tmp = new global::GmOpenActivityDto();
+                GmOpenActivityDto tmp = new GmOpenActivityDto();
                 global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
                 value = tmp;
             }
             
             return value;
         }
-        private static void Write(global::GmOpenActivityInfoPush value, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(GmOpenActivityInfoPush value, global::ProtoBuf.ProtoWriter dest)
         {
-            if (value.GetType() != typeof(global::GmOpenActivityInfoPush))
+            if (value.GetType() != typeof(GmOpenActivityInfoPush))
             {
-                ThrowUnexpectedSubtype(typeof(global::GmOpenActivityInfoPush), value.GetType());
+                ThrowUnexpectedSubtype(typeof(GmOpenActivityInfoPush), value.GetType());
             }
             
             // Each activity is written as its own field 1 record. A null list and an empty list
             // both write nothing.
-            global::System.Collections.Generic.List<global::GmOpenActivityDto> val0 = value.gm_activity_dto;
+            global::System.Collections.Generic.List<GmOpenActivityDto> val0 = value.gm_activity_dto;
             if (val0 != null)
             {
-                global::System.Collections.Generic.List<global::GmOpenActivityDto>.Enumerator en0 = val0.GetEnumerator();
+                global::System.Collections.Generic.List<GmOpenActivityDto>.Enumerator en0 = val0.GetEnumerator();
                 while (en0.MoveNext())
                 {
                     // Every activity entry must be non-null, because the nested Write calls
                     // GetType on it.
-                    global::GmOpenActivityDto item0 = en0.Current;
+                    GmOpenActivityDto item0 = en0.Current;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
                     global::ProtoBuf.SubItemToken token0 = global::ProtoBuf.ProtoWriter.StartSubItem(item0, dest);
                     Write(item0, dest);
@@ -794,7 +794,7 @@ namespace ProtoBuf
             
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
-        private static global::GmOpenActivityInfoPush Read(global::GmOpenActivityInfoPush value, global::ProtoBuf.ProtoReader source)
+        private static GmOpenActivityInfoPush Read(GmOpenActivityInfoPush value, global::ProtoBuf.ProtoReader source)
         {
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
@@ -805,15 +805,15 @@ namespace ProtoBuf
                     {
                         if (value == null)
                         {
-                            global::GmOpenActivityInfoPush tmp0 = new global::GmOpenActivityInfoPush();
+                            GmOpenActivityInfoPush tmp0 = new GmOpenActivityInfoPush();
                             global::ProtoBuf.ProtoReader.NoteObject(tmp0, source);
                             value = tmp0;
                         }
                         
-                        global::System.Collections.Generic.List<global::GmOpenActivityDto> tmp1 = value.gm_activity_dto;
+                        global::System.Collections.Generic.List<GmOpenActivityDto> tmp1 = value.gm_activity_dto;
                         if (tmp1 == null)
                         {
-                            tmp1 = new global::System.Collections.Generic.List<global::GmOpenActivityDto>();
+                            tmp1 = new global::System.Collections.Generic.List<GmOpenActivityDto>();
                         }
                         
                         // This loop reads consecutive field 1 records in one pass. A field 1 that
@@ -821,10 +821,10 @@ namespace ProtoBuf
                         int tmpFieldNumber = source.FieldNumber;
                         do
                         {
-                            global::System.Collections.Generic.List<global::GmOpenActivityDto> tmp2 = tmp1;
+                            global::System.Collections.Generic.List<GmOpenActivityDto> tmp2 = tmp1;
                             global::ProtoBuf.SubItemToken token0 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             // Each activity starts from a new instance, so entries never merge.
-                            global::GmOpenActivityDto tmp3 = Read(default(global::GmOpenActivityDto), source);
+                            GmOpenActivityDto tmp3 = Read(default(GmOpenActivityDto), source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token0, source);
                             tmp2.Add(tmp3);
                         }
@@ -836,7 +836,7 @@ namespace ProtoBuf
                     {
                         if (value == null)
                         {
-                            global::GmOpenActivityInfoPush tmp4 = new global::GmOpenActivityInfoPush();
+                            GmOpenActivityInfoPush tmp4 = new GmOpenActivityInfoPush();
                             global::ProtoBuf.ProtoReader.NoteObject(tmp4, source);
                             value = tmp4;
                         }
@@ -849,7 +849,7 @@ namespace ProtoBuf
             
             if (value == null)
             {
-                global::GmOpenActivityInfoPush tmp = new global::GmOpenActivityInfoPush();
+                GmOpenActivityInfoPush tmp = new GmOpenActivityInfoPush();
                 global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
                 value = tmp;
             }
@@ -860,23 +860,23 @@ namespace ProtoBuf
         /// This request has no fields, so it encodes as zero bytes unless it carries extension
         /// data.
         /// </summary>
-        private static void Write(global::GoldenTouchRequest value, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(GoldenTouchRequest value, global::ProtoBuf.ProtoWriter dest)
         {
-            if (value.GetType() != typeof(global::GoldenTouchRequest))
+            if (value.GetType() != typeof(GoldenTouchRequest))
             {
-                ThrowUnexpectedSubtype(typeof(global::GoldenTouchRequest), value.GetType());
+                ThrowUnexpectedSubtype(typeof(GoldenTouchRequest), value.GetType());
             }
             
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
-        private static global::GoldenTouchRequest Read(global::GoldenTouchRequest value, global::ProtoBuf.ProtoReader source)
+        private static GoldenTouchRequest Read(GoldenTouchRequest value, global::ProtoBuf.ProtoReader source)
         {
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
             {
                 if (value == null)
                 {
-                    global::GoldenTouchRequest tmp0 = new global::GoldenTouchRequest();
+                    GoldenTouchRequest tmp0 = new GoldenTouchRequest();
                     global::ProtoBuf.ProtoReader.NoteObject(tmp0, source);
                     value = tmp0;
                 }
@@ -886,18 +886,18 @@ namespace ProtoBuf
             
             if (value == null)
             {
-                global::GoldenTouchRequest tmp = new global::GoldenTouchRequest();
+                GoldenTouchRequest tmp = new GoldenTouchRequest();
                 global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
                 value = tmp;
             }
             
             return value;
         }
-        private static void Write(global::GoldenTouchResponse value, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(GoldenTouchResponse value, global::ProtoBuf.ProtoWriter dest)
         {
-            if (value.GetType() != typeof(global::GoldenTouchResponse))
+            if (value.GetType() != typeof(GoldenTouchResponse))
             {
-                ThrowUnexpectedSubtype(typeof(global::GoldenTouchResponse), value.GetType());
+                ThrowUnexpectedSubtype(typeof(GoldenTouchResponse), value.GetType());
             }
             
             // critical_times is always written, zero included.
@@ -906,7 +906,7 @@ namespace ProtoBuf
             global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
-        private static global::GoldenTouchResponse Read(global::GoldenTouchResponse value, global::ProtoBuf.ProtoReader source)
+        private static GoldenTouchResponse Read(GoldenTouchResponse value, global::ProtoBuf.ProtoReader source)
         {
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
@@ -917,7 +917,7 @@ namespace ProtoBuf
                     {
                         if (value == null)
                         {
-                            global::GoldenTouchResponse tmp0 = new global::GoldenTouchResponse();
+                            GoldenTouchResponse tmp0 = new GoldenTouchResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(tmp0, source);
                             value = tmp0;
                         }
@@ -930,7 +930,7 @@ namespace ProtoBuf
                     {
                         if (value == null)
                         {
-                            global::GoldenTouchResponse tmp1 = new global::GoldenTouchResponse();
+                            GoldenTouchResponse tmp1 = new GoldenTouchResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(tmp1, source);
                             value = tmp1;
                         }
@@ -943,18 +943,18 @@ namespace ProtoBuf
             
             if (value == null)
             {
-                global::GoldenTouchResponse tmp = new global::GoldenTouchResponse();
+                GoldenTouchResponse tmp = new GoldenTouchResponse();
                 global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
                 value = tmp;
             }
             
             return value;
         }
-        private static void Write(global::GsCsCancelGmNoticePush value, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(GsCsCancelGmNoticePush value, global::ProtoBuf.ProtoWriter dest)
         {
-            if (value.GetType() != typeof(global::GsCsCancelGmNoticePush))
+            if (value.GetType() != typeof(GsCsCancelGmNoticePush))
             {
-                ThrowUnexpectedSubtype(typeof(global::GsCsCancelGmNoticePush), value.GetType());
+                ThrowUnexpectedSubtype(typeof(GsCsCancelGmNoticePush), value.GetType());
             }
             
             // gm_notcie_id is always written, zero included.
@@ -963,7 +963,7 @@ namespace ProtoBuf
             global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
-        private static global::GsCsCancelGmNoticePush Read(global::GsCsCancelGmNoticePush value, global::ProtoBuf.ProtoReader source)
+        private static GsCsCancelGmNoticePush Read(GsCsCancelGmNoticePush value, global::ProtoBuf.ProtoReader source)
         {
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
@@ -974,7 +974,7 @@ namespace ProtoBuf
                     {
                         if (value == null)
                         {
-                            global::GsCsCancelGmNoticePush tmp0 = new global::GsCsCancelGmNoticePush();
+                            GsCsCancelGmNoticePush tmp0 = new GsCsCancelGmNoticePush();
                             global::ProtoBuf.ProtoReader.NoteObject(tmp0, source);
                             value = tmp0;
                         }
@@ -987,7 +987,7 @@ namespace ProtoBuf
                     {
                         if (value == null)
                         {
-                            global::GsCsCancelGmNoticePush tmp1 = new global::GsCsCancelGmNoticePush();
+                            GsCsCancelGmNoticePush tmp1 = new GsCsCancelGmNoticePush();
                             global::ProtoBuf.ProtoReader.NoteObject(tmp1, source);
                             value = tmp1;
                         }
@@ -1000,18 +1000,18 @@ namespace ProtoBuf
             
             if (value == null)
             {
-                global::GsCsCancelGmNoticePush tmp = new global::GsCsCancelGmNoticePush();
+                GsCsCancelGmNoticePush tmp = new GsCsCancelGmNoticePush();
                 global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
                 value = tmp;
             }
             
             return value;
         }
-        private static void Write(global::GsCsChangeGuildPush value, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(GsCsChangeGuildPush value, global::ProtoBuf.ProtoWriter dest)
         {
-            if (value.GetType() != typeof(global::GsCsChangeGuildPush))
+            if (value.GetType() != typeof(GsCsChangeGuildPush))
             {
-                ThrowUnexpectedSubtype(typeof(global::GsCsChangeGuildPush), value.GetType());
+                ThrowUnexpectedSubtype(typeof(GsCsChangeGuildPush), value.GetType());
             }
             
             // player_id and guild_id are always written, zero included.
@@ -1023,14 +1023,14 @@ namespace ProtoBuf
             global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
             // Only JOIN and QUIT map, to 1 and 2. Any other operate_type throws after the field 3
             // header has already been written.
-            global::GsCsChangeGuildPush.OperateType val2 = value.operate_type;
+            GsCsChangeGuildPush.OperateType val2 = value.operate_type;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             switch (val2)
             {
-                case global::GsCsChangeGuildPush.OperateType.JOIN:
+                case GsCsChangeGuildPush.OperateType.JOIN:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::GsCsChangeGuildPush.OperateType.QUIT:
+                case GsCsChangeGuildPush.OperateType.QUIT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 default:
@@ -1040,12 +1040,12 @@ namespace ProtoBuf
             
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
-        private static global::GsCsChangeGuildPush Read(global::GsCsChangeGuildPush value, global::ProtoBuf.ProtoReader source)
+        private static GsCsChangeGuildPush Read(GsCsChangeGuildPush value, global::ProtoBuf.ProtoReader source)
         {
             // tmp3 is shared across loop passes and each field 3 overwrites it, so the last
             // occurrence wins. Without a field 3, operate_type keeps the value the constructor
             // gave it.
-            global::GsCsChangeGuildPush.OperateType tmp3 = default(global::GsCsChangeGuildPush.OperateType);
+            GsCsChangeGuildPush.OperateType tmp3 = default(GsCsChangeGuildPush.OperateType);
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
             {
@@ -1055,7 +1055,7 @@ namespace ProtoBuf
                     {
                         if (value == null)
                         {
-                            global::GsCsChangeGuildPush tmp0 = new global::GsCsChangeGuildPush();
+                            GsCsChangeGuildPush tmp0 = new GsCsChangeGuildPush();
                             global::ProtoBuf.ProtoReader.NoteObject(tmp0, source);
                             value = tmp0;
                         }
@@ -1068,7 +1068,7 @@ namespace ProtoBuf
                     {
                         if (value == null)
                         {
-                            global::GsCsChangeGuildPush tmp1 = new global::GsCsChangeGuildPush();
+                            GsCsChangeGuildPush tmp1 = new GsCsChangeGuildPush();
                             global::ProtoBuf.ProtoReader.NoteObject(tmp1, source);
                             value = tmp1;
                         }
@@ -1081,7 +1081,7 @@ namespace ProtoBuf
                     {
                         if (value == null)
                         {
-                            global::GsCsChangeGuildPush tmp2 = new global::GsCsChangeGuildPush();
+                            GsCsChangeGuildPush tmp2 = new GsCsChangeGuildPush();
                             global::ProtoBuf.ProtoReader.NoteObject(tmp2, source);
                             value = tmp2;
                         }
@@ -1092,17 +1092,17 @@ namespace ProtoBuf
                         switch (num0)
                         {
                             case 1:
-                                tmp3 = global::GsCsChangeGuildPush.OperateType.JOIN;
+                                tmp3 = GsCsChangeGuildPush.OperateType.JOIN;
                                 break;
                             case 2:
-                                tmp3 = global::GsCsChangeGuildPush.OperateType.QUIT;
+                                tmp3 = GsCsChangeGuildPush.OperateType.QUIT;
                                 break;
                             default:
-                                source.ThrowEnumException(typeof(global::GsCsChangeGuildPush.OperateType), num0);
+                                source.ThrowEnumException(typeof(GsCsChangeGuildPush.OperateType), num0);
                                 break;
                         }
                         
-                        global::GsCsChangeGuildPush.OperateType val2 = tmp3;
+                        GsCsChangeGuildPush.OperateType val2 = tmp3;
                         value.operate_type = val2;
                         break;
                     }
@@ -1110,7 +1110,7 @@ namespace ProtoBuf
                     {
                         if (value == null)
                         {
-                            global::GsCsChangeGuildPush tmp4 = new global::GsCsChangeGuildPush();
+                            GsCsChangeGuildPush tmp4 = new GsCsChangeGuildPush();
                             global::ProtoBuf.ProtoReader.NoteObject(tmp4, source);
                             value = tmp4;
                         }
@@ -1123,7 +1123,7 @@ namespace ProtoBuf
             
             if (value == null)
             {
-                global::GsCsChangeGuildPush tmp = new global::GsCsChangeGuildPush();
+                GsCsChangeGuildPush tmp = new GsCsChangeGuildPush();
                 global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
                 value = tmp;
             }
@@ -1134,15 +1134,15 @@ namespace ProtoBuf
         /// This writer is used when OperateType is serialised on its own, wrapped as field 1.
         /// Values other than JOIN and QUIT throw after the header is written.
         /// </summary>
-        private static void Write(global::GsCsChangeGuildPush.OperateType value, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(GsCsChangeGuildPush.OperateType value, global::ProtoBuf.ProtoWriter dest)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (value)
             {
-                case global::GsCsChangeGuildPush.OperateType.JOIN:
+                case GsCsChangeGuildPush.OperateType.JOIN:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::GsCsChangeGuildPush.OperateType.QUIT:
+                case GsCsChangeGuildPush.OperateType.QUIT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 default:
@@ -1150,30 +1150,30 @@ namespace ProtoBuf
                     break;
             }
         }
-        private static global::GsCsChangeGuildPush.OperateType Read(global::GsCsChangeGuildPush.OperateType value, global::ProtoBuf.ProtoReader source)
+        private static GsCsChangeGuildPush.OperateType Read(GsCsChangeGuildPush.OperateType value, global::ProtoBuf.ProtoReader source)
         {
-            global::GsCsChangeGuildPush.OperateType result = default(global::GsCsChangeGuildPush.OperateType);
+            GsCsChangeGuildPush.OperateType result = default(GsCsChangeGuildPush.OperateType);
             // Wire values other than 1 and 2 throw, so an unmapped value fails the read.
             int num = source.ReadInt32();
             switch (num)
             {
                 case 1:
-                    result = global::GsCsChangeGuildPush.OperateType.JOIN;
+                    result = GsCsChangeGuildPush.OperateType.JOIN;
                     break;
                 case 2:
-                    result = global::GsCsChangeGuildPush.OperateType.QUIT;
+                    result = GsCsChangeGuildPush.OperateType.QUIT;
                     break;
                 default:
-                    source.ThrowEnumException(typeof(global::GsCsChangeGuildPush.OperateType), num);
+                    source.ThrowEnumException(typeof(GsCsChangeGuildPush.OperateType), num);
                     break;
             }
             return result;
         }
-        private static void Write(global::GsCsChangeLevelPush value, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(GsCsChangeLevelPush value, global::ProtoBuf.ProtoWriter dest)
         {
-            if (value.GetType() != typeof(global::GsCsChangeLevelPush))
+            if (value.GetType() != typeof(GsCsChangeLevelPush))
             {
-                ThrowUnexpectedSubtype(typeof(global::GsCsChangeLevelPush), value.GetType());
+                ThrowUnexpectedSubtype(typeof(GsCsChangeLevelPush), value.GetType());
             }
             
             // player_id and player_level are always written, zero included.

@@ -16,7 +16,7 @@ namespace ProtoBuf
 			// know, so it is refused rather than silently truncated.
 			if (a.GetType() != typeof(AgreeInviteJoinGuildResponse)) { TypeModel.ThrowUnexpectedSubtype(typeof(AgreeInviteJoinGuildResponse), a.GetType());  }
 			AgreeInviteJoinGuildResult c = a.result;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			// Result codes are mapped by hand to fixed wire numbers 0, 1 and 2; reordering or
 			// renumbering the enum members does not change the wire value, but adding a member
 			// without a branch here makes ProtoWriter.ThrowEnumException fail the write.
@@ -24,7 +24,7 @@ namespace ProtoBuf
 			int e = a.leave_guild_left_time;
 			// Zero is the proto3 default and is skipped, so a reader sees "no time left" and
 			// "field absent" the same way.
-			if (e != default(int)) { ProtoWriter.WriteFieldHeader(2, WireType.Varint, b); ProtoWriter.WriteInt32(e, b);  } else {}
+			if (e != default(int)) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, b); ProtoWriter.WriteInt32(e, b);  } else {}
 			ProtoWriter.AppendExtensionData(a, b);
 		}
 		/// <summary>
@@ -61,7 +61,7 @@ namespace ProtoBuf
 		/// </summary>
 		private static void Write(AgreeInviteJoinGuildResult a, ProtoWriter b)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			do { if (a != AgreeInviteJoinGuildResult.AgreeInviteJoinGuildResult_Success){} else { ProtoWriter.WriteInt32(0, b); break;} if (a != AgreeInviteJoinGuildResult.AgreeInviteJoinGuildResult_Failed_AlreadyInLimitedTimeGuild){} else { ProtoWriter.WriteInt32(1, b); break;} if (a != AgreeInviteJoinGuildResult.AgreeInviteJoinGuildResult_Failed_AlreadyInGuild){} else { ProtoWriter.WriteInt32(2, b); break;} ProtoWriter.ThrowEnumException(b, a);  } while (false);
 		}
 		/// <summary>
@@ -80,10 +80,10 @@ namespace ProtoBuf
 			int c = a.quesitonId;
 			// quesitonId and result are always written, including zero, unlike the optional int
 			// fields elsewhere that skip their default.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(c, b);
 			int d = a.result;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 			ProtoWriter.WriteInt32(d, b);
 			ProtoWriter.AppendExtensionData(a, b);
 		}
@@ -149,7 +149,7 @@ namespace ProtoBuf
 		{
 			if (a.GetType() != typeof(ApplyJoinGuildRequest)) { TypeModel.ThrowUnexpectedSubtype(typeof(ApplyJoinGuildRequest), a.GetType());  }
 			int c = a.guild_id;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(c, b);
 			ProtoWriter.AppendExtensionData(a, b);
 		}
@@ -169,12 +169,12 @@ namespace ProtoBuf
 		{
 			if (a.GetType() != typeof(ApplyJoinGuildResponse)) { TypeModel.ThrowUnexpectedSubtype(typeof(ApplyJoinGuildResponse), a.GetType());  }
 			ApplyJoinGuildResult c = a.result;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			// Only 0 and 1 are valid join results here; a value of 2 that is valid for the
 			// agree-invite result would be rejected for this message.
 			do { ApplyJoinGuildResult d = c; if (d != ApplyJoinGuildResult.JoinGuildResult_Success){} else { ProtoWriter.WriteInt32(0, b); break;} if (d != ApplyJoinGuildResult.JoinGuildResult_Failed_AlreadyJoinGuild){} else { ProtoWriter.WriteInt32(1, b); break;} ProtoWriter.ThrowEnumException(b, c);  } while (false);
 			int e = a.leave_guild_left_time;
-			if (e != default(int)) { ProtoWriter.WriteFieldHeader(2, WireType.Varint, b); ProtoWriter.WriteInt32(e, b);  } else {}
+			if (e != default(int)) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, b); ProtoWriter.WriteInt32(e, b);  } else {}
 			ProtoWriter.AppendExtensionData(a, b);
 		}
 		private static ApplyJoinGuildResponse Read(ApplyJoinGuildResponse a, ProtoReader b)
@@ -196,7 +196,7 @@ namespace ProtoBuf
 		}
 		private static void Write(ApplyJoinGuildResult a, ProtoWriter b)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			do { if (a != ApplyJoinGuildResult.JoinGuildResult_Success){} else { ProtoWriter.WriteInt32(0, b); break;} if (a != ApplyJoinGuildResult.JoinGuildResult_Failed_AlreadyJoinGuild){} else { ProtoWriter.WriteInt32(1, b); break;} ProtoWriter.ThrowEnumException(b, a);  } while (false);
 		}
 		private static ApplyJoinGuildResult Read(ApplyJoinGuildResult a, ProtoReader b)
@@ -210,7 +210,7 @@ namespace ProtoBuf
 		{
 			if (a.GetType() != typeof(AskRechargeActivityIsOpenRequest)) { TypeModel.ThrowUnexpectedSubtype(typeof(AskRechargeActivityIsOpenRequest), a.GetType());  }
 			int c = a.activity_cfg_id;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(c, b);
 			ProtoWriter.AppendExtensionData(a, b);
 		}
@@ -230,7 +230,7 @@ namespace ProtoBuf
 		{
 			if (a.GetType() != typeof(AskRechargeActivityIsOpenResponse)) { TypeModel.ThrowUnexpectedSubtype(typeof(AskRechargeActivityIsOpenResponse), a.GetType());  }
 			bool c = a.is_open;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			// is_open is always written, so false is sent explicitly as 0 rather than omitted.
 			ProtoWriter.WriteBoolean(c, b);
 			ProtoWriter.AppendExtensionData(a, b);
@@ -271,12 +271,12 @@ namespace ProtoBuf
 		{
 			if (a.GetType() != typeof(AuctionTradeItemRequest)) { TypeModel.ThrowUnexpectedSubtype(typeof(AuctionTradeItemRequest), a.GetType());  }
 			int c = a.money;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(c, b);
 			int d = a.trade_id;
 			// trade_id uses field number 7, not 2; numbers 2 to 6 are not read here, so they land
 			// in extension data if sent.
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
 			ProtoWriter.WriteInt32(d, b);
 			ProtoWriter.AppendExtensionData(a, b);
 		}
@@ -299,7 +299,7 @@ namespace ProtoBuf
 			// The result is carried as a plain int, not through AuctionTradeItemResponse.Result,
 			// so unknown codes pass through without an enum exception.
 			int c = a.result;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(c, b);
 			TradeItemDto d = a.item;
 			if (d != null) { ProtoWriter.WriteFieldHeader(2, WireType.String, b); SubItemToken e = ProtoWriter.StartSubItem(d, b); Write(d, b); ProtoWriter.EndSubItem(e, b);  } else {}
@@ -324,7 +324,7 @@ namespace ProtoBuf
 		/// </summary>
 		private static void Write(AuctionTradeItemResponse.Result a, ProtoWriter b)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			do { if (a != AuctionTradeItemResponse.Result.Success){} else { ProtoWriter.WriteInt32(0, b); break;} if (a != AuctionTradeItemResponse.Result.HasNoTrade){} else { ProtoWriter.WriteInt32(1, b); break;} if (a != AuctionTradeItemResponse.Result.LackSaledGold){} else { ProtoWriter.WriteInt32(2, b); break;} if (a != AuctionTradeItemResponse.Result.HasNoMoney){} else { ProtoWriter.WriteInt32(3, b); break;} if (a != AuctionTradeItemResponse.Result.OutOfDate){} else { ProtoWriter.WriteInt32(4, b); break;} if (a != AuctionTradeItemResponse.Result.Failed){} else { ProtoWriter.WriteInt32(5, b); break;} ProtoWriter.ThrowEnumException(b, a);  } while (false);
 		}
 		private static AuctionTradeItemResponse.Result Read(AuctionTradeItemResponse.Result a, ProtoReader b)
@@ -336,7 +336,7 @@ namespace ProtoBuf
 		}
 		private static void Write(AuxiliaryEffectType a, ProtoWriter b)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			// Numbering starts at 1, so wire value 0 is invalid and throws on read, even though
 			// default(AuxiliaryEffectType) is what c starts as in Read.
 			do { if (a != AuxiliaryEffectType.Type_Buff){} else { ProtoWriter.WriteInt32(1, b); break;} if (a != AuxiliaryEffectType.Type_Title){} else { ProtoWriter.WriteInt32(2, b); break;} ProtoWriter.ThrowEnumException(b, a);  } while (false);
@@ -356,17 +356,17 @@ namespace ProtoBuf
 			// when zero, so zero must mean "not set" for those three.
 			if (a.GetType() != typeof(AuxiliaryPetDto)) { TypeModel.ThrowUnexpectedSubtype(typeof(AuxiliaryPetDto), a.GetType());  }
 			int c = a.id;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(c, b);
 			int d = a.cfg_id;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 			ProtoWriter.WriteInt32(d, b);
 			int e = a.expiration;
-			if (e != default(int)) { ProtoWriter.WriteFieldHeader(3, WireType.Varint, b); ProtoWriter.WriteInt32(e, b);  } else {}
+			if (e != default(int)) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, b); ProtoWriter.WriteInt32(e, b);  } else {}
 			int f = a.useState;
-			if (f != default(int)) { ProtoWriter.WriteFieldHeader(4, WireType.Varint, b); ProtoWriter.WriteInt32(f, b);  } else {}
+			if (f != default(int)) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, b); ProtoWriter.WriteInt32(f, b);  } else {}
 			int g = a.expire_type;
-			if (g != default(int)) { ProtoWriter.WriteFieldHeader(5, WireType.Varint, b); ProtoWriter.WriteInt32(g, b);  } else {}
+			if (g != default(int)) { ProtoWriter.WriteFieldHeader(5, WireType.Variant, b); ProtoWriter.WriteInt32(g, b);  } else {}
 			ProtoWriter.AppendExtensionData(a, b);
 		}
 		private static AuxiliaryPetDto Read(AuxiliaryPetDto a, ProtoReader b)

@@ -871,12 +871,6 @@ namespace MELVERIX
         EQUIPMENT_Refine = 16,   // 装备精炼
     }
 
-    public enum GuardianDifficulty
-    {
-        NORMAL_MODE = 0,
-        HARD_MODE = 1,
-        DAEMON_MODE = 2,
-    }
 
     public enum QQuickTeamType
     {

@@ -26,7 +26,25 @@ namespace ProtoBuf {
       NOT_AUCTION = 4,
           
       [global::ProtoBuf.ProtoEnum(Name=@"FAILED", Value=5)]
-      FAILED = 5
+      FAILED = 5,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"Success", Value=1)]
+      Success = 1,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"HasNoTrade", Value=2)]
+      HasNoTrade = 2,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"LackSaledGold", Value=3)]
+      LackSaledGold = 3,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"HasNoMoney", Value=4)]
+      HasNoMoney = 4,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"OutOfDate", Value=5)]
+      OutOfDate = 5,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"Failed", Value=6)]
+      Failed = 6
     }
     
     /// <summary>

@@ -17,7 +17,22 @@ namespace ProtoBuf {
       /// The purchase is refused when the buyer's mailbox has no room.
       /// </summary>
       [ProtoBuf.ProtoEnum(Name = "MAIL_BOX_FULL", Value = 4)] MAIL_BOX_FULL = 4,
-      [ProtoBuf.ProtoEnum(Name = "FAIL_ERROR", Value = 5)] FAIL_ERROR = 5
+      [ProtoBuf.ProtoEnum(Name = "FAIL_ERROR", Value = 5)] FAIL_ERROR = 5,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"Success", Value=1)]
+      Success = 1,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"Invalid", Value=2)]
+      Invalid = 2,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"NotEnoughCoins", Value=3)]
+      NotEnoughCoins = 3,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"NotEnoughStones", Value=4)]
+      NotEnoughStones = 4,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"LimitReached", Value=5)]
+      LimitReached = 5
     }
     
     private ProtoBuf.BuyTradeItemResponse.Result _result;

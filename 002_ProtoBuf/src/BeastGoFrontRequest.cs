@@ -1,0 +1,23 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace ProtoBuf
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"BeastGoFrontRequest")]
+  public class BeastGoFrontRequest : global::ProtoBuf.IExtensible
+  {
+    public BeastGoFrontRequest() {}
+    
+    private int _beast_cfg_id;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"beast_cfg_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int beast_cfg_id
+    {
+      get { return _beast_cfg_id; }
+      set { _beast_cfg_id = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

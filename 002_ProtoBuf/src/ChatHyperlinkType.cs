@@ -1,0 +1,40 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace ProtoBuf
+{
+  [global::ProtoBuf.ProtoContract(Name=@"ChatHyperlinkType")]
+  public enum ChatHyperlinkType
+  {
+    [global::ProtoBuf.ProtoEnum(Name=@"Message", Value=1)]
+    Message = 1,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"Item", Value=2)]
+    Item = 2,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"Pet", Value=3)]
+    Pet = 3,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"QuickFunction", Value=4)]
+    QuickFunction = 4,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"Trade", Value=5)]
+    Trade = 5,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"CHAT_HYPERLINK_PET", Value=6)]
+    CHAT_HYPERLINK_PET = 6,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"CHAT_HYPERLINK_PET_SPIRIT", Value=7)]
+    CHAT_HYPERLINK_PET_SPIRIT = 7,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"CHAT_HYPERLINK_SIGNET", Value=8)]
+    CHAT_HYPERLINK_SIGNET = 8,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"CHAT_HYPERLINK_TRADE", Value=9)]
+    CHAT_HYPERLINK_TRADE = 9,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"CHAT_HYPERLINK_TEAM", Value=10)]
+    CHAT_HYPERLINK_TEAM = 10
+  }
+}

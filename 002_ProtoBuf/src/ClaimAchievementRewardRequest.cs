@@ -1,0 +1,23 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace ProtoBuf
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ClaimAchievementRewardRequest")]
+  public class ClaimAchievementRewardRequest : global::ProtoBuf.IExtensible
+  {
+    public ClaimAchievementRewardRequest() {}
+    
+    private int _id;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int id
+    {
+      get { return _id; }
+      set { _id = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

@@ -1,0 +1,23 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace ProtoBuf
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ClaimAchievementRewardResponse")]
+  public class ClaimAchievementRewardResponse : global::ProtoBuf.IExtensible
+  {
+    public ClaimAchievementRewardResponse() {}
+    
+    private int _result;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int result
+    {
+      get { return _result; }
+      set { _result = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

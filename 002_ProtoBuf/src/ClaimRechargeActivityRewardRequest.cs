@@ -1,0 +1,30 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace ProtoBuf
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ClaimRechargeActivityRewardRequest")]
+  public class ClaimRechargeActivityRewardRequest : global::ProtoBuf.IExtensible
+  {
+    public ClaimRechargeActivityRewardRequest() {}
+    
+    private int _activity_cfg_id;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"activity_cfg_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int activity_cfg_id
+    {
+      get { return _activity_cfg_id; }
+      set { _activity_cfg_id = value; }
+    }
+    private int _reward_cfg_id;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"reward_cfg_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int reward_cfg_id
+    {
+      get { return _reward_cfg_id; }
+      set { _reward_cfg_id = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

@@ -1,0 +1,24 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace ProtoBuf
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CompareNotesPush")]
+  public class CompareNotesPush : global::ProtoBuf.IExtensible
+  {
+    public CompareNotesPush() {}
+    
+    private CompareNotesPlayerDto _player = null;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"player", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
+    public CompareNotesPlayerDto player
+    {
+      get { return _player; }
+      set { _player = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

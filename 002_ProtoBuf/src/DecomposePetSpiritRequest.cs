@@ -1,0 +1,23 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace ProtoBuf
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"DecomposePetSpiritRequest")]
+  public class DecomposePetSpiritRequest : global::ProtoBuf.IExtensible
+  {
+    public DecomposePetSpiritRequest() {}
+    
+    private int _pet_sprit_id;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"pet_sprit_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int pet_sprit_id
+    {
+      get { return _pet_sprit_id; }
+      set { _pet_sprit_id = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

@@ -1,0 +1,13 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace ProtoBuf
+{
+  [global::ProtoBuf.ProtoContract(Name=@"FunctionStateEnum")]
+  public enum FunctionStateEnum
+  {
+    [global::ProtoBuf.ProtoEnum(Name=@"FunState_None", Value=1)]
+    FunState_None = 1
+  }
+}

@@ -1,0 +1,46 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace ProtoBuf
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"GetChatSoundRequest")]
+  public class GetChatSoundRequest : global::ProtoBuf.IExtensible
+  {
+    public GetChatSoundRequest() {}
+    
+    private ChannelType _channel;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"channel", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public ChannelType channel
+    {
+      get { return _channel; }
+      set { _channel = value; }
+    }
+    private int _sound_id;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"sound_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int sound_id
+    {
+      get { return _sound_id; }
+      set { _sound_id = value; }
+    }
+    private int _map_id = default(int);
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"map_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int map_id
+    {
+      get { return _map_id; }
+      set { _map_id = value; }
+    }
+    private int _guild_id = default(int);
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"guild_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int guild_id
+    {
+      get { return _guild_id; }
+      set { _guild_id = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

@@ -1,0 +1,91 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace ProtoBuf
+{
+  [global::ProtoBuf.ProtoContract(Name=@"GuildStatus")]
+  public enum GuildStatus
+  {
+    [global::ProtoBuf.ProtoEnum(Name=@"DEFAULT", Value=0)]
+    DEFAULT = 0,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"CREATE", Value=1)]
+    CREATE = 1,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"DISMISS", Value=2)]
+    DISMISS = 2,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"CHANGE_NAME", Value=3)]
+    CHANGE_NAME = 3,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"CHANGE_NOTICE", Value=4)]
+    CHANGE_NOTICE = 4,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"CHANGE_INPUT", Value=5)]
+    CHANGE_INPUT = 5,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"GuildStatus_None", Value=0)]
+    GuildStatus_None = 0,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"GuildStatus_SelfRecruit", Value=1)]
+    GuildStatus_SelfRecruit = 1,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"GuildStatus_AllRecruit", Value=2)]
+    GuildStatus_AllRecruit = 2,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"GuildStatus_RecruitFull", Value=3)]
+    GuildStatus_RecruitFull = 3,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"GuildStatus_HighLevelRecruit", Value=4)]
+    GuildStatus_HighLevelRecruit = 4,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"GuildStatus_Close", Value=5)]
+    GuildStatus_Close = 5,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"EMPTY", Value=0)]
+    EMPTY = 0,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"LEVEL_UP", Value=2)]
+    LEVEL_UP = 2,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"RENAME", Value=3)]
+    RENAME = 3,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"IMPEACH", Value=4)]
+    IMPEACH = 4,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"QUIT_FACTION", Value=5)]
+    QUIT_FACTION = 5,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_STATUS_UNREPAIR", Value=6)]
+    GUILD_STATUS_UNREPAIR = 6,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_STATUS_CREATED", Value=7)]
+    GUILD_STATUS_CREATED = 7,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_STATUS_CERTIFIED", Value=8)]
+    GUILD_STATUS_CERTIFIED = 8,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_STATUS_SIGN_IN", Value=9)]
+    GUILD_STATUS_SIGN_IN = 9,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_STATUS_FINISHED", Value=10)]
+    GUILD_STATUS_FINISHED = 10,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_STATUS_BREAK_UP", Value=11)]
+    GUILD_STATUS_BREAK_UP = 11,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_STATUS_REQUESTING", Value=12)]
+    GUILD_STATUS_REQUESTING = 12,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_STATUS_BREAK_FINISHED", Value=13)]
+    GUILD_STATUS_BREAK_FINISHED = 13,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_STATUS_NONE", Value=14)]
+    GUILD_STATUS_NONE = 14,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_STATUS_NO_GUILD", Value=15)]
+    GUILD_STATUS_NO_GUILD = 15
+  }
+}

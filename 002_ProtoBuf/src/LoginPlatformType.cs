@@ -1,0 +1,28 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace ProtoBuf
+{
+  [global::ProtoBuf.ProtoContract(Name=@"LoginPlatformType")]
+  public enum LoginPlatformType
+  {
+    [global::ProtoBuf.ProtoEnum(Name=@"INNER", Value=1)]
+    INNER = 1,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"HAPPY_UC", Value=2)]
+    HAPPY_UC = 2,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"Weibo", Value=1)]
+    Weibo = 1,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"WX", Value=2)]
+    WX = 2,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"LOGIN_WINDOWS", Value=3)]
+    LOGIN_WINDOWS = 3,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"LOGIN_SDK_LANMETIA", Value=4)]
+    LOGIN_SDK_LANMETIA = 4
+  }
+}

@@ -1,0 +1,30 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace ProtoBuf
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"MatchAdvancedPvpRequest")]
+  public class MatchAdvancedPvpRequest : global::ProtoBuf.IExtensible
+  {
+    public MatchAdvancedPvpRequest() {}
+    
+    private bool _is_match;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"is_match", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public bool is_match
+    {
+      get { return _is_match; }
+      set { _is_match = value; }
+    }
+    private AdvancedPvpType _type;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public AdvancedPvpType type
+    {
+      get { return _type; }
+      set { _type = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

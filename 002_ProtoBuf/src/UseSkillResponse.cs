@@ -1,0 +1,45 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace ProtoBuf
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"UseSkillResponse")]
+  public class UseSkillResponse : global::ProtoBuf.IExtensible
+  {
+    public UseSkillResponse() {}
+    
+    private int _result;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int result
+    {
+      get { return _result; }
+      set { _result = value; }
+    }
+    private int _skill_id;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"skill_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int skill_id
+    {
+      get { return _skill_id; }
+      set { _skill_id = value; }
+    }
+    private int _left_energy;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"left_energy", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int left_energy
+    {
+      get { return _left_energy; }
+      set { _left_energy = value; }
+    }
+    private int _skill_cd = default(int);
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"skill_cd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int skill_cd
+    {
+      get { return _skill_cd; }
+      set { _skill_cd = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}
