@@ -20,14 +20,14 @@ namespace ProtoBuf
     [global::ProtoBuf.ProtoContract(Name=@"Result")]
     public enum Result
     {
-      [global::ProtoBuf.ProtoEnum(Name=@"SUCCEED", Value=1)]
-      SUCCEED = 1,
+      [global::ProtoBuf.ProtoEnum(Name=@"SUCCEED", Value=0)]
+      SUCCEED = 0,
 
-      [global::ProtoBuf.ProtoEnum(Name=@"CrystalNotEnough", Value=2)]
-      CrystalNotEnough = 2,
+      [global::ProtoBuf.ProtoEnum(Name=@"CrystalNotEnough", Value=1)]
+      CrystalNotEnough = 1,
 
-      [global::ProtoBuf.ProtoEnum(Name=@"IncorrectNumber", Value=3)]
-      IncorrectNumber = 3
+      [global::ProtoBuf.ProtoEnum(Name=@"IncorrectNumber", Value=2)]
+      IncorrectNumber = 2
     }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

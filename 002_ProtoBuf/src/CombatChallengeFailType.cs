@@ -7,6 +7,66 @@ namespace ProtoBuf
   [global::ProtoBuf.ProtoContract(Name=@"CombatChallengeFailType")]
   public enum CombatChallengeFailType
   {
+    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_TARGET_BUSY", Value=0)]
+    COMBAT_TARGET_BUSY = 0,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_SYSTEM_BUSY", Value=1)]
+    COMBAT_SYSTEM_BUSY = 1,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_TARGET_LVL_TOO_LOW", Value=2)]
+    COMBAT_TARGET_LVL_TOO_LOW = 2,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_TARGET_CONTRIBUTION_TOO_LOW", Value=3)]
+    COMBAT_TARGET_CONTRIBUTION_TOO_LOW = 3,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_TARGET_ON_GAME", Value=4)]
+    COMBAT_TARGET_ON_GAME = 4,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_OFFLINE", Value=5)]
+    COMBAT_OFFLINE = 5,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_CHALLENGE_LIMIT", Value=6)]
+    COMBAT_CHALLENGE_LIMIT = 6,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_BANNED", Value=7)]
+    COMBAT_BANNED = 7,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_TARGET_ENERGY_NOT_ENOUGH", Value=8)]
+    COMBAT_TARGET_ENERGY_NOT_ENOUGH = 8,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_TARGET_ON_PRODUCTION", Value=9)]
+    COMBAT_TARGET_ON_PRODUCTION = 9,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_TARGET_OTHER_GAMESERVER", Value=10)]
+    COMBAT_TARGET_OTHER_GAMESERVER = 10,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_COST_EP", Value=11)]
+    COMBAT_COST_EP = 11,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_SELF_UNDER_PROTECTED", Value=12)]
+    COMBAT_SELF_UNDER_PROTECTED = 12,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_TARGET_UNDER_PROTECTED", Value=13)]
+    COMBAT_TARGET_UNDER_PROTECTED = 13,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_SELF_UNDER_FIRST_PROTECT", Value=14)]
+    COMBAT_SELF_UNDER_FIRST_PROTECT = 14,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_SELF_ENERGY_NOT_ENOUGH", Value=15)]
+    COMBAT_SELF_ENERGY_NOT_ENOUGH = 15,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_SELF_SILENCE", Value=16)]
+    COMBAT_SELF_SILENCE = 16,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_TARGET_SILENCE", Value=17)]
+    COMBAT_TARGET_SILENCE = 17,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_MAINTASK_TIME_LIMIT_ERROR", Value=18)]
+    COMBAT_MAINTASK_TIME_LIMIT_ERROR = 18,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_TOWN_COOLDOWN_CANNOT_CHALLENGE", Value=19)]
+    COMBAT_TOWN_COOLDOWN_CANNOT_CHALLENGE = 19,
+
     [global::ProtoBuf.ProtoEnum(Name=@"NONE", Value=0)]
     NONE = 0,
 
@@ -67,82 +127,22 @@ namespace ProtoBuf
     [global::ProtoBuf.ProtoEnum(Name=@"QUIZ_RESET", Value=19)]
     QUIZ_RESET = 19,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_TARGET_BUSY", Value=20)]
-    COMBAT_TARGET_BUSY = 20,
+    [global::ProtoBuf.ProtoEnum(Name=@"CHALLENGE_OK", Value=20)]
+    CHALLENGE_OK = 20,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_SYSTEM_BUSY", Value=21)]
-    COMBAT_SYSTEM_BUSY = 21,
+    [global::ProtoBuf.ProtoEnum(Name=@"MONSTER_IS_COMBAT", Value=21)]
+    MONSTER_IS_COMBAT = 21,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_TARGET_LVL_TOO_LOW", Value=22)]
-    COMBAT_TARGET_LVL_TOO_LOW = 22,
+    [global::ProtoBuf.ProtoEnum(Name=@"GUARDIAN_OFFLINE", Value=22)]
+    GUARDIAN_OFFLINE = 22,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_TARGET_CONTRIBUTION_TOO_LOW", Value=23)]
-    COMBAT_TARGET_CONTRIBUTION_TOO_LOW = 23,
+    [global::ProtoBuf.ProtoEnum(Name=@"GURADIAN_NOT_READY", Value=23)]
+    GURADIAN_NOT_READY = 23,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_TARGET_ON_GAME", Value=24)]
-    COMBAT_TARGET_ON_GAME = 24,
+    [global::ProtoBuf.ProtoEnum(Name=@"GURADIAN_KEYS_NOT_ENOUGH", Value=24)]
+    GURADIAN_KEYS_NOT_ENOUGH = 24,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_OFFLINE", Value=25)]
-    COMBAT_OFFLINE = 25,
-
-    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_CHALLENGE_LIMIT", Value=26)]
-    COMBAT_CHALLENGE_LIMIT = 26,
-
-    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_BANNED", Value=27)]
-    COMBAT_BANNED = 27,
-
-    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_TARGET_ENERGY_NOT_ENOUGH", Value=28)]
-    COMBAT_TARGET_ENERGY_NOT_ENOUGH = 28,
-
-    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_TARGET_ON_PRODUCTION", Value=29)]
-    COMBAT_TARGET_ON_PRODUCTION = 29,
-
-    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_TARGET_OTHER_GAMESERVER", Value=30)]
-    COMBAT_TARGET_OTHER_GAMESERVER = 30,
-
-    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_COST_EP", Value=31)]
-    COMBAT_COST_EP = 31,
-
-    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_SELF_UNDER_PROTECTED", Value=32)]
-    COMBAT_SELF_UNDER_PROTECTED = 32,
-
-    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_TARGET_UNDER_PROTECTED", Value=33)]
-    COMBAT_TARGET_UNDER_PROTECTED = 33,
-
-    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_SELF_UNDER_FIRST_PROTECT", Value=34)]
-    COMBAT_SELF_UNDER_FIRST_PROTECT = 34,
-
-    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_SELF_ENERGY_NOT_ENOUGH", Value=35)]
-    COMBAT_SELF_ENERGY_NOT_ENOUGH = 35,
-
-    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_SELF_SILENCE", Value=36)]
-    COMBAT_SELF_SILENCE = 36,
-
-    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_TARGET_SILENCE", Value=37)]
-    COMBAT_TARGET_SILENCE = 37,
-
-    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_MAINTASK_TIME_LIMIT_ERROR", Value=38)]
-    COMBAT_MAINTASK_TIME_LIMIT_ERROR = 38,
-
-    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_TOWN_COOLDOWN_CANNOT_CHALLENGE", Value=39)]
-    COMBAT_TOWN_COOLDOWN_CANNOT_CHALLENGE = 39,
-
-    [global::ProtoBuf.ProtoEnum(Name=@"CHALLENGE_OK", Value=40)]
-    CHALLENGE_OK = 40,
-
-    [global::ProtoBuf.ProtoEnum(Name=@"MONSTER_IS_COMBAT", Value=41)]
-    MONSTER_IS_COMBAT = 41,
-
-    [global::ProtoBuf.ProtoEnum(Name=@"GUARDIAN_OFFLINE", Value=42)]
-    GUARDIAN_OFFLINE = 42,
-
-    [global::ProtoBuf.ProtoEnum(Name=@"GURADIAN_NOT_READY", Value=43)]
-    GURADIAN_NOT_READY = 43,
-
-    [global::ProtoBuf.ProtoEnum(Name=@"GURADIAN_KEYS_NOT_ENOUGH", Value=44)]
-    GURADIAN_KEYS_NOT_ENOUGH = 44,
-
-    [global::ProtoBuf.ProtoEnum(Name=@"MAP_NOT_OPEN", Value=45)]
-    MAP_NOT_OPEN = 45
+    [global::ProtoBuf.ProtoEnum(Name=@"MAP_NOT_OPEN", Value=25)]
+    MAP_NOT_OPEN = 25
   }
 }

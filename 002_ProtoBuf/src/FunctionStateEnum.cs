@@ -7,7 +7,7 @@ namespace ProtoBuf
   [global::ProtoBuf.ProtoContract(Name=@"FunctionStateEnum")]
   public enum FunctionStateEnum
   {
-    [global::ProtoBuf.ProtoEnum(Name=@"FunState_None", Value=1)]
-    FunState_None = 1
+    [global::ProtoBuf.ProtoEnum(Name=@"FunState_None", Value=10000)]
+    FunState_None = 10000
   }
 }

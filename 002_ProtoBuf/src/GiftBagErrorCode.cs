@@ -19,16 +19,16 @@ namespace ProtoBuf
     [global::ProtoBuf.ProtoEnum(Name=@"NOT_ENOUGH_MONEY", Value=4)]
     NOT_ENOUGH_MONEY = 4,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"Unknown", Value=5)]
-    Unknown = 5,
+    [global::ProtoBuf.ProtoEnum(Name=@"Unknown", Value=1)]
+    Unknown = 1,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"InvalidGift", Value=6)]
-    InvalidGift = 6,
+    [global::ProtoBuf.ProtoEnum(Name=@"InvalidGift", Value=2)]
+    InvalidGift = 2,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"AlreadyGet", Value=7)]
-    AlreadyGet = 7,
+    [global::ProtoBuf.ProtoEnum(Name=@"AlreadyGet", Value=3)]
+    AlreadyGet = 3,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"Success", Value=8)]
-    Success = 8
+    [global::ProtoBuf.ProtoEnum(Name=@"Success", Value=4)]
+    Success = 4
   }
 }

@@ -7,6 +7,9 @@ namespace ProtoBuf
   [global::ProtoBuf.ProtoContract(Name=@"GuildEventType")]
   public enum GuildEventType
   {
+    [global::ProtoBuf.ProtoEnum(Name=@"GEVT_FightEnd", Value=10)]
+    GEVT_FightEnd = 10,
+
     [global::ProtoBuf.ProtoEnum(Name=@"GEVT_ApprovalApplicant", Value=20)]
     GEVT_ApprovalApplicant = 20,
 
@@ -106,49 +109,46 @@ namespace ProtoBuf
     [global::ProtoBuf.ProtoEnum(Name=@"GuildEvent_UpdateManifesto", Value=160)]
     GuildEvent_UpdateManifesto = 160,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"GEVT_FightEnd", Value=161)]
-    GEVT_FightEnd = 161,
+    [global::ProtoBuf.ProtoEnum(Name=@"NEW_MEMBER_JOIN", Value=161)]
+    NEW_MEMBER_JOIN = 161,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"NEW_MEMBER_JOIN", Value=162)]
-    NEW_MEMBER_JOIN = 162,
+    [global::ProtoBuf.ProtoEnum(Name=@"MEMBER_QUITE", Value=162)]
+    MEMBER_QUITE = 162,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"MEMBER_QUITE", Value=163)]
-    MEMBER_QUITE = 163,
+    [global::ProtoBuf.ProtoEnum(Name=@"MEMBER_CHANGE_POSITION", Value=163)]
+    MEMBER_CHANGE_POSITION = 163,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"MEMBER_CHANGE_POSITION", Value=164)]
-    MEMBER_CHANGE_POSITION = 164,
+    [global::ProtoBuf.ProtoEnum(Name=@"MEMBER_BLESSING", Value=164)]
+    MEMBER_BLESSING = 164,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"MEMBER_BLESSING", Value=165)]
-    MEMBER_BLESSING = 165,
+    [global::ProtoBuf.ProtoEnum(Name=@"CONTIRBUTE", Value=165)]
+    CONTIRBUTE = 165,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"CONTIRBUTE", Value=166)]
-    CONTIRBUTE = 166,
+    [global::ProtoBuf.ProtoEnum(Name=@"SCIENCE_LEVEL_UP", Value=166)]
+    SCIENCE_LEVEL_UP = 166,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"SCIENCE_LEVEL_UP", Value=167)]
-    SCIENCE_LEVEL_UP = 167,
+    [global::ProtoBuf.ProtoEnum(Name=@"MERGE_GUILD_EVENT", Value=167)]
+    MERGE_GUILD_EVENT = 167,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"MERGE_GUILD_EVENT", Value=168)]
-    MERGE_GUILD_EVENT = 168,
+    [global::ProtoBuf.ProtoEnum(Name=@"BUILD_ENOUGH_TO_LEVEL_UP", Value=168)]
+    BUILD_ENOUGH_TO_LEVEL_UP = 168,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"BUILD_ENOUGH_TO_LEVEL_UP", Value=169)]
-    BUILD_ENOUGH_TO_LEVEL_UP = 169,
+    [global::ProtoBuf.ProtoEnum(Name=@"TRAINEE_BECOME_MEMBER", Value=169)]
+    TRAINEE_BECOME_MEMBER = 169,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"TRAINEE_BECOME_MEMBER", Value=170)]
-    TRAINEE_BECOME_MEMBER = 170,
+    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_LEVEL_UP", Value=170)]
+    GUILD_LEVEL_UP = 170,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_LEVEL_UP", Value=171)]
-    GUILD_LEVEL_UP = 171,
+    [global::ProtoBuf.ProtoEnum(Name=@"START_DISMISS_GUILD_EVENT", Value=171)]
+    START_DISMISS_GUILD_EVENT = 171,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"START_DISMISS_GUILD_EVENT", Value=172)]
-    START_DISMISS_GUILD_EVENT = 172,
+    [global::ProtoBuf.ProtoEnum(Name=@"UPDATE_MANIFESTO", Value=172)]
+    UPDATE_MANIFESTO = 172,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"UPDATE_MANIFESTO", Value=173)]
-    UPDATE_MANIFESTO = 173,
+    [global::ProtoBuf.ProtoEnum(Name=@"CREATE_GUILD_EVENT", Value=173)]
+    CREATE_GUILD_EVENT = 173,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"CREATE_GUILD_EVENT", Value=174)]
-    CREATE_GUILD_EVENT = 174,
-
-    [global::ProtoBuf.ProtoEnum(Name=@"SERVICE_CHARGE_NOT_ENOUGH", Value=175)]
-    SERVICE_CHARGE_NOT_ENOUGH = 175
+    [global::ProtoBuf.ProtoEnum(Name=@"SERVICE_CHARGE_NOT_ENOUGH", Value=174)]
+    SERVICE_CHARGE_NOT_ENOUGH = 174
   }
 }

@@ -7,6 +7,9 @@ namespace ProtoBuf
   [global::ProtoBuf.ProtoContract(Name=@"GuildFightStateType")]
   public enum GuildFightStateType
   {
+    [global::ProtoBuf.ProtoEnum(Name=@"GFST_Prepare", Value=1)]
+    GFST_Prepare = 1,
+
     [global::ProtoBuf.ProtoEnum(Name=@"GFST_Start", Value=2)]
     GFST_Start = 2,
 
@@ -20,9 +23,6 @@ namespace ProtoBuf
     GFST_Ending = 5,
 
     [global::ProtoBuf.ProtoEnum(Name=@"GFST_Idie", Value=6)]
-    GFST_Idie = 6,
-
-    [global::ProtoBuf.ProtoEnum(Name=@"GFST_Prepare", Value=7)]
-    GFST_Prepare = 7
+    GFST_Idie = 6
   }
 }

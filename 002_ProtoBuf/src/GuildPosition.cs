@@ -7,6 +7,9 @@ namespace ProtoBuf
   [global::ProtoBuf.ProtoContract(Name=@"GuildPosition")]
   public enum GuildPosition
   {
+    [global::ProtoBuf.ProtoEnum(Name=@"GPOS_VicePresident", Value=1)]
+    GPOS_VicePresident = 1,
+
     [global::ProtoBuf.ProtoEnum(Name=@"GPOS_General", Value=2)]
     GPOS_General = 2,
 
@@ -73,22 +76,19 @@ namespace ProtoBuf
     [global::ProtoBuf.ProtoEnum(Name=@"DivisionCommander", Value=6)]
     DivisionCommander = 6,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"GPOS_VicePresident", Value=7)]
-    GPOS_VicePresident = 7,
+    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_POSITION_TRAINEE_MEMBER", Value=7)]
+    GUILD_POSITION_TRAINEE_MEMBER = 7,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_POSITION_TRAINEE_MEMBER", Value=8)]
-    GUILD_POSITION_TRAINEE_MEMBER = 8,
+    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_POSITION_PRESIDENT", Value=8)]
+    GUILD_POSITION_PRESIDENT = 8,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_POSITION_PRESIDENT", Value=9)]
-    GUILD_POSITION_PRESIDENT = 9,
+    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_POSITION_VICE_PRESIDENT", Value=9)]
+    GUILD_POSITION_VICE_PRESIDENT = 9,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_POSITION_VICE_PRESIDENT", Value=10)]
-    GUILD_POSITION_VICE_PRESIDENT = 10,
+    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_POSITION_ELITE", Value=10)]
+    GUILD_POSITION_ELITE = 10,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_POSITION_ELITE", Value=11)]
-    GUILD_POSITION_ELITE = 11,
-
-    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_POSITION_MEMBER", Value=12)]
-    GUILD_POSITION_MEMBER = 12
+    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_POSITION_MEMBER", Value=11)]
+    GUILD_POSITION_MEMBER = 11
   }
 }

@@ -25,13 +25,13 @@ namespace ProtoBuf
     [global::ProtoBuf.ProtoEnum(Name=@"OPERATE_MAIL_RESULT_TYPE_ALL_FAIL", Value=3)]
     OPERATE_MAIL_RESULT_TYPE_ALL_FAIL = 3,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"ok", Value=4)]
-    ok = 4,
+    [global::ProtoBuf.ProtoEnum(Name=@"ok", Value=1)]
+    ok = 1,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"no_exist_mail", Value=5)]
-    no_exist_mail = 5,
+    [global::ProtoBuf.ProtoEnum(Name=@"no_exist_mail", Value=2)]
+    no_exist_mail = 2,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"full", Value=6)]
-    full = 6
+    [global::ProtoBuf.ProtoEnum(Name=@"full", Value=3)]
+    full = 3
   }
 }

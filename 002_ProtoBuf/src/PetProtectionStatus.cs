@@ -25,19 +25,19 @@ namespace ProtoBuf
     [global::ProtoBuf.ProtoEnum(Name=@"PPS_LockedProtected", Value=2)]
     PPS_LockedProtected = 2,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"NotProtected", Value=3)]
-    NotProtected = 3,
+    [global::ProtoBuf.ProtoEnum(Name=@"NotProtected", Value=0)]
+    NotProtected = 0,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"NormalProtected", Value=4)]
-    NormalProtected = 4,
+    [global::ProtoBuf.ProtoEnum(Name=@"NormalProtected", Value=1)]
+    NormalProtected = 1,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"AllProtected", Value=5)]
-    AllProtected = 5,
+    [global::ProtoBuf.ProtoEnum(Name=@"AllProtected", Value=2)]
+    AllProtected = 2,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"PET_PROTECTION_FREE", Value=6)]
-    PET_PROTECTION_FREE = 6,
+    [global::ProtoBuf.ProtoEnum(Name=@"PET_PROTECTION_FREE", Value=3)]
+    PET_PROTECTION_FREE = 3,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"PET_PROTECTION_LOCK", Value=7)]
-    PET_PROTECTION_LOCK = 7
+    [global::ProtoBuf.ProtoEnum(Name=@"PET_PROTECTION_LOCK", Value=4)]
+    PET_PROTECTION_LOCK = 4
   }
 }

@@ -34,31 +34,31 @@ namespace ProtoBuf
     [global::ProtoBuf.ProtoEnum(Name=@"RankType_FashionCombat", Value=12)]
     RankType_FashionCombat = 12,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"RT_SUM_COMBAT_VALUE", Value=13)]
-    RT_SUM_COMBAT_VALUE = 13,
+    [global::ProtoBuf.ProtoEnum(Name=@"RT_SUM_COMBAT_VALUE", Value=1)]
+    RT_SUM_COMBAT_VALUE = 1,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"RT_GUILD_LEVEL", Value=14)]
-    RT_GUILD_LEVEL = 14,
+    [global::ProtoBuf.ProtoEnum(Name=@"RT_GUILD_LEVEL", Value=2)]
+    RT_GUILD_LEVEL = 2,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"RT_GUILD_ADVANCE", Value=15)]
-    RT_GUILD_ADVANCE = 15,
+    [global::ProtoBuf.ProtoEnum(Name=@"RT_GUILD_ADVANCE", Value=3)]
+    RT_GUILD_ADVANCE = 3,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"RT_ARENA", Value=16)]
-    RT_ARENA = 16,
+    [global::ProtoBuf.ProtoEnum(Name=@"RT_ARENA", Value=4)]
+    RT_ARENA = 4,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"RT_TEST", Value=17)]
-    RT_TEST = 17,
+    [global::ProtoBuf.ProtoEnum(Name=@"RT_TEST", Value=5)]
+    RT_TEST = 5,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"RT_DEFENDER", Value=18)]
-    RT_DEFENDER = 18,
+    [global::ProtoBuf.ProtoEnum(Name=@"RT_DEFENDER", Value=6)]
+    RT_DEFENDER = 6,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"RT_POWERDEFENDER", Value=19)]
-    RT_POWERDEFENDER = 19,
+    [global::ProtoBuf.ProtoEnum(Name=@"RT_POWERDEFENDER", Value=7)]
+    RT_POWERDEFENDER = 7,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"RT_GLAMOUR_FOR_WOMEN", Value=20)]
-    RT_GLAMOUR_FOR_WOMEN = 20,
+    [global::ProtoBuf.ProtoEnum(Name=@"RT_GLAMOUR_FOR_WOMEN", Value=11)]
+    RT_GLAMOUR_FOR_WOMEN = 11,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"RT_GLAMOUR_FOR_MAN", Value=21)]
-    RT_GLAMOUR_FOR_MAN = 21
+    [global::ProtoBuf.ProtoEnum(Name=@"RT_GLAMOUR_FOR_MAN", Value=12)]
+    RT_GLAMOUR_FOR_MAN = 12
   }
 }

@@ -49,49 +49,49 @@ namespace ProtoBuf
     [global::ProtoBuf.ProtoEnum(Name=@"ADD_ENERGY", Value=11)]
     ADD_ENERGY = 11,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"TWICE_ATTACK", Value=25)]
-    TWICE_ATTACK = 25,
+    [global::ProtoBuf.ProtoEnum(Name=@"TWICE_ATTACK", Value=24)]
+    TWICE_ATTACK = 24,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"TRIGGER_ADD_DAMAGE_WHEN_KILL_BUFF", Value=26)]
-    TRIGGER_ADD_DAMAGE_WHEN_KILL_BUFF = 26,
+    [global::ProtoBuf.ProtoEnum(Name=@"TRIGGER_ADD_DAMAGE_WHEN_KILL_BUFF", Value=23)]
+    TRIGGER_ADD_DAMAGE_WHEN_KILL_BUFF = 23,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"CRIT_DMG", Value=27)]
-    CRIT_DMG = 27,
+    [global::ProtoBuf.ProtoEnum(Name=@"CRIT_DMG", Value=22)]
+    CRIT_DMG = 22,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"CONTROL_BUFF", Value=28)]
-    CONTROL_BUFF = 28,
+    [global::ProtoBuf.ProtoEnum(Name=@"CONTROL_BUFF", Value=21)]
+    CONTROL_BUFF = 21,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"BRAND_BUFF", Value=29)]
-    BRAND_BUFF = 29,
+    [global::ProtoBuf.ProtoEnum(Name=@"BRAND_BUFF", Value=20)]
+    BRAND_BUFF = 20,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"ONE_HIT_DIE_BUFF", Value=30)]
-    ONE_HIT_DIE_BUFF = 30,
+    [global::ProtoBuf.ProtoEnum(Name=@"ONE_HIT_DIE_BUFF", Value=19)]
+    ONE_HIT_DIE_BUFF = 19,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"UNTARGETABLE_BUFF", Value=31)]
-    UNTARGETABLE_BUFF = 31,
+    [global::ProtoBuf.ProtoEnum(Name=@"UNTARGETABLE_BUFF", Value=18)]
+    UNTARGETABLE_BUFF = 18,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"CONTROL_BUFF_UNBREAKABLE", Value=32)]
-    CONTROL_BUFF_UNBREAKABLE = 32,
+    [global::ProtoBuf.ProtoEnum(Name=@"CONTROL_BUFF_UNBREAKABLE", Value=17)]
+    CONTROL_BUFF_UNBREAKABLE = 17,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"BRAND_BUFF_DAMAGE", Value=33)]
-    BRAND_BUFF_DAMAGE = 33,
+    [global::ProtoBuf.ProtoEnum(Name=@"BRAND_BUFF_DAMAGE", Value=16)]
+    BRAND_BUFF_DAMAGE = 16,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"DEFENSE_ONE_TIME", Value=34)]
-    DEFENSE_ONE_TIME = 34,
+    [global::ProtoBuf.ProtoEnum(Name=@"DEFENSE_ONE_TIME", Value=15)]
+    DEFENSE_ONE_TIME = 15,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"DEFENSE_ALL_ROUND", Value=35)]
-    DEFENSE_ALL_ROUND = 35,
+    [global::ProtoBuf.ProtoEnum(Name=@"DEFENSE_ALL_ROUND", Value=14)]
+    DEFENSE_ALL_ROUND = 14,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"DEFENSE_IMMUNITY", Value=36)]
-    DEFENSE_IMMUNITY = 36,
+    [global::ProtoBuf.ProtoEnum(Name=@"DEFENSE_IMMUNITY", Value=13)]
+    DEFENSE_IMMUNITY = 13,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"EMIT_SECOND_SKILL_BUFF", Value=37)]
-    EMIT_SECOND_SKILL_BUFF = 37,
+    [global::ProtoBuf.ProtoEnum(Name=@"EMIT_SECOND_SKILL_BUFF", Value=12)]
+    EMIT_SECOND_SKILL_BUFF = 12,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"NORMAL", Value=38)]
-    NORMAL = 38,
+    [global::ProtoBuf.ProtoEnum(Name=@"NORMAL", Value=11)]
+    NORMAL = 11,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"AI_ATTACK_COMMON", Value=39)]
-    AI_ATTACK_COMMON = 39
+    [global::ProtoBuf.ProtoEnum(Name=@"AI_ATTACK_COMMON", Value=25)]
+    AI_ATTACK_COMMON = 25
   }
 }

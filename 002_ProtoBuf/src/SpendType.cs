@@ -37,19 +37,19 @@ namespace ProtoBuf
     [global::ProtoBuf.ProtoEnum(Name=@"ONLINE_TIME_AWARD", Value=200000)]
     ONLINE_TIME_AWARD = 200000,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"FENGLUTANG_FEN", Value=200001)]
-    FENGLUTANG_FEN = 200001,
+    [global::ProtoBuf.ProtoEnum(Name=@"FENGLUTANG_FEN", Value=0)]
+    FENGLUTANG_FEN = 0,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"FENGLUTANG_YUNYOU_QUAN", Value=200002)]
-    FENGLUTANG_YUNYOU_QUAN = 200002,
+    [global::ProtoBuf.ProtoEnum(Name=@"FENGLUTANG_YUNYOU_QUAN", Value=3)]
+    FENGLUTANG_YUNYOU_QUAN = 3,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"FENGLUTANG_YUNYOU_JISHOUQI_ONE_ITEM", Value=200003)]
-    FENGLUTANG_YUNYOU_JISHOUQI_ONE_ITEM = 200003,
+    [global::ProtoBuf.ProtoEnum(Name=@"FENGLUTANG_YUNYOU_JISHOUQI_ONE_ITEM", Value=4)]
+    FENGLUTANG_YUNYOU_JISHOUQI_ONE_ITEM = 4,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"FENGLUTANG_YUNYOU_JISHOUQI_TEN_ITEM", Value=200004)]
-    FENGLUTANG_YUNYOU_JISHOUQI_TEN_ITEM = 200004,
+    [global::ProtoBuf.ProtoEnum(Name=@"FENGLUTANG_YUNYOU_JISHOUQI_TEN_ITEM", Value=5)]
+    FENGLUTANG_YUNYOU_JISHOUQI_TEN_ITEM = 5,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"FENGLUTANG_MIDAS", Value=200005)]
-    FENGLUTANG_MIDAS = 200005
+    [global::ProtoBuf.ProtoEnum(Name=@"FENGLUTANG_MIDAS", Value=200000)]
+    FENGLUTANG_MIDAS = 200000
   }
 }

@@ -1065,6 +1065,8 @@ namespace ProtoBuf
                 {
                     TypeModel.ThrowUnexpectedSubtype(typeof(AddTitlePush), instance.GetType());
                 }
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(instance.title_id, dest);
                 ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
             }
 
@@ -1076,6 +1078,17 @@ namespace ProtoBuf
                     int field = num;
                     switch (field)
                     {
+                    case 1:
+                    {
+                        if(instance == null)
+                        {
+                            instance = new AddTitlePush();
+                            ProtoReader.NoteObject(instance, source);
+                        }
+                        var item = source.ReadInt32();
+                        instance.title_id = item;
+                        break;
+                    }
                     default:
                         if(instance == null)
                         {

@@ -28,23 +28,23 @@ namespace ProtoBuf {
       [global::ProtoBuf.ProtoEnum(Name=@"FAILED", Value=5)]
       FAILED = 5,
 
-      [global::ProtoBuf.ProtoEnum(Name=@"Success", Value=1)]
-      Success = 1,
+      [global::ProtoBuf.ProtoEnum(Name=@"Success", Value=0)]
+      Success = 0,
 
-      [global::ProtoBuf.ProtoEnum(Name=@"HasNoTrade", Value=2)]
-      HasNoTrade = 2,
+      [global::ProtoBuf.ProtoEnum(Name=@"HasNoTrade", Value=1)]
+      HasNoTrade = 1,
 
-      [global::ProtoBuf.ProtoEnum(Name=@"LackSaledGold", Value=3)]
-      LackSaledGold = 3,
+      [global::ProtoBuf.ProtoEnum(Name=@"LackSaledGold", Value=2)]
+      LackSaledGold = 2,
 
-      [global::ProtoBuf.ProtoEnum(Name=@"HasNoMoney", Value=4)]
-      HasNoMoney = 4,
+      [global::ProtoBuf.ProtoEnum(Name=@"HasNoMoney", Value=3)]
+      HasNoMoney = 3,
 
-      [global::ProtoBuf.ProtoEnum(Name=@"OutOfDate", Value=5)]
-      OutOfDate = 5,
+      [global::ProtoBuf.ProtoEnum(Name=@"OutOfDate", Value=4)]
+      OutOfDate = 4,
 
-      [global::ProtoBuf.ProtoEnum(Name=@"Failed", Value=6)]
-      Failed = 6
+      [global::ProtoBuf.ProtoEnum(Name=@"Failed", Value=5)]
+      Failed = 5
     }
     
     /// <summary>
