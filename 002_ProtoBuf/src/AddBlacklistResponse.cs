@@ -11,7 +11,6 @@ namespace ProtoBuf
     
     private FriendDto _friend = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"friend", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
     public FriendDto friend
     {
       get { return _friend; }

@@ -11,7 +11,6 @@ namespace ProtoBuf
     
     private FriendDto _new_friend = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"new_friend", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
     public FriendDto new_friend
     {
       get { return _new_friend; }

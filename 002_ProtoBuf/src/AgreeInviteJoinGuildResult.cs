@@ -16,7 +16,7 @@ namespace ProtoBuf
     [global::ProtoBuf.ProtoEnum(Name=@"AgreeInviteJoinGuildResult_Failed_AlreadyInGuild", Value=2)]
     AgreeInviteJoinGuildResult_Failed_AlreadyInGuild = 2,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"AGREE_INVITE_JOIN_GUIL_HAD_JOIN", Value=3)]
-    AGREE_INVITE_JOIN_GUIL_HAD_JOIN = 3
+    [global::ProtoBuf.ProtoEnum(Name=@"AGREE_INVITE_JOIN_GUIL_HAD_JOIN", Value=2)]
+    AGREE_INVITE_JOIN_GUIL_HAD_JOIN = 2
   }
 }

@@ -22,19 +22,19 @@ namespace ProtoBuf
     [global::ProtoBuf.ProtoEnum(Name=@"FashionBuyFailAnonymous", Value=5)]
     FashionBuyFailAnonymous = 5,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"BUY_FASHION_SUCCESS", Value=6)]
-    BUY_FASHION_SUCCESS = 6,
+    [global::ProtoBuf.ProtoEnum(Name=@"BUY_FASHION_SUCCESS", Value=1)]
+    BUY_FASHION_SUCCESS = 1,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"DIAMOND_NO_ENOUGH", Value=7)]
-    DIAMOND_NO_ENOUGH = 7,
+    [global::ProtoBuf.ProtoEnum(Name=@"DIAMOND_NO_ENOUGH", Value=2)]
+    DIAMOND_NO_ENOUGH = 2,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"GLAMOUR_NO_ENOUGH", Value=8)]
-    GLAMOUR_NO_ENOUGH = 8,
+    [global::ProtoBuf.ProtoEnum(Name=@"GLAMOUR_NO_ENOUGH", Value=6)]
+    GLAMOUR_NO_ENOUGH = 6,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"FASHION_NOT_MATCH", Value=9)]
-    FASHION_NOT_MATCH = 9,
+    [global::ProtoBuf.ProtoEnum(Name=@"FASHION_NOT_MATCH", Value=7)]
+    FASHION_NOT_MATCH = 7,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"LEVEL_TOO_LOW", Value=10)]
-    LEVEL_TOO_LOW = 10
+    [global::ProtoBuf.ProtoEnum(Name=@"LEVEL_TOO_LOW", Value=8)]
+    LEVEL_TOO_LOW = 8
   }
 }

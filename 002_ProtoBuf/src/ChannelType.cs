@@ -79,25 +79,25 @@ namespace ProtoBuf
     [global::ProtoBuf.ProtoEnum(Name=@"ChannelGameNotice", Value=8)]
     ChannelGameNotice = 8,
 
+    [global::ProtoBuf.ProtoEnum(Name=@"CHANNEL_PRIVATE", Value=4)]
+    CHANNEL_PRIVATE = 4,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"CHANNEL_SYSTEM", Value=5)]
+    CHANNEL_SYSTEM = 5,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"CHANNEL_WORLD", Value=3)]
+    CHANNEL_WORLD = 3,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"CHANNEL_TEAM", Value=7)]
+    CHANNEL_TEAM = 7,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"CHANNEL_GUILD", Value=2)]
+    CHANNEL_GUILD = 2,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"CHANNEL_MAP", Value=1)]
+    CHANNEL_MAP = 1,
+
     [global::ProtoBuf.ProtoEnum(Name=@"CHANNEL_FRIEND", Value=9)]
-    CHANNEL_FRIEND = 9,
-
-    [global::ProtoBuf.ProtoEnum(Name=@"CHANNEL_PRIVATE", Value=10)]
-    CHANNEL_PRIVATE = 10,
-
-    [global::ProtoBuf.ProtoEnum(Name=@"CHANNEL_SYSTEM", Value=11)]
-    CHANNEL_SYSTEM = 11,
-
-    [global::ProtoBuf.ProtoEnum(Name=@"CHANNEL_WORLD", Value=12)]
-    CHANNEL_WORLD = 12,
-
-    [global::ProtoBuf.ProtoEnum(Name=@"CHANNEL_TEAM", Value=13)]
-    CHANNEL_TEAM = 13,
-
-    [global::ProtoBuf.ProtoEnum(Name=@"CHANNEL_GUILD", Value=14)]
-    CHANNEL_GUILD = 14,
-
-    [global::ProtoBuf.ProtoEnum(Name=@"CHANNEL_MAP", Value=15)]
-    CHANNEL_MAP = 15
+    CHANNEL_FRIEND = 9
   }
 }

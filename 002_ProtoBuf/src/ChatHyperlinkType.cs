@@ -22,19 +22,19 @@ namespace ProtoBuf
     [global::ProtoBuf.ProtoEnum(Name=@"Trade", Value=5)]
     Trade = 5,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"CHAT_HYPERLINK_PET", Value=6)]
-    CHAT_HYPERLINK_PET = 6,
+    [global::ProtoBuf.ProtoEnum(Name=@"CHAT_HYPERLINK_PET", Value=3)]
+    CHAT_HYPERLINK_PET = 3,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"CHAT_HYPERLINK_PET_SPIRIT", Value=7)]
-    CHAT_HYPERLINK_PET_SPIRIT = 7,
+    [global::ProtoBuf.ProtoEnum(Name=@"CHAT_HYPERLINK_TRADE", Value=5)]
+    CHAT_HYPERLINK_TRADE = 5,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"CHAT_HYPERLINK_SIGNET", Value=8)]
-    CHAT_HYPERLINK_SIGNET = 8,
+    [global::ProtoBuf.ProtoEnum(Name=@"CHAT_HYPERLINK_PET_SPIRIT", Value=6)]
+    CHAT_HYPERLINK_PET_SPIRIT = 6,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"CHAT_HYPERLINK_TRADE", Value=9)]
-    CHAT_HYPERLINK_TRADE = 9,
+    [global::ProtoBuf.ProtoEnum(Name=@"CHAT_HYPERLINK_SIGNET", Value=7)]
+    CHAT_HYPERLINK_SIGNET = 7,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"CHAT_HYPERLINK_TEAM", Value=10)]
-    CHAT_HYPERLINK_TEAM = 10
+    [global::ProtoBuf.ProtoEnum(Name=@"CHAT_HYPERLINK_TEAM", Value=8)]
+    CHAT_HYPERLINK_TEAM = 8
   }
 }

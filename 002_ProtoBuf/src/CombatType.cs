@@ -202,67 +202,67 @@ namespace ProtoBuf
     [global::ProtoBuf.ProtoEnum(Name=@"SUMMONER_RIFT", Value=21)]
     SUMMONER_RIFT = 21,
 
+    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_CITY_RUINS", Value=19)]
+    COMBAT_CITY_RUINS = 19,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_WORLD_BOSS", Value=15)]
+    COMBAT_WORLD_BOSS = 15,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_MAP_EXPLORATION", Value=18)]
+    COMBAT_MAP_EXPLORATION = 18,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_LADDER", Value=13)]
+    COMBAT_LADDER = 13,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_REAL_PVP", Value=1)]
+    COMBAT_REAL_PVP = 1,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_CHAPTER_LEVEL", Value=9)]
+    COMBAT_CHAPTER_LEVEL = 9,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_MAP_GUARDIAN", Value=10)]
+    COMBAT_MAP_GUARDIAN = 10,
+
     [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_GUILD_BATTLE", Value=22)]
     COMBAT_GUILD_BATTLE = 22,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_CITY_RUINS", Value=23)]
-    COMBAT_CITY_RUINS = 23,
+    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_TREASURE_MAP", Value=23)]
+    COMBAT_TREASURE_MAP = 23,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_WORLD_BOSS", Value=24)]
-    COMBAT_WORLD_BOSS = 24,
+    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_TASK", Value=24)]
+    COMBAT_TASK = 24,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_TREASURE_MAP", Value=25)]
-    COMBAT_TREASURE_MAP = 25,
+    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_HUNT", Value=25)]
+    COMBAT_HUNT = 25,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_TASK", Value=26)]
-    COMBAT_TASK = 26,
+    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_COMPARE_NOTES", Value=26)]
+    COMBAT_COMPARE_NOTES = 26,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_HUNT", Value=27)]
-    COMBAT_HUNT = 27,
+    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_ACTIVITY", Value=27)]
+    COMBAT_ACTIVITY = 27,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_MAP_EXPLORATION", Value=28)]
-    COMBAT_MAP_EXPLORATION = 28,
+    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_AION_BATTLE", Value=28)]
+    COMBAT_AION_BATTLE = 28,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_LADDER", Value=29)]
-    COMBAT_LADDER = 29,
+    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_ADVANCED_PVP", Value=29)]
+    COMBAT_ADVANCED_PVP = 29,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_COMPARE_NOTES", Value=30)]
-    COMBAT_COMPARE_NOTES = 30,
+    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_VIRTUAL_BATTLE", Value=30)]
+    COMBAT_VIRTUAL_BATTLE = 30,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_REAL_PVP", Value=31)]
-    COMBAT_REAL_PVP = 31,
+    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_RARE_MONSTER", Value=31)]
+    COMBAT_RARE_MONSTER = 31,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_CHAPTER_LEVEL", Value=32)]
-    COMBAT_CHAPTER_LEVEL = 32,
+    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_DAILY_CHALLENGE", Value=32)]
+    COMBAT_DAILY_CHALLENGE = 32,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_MAP_GUARDIAN", Value=33)]
-    COMBAT_MAP_GUARDIAN = 33,
+    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_UNKNOWN", Value=33)]
+    COMBAT_UNKNOWN = 33,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_ACTIVITY", Value=34)]
-    COMBAT_ACTIVITY = 34,
+    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_GUILD_TASK", Value=34)]
+    COMBAT_GUILD_TASK = 34,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_AION_BATTLE", Value=35)]
-    COMBAT_AION_BATTLE = 35,
-
-    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_ADVANCED_PVP", Value=36)]
-    COMBAT_ADVANCED_PVP = 36,
-
-    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_VIRTUAL_BATTLE", Value=37)]
-    COMBAT_VIRTUAL_BATTLE = 37,
-
-    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_RARE_MONSTER", Value=38)]
-    COMBAT_RARE_MONSTER = 38,
-
-    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_DAILY_CHALLENGE", Value=39)]
-    COMBAT_DAILY_CHALLENGE = 39,
-
-    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_UNKNOWN", Value=40)]
-    COMBAT_UNKNOWN = 40,
-
-    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_GUILD_TASK", Value=41)]
-    COMBAT_GUILD_TASK = 41,
-
-    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_MONSTER_NIAN", Value=42)]
-    COMBAT_MONSTER_NIAN = 42
+    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_MONSTER_NIAN", Value=35)]
+    COMBAT_MONSTER_NIAN = 35
   }
 }

@@ -11,7 +11,6 @@ namespace ProtoBuf
     
     private CombaterDto _combater = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"combater", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
     public CombaterDto combater
     {
       get { return _combater; }

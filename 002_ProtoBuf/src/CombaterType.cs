@@ -19,7 +19,7 @@ namespace ProtoBuf
     [global::ProtoBuf.ProtoEnum(Name=@"COMBATER_TYPE_MONSTER", Value=4)]
     COMBATER_TYPE_MONSTER = 4,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"PLAYER", Value=5)]
-    PLAYER = 5
+    [global::ProtoBuf.ProtoEnum(Name=@"PLAYER", Value=1)]
+    PLAYER = 1
   }
 }

@@ -30,9 +30,8 @@ namespace ProtoBuf
       get { return _level; }
       set { _level = value; }
     }
-    private string _name = "";
+    private string _name = null;
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue("")]
     public string name
     {
       get { return _name; }

@@ -9,33 +9,29 @@ namespace ProtoBuf
   {
     public ConsumeDto() {}
     
-    private string _consumeId = "";
+    private string _consumeId = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"consumeId", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue("")]
     public string consumeId
     {
       get { return _consumeId; }
       set { _consumeId = value; }
     }
-    private string _userNumId = "";
+    private string _userNumId = null;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"userNumId", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue("")]
     public string userNumId
     {
       get { return _userNumId; }
       set { _userNumId = value; }
     }
-    private string _gameId = "";
+    private string _gameId = null;
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"gameId", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue("")]
     public string gameId
     {
       get { return _gameId; }
       set { _gameId = value; }
     }
-    private string _reqtime = "";
+    private string _reqtime = null;
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"reqtime", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue("")]
     public string reqtime
     {
       get { return _reqtime; }
@@ -48,25 +44,22 @@ namespace ProtoBuf
       get { return _consumeValue; }
       set { _consumeValue = value; }
     }
-    private string _extraData = "";
+    private string _extraData = null;
     [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"extraData", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue("")]
     public string extraData
     {
       get { return _extraData; }
       set { _extraData = value; }
     }
-    private string _gameServerZone = "";
+    private string _gameServerZone = null;
     [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"gameServerZone", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue("")]
     public string gameServerZone
     {
       get { return _gameServerZone; }
       set { _gameServerZone = value; }
     }
-    private string _roleId = "";
+    private string _roleId = null;
     [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"roleId", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue("")]
     public string roleId
     {
       get { return _roleId; }

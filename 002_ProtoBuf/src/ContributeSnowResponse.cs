@@ -11,7 +11,6 @@ namespace ProtoBuf
     
     private SnowActivityDto _snow_activity_info = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"snow_activity_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
     public SnowActivityDto snow_activity_info
     {
       get { return _snow_activity_info; }

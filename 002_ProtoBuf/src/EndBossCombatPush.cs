@@ -30,9 +30,8 @@ namespace ProtoBuf
       get { return _totol_damage; }
       set { _totol_damage = value; }
     }
-    private string _terminator_name = "";
+    private string _terminator_name = null;
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"terminator_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue("")]
     public string terminator_name
     {
       get { return _terminator_name; }
@@ -40,7 +39,6 @@ namespace ProtoBuf
     }
     private PlayerChangeDto _change = null;
     [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"change", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
     public PlayerChangeDto change
     {
       get { return _change; }

@@ -11,7 +11,6 @@ namespace ProtoBuf
     
     private ActivityInfoDto _activity_info = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"activity_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
     public ActivityInfoDto activity_info
     {
       get { return _activity_info; }

@@ -11,7 +11,6 @@ namespace ProtoBuf
     
     private AdvancedPvpDto _my_info = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"my_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
     public AdvancedPvpDto my_info
     {
       get { return _my_info; }

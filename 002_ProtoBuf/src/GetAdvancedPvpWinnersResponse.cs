@@ -23,7 +23,6 @@ namespace ProtoBuf
     }
     private AdvancedPvpDto _winner = null;
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"winner", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
     public AdvancedPvpDto winner
     {
       get { return _winner; }

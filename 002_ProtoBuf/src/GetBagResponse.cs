@@ -11,7 +11,6 @@ namespace ProtoBuf
     
     private ItemBagDto _bag = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"bag", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
     public ItemBagDto bag
     {
       get { return _bag; }

@@ -11,7 +11,6 @@ namespace ProtoBuf
     
     private BeastDto _beast = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"beast", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
     public BeastDto beast
     {
       get { return _beast; }

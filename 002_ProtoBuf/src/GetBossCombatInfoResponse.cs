@@ -11,7 +11,6 @@ namespace ProtoBuf
     
     private WorldBossCombatDto _boss_info = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"boss_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
     public WorldBossCombatDto boss_info
     {
       get { return _boss_info; }

@@ -18,7 +18,6 @@ namespace ProtoBuf
     }
     private PetDto _pet = null;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"pet", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
     public PetDto pet
     {
       get { return _pet; }
@@ -26,7 +25,6 @@ namespace ProtoBuf
     }
     private PetSpiritDto _pet_spirit = null;
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"pet_spirit", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
     public PetSpiritDto pet_spirit
     {
       get { return _pet_spirit; }
@@ -34,7 +32,6 @@ namespace ProtoBuf
     }
     private TradeItemDto _trade_item = null;
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"trade_item", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
     public TradeItemDto trade_item
     {
       get { return _trade_item; }
@@ -42,7 +39,6 @@ namespace ProtoBuf
     }
     private SignetDto _signet = null;
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"signet", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
     public SignetDto signet
     {
       get { return _signet; }
@@ -58,8 +54,8 @@ namespace ProtoBuf
       [global::ProtoBuf.ProtoEnum(Name=@"GetChatHyperLinkInfoResult_Failure", Value=2)]
       GetChatHyperLinkInfoResult_Failure = 2,
 
-      [global::ProtoBuf.ProtoEnum(Name=@"OK", Value=3)]
-      OK = 3
+      [global::ProtoBuf.ProtoEnum(Name=@"OK", Value=1)]
+      OK = 1
     }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

@@ -11,7 +11,6 @@ namespace ProtoBuf
     
     private ChatPlayerDto _player = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"player", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
     public ChatPlayerDto player
     {
       get { return _player; }

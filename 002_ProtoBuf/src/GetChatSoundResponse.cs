@@ -19,7 +19,6 @@ namespace ProtoBuf
     }
     private byte[] _sound = null;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"sound", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
     public byte[] sound
     {
       get { return _sound; }

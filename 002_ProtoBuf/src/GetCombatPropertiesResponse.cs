@@ -11,7 +11,6 @@ namespace ProtoBuf
     
     private CombatPropertiesDto _properties_dto = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"properties_dto", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
     public CombatPropertiesDto properties_dto
     {
       get { return _properties_dto; }

@@ -11,7 +11,6 @@ namespace ProtoBuf
     
     private MarketInfoDto _market_info = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"market_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
     public MarketInfoDto market_info
     {
       get { return _market_info; }

@@ -11,7 +11,6 @@ namespace ProtoBuf
     
     private MergeGiftInfoDto _merge_info = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"merge_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
     public MergeGiftInfoDto merge_info
     {
       get { return _merge_info; }

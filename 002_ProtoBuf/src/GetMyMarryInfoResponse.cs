@@ -42,7 +42,6 @@ namespace ProtoBuf
     }
     private MarryPlayerDto _other_info = null;
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"other_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
     public MarryPlayerDto other_info
     {
       get { return _other_info; }

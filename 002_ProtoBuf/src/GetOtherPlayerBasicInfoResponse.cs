@@ -17,9 +17,8 @@ namespace ProtoBuf
       get { return _player_id; }
       set { _player_id = value; }
     }
-    private string _name = "";
+    private string _name = null;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue("")]
     public string name
     {
       get { return _name; }
@@ -73,9 +72,8 @@ namespace ProtoBuf
       get { return _guild_id; }
       set { _guild_id = value; }
     }
-    private string _guild_name = "";
+    private string _guild_name = null;
     [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"guild_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue("")]
     public string guild_name
     {
       get { return _guild_name; }

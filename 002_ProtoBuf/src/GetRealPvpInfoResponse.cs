@@ -11,7 +11,6 @@ namespace ProtoBuf
     
     private RealPvpInfoDto _info = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"info", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
     public RealPvpInfoDto info
     {
       get { return _info; }

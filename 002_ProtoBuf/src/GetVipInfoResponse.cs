@@ -11,7 +11,6 @@ namespace ProtoBuf
     
     private VipInfoDto _vip_info = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"vip_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
     public VipInfoDto vip_info
     {
       get { return _vip_info; }
@@ -19,7 +18,6 @@ namespace ProtoBuf
     }
     private MonthCardInfoDto _month_card_info = null;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"month_card_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
     public MonthCardInfoDto month_card_info
     {
       get { return _month_card_info; }

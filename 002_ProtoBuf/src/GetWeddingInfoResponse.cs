@@ -18,7 +18,6 @@ namespace ProtoBuf
     }
     private MarryOrderDto _marry_order = null;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"marry_order", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
     public MarryOrderDto marry_order
     {
       get { return _marry_order; }

@@ -16,17 +16,15 @@ namespace ProtoBuf
       get { return _player_id; }
       set { _player_id = value; }
     }
-    private string _identify_code = "";
+    private string _identify_code = null;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"identify_code", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue("")]
     public string identify_code
     {
       get { return _identify_code; }
       set { _identify_code = value; }
     }
-    private string _player_name = "";
+    private string _player_name = null;
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"player_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue("")]
     public string player_name
     {
       get { return _player_name; }

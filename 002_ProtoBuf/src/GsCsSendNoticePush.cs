@@ -17,7 +17,6 @@ namespace ProtoBuf
     }
     private NoticeDto _notice = null;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"notice", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
     public NoticeDto notice
     {
       get { return _notice; }
@@ -25,7 +24,6 @@ namespace ProtoBuf
     }
     private GuildNoticeDto _guild_notice = null;
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"guild_notice", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
     public GuildNoticeDto guild_notice
     {
       get { return _guild_notice; }

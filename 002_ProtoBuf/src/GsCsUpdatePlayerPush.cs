@@ -16,9 +16,8 @@ namespace ProtoBuf
       get { return _player_id; }
       set { _player_id = value; }
     }
-    private string _new_name = "";
+    private string _new_name = null;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"new_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue("")]
     public string new_name
     {
       get { return _new_name; }

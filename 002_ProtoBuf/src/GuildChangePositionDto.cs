@@ -9,17 +9,15 @@ namespace ProtoBuf
   {
     public GuildChangePositionDto() {}
     
-    private string _operater_name = "";
+    private string _operater_name = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"operater_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue("")]
     public string operater_name
     {
       get { return _operater_name; }
       set { _operater_name = value; }
     }
-    private string _changed_player_name = "";
+    private string _changed_player_name = null;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"changed_player_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue("")]
     public string changed_player_name
     {
       get { return _changed_player_name; }

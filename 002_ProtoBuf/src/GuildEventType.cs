@@ -109,6 +109,21 @@ namespace ProtoBuf
     [global::ProtoBuf.ProtoEnum(Name=@"GuildEvent_UpdateManifesto", Value=160)]
     GuildEvent_UpdateManifesto = 160,
 
+    [global::ProtoBuf.ProtoEnum(Name=@"MEMBER_BLESSING", Value=60)]
+    MEMBER_BLESSING = 60,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"SCIENCE_LEVEL_UP", Value=70)]
+    SCIENCE_LEVEL_UP = 70,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_LEVEL_UP", Value=80)]
+    GUILD_LEVEL_UP = 80,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"UPDATE_MANIFESTO", Value=160)]
+    UPDATE_MANIFESTO = 160,
+
+    [global::ProtoBuf.ProtoEnum(Name=@"CREATE_GUILD_EVENT", Value=10)]
+    CREATE_GUILD_EVENT = 10,
+
     [global::ProtoBuf.ProtoEnum(Name=@"NEW_MEMBER_JOIN", Value=161)]
     NEW_MEMBER_JOIN = 161,
 
@@ -118,37 +133,22 @@ namespace ProtoBuf
     [global::ProtoBuf.ProtoEnum(Name=@"MEMBER_CHANGE_POSITION", Value=163)]
     MEMBER_CHANGE_POSITION = 163,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"MEMBER_BLESSING", Value=164)]
-    MEMBER_BLESSING = 164,
+    [global::ProtoBuf.ProtoEnum(Name=@"CONTIRBUTE", Value=164)]
+    CONTIRBUTE = 164,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"CONTIRBUTE", Value=165)]
-    CONTIRBUTE = 165,
+    [global::ProtoBuf.ProtoEnum(Name=@"MERGE_GUILD_EVENT", Value=165)]
+    MERGE_GUILD_EVENT = 165,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"SCIENCE_LEVEL_UP", Value=166)]
-    SCIENCE_LEVEL_UP = 166,
+    [global::ProtoBuf.ProtoEnum(Name=@"BUILD_ENOUGH_TO_LEVEL_UP", Value=166)]
+    BUILD_ENOUGH_TO_LEVEL_UP = 166,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"MERGE_GUILD_EVENT", Value=167)]
-    MERGE_GUILD_EVENT = 167,
+    [global::ProtoBuf.ProtoEnum(Name=@"TRAINEE_BECOME_MEMBER", Value=167)]
+    TRAINEE_BECOME_MEMBER = 167,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"BUILD_ENOUGH_TO_LEVEL_UP", Value=168)]
-    BUILD_ENOUGH_TO_LEVEL_UP = 168,
+    [global::ProtoBuf.ProtoEnum(Name=@"START_DISMISS_GUILD_EVENT", Value=168)]
+    START_DISMISS_GUILD_EVENT = 168,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"TRAINEE_BECOME_MEMBER", Value=169)]
-    TRAINEE_BECOME_MEMBER = 169,
-
-    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_LEVEL_UP", Value=170)]
-    GUILD_LEVEL_UP = 170,
-
-    [global::ProtoBuf.ProtoEnum(Name=@"START_DISMISS_GUILD_EVENT", Value=171)]
-    START_DISMISS_GUILD_EVENT = 171,
-
-    [global::ProtoBuf.ProtoEnum(Name=@"UPDATE_MANIFESTO", Value=172)]
-    UPDATE_MANIFESTO = 172,
-
-    [global::ProtoBuf.ProtoEnum(Name=@"CREATE_GUILD_EVENT", Value=173)]
-    CREATE_GUILD_EVENT = 173,
-
-    [global::ProtoBuf.ProtoEnum(Name=@"SERVICE_CHARGE_NOT_ENOUGH", Value=174)]
-    SERVICE_CHARGE_NOT_ENOUGH = 174
+    [global::ProtoBuf.ProtoEnum(Name=@"SERVICE_CHARGE_NOT_ENOUGH", Value=169)]
+    SERVICE_CHARGE_NOT_ENOUGH = 169
   }
 }

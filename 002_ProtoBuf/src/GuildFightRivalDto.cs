@@ -23,9 +23,8 @@ namespace ProtoBuf
       get { return _guild_id; }
       set { _guild_id = value; }
     }
-    private string _guild_name = "";
+    private string _guild_name = null;
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"guild_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue("")]
     public string guild_name
     {
       get { return _guild_name; }

@@ -11,7 +11,6 @@ namespace ProtoBuf
     
     private GuildMemberBasicDto _new_member = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"new_member", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
     public GuildMemberBasicDto new_member
     {
       get { return _new_member; }

@@ -23,17 +23,15 @@ namespace ProtoBuf
       get { return _quiter_id; }
       set { _quiter_id = value; }
     }
-    private string _quiter_name = "";
+    private string _quiter_name = null;
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"quiter_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue("")]
     public string quiter_name
     {
       get { return _quiter_name; }
       set { _quiter_name = value; }
     }
-    private string _operater_name = "";
+    private string _operater_name = null;
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"operater_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue("")]
     public string operater_name
     {
       get { return _operater_name; }

@@ -76,19 +76,19 @@ namespace ProtoBuf
     [global::ProtoBuf.ProtoEnum(Name=@"DivisionCommander", Value=6)]
     DivisionCommander = 6,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_POSITION_TRAINEE_MEMBER", Value=7)]
-    GUILD_POSITION_TRAINEE_MEMBER = 7,
+    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_POSITION_TRAINEE_MEMBER", Value=6)]
+    GUILD_POSITION_TRAINEE_MEMBER = 6,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_POSITION_PRESIDENT", Value=8)]
-    GUILD_POSITION_PRESIDENT = 8,
+    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_POSITION_PRESIDENT", Value=1)]
+    GUILD_POSITION_PRESIDENT = 1,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_POSITION_VICE_PRESIDENT", Value=9)]
-    GUILD_POSITION_VICE_PRESIDENT = 9,
+    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_POSITION_VICE_PRESIDENT", Value=2)]
+    GUILD_POSITION_VICE_PRESIDENT = 2,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_POSITION_ELITE", Value=10)]
-    GUILD_POSITION_ELITE = 10,
+    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_POSITION_ELITE", Value=4)]
+    GUILD_POSITION_ELITE = 4,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_POSITION_MEMBER", Value=11)]
-    GUILD_POSITION_MEMBER = 11
+    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_POSITION_MEMBER", Value=5)]
+    GUILD_POSITION_MEMBER = 5
   }
 }

@@ -30,9 +30,8 @@ namespace ProtoBuf
       get { return _guild_gold; }
       set { _guild_gold = value; }
     }
-    private string _operater_name = "";
+    private string _operater_name = null;
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"operater_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue("")]
     public string operater_name
     {
       get { return _operater_name; }

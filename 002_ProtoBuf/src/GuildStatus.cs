@@ -58,6 +58,9 @@ namespace ProtoBuf
     [global::ProtoBuf.ProtoEnum(Name=@"QUIT_FACTION", Value=5)]
     QUIT_FACTION = 5,
 
+    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_STATUS_NONE", Value=0)]
+    GUILD_STATUS_NONE = 0,
+
     [global::ProtoBuf.ProtoEnum(Name=@"GUILD_STATUS_UNREPAIR", Value=6)]
     GUILD_STATUS_UNREPAIR = 6,
 
@@ -82,10 +85,7 @@ namespace ProtoBuf
     [global::ProtoBuf.ProtoEnum(Name=@"GUILD_STATUS_BREAK_FINISHED", Value=13)]
     GUILD_STATUS_BREAK_FINISHED = 13,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_STATUS_NONE", Value=14)]
-    GUILD_STATUS_NONE = 14,
-
-    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_STATUS_NO_GUILD", Value=15)]
-    GUILD_STATUS_NO_GUILD = 15
+    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_STATUS_NO_GUILD", Value=14)]
+    GUILD_STATUS_NO_GUILD = 14
   }
 }

@@ -9,9 +9,8 @@ namespace ProtoBuf
   {
     public InspireBossPush() {}
     
-    private string _player_name = "";
+    private string _player_name = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"player_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue("")]
     public string player_name
     {
       get { return _player_name; }

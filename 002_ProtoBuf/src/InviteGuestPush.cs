@@ -11,7 +11,6 @@ namespace ProtoBuf
     
     private MarryOrderDto _marry_info = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"marry_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
     public MarryOrderDto marry_info
     {
       get { return _marry_info; }

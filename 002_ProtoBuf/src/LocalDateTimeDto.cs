@@ -11,7 +11,6 @@ namespace ProtoBuf
     
     private LocalDateDto _local_date = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"local_date", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
     public LocalDateDto local_date
     {
       get { return _local_date; }
@@ -19,7 +18,6 @@ namespace ProtoBuf
     }
     private LocalTimeDto _local_time = null;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"local_time", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
     public LocalTimeDto local_time
     {
       get { return _local_time; }

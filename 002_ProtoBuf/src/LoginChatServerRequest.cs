@@ -16,9 +16,8 @@ namespace ProtoBuf
       get { return _player_id; }
       set { _player_id = value; }
     }
-    private string _identifying_code = "";
+    private string _identifying_code = null;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"identifying_code", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue("")]
     public string identifying_code
     {
       get { return _identifying_code; }

@@ -19,10 +19,10 @@ namespace ProtoBuf
     [global::ProtoBuf.ProtoEnum(Name=@"WX", Value=2)]
     WX = 2,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"LOGIN_WINDOWS", Value=3)]
-    LOGIN_WINDOWS = 3,
+    [global::ProtoBuf.ProtoEnum(Name=@"LOGIN_WINDOWS", Value=1)]
+    LOGIN_WINDOWS = 1,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"LOGIN_SDK_LANMETIA", Value=4)]
-    LOGIN_SDK_LANMETIA = 4
+    [global::ProtoBuf.ProtoEnum(Name=@"LOGIN_SDK_LANMETIA", Value=2)]
+    LOGIN_SDK_LANMETIA = 2
   }
 }

@@ -9,17 +9,15 @@ namespace ProtoBuf
   {
     public MergeGuildDto() {}
     
-    private string _host_guild_name = "";
+    private string _host_guild_name = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"host_guild_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue("")]
     public string host_guild_name
     {
       get { return _host_guild_name; }
       set { _host_guild_name = value; }
     }
-    private string _be_merged_guild_name = "";
+    private string _be_merged_guild_name = null;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"be_merged_guild_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue("")]
     public string be_merged_guild_name
     {
       get { return _be_merged_guild_name; }

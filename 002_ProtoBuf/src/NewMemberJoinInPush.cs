@@ -11,7 +11,6 @@ namespace ProtoBuf
     
     private TeamOpPlayerDto _member = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"member", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
     public TeamOpPlayerDto member
     {
       get { return _member; }

@@ -23,9 +23,8 @@ namespace ProtoBuf
       get { return _cfg_id; }
       set { _cfg_id = value; }
     }
-    private string _name = "";
+    private string _name = null;
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue("")]
     public string name
     {
       get { return _name; }
@@ -73,9 +72,8 @@ namespace ProtoBuf
       get { return _price; }
       set { _price = value; }
     }
-    private string _bg_name = "";
+    private string _bg_name = null;
     [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"bg_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue("")]
     public string bg_name
     {
       get { return _bg_name; }

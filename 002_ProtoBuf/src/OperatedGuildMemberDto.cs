@@ -16,9 +16,8 @@ namespace ProtoBuf
       get { return _player_id; }
       set { _player_id = value; }
     }
-    private string _name = "";
+    private string _name = null;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue("")]
     public string name
     {
       get { return _name; }

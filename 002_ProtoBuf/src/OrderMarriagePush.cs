@@ -18,7 +18,6 @@ namespace ProtoBuf
     }
     private MarryPlayerDto _main_player = null;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"main_player", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
     public MarryPlayerDto main_player
     {
       get { return _main_player; }

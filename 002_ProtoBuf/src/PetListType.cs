@@ -25,10 +25,10 @@ namespace ProtoBuf
     [global::ProtoBuf.ProtoEnum(Name=@"PET_LIST_TYPE_NPC", Value=2)]
     PET_LIST_TYPE_NPC = 2,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"ALL", Value=3)]
-    ALL = 3,
+    [global::ProtoBuf.ProtoEnum(Name=@"NPC", Value=2)]
+    NPC = 2,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"NPC", Value=4)]
-    NPC = 4
+    [global::ProtoBuf.ProtoEnum(Name=@"ALL", Value=3)]
+    ALL = 3
   }
 }

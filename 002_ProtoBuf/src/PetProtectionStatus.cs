@@ -34,10 +34,10 @@ namespace ProtoBuf
     [global::ProtoBuf.ProtoEnum(Name=@"AllProtected", Value=2)]
     AllProtected = 2,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"PET_PROTECTION_FREE", Value=3)]
-    PET_PROTECTION_FREE = 3,
+    [global::ProtoBuf.ProtoEnum(Name=@"PET_PROTECTION_FREE", Value=0)]
+    PET_PROTECTION_FREE = 0,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"PET_PROTECTION_LOCK", Value=4)]
-    PET_PROTECTION_LOCK = 4
+    [global::ProtoBuf.ProtoEnum(Name=@"PET_PROTECTION_LOCK", Value=1)]
+    PET_PROTECTION_LOCK = 1
   }
 }

@@ -11,7 +11,6 @@ namespace ProtoBuf
     
     private CombatDto _combat = null;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"combat", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
     public CombatDto combat
     {
       get { return _combat; }

@@ -16,17 +16,15 @@ namespace ProtoBuf
       get { return _leader_id; }
       set { _leader_id = value; }
     }
-    private string _leader_name = "";
+    private string _leader_name = null;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"leader_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue("")]
     public string leader_name
     {
       get { return _leader_name; }
       set { _leader_name = value; }
     }
-    private string _leader_tag = "";
+    private string _leader_tag = null;
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"leader_tag", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue("")]
     public string leader_tag
     {
       get { return _leader_tag; }

@@ -30,17 +30,15 @@ namespace ProtoBuf
       get { return _level; }
       set { _level = value; }
     }
-    private string _name = "";
+    private string _name = null;
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue("")]
     public string name
     {
       get { return _name; }
       set { _name = value; }
     }
-    private string _tag = "";
+    private string _tag = null;
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"tag", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue("")]
     public string tag
     {
       get { return _tag; }

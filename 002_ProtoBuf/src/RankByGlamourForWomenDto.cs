@@ -16,9 +16,8 @@ namespace ProtoBuf
       get { return _player_id; }
       set { _player_id = value; }
     }
-    private string _player_name = "";
+    private string _player_name = null;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"player_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue("")]
     public string player_name
     {
       get { return _player_name; }
@@ -31,9 +30,8 @@ namespace ProtoBuf
       get { return _guild_id; }
       set { _guild_id = value; }
     }
-    private string _guild_name = "";
+    private string _guild_name = null;
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"guild_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue("")]
     public string guild_name
     {
       get { return _guild_name; }

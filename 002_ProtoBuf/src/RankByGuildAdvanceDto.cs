@@ -9,9 +9,8 @@ namespace ProtoBuf
   {
     public RankByGuildAdvanceDto() {}
     
-    private string _guild_name = "";
+    private string _guild_name = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"guild_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue("")]
     public string guild_name
     {
       get { return _guild_name; }

@@ -37,9 +37,8 @@ namespace ProtoBuf
       get { return _level; }
       set { _level = value; }
     }
-    private string _name = "";
+    private string _name = null;
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue("")]
     public string name
     {
       get { return _name; }
@@ -53,7 +52,6 @@ namespace ProtoBuf
     }
     private DropDto _vip_reward = null;
     [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"vip_reward", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
     public DropDto vip_reward
     {
       get { return _vip_reward; }

@@ -11,7 +11,6 @@ namespace ProtoBuf
     
     private ChatDto _chat = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"chat", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
     public ChatDto chat
     {
       get { return _chat; }

@@ -29,9 +29,8 @@ namespace ProtoBuf
     {
       get { return _reward; }
     }
-    private string _title_icon = "";
+    private string _title_icon = null;
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"title_icon", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue("")]
     public string title_icon
     {
       get { return _title_icon; }

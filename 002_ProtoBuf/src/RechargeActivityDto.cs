@@ -55,17 +55,15 @@ namespace ProtoBuf
     {
       get { return _costDto; }
     }
-    private string _activity_name = "";
+    private string _activity_name = null;
     [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"activity_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue("")]
     public string activity_name
     {
       get { return _activity_name; }
       set { _activity_name = value; }
     }
-    private string _activity_icon = "";
+    private string _activity_icon = null;
     [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"activity_icon", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue("")]
     public string activity_icon
     {
       get { return _activity_icon; }

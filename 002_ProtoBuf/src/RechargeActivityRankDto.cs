@@ -36,9 +36,8 @@ namespace ProtoBuf
       get { return _reward_percent; }
       set { _reward_percent = value; }
     }
-    private string _desc = "";
+    private string _desc = null;
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"desc", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue("")]
     public string desc
     {
       get { return _desc; }

@@ -38,14 +38,14 @@ namespace ProtoBuf
       [global::ProtoBuf.ProtoEnum(Name=@"AlreadyWithOthers", Value=6)]
       AlreadyWithOthers = 6,
 
-      [global::ProtoBuf.ProtoEnum(Name=@"OK", Value=7)]
-      OK = 7,
+      [global::ProtoBuf.ProtoEnum(Name=@"OK", Value=1)]
+      OK = 1,
 
-      [global::ProtoBuf.ProtoEnum(Name=@"PLAYER_IS_OFFLINE", Value=8)]
-      PLAYER_IS_OFFLINE = 8,
+      [global::ProtoBuf.ProtoEnum(Name=@"PLAYER_IS_OFFLINE", Value=7)]
+      PLAYER_IS_OFFLINE = 7,
 
-      [global::ProtoBuf.ProtoEnum(Name=@"OPPOSITE_TO_START", Value=9)]
-      OPPOSITE_TO_START = 9
+      [global::ProtoBuf.ProtoEnum(Name=@"OPPOSITE_TO_START", Value=8)]
+      OPPOSITE_TO_START = 8
     }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

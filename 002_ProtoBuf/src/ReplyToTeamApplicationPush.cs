@@ -11,7 +11,6 @@ namespace ProtoBuf
     
     private TeamOpPlayerDto _leader = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"leader", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
     public TeamOpPlayerDto leader
     {
       get { return _leader; }
@@ -26,7 +25,6 @@ namespace ProtoBuf
     }
     private PositionDto _leader_location = null;
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"leader_location", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
     public PositionDto leader_location
     {
       get { return _leader_location; }

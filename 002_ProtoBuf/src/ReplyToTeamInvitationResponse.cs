@@ -19,7 +19,6 @@ namespace ProtoBuf
     }
     private MapLocationDto _leader_location = null;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"leader_location", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
     public MapLocationDto leader_location
     {
       get { return _leader_location; }

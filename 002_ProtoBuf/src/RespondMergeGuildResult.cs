@@ -13,7 +13,7 @@ namespace ProtoBuf
     [global::ProtoBuf.ProtoEnum(Name=@"RespondMergeGuildResult_FAILED", Value=1)]
     RespondMergeGuildResult_FAILED = 1,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"RESPOND_MERGE_GUILD_FAIL", Value=2)]
-    RESPOND_MERGE_GUILD_FAIL = 2
+    [global::ProtoBuf.ProtoEnum(Name=@"RESPOND_MERGE_GUILD_FAIL", Value=1)]
+    RESPOND_MERGE_GUILD_FAIL = 1
   }
 }

@@ -18,7 +18,6 @@ namespace ProtoBuf
     }
     private MarryPlayerDto _invited_player = null;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"invited_player", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
     public MarryPlayerDto invited_player
     {
       get { return _invited_player; }

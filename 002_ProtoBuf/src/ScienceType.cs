@@ -34,13 +34,13 @@ namespace ProtoBuf
     [global::ProtoBuf.ProtoEnum(Name=@"SCT_GATHER", Value=3)]
     SCT_GATHER = 3,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"COURAGE_TREE_LEVEL", Value=4)]
-    COURAGE_TREE_LEVEL = 4,
+    [global::ProtoBuf.ProtoEnum(Name=@"COURAGE_TREE_LEVEL", Value=1)]
+    COURAGE_TREE_LEVEL = 1,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"WISDOM_TREE_LEVEL", Value=5)]
-    WISDOM_TREE_LEVEL = 5,
+    [global::ProtoBuf.ProtoEnum(Name=@"WISDOM_TREE_LEVEL", Value=2)]
+    WISDOM_TREE_LEVEL = 2,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"JUSTICE_TREE_LEVEL", Value=6)]
-    JUSTICE_TREE_LEVEL = 6
+    [global::ProtoBuf.ProtoEnum(Name=@"JUSTICE_TREE_LEVEL", Value=3)]
+    JUSTICE_TREE_LEVEL = 3
   }
 }

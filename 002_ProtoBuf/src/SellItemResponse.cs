@@ -11,7 +11,6 @@ namespace ProtoBuf
     
     private PlayerChangeDto _change = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"change", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
     public PlayerChangeDto change
     {
       get { return _change; }

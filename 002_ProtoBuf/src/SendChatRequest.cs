@@ -30,9 +30,8 @@ namespace ProtoBuf
       get { return _map_id; }
       set { _map_id = value; }
     }
-    private string _msg = "";
+    private string _msg = null;
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"msg", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue("")]
     public string msg
     {
       get { return _msg; }
@@ -40,7 +39,6 @@ namespace ProtoBuf
     }
     private byte[] _sound = null;
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"sound", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
     public byte[] sound
     {
       get { return _sound; }

@@ -11,7 +11,6 @@ namespace ProtoBuf
     
     private TeamOpPlayerDto _sender = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"sender", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
     public TeamOpPlayerDto sender
     {
       get { return _sender; }

@@ -11,7 +11,6 @@ namespace ProtoBuf
     
     private WeddingGiftDto _log = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"log", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
     public WeddingGiftDto log
     {
       get { return _log; }

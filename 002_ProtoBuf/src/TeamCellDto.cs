@@ -11,7 +11,6 @@ namespace ProtoBuf
     
     private TeamPlayerDto _player = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"player", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
     public TeamPlayerDto player
     {
       get { return _player; }
@@ -19,7 +18,6 @@ namespace ProtoBuf
     }
     private TeamPetDto _pet = null;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"pet", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
     public TeamPetDto pet
     {
       get { return _pet; }

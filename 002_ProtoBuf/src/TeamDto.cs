@@ -16,9 +16,8 @@ namespace ProtoBuf
       get { return _leader_id; }
       set { _leader_id = value; }
     }
-    private string _tag = "";
+    private string _tag = null;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"tag", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue("")]
     public string tag
     {
       get { return _tag; }

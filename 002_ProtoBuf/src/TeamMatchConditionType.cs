@@ -13,7 +13,7 @@ namespace ProtoBuf
     [global::ProtoBuf.ProtoEnum(Name=@"TEAM_MATCH_NEW_HUNT", Value=2)]
     TEAM_MATCH_NEW_HUNT = 2,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"TEAM_MATCH_HUNT", Value=3)]
-    TEAM_MATCH_HUNT = 3
+    [global::ProtoBuf.ProtoEnum(Name=@"TEAM_MATCH_HUNT", Value=2)]
+    TEAM_MATCH_HUNT = 2
   }
 }

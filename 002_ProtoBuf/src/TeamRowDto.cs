@@ -11,7 +11,6 @@ namespace ProtoBuf
     
     private TeamCellDto _cell1 = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"cell1", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
     public TeamCellDto cell1
     {
       get { return _cell1; }
@@ -19,7 +18,6 @@ namespace ProtoBuf
     }
     private TeamCellDto _cell2 = null;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"cell2", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
     public TeamCellDto cell2
     {
       get { return _cell2; }

@@ -53,7 +53,6 @@ namespace ProtoBuf
     }
     private PetDto _pet = null;
     [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"pet", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
     public PetDto pet
     {
       get { return _pet; }
@@ -61,7 +60,6 @@ namespace ProtoBuf
     }
     private PetSpiritDto _pet_spirit = null;
     [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"pet_spirit", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
     public PetSpiritDto pet_spirit
     {
       get { return _pet_spirit; }
@@ -69,7 +67,6 @@ namespace ProtoBuf
     }
     private SignetDto _signet = null;
     [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"signet", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
     public SignetDto signet
     {
       get { return _signet; }

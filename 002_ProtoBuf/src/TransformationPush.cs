@@ -18,7 +18,6 @@ namespace ProtoBuf
     }
     private TransFormationDto _now_statues = null;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"now_statues", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
     public TransFormationDto now_statues
     {
       get { return _now_statues; }

@@ -9,17 +9,15 @@ namespace ProtoBuf
   {
     public UpdateGuildManifestoDto() {}
     
-    private string _name = "";
+    private string _name = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue("")]
     public string name
     {
       get { return _name; }
       set { _name = value; }
     }
-    private string _manifesto = "";
+    private string _manifesto = null;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"manifesto", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue("")]
     public string manifesto
     {
       get { return _manifesto; }

@@ -24,9 +24,8 @@ namespace ProtoBuf
       get { return _num; }
       set { _num = value; }
     }
-    private string _new_name = "";
+    private string _new_name = null;
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"new_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue("")]
     public string new_name
     {
       get { return _new_name; }

@@ -11,7 +11,6 @@ namespace ProtoBuf
     
     private VipInfoDto _vip_info = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"vip_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
     public VipInfoDto vip_info
     {
       get { return _vip_info; }

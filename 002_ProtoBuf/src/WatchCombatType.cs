@@ -13,7 +13,7 @@ namespace ProtoBuf
     [global::ProtoBuf.ProtoEnum(Name=@"WatchByRoom", Value=2)]
     WatchByRoom = 2,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"WATCH_NORMAL_COMBAT", Value=3)]
-    WATCH_NORMAL_COMBAT = 3
+    [global::ProtoBuf.ProtoEnum(Name=@"WATCH_NORMAL_COMBAT", Value=1)]
+    WATCH_NORMAL_COMBAT = 1
   }
 }

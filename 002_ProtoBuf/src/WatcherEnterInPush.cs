@@ -18,7 +18,6 @@ namespace ProtoBuf
     }
     private WatcherDto _watcher = null;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"watcher", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
     public WatcherDto watcher
     {
       get { return _watcher; }

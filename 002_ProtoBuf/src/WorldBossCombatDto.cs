@@ -17,7 +17,6 @@ namespace ProtoBuf
     }
     private WorldBossRankDto _myself_rank = null;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"myself_rank", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
     public WorldBossRankDto myself_rank
     {
       get { return _myself_rank; }

@@ -25,7 +25,6 @@ namespace ProtoBuf
     }
     private WorldBossCombatDto _world_boss_combat_result = null;
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"world_boss_combat_result", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(null)]
     public WorldBossCombatDto world_boss_combat_result
     {
       get { return _world_boss_combat_result; }

@@ -9,9 +9,8 @@ namespace ProtoBuf
   {
     public WorldBossRankDto() {}
     
-    private string _name = "";
+    private string _name = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue("")]
     public string name
     {
       get { return _name; }
