@@ -31,6 +31,17 @@ namespace ProtoBuf
       set { _reward_cfg_id = value; }
     }
 
+    /// <summary>
+    /// The client's names for the values of Result.
+    /// </summary>
+    public static class RESULT
+    {
+      public const Result Succeed = Result.Success;
+      public const Result Rewarded = Result.AcceptImmediately;
+      public const Result ConditionsNotSatisfied = Result.NoCashReward;
+      public const Result ActivityOverdue = Result.NeedCash;
+    }
+
     [global::ProtoBuf.ProtoContract(Name=@"Result")]
     public enum Result
     {

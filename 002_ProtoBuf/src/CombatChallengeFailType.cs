@@ -127,22 +127,22 @@ namespace ProtoBuf
     [global::ProtoBuf.ProtoEnum(Name=@"QUIZ_RESET", Value=19)]
     QUIZ_RESET = 19,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"CHALLENGE_OK", Value=20)]
-    CHALLENGE_OK = 20,
+    [global::ProtoBuf.ProtoEnum(Name=@"CHALLENGE_OK", Value=0)]
+    CHALLENGE_OK = 0,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"MONSTER_IS_COMBAT", Value=21)]
-    MONSTER_IS_COMBAT = 21,
+    [global::ProtoBuf.ProtoEnum(Name=@"MONSTER_IS_COMBAT", Value=20)]
+    MONSTER_IS_COMBAT = 20,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"GUARDIAN_OFFLINE", Value=22)]
-    GUARDIAN_OFFLINE = 22,
+    [global::ProtoBuf.ProtoEnum(Name=@"GUARDIAN_OFFLINE", Value=21)]
+    GUARDIAN_OFFLINE = 21,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"GURADIAN_NOT_READY", Value=23)]
-    GURADIAN_NOT_READY = 23,
+    [global::ProtoBuf.ProtoEnum(Name=@"GURADIAN_NOT_READY", Value=22)]
+    GURADIAN_NOT_READY = 22,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"GURADIAN_KEYS_NOT_ENOUGH", Value=24)]
-    GURADIAN_KEYS_NOT_ENOUGH = 24,
+    [global::ProtoBuf.ProtoEnum(Name=@"GURADIAN_KEYS_NOT_ENOUGH", Value=23)]
+    GURADIAN_KEYS_NOT_ENOUGH = 23,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"MAP_NOT_OPEN", Value=25)]
-    MAP_NOT_OPEN = 25
+    [global::ProtoBuf.ProtoEnum(Name=@"MAP_NOT_OPEN", Value=24)]
+    MAP_NOT_OPEN = 24
   }
 }

@@ -463,6 +463,13 @@ namespace ProtoBuf
   [Serializable, ProtoContract(Name=@"ChallengeCombatResponse")]
   public class ChallengeCombatResponse : IExtensible
   {
+    /// <summary>
+    /// The client's name for fail_type's value when the challenge did not fail.
+    /// </summary>
+    public static class FailType
+    {
+      public const CombatChallengeFailType NO_FAIL = CombatChallengeFailType.NONE;
+    }
     private CombatType _combat_type;
     private CombatChallengeFailType _fail_type;
     private CombatDto _combat = null;

@@ -23,6 +23,13 @@ namespace ProtoBuf
       get { return _invited_player; }
       set { _invited_player = value; }
     }
+
+    [global::ProtoBuf.ProtoContract(Name=@"ResultType")]
+    public enum ResultType
+    {
+      [global::ProtoBuf.ProtoEnum(Name=@"TIMEOUT", Value=0)]
+      TIMEOUT = 0
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
