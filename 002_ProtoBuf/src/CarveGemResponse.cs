@@ -29,6 +29,7 @@ namespace ProtoBuf
       [global::ProtoBuf.ProtoEnum(Name=@"IncorrectNumber", Value=2)]
       IncorrectNumber = 2
     }
+
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

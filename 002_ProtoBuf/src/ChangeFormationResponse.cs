@@ -40,6 +40,7 @@ namespace ProtoBuf
       get { return _formation_slot_2; }
       set { _formation_slot_2 = value; }
     }
+
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

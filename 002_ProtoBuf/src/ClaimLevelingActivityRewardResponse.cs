@@ -29,6 +29,7 @@ namespace ProtoBuf
       [global::ProtoBuf.ProtoEnum(Name=@"ALREADY_OBTAINED", Value=3)]
       ALREADY_OBTAINED = 3
     }
+
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

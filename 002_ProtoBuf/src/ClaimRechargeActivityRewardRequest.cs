@@ -23,6 +23,7 @@ namespace ProtoBuf
       get { return _reward_cfg_id; }
       set { _reward_cfg_id = value; }
     }
+
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

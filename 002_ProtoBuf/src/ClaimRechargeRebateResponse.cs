@@ -32,6 +32,7 @@ namespace ProtoBuf
       [global::ProtoBuf.ProtoEnum(Name=@"TASK_OVERDUE", Value=4)]
       TASK_OVERDUE = 4
     }
+
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -34,6 +34,7 @@ namespace ProtoBuf
       [global::ProtoBuf.ProtoEnum(Name=@"Failure", Value=2)]
       Failure = 2
     }
+
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -23,6 +23,7 @@ namespace ProtoBuf
       get { return _auxiliary_cfg; }
       set { _auxiliary_cfg = value; }
     }
+
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -45,6 +45,7 @@ namespace ProtoBuf
       [global::ProtoBuf.ProtoEnum(Name=@"C_EXCHANGE_ERROR_OUT_MAX_COUNT_FOREVER", Value=4)]
       C_EXCHANGE_ERROR_OUT_MAX_COUNT_FOREVER = 4
     }
+
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -57,6 +57,7 @@ namespace ProtoBuf
       [global::ProtoBuf.ProtoEnum(Name=@"OK", Value=1)]
       OK = 1
     }
+
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

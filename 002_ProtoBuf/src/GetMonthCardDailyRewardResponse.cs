@@ -29,6 +29,7 @@ namespace ProtoBuf
       [global::ProtoBuf.ProtoEnum(Name=@"TodayGetReward", Value=3)]
       TodayGetReward = 3
     }
+
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

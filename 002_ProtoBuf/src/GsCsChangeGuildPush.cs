@@ -40,6 +40,7 @@ namespace ProtoBuf
       [global::ProtoBuf.ProtoEnum(Name=@"QUIT", Value=2)]
       QUIT = 2
     }
+
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

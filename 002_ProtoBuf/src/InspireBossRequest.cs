@@ -16,6 +16,7 @@ namespace ProtoBuf
       get { return _inspire_boss_type; }
       set { _inspire_boss_type = value; }
     }
+
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -113,6 +113,7 @@ namespace ProtoBuf
       get { return _combat_effectiveness; }
       set { _combat_effectiveness = value; }
     }
+
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

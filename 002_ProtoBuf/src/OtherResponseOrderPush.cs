@@ -47,6 +47,7 @@ namespace ProtoBuf
       [global::ProtoBuf.ProtoEnum(Name=@"OtherResponseOrderResult_9", Value=9)]
       OtherResponseOrderResult_9 = 9
     }
+
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -47,6 +47,7 @@ namespace ProtoBuf
       [global::ProtoBuf.ProtoEnum(Name=@"OPPOSITE_TO_START", Value=8)]
       OPPOSITE_TO_START = 8
     }
+
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

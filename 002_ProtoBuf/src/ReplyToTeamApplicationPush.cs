@@ -38,6 +38,7 @@ namespace ProtoBuf
       get { return _is_open_guardian_ui; }
       set { _is_open_guardian_ui = value; }
     }
+
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -68,6 +68,7 @@ namespace ProtoBuf
       [global::ProtoBuf.ProtoEnum(Name=@"FAILD_ALREADY_WITH_TEAM", Value=8)]
       FAILD_ALREADY_WITH_TEAM = 8
     }
+
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -30,6 +30,7 @@ namespace ProtoBuf
       [global::ProtoBuf.ProtoEnum(Name=@"TIMEOUT", Value=0)]
       TIMEOUT = 0
     }
+
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

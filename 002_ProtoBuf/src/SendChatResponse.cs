@@ -50,6 +50,7 @@ namespace ProtoBuf
       [global::ProtoBuf.ProtoEnum(Name=@"INGORE", Value=5)]
       INGORE = 5
     }
+
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

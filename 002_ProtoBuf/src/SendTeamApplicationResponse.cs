@@ -50,6 +50,7 @@ namespace ProtoBuf
       [global::ProtoBuf.ProtoEnum(Name=@"PLAYER_REPEAT_OP", Value=10)]
       PLAYER_REPEAT_OP = 10
     }
+
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

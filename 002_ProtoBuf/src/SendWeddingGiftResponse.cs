@@ -26,6 +26,7 @@ namespace ProtoBuf
       [global::ProtoBuf.ProtoEnum(Name=@"LackMoney", Value=2)]
       LackMoney = 2
     }
+
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

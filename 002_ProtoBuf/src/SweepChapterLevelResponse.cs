@@ -45,6 +45,7 @@ namespace ProtoBuf
       [global::ProtoBuf.ProtoEnum(Name=@"NO_ENOUGH_PHYSICPOWER", Value=3)]
       NO_ENOUGH_PHYSICPOWER = 3
     }
+
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

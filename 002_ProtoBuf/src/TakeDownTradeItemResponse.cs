@@ -29,6 +29,7 @@ namespace ProtoBuf
       [global::ProtoBuf.ProtoEnum(Name=@"Failed", Value=2)]
       Failed = 2
     }
+
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

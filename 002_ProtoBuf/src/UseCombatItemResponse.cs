@@ -44,6 +44,7 @@ namespace ProtoBuf
       [global::ProtoBuf.ProtoEnum(Name=@"NeedItem", Value=2)]
       NeedItem = 2
     }
+
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -30,6 +30,7 @@ namespace ProtoBuf
       get { return _world_boss_combat_result; }
       set { _world_boss_combat_result = value; }
     }
+
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
