@@ -84,7 +84,7 @@ namespace UnityEngine
         internal static void Activate(GameObject go)
         {
             if (go.isAsset || !go.activeInHierarchy) return;
-            Walk(go, mb => { if (known.Add(mb)) behaviours.Add(mb); Wake(mb); });
+            Walk(go, mb => { if (known.Add(mb)) behaviours.Add(mb); if (mb.gameObjectField.activeInHierarchy) Wake(mb); });
         }
 
         internal static void Deactivate(GameObject go)
