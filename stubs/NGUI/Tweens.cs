@@ -78,30 +78,28 @@ public class TweenAlpha : UITweener
     }
 }
 
-public class TweenPosition : UITweener
+/// <summary>The shared part of the tweens of a Vector3 (position, scale).</summary>
+public abstract class TweenVector3<T> : UITweener where T : TweenVector3<T>
 {
     public Vector3 from, to;
-    public Vector3 value { get { return transform.localPosition; } set { transform.localPosition = value; } }
+    public abstract Vector3 value { get; set; }
     protected override void OnUpdate(float f, bool isFinished) { value = Vector3.Lerp(from, to, f); }
 
-    public static TweenPosition Begin(GameObject go, float duration, Vector3 pos)
+    public static T Begin(GameObject go, float duration, Vector3 end)
     {
-        TweenPosition comp = Begin<TweenPosition>(go, duration);
-        comp.from = comp.value; comp.to = pos;
+        T comp = Begin<T>(go, duration);
+        comp.from = comp.value; comp.to = end;
         return comp;
     }
 }
 
-public class TweenScale : UITweener
+public class TweenPosition : TweenVector3<TweenPosition>
 {
-    public Vector3 from = Vector3.one, to = Vector3.one;
-    public Vector3 value { get { return transform.localScale; } set { transform.localScale = value; } }
-    protected override void OnUpdate(float f, bool isFinished) { value = Vector3.Lerp(from, to, f); }
+    public override Vector3 value { get { return transform.localPosition; } set { transform.localPosition = value; } }
+}
 
-    public static TweenScale Begin(GameObject go, float duration, Vector3 scale)
-    {
-        TweenScale comp = Begin<TweenScale>(go, duration);
-        comp.from = comp.value; comp.to = scale;
-        return comp;
-    }
+public class TweenScale : TweenVector3<TweenScale>
+{
+    public TweenScale() { from = to = Vector3.one; }
+    public override Vector3 value { get { return transform.localScale; } set { transform.localScale = value; } }
 }

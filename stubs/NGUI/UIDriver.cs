@@ -75,19 +75,7 @@ public static class UIDriver
     }
 
     /// <summary>The active object at Root/Child/..., or null.</summary>
-    public static GameObject Resolve(string path)
-    {
-        string p = path.Trim().Trim('/');
-        int i = p.IndexOf('/');
-        string rootName = i < 0 ? p : p.Substring(0, i);
-        foreach (GameObject root in EngineHost.Roots())
-        {
-            if (root.name != rootName || !root.activeSelf) continue;
-            Transform t = i < 0 ? root.transform : root.transform.FindActive(p.Substring(i + 1));
-            if (t != null) return t.gameObject;
-        }
-        return null;
-    }
+    public static GameObject Resolve(string path) { return GameObject.Find("/" + path.Trim().Trim('/')); }
 
     /// <summary>A press, release and click on the object, as NGUI sends them. False if no active object is there
     /// or it is blocked (a disabled button or collider).</summary>
