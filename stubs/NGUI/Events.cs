@@ -25,7 +25,7 @@ public class UIEventListener : MonoBehaviour
     }
 }
 
-public class EventDelegate
+public class EventDelegate : IRemap
 {
     public delegate void Callback();
 
@@ -35,6 +35,13 @@ public class EventDelegate
     public EventDelegate(Callback call) { mCallback = call; }
 
     public bool Execute() { if (mCallback == null) return false; mCallback(); return true; }
+
+    object IRemap.Remap(System.Func<Object, Object> map)
+    {
+        if (!(mCallback?.Target is Object target) || map(target) == target) return this;
+        var call = (Callback)System.Delegate.CreateDelegate(typeof(Callback), map(target), mCallback.Method);
+        return new EventDelegate(call) { oneShot = oneShot };
+    }
 
     /// <summary>Runs each delegate of the list (a copy of it: handlers may change the list); one-shot ones are removed.</summary>
     public static void Execute(List<EventDelegate> list)

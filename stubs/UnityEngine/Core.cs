@@ -142,7 +142,7 @@ namespace UnityEngine
 
     /// <summary>
     /// Reads Assets/Resources: text assets from path.txt / path.bytes, prefabs as blank placeholders with the scripts
-    /// listed in path.prefab.txt ("childPath or .", tab, full type name). Anything else that is asked for is a blank placeholder.
+    /// listed in path.prefab.txt (see Prefab). Anything else that is asked for is a blank placeholder.
     /// </summary>
     public static class Resources
     {
@@ -168,27 +168,13 @@ namespace UnityEngine
             if (type == typeof(Object) || type == typeof(GameObject))
             {
                 var go = new GameObject(name, false) { isAsset = true, placeholder = true };
-                if (File.Exists(file + ".prefab.txt"))
-                    foreach (string line in File.ReadAllLines(file + ".prefab.txt"))
-                    {
-                        string[] parts = line.Split('\t');
-                        if (parts.Length < 2 || line.StartsWith("#")) continue;
-                        Transform at = parts[0].Trim() == "." ? go.transform : go.transform.Find(parts[0].Trim());
-                        Type t = FindType(parts[1].Trim());
-                        if (t == null) Debug.LogError("Resources: no type " + parts[1] + " in " + path + ".prefab.txt");
-                        else if (!at.gameObject.components.Exists(c => c.GetType() == t)) at.gameObject.AddComponent(t);
-                    }
+                if (File.Exists(file + ".prefab.txt")) Prefab.Build(go, File.ReadAllLines(file + ".prefab.txt"), path);
                 return go;
             }
             if (type == typeof(TextAsset)) return null;
             var asset = (Object)Activator.CreateInstance(type, true);
             asset.name = name;
             return asset;
-        }
-
-        internal static Type FindType(string name)
-        {
-            return typeof(Resources).Assembly.GetType(name) ?? Type.GetType(name);
         }
 
     }

@@ -143,8 +143,15 @@ namespace UnityEngine
 
         static object Remap(object e, Dictionary<Object, Object> map)
         {
-            return e is Object uo && map.TryGetValue(uo, out Object m) ? m : e;
+            if (e is IRemap r) return r.Remap(o => map.TryGetValue(o, out Object m) ? m : o);
+            return e is Object uo && map.TryGetValue(uo, out Object m2) ? m2 : e;
         }
+    }
+
+    /// <summary>Saved data that points at a component (NGUI's EventDelegate): a copy points at the copied component.</summary>
+    interface IRemap
+    {
+        object Remap(Func<Object, Object> map);
     }
 
     public class Component : Object
