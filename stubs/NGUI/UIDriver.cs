@@ -5,7 +5,7 @@ using UnityEngine;
 
 public static class UIDriver
 {
-    /// <summary>Each active root that holds UI: the paths and texts of its active labels, inputs, toggles and buttons.</summary>
+    /// <summary>Each active root that holds UI: the paths and texts (without markup) of its active labels, inputs, toggles and buttons.</summary>
     public static string Describe()
     {
         var b = new StringBuilder();
@@ -29,7 +29,7 @@ public static class UIDriver
         if (input != null) b.Append("  ").Append(path).Append("  input \"").Append(input.value).Append("\"\n");
         else if (toggle != null) b.Append("  ").Append(path).Append("  toggle ").Append(toggle.value ? "on" : "off").Append(LabelBelow(t)).Append('\n');
         else if (Clickable(go)) b.Append("  ").Append(path).Append(Blocked(go) ? "  button (disabled)" : "  button").Append(LabelBelow(t)).Append('\n');
-        else if (label != null && label.text.Length > 0 && !UnderControl(t)) b.Append("  ").Append(path).Append("  \"").Append(label.text).Append("\"\n");
+        else if (label != null && label.text.Length > 0 && !UnderControl(t)) b.Append("  ").Append(path).Append("  \"").Append(NGUIText.StripSymbols(label.text)).Append("\"\n");
         for (int i = 0; i < t.childCount; i++)
         {
             Transform c = t.GetChild(i);
@@ -61,7 +61,7 @@ public static class UIDriver
     {
         var b = new StringBuilder();
         foreach (UILabel l in t.gameObject.GetComponentsInChildren<UILabel>())
-            if (l.text.Length > 0) b.Append(" \"").Append(l.text).Append('"');
+            if (l.text.Length > 0) b.Append(" \"").Append(NGUIText.StripSymbols(l.text)).Append('"');
         return b.ToString();
     }
 
