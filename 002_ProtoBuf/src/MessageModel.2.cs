@@ -386,7 +386,13 @@ namespace ProtoBuf
       [ProtoEnum(Name="OK", Value=1)]
       OK = 1,
       [ProtoEnum(Name="HAS_GONE", Value=2)]
-      HAS_GONE = 2
+      HAS_GONE = 2,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"Success", Value=1)]
+      Success = 1,
+
+      [global::ProtoBuf.ProtoEnum(Name=@"InvalidOpen", Value=2)]
+      InvalidOpen = 2
     }
   }
   
@@ -457,6 +463,13 @@ namespace ProtoBuf
   [Serializable, ProtoContract(Name=@"ChallengeCombatResponse")]
   public class ChallengeCombatResponse : IExtensible
   {
+    /// <summary>
+    /// The client's name for fail_type's value when the challenge did not fail.
+    /// </summary>
+    public static class FailType
+    {
+      public const CombatChallengeFailType NO_FAIL = CombatChallengeFailType.NONE;
+    }
     private CombatType _combat_type;
     private CombatChallengeFailType _fail_type;
     private CombatDto _combat = null;
