@@ -59,7 +59,7 @@ namespace GameServer
             public int Id;
             public string Name;
             public string Code;
-            public List<PlayerDto> Roles = new List<PlayerDto>();
+            public List<PlayerInfo> Roles = new List<PlayerInfo>();
         }
 
         private class Session
@@ -75,6 +75,7 @@ namespace GameServer
         private readonly ServerSettings settings;
         private readonly TcpListener[] listeners = new TcpListener[3];
         private readonly Dictionary<string, Account> accounts = new Dictionary<string, Account>();
+        private readonly Dictionary<int, PlayerDto> players = new Dictionary<int, PlayerDto>();
         private readonly List<Session> sessions = new List<Session>();
         private readonly object state = new object();
         private readonly QMessageEncoder encoder = new QMessageEncoder();
@@ -328,7 +329,7 @@ namespace GameServer
                     {
                         LoginGsRequest req = (LoginGsRequest)request;
                         s.Account = FindAccount(req.account_id, req.identifying_code);
-                        Send(s, id, new LoginGsResponse { result = s.Account != null ? LoginGsResponse.Result.OK : LoginGsResponse.Result.FAIL });
+                        Send(s, id, new LoginGsResponse { result = s.Account != null ? LoginGsResponse.Result.OK : LoginGsResponse.Result.ID_NOT_MATCH });
                         return;
                     }
 
@@ -354,22 +355,23 @@ namespace GameServer
                         bool taken = false;
                         foreach (Account a in accounts.Values)
                         {
-                            taken |= a.Roles.Exists(p => p.public_info.name == req.player_name);
+                            taken |= a.Roles.Exists(p => p.name == req.player_name);
                         }
                         if (s.Account != null && !taken)
                         {
-                            PlayerDto player = new PlayerDto
+                            PlayerInfo role = new PlayerInfo { id = nextPlayerId++, name = req.player_name, profession = req.profession_id, level = 1 };
+                            s.Account.Roles.Add(role);
+                            players[role.id] = new PlayerDto
                             {
-                                public_info = new PublicPlayerInfo { id = nextPlayerId++, name = req.player_name, profession = req.profession_id, level = 1 },
+                                public_info = new PublicPlayerInfo { id = role.id, name = role.name, profession = role.profession, level = role.level },
                                 scene_id = settings.StartMap,
                             };
-                            s.Account.Roles.Add(player);
-                            rsp.result = CreatePlayerResult.SUCCESS;
-                            rsp.player_id = player.public_info.id;
+                            rsp.result = CreatePlayerResult.succ;
+                            rsp.player_id = role.id;
                         }
                         else
                         {
-                            rsp.result = CreatePlayerResult.SAME_NAME_EXISTED;
+                            rsp.result = CreatePlayerResult.same_name_existed;
                         }
                         Send(s, id, rsp);
                         return;
@@ -378,8 +380,8 @@ namespace GameServer
                 case QMessageTable.ENTER_GAME:
                     {
                         EnterGameRequest req = (EnterGameRequest)request;
-                        s.Player = s.Account != null ? s.Account.Roles.Find(p => p.public_info.id == req.player_id) : null;
-                        Send(s, id, new EnterGameResponse { result = s.Player != null ? EnterGameResponse.Result.OK : EnterGameResponse.Result.FAIL, open_time = Now() });
+                        s.Player = s.Account != null && s.Account.Roles.Exists(p => p.id == req.player_id) ? players[req.player_id] : null;
+                        Send(s, id, new EnterGameResponse { result = s.Player != null ? EnterGameResponse.Result.Success : EnterGameResponse.Result.Failure, open_time = Now() });
                         return;
                     }
 
@@ -407,21 +409,20 @@ namespace GameServer
                         LoginChatServerRequest req = (LoginChatServerRequest)request;
                         foreach (Account a in accounts.Values)
                         {
-                            PlayerDto player = a.Roles.Find(p => p.public_info.id == req.player_id);
-                            if (player != null && a.Code != null && a.Code == req.identifying_code)
+                            if (a.Roles.Exists(p => p.id == req.player_id) && a.Code != null && a.Code == req.identifying_code)
                             {
                                 s.Account = a;
-                                s.Player = player;
+                                s.Player = players[req.player_id];
                             }
                         }
-                        Send(s, id, new LoginChatServerResponse { result = s.Player != null ? LoginChatServerResponse.Result.OK : LoginChatServerResponse.Result.FAIL });
+                        Send(s, id, new LoginChatServerResponse { result = s.Player != null ? LoginChatServerResponse.Result.OK : LoginChatServerResponse.Result.ID_NOT_MATCH });
                         return;
                     }
 
                 case QMessageTable.SEND_CHAT:
                     {
                         SendChatRequest req = (SendChatRequest)request;
-                        Send(s, id, new SendChatResponse { result = SendChatResponse.Result.OK });
+                        Send(s, id, new SendChatResponse { result = SendChatResponse.Result.Success });
                         ChatDto chat = new ChatDto
                         {
                             channel = req.channel,

@@ -544,7 +544,7 @@ namespace MELVERIX
                 {
                     if (IsConnected(link))
                     {
-                        SendMsg(link, QMessageTable.HEART_BEAT, new HeartBeatRequest { now_time = (int)(DateTime.UtcNow - QYGlobalData.INIT_DATETIME).TotalSeconds });
+                        SendMsg(link, QMessageTable.HEART_BEAT, new HeartBeatRequest());
                     }
                 }
             }
