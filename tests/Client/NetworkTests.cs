@@ -72,10 +72,13 @@ namespace Tests.Client
         }
 
         [Fact]
-        public void FrameCutShortIsDroppedAndTheLinkReadsOn()
+        public void FrameCutShortIsReportedAndTheLinkReadsOn()
         {
             TcpListener peer = new TcpListener(IPAddress.Loopback, 0);
             peer.Start();
+            StringWriter log = new StringWriter();
+            TextWriter stderr = Console.Error;
+            Console.SetError(TextWriter.Synchronized(log));
             int got = 0;
             int time = 0;
             QMessageService.Message_Handler handler = msg => { got++; time = ((GetServerTimeResponse)msg.Msg).now_time; };
@@ -101,6 +104,7 @@ namespace Tests.Client
                     stream.Write(frame.ToArray(), 0, (int)frame.Length);
 
                     Assert.True(Pump(() => got > 0, 5));
+                    Assert.Contains("Receive Message Length ERROR", log.ToString());
                     Assert.Equal(1, got);
                     Assert.Equal(1234, time);
                     Assert.True(service.IsConnected(QMessageService.LINK_GAME));
@@ -110,6 +114,7 @@ namespace Tests.Client
             {
                 service.UnregisterMsg(QMessageTable.GET_SERVER_TIME, handler);
                 peer.Stop();
+                Console.SetError(stderr);
             }
         }
 
