@@ -5,14 +5,16 @@ using System.Threading;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using ProtoBuf;
+using UnityEngine;
 
 namespace MELVERIX
 {
     /// <summary>
     /// The client's three links (login server, game server, chat server) over TCP, framed by
     /// QMessageEncoder/QMessageDecoder. Each link reads on its own thread and queues what it decodes;
-    /// Update, called once a frame on the main thread by QGameManager, hands replies to the handlers
-    /// registered for their id, raises the connection events and sends the heartbeat.
+    /// Update, run once a frame on the main thread by a hidden object the first Connect creates,
+    /// hands replies to the handlers registered for their id, raises the connection events and
+    /// sends the heartbeat.
     /// </summary>
     public class QMessageService
     {
@@ -72,6 +74,16 @@ namespace MELVERIX
         private readonly HashSet<int> blockedMsgIds = new HashSet<int>();
         private readonly Dictionary<int, object> cachedSendMsgDic = new Dictionary<int, object>();
         private DateTime lastHeartBeat = DateTime.UtcNow;
+        private Pump pump;
+
+        /// <summary>Runs QMessageService.Update in the frame loop.</summary>
+        private class Pump : MonoBehaviour
+        {
+            private void Update()
+            {
+                Instance.Update();
+            }
+        }
 
         private QMessageService()
         {
@@ -190,6 +202,12 @@ namespace MELVERIX
         /// </summary>
         private bool Connect(int linkType, string host, int port)
         {
+            if (pump == null)
+            {
+                GameObject go = new GameObject("QMessageService");
+                UnityEngine.Object.DontDestroyOnLoad(go);
+                pump = go.AddComponent<Pump>();
+            }
             CloseLink(linkType);
             Link link = new Link { type = linkType, client = new TcpClient() };
             link.client.NoDelay = true;
