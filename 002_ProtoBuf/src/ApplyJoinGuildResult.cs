@@ -13,7 +13,7 @@ namespace ProtoBuf
     [global::ProtoBuf.ProtoEnum(Name=@"JoinGuildResult_Failed_AlreadyJoinGuild", Value=1)]
     JoinGuildResult_Failed_AlreadyJoinGuild = 1,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"APPLY_JOIN_GUILD_LEAVE_TIME", Value=2)]
-    APPLY_JOIN_GUILD_LEAVE_TIME = 2
+    [global::ProtoBuf.ProtoEnum(Name=@"APPLY_JOIN_GUILD_LEAVE_TIME", Value=0)]
+    APPLY_JOIN_GUILD_LEAVE_TIME = 0
   }
 }

@@ -28,13 +28,13 @@ namespace ProtoBuf
     [global::ProtoBuf.ProtoEnum(Name=@"CHAT_HYPERLINK_TRADE", Value=5)]
     CHAT_HYPERLINK_TRADE = 5,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"CHAT_HYPERLINK_PET_SPIRIT", Value=6)]
-    CHAT_HYPERLINK_PET_SPIRIT = 6,
+    [global::ProtoBuf.ProtoEnum(Name=@"CHAT_HYPERLINK_PET_SPIRIT", Value=1)]
+    CHAT_HYPERLINK_PET_SPIRIT = 1,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"CHAT_HYPERLINK_SIGNET", Value=7)]
-    CHAT_HYPERLINK_SIGNET = 7,
+    [global::ProtoBuf.ProtoEnum(Name=@"CHAT_HYPERLINK_SIGNET", Value=2)]
+    CHAT_HYPERLINK_SIGNET = 2,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"CHAT_HYPERLINK_TEAM", Value=8)]
-    CHAT_HYPERLINK_TEAM = 8
+    [global::ProtoBuf.ProtoEnum(Name=@"CHAT_HYPERLINK_TEAM", Value=4)]
+    CHAT_HYPERLINK_TEAM = 4
   }
 }

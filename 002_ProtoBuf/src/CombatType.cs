@@ -223,46 +223,46 @@ namespace ProtoBuf
     [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_MAP_GUARDIAN", Value=10)]
     COMBAT_MAP_GUARDIAN = 10,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_GUILD_BATTLE", Value=22)]
-    COMBAT_GUILD_BATTLE = 22,
+    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_GUILD_BATTLE", Value=0)]
+    COMBAT_GUILD_BATTLE = 0,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_TREASURE_MAP", Value=23)]
-    COMBAT_TREASURE_MAP = 23,
+    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_TREASURE_MAP", Value=2)]
+    COMBAT_TREASURE_MAP = 2,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_TASK", Value=24)]
-    COMBAT_TASK = 24,
+    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_TASK", Value=3)]
+    COMBAT_TASK = 3,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_HUNT", Value=25)]
-    COMBAT_HUNT = 25,
+    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_HUNT", Value=4)]
+    COMBAT_HUNT = 4,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_COMPARE_NOTES", Value=26)]
-    COMBAT_COMPARE_NOTES = 26,
+    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_COMPARE_NOTES", Value=5)]
+    COMBAT_COMPARE_NOTES = 5,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_ACTIVITY", Value=27)]
-    COMBAT_ACTIVITY = 27,
+    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_ACTIVITY", Value=6)]
+    COMBAT_ACTIVITY = 6,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_AION_BATTLE", Value=28)]
-    COMBAT_AION_BATTLE = 28,
+    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_AION_BATTLE", Value=7)]
+    COMBAT_AION_BATTLE = 7,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_ADVANCED_PVP", Value=29)]
-    COMBAT_ADVANCED_PVP = 29,
+    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_ADVANCED_PVP", Value=8)]
+    COMBAT_ADVANCED_PVP = 8,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_VIRTUAL_BATTLE", Value=30)]
-    COMBAT_VIRTUAL_BATTLE = 30,
+    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_VIRTUAL_BATTLE", Value=11)]
+    COMBAT_VIRTUAL_BATTLE = 11,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_RARE_MONSTER", Value=31)]
-    COMBAT_RARE_MONSTER = 31,
+    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_RARE_MONSTER", Value=12)]
+    COMBAT_RARE_MONSTER = 12,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_DAILY_CHALLENGE", Value=32)]
-    COMBAT_DAILY_CHALLENGE = 32,
+    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_DAILY_CHALLENGE", Value=14)]
+    COMBAT_DAILY_CHALLENGE = 14,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_UNKNOWN", Value=33)]
-    COMBAT_UNKNOWN = 33,
+    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_UNKNOWN", Value=16)]
+    COMBAT_UNKNOWN = 16,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_GUILD_TASK", Value=34)]
-    COMBAT_GUILD_TASK = 34,
+    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_GUILD_TASK", Value=17)]
+    COMBAT_GUILD_TASK = 17,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_MONSTER_NIAN", Value=35)]
-    COMBAT_MONSTER_NIAN = 35
+    [global::ProtoBuf.ProtoEnum(Name=@"COMBAT_MONSTER_NIAN", Value=20)]
+    COMBAT_MONSTER_NIAN = 20
   }
 }

@@ -124,31 +124,31 @@ namespace ProtoBuf
     [global::ProtoBuf.ProtoEnum(Name=@"CREATE_GUILD_EVENT", Value=10)]
     CREATE_GUILD_EVENT = 10,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"NEW_MEMBER_JOIN", Value=161)]
-    NEW_MEMBER_JOIN = 161,
+    [global::ProtoBuf.ProtoEnum(Name=@"NEW_MEMBER_JOIN", Value=20)]
+    NEW_MEMBER_JOIN = 20,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"MEMBER_QUITE", Value=162)]
-    MEMBER_QUITE = 162,
+    [global::ProtoBuf.ProtoEnum(Name=@"MEMBER_QUITE", Value=30)]
+    MEMBER_QUITE = 30,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"MEMBER_CHANGE_POSITION", Value=163)]
-    MEMBER_CHANGE_POSITION = 163,
+    [global::ProtoBuf.ProtoEnum(Name=@"MEMBER_CHANGE_POSITION", Value=40)]
+    MEMBER_CHANGE_POSITION = 40,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"CONTIRBUTE", Value=164)]
-    CONTIRBUTE = 164,
+    [global::ProtoBuf.ProtoEnum(Name=@"CONTIRBUTE", Value=50)]
+    CONTIRBUTE = 50,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"MERGE_GUILD_EVENT", Value=165)]
-    MERGE_GUILD_EVENT = 165,
+    [global::ProtoBuf.ProtoEnum(Name=@"MERGE_GUILD_EVENT", Value=90)]
+    MERGE_GUILD_EVENT = 90,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"BUILD_ENOUGH_TO_LEVEL_UP", Value=166)]
-    BUILD_ENOUGH_TO_LEVEL_UP = 166,
+    [global::ProtoBuf.ProtoEnum(Name=@"BUILD_ENOUGH_TO_LEVEL_UP", Value=100)]
+    BUILD_ENOUGH_TO_LEVEL_UP = 100,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"TRAINEE_BECOME_MEMBER", Value=167)]
-    TRAINEE_BECOME_MEMBER = 167,
+    [global::ProtoBuf.ProtoEnum(Name=@"TRAINEE_BECOME_MEMBER", Value=110)]
+    TRAINEE_BECOME_MEMBER = 110,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"START_DISMISS_GUILD_EVENT", Value=168)]
-    START_DISMISS_GUILD_EVENT = 168,
+    [global::ProtoBuf.ProtoEnum(Name=@"START_DISMISS_GUILD_EVENT", Value=120)]
+    START_DISMISS_GUILD_EVENT = 120,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"SERVICE_CHARGE_NOT_ENOUGH", Value=169)]
-    SERVICE_CHARGE_NOT_ENOUGH = 169
+    [global::ProtoBuf.ProtoEnum(Name=@"SERVICE_CHARGE_NOT_ENOUGH", Value=130)]
+    SERVICE_CHARGE_NOT_ENOUGH = 130
   }
 }

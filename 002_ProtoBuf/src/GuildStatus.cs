@@ -61,31 +61,31 @@ namespace ProtoBuf
     [global::ProtoBuf.ProtoEnum(Name=@"GUILD_STATUS_NONE", Value=0)]
     GUILD_STATUS_NONE = 0,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_STATUS_UNREPAIR", Value=6)]
-    GUILD_STATUS_UNREPAIR = 6,
+    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_STATUS_UNREPAIR", Value=1)]
+    GUILD_STATUS_UNREPAIR = 1,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_STATUS_CREATED", Value=7)]
-    GUILD_STATUS_CREATED = 7,
+    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_STATUS_CREATED", Value=2)]
+    GUILD_STATUS_CREATED = 2,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_STATUS_CERTIFIED", Value=8)]
-    GUILD_STATUS_CERTIFIED = 8,
+    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_STATUS_CERTIFIED", Value=3)]
+    GUILD_STATUS_CERTIFIED = 3,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_STATUS_SIGN_IN", Value=9)]
-    GUILD_STATUS_SIGN_IN = 9,
+    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_STATUS_SIGN_IN", Value=4)]
+    GUILD_STATUS_SIGN_IN = 4,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_STATUS_FINISHED", Value=10)]
-    GUILD_STATUS_FINISHED = 10,
+    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_STATUS_FINISHED", Value=5)]
+    GUILD_STATUS_FINISHED = 5,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_STATUS_BREAK_UP", Value=11)]
-    GUILD_STATUS_BREAK_UP = 11,
+    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_STATUS_BREAK_UP", Value=6)]
+    GUILD_STATUS_BREAK_UP = 6,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_STATUS_REQUESTING", Value=12)]
-    GUILD_STATUS_REQUESTING = 12,
+    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_STATUS_REQUESTING", Value=7)]
+    GUILD_STATUS_REQUESTING = 7,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_STATUS_BREAK_FINISHED", Value=13)]
-    GUILD_STATUS_BREAK_FINISHED = 13,
+    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_STATUS_BREAK_FINISHED", Value=8)]
+    GUILD_STATUS_BREAK_FINISHED = 8,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_STATUS_NO_GUILD", Value=14)]
-    GUILD_STATUS_NO_GUILD = 14
+    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_STATUS_NO_GUILD", Value=9)]
+    GUILD_STATUS_NO_GUILD = 9
   }
 }

@@ -52,19 +52,19 @@ namespace ProtoBuf
     [global::ProtoBuf.ProtoEnum(Name=@"CHOU_JIANG", Value=2)]
     CHOU_JIANG = 2,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"FINISHED_GUILD_TASK", Value=3)]
-    FINISHED_GUILD_TASK = 3,
+    [global::ProtoBuf.ProtoEnum(Name=@"FINISHED_GUILD_TASK", Value=0)]
+    FINISHED_GUILD_TASK = 0,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"RECIEVED_GUILD_TASK", Value=4)]
-    RECIEVED_GUILD_TASK = 4,
+    [global::ProtoBuf.ProtoEnum(Name=@"RECIEVED_GUILD_TASK", Value=1)]
+    RECIEVED_GUILD_TASK = 1,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"UNFINISHED_GUILD_TASK", Value=5)]
-    UNFINISHED_GUILD_TASK = 5,
+    [global::ProtoBuf.ProtoEnum(Name=@"UNFINISHED_GUILD_TASK", Value=2)]
+    UNFINISHED_GUILD_TASK = 2,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"NO_GUILD_TASK", Value=6)]
-    NO_GUILD_TASK = 6,
+    [global::ProtoBuf.ProtoEnum(Name=@"NO_GUILD_TASK", Value=3)]
+    NO_GUILD_TASK = 3,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"NEW_GUILD_TASK", Value=7)]
-    NEW_GUILD_TASK = 7
+    [global::ProtoBuf.ProtoEnum(Name=@"NEW_GUILD_TASK", Value=4)]
+    NEW_GUILD_TASK = 4
   }
 }

@@ -31,7 +31,7 @@ namespace ProtoBuf
     [global::ProtoBuf.ProtoEnum(Name=@"GT_GUILD_GUARD", Value=7)]
     GT_GUILD_GUARD = 7,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"IN_RECORD_TOO_LARGE", Value=8)]
-    IN_RECORD_TOO_LARGE = 8
+    [global::ProtoBuf.ProtoEnum(Name=@"IN_RECORD_TOO_LARGE", Value=0)]
+    IN_RECORD_TOO_LARGE = 0
   }
 }

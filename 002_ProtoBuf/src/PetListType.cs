@@ -28,7 +28,7 @@ namespace ProtoBuf
     [global::ProtoBuf.ProtoEnum(Name=@"NPC", Value=2)]
     NPC = 2,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"ALL", Value=3)]
-    ALL = 3
+    [global::ProtoBuf.ProtoEnum(Name=@"ALL", Value=0)]
+    ALL = 0
   }
 }

@@ -49,16 +49,16 @@ namespace ProtoBuf
     [global::ProtoBuf.ProtoEnum(Name=@"Establish", Value=4)]
     Establish = 4,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"PLAYER_STATE_FREE", Value=5)]
-    PLAYER_STATE_FREE = 5,
+    [global::ProtoBuf.ProtoEnum(Name=@"PLAYER_STATE_FREE", Value=0)]
+    PLAYER_STATE_FREE = 0,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"PLAYER_STATE_COMBAT", Value=6)]
-    PLAYER_STATE_COMBAT = 6,
+    [global::ProtoBuf.ProtoEnum(Name=@"PLAYER_STATE_COMBAT", Value=1)]
+    PLAYER_STATE_COMBAT = 1,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"PLAYER_STATE_OBSERVER", Value=7)]
-    PLAYER_STATE_OBSERVER = 7,
+    [global::ProtoBuf.ProtoEnum(Name=@"PLAYER_STATE_OBSERVER", Value=2)]
+    PLAYER_STATE_OBSERVER = 2,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"PLAYER_STATE_EXPLORATION", Value=8)]
-    PLAYER_STATE_EXPLORATION = 8
+    [global::ProtoBuf.ProtoEnum(Name=@"PLAYER_STATE_EXPLORATION", Value=3)]
+    PLAYER_STATE_EXPLORATION = 3
   }
 }

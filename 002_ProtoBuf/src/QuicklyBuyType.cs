@@ -46,34 +46,34 @@ namespace ProtoBuf
     [global::ProtoBuf.ProtoEnum(Name=@"BUY_MONTH_CARD", Value=15)]
     BUY_MONTH_CARD = 15,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"QUICKLY_BUY_GOLD", Value=16)]
-    QUICKLY_BUY_GOLD = 16,
+    [global::ProtoBuf.ProtoEnum(Name=@"QUICKLY_BUY_GOLD", Value=1)]
+    QUICKLY_BUY_GOLD = 1,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"QUICKLY_BUY_PHYSICAL_POWER", Value=17)]
-    QUICKLY_BUY_PHYSICAL_POWER = 17,
+    [global::ProtoBuf.ProtoEnum(Name=@"QUICKLY_BUY_PHYSICAL_POWER", Value=4)]
+    QUICKLY_BUY_PHYSICAL_POWER = 4,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"QUICKLY_BUY_SPECIALKEY", Value=18)]
-    QUICKLY_BUY_SPECIALKEY = 18,
+    [global::ProtoBuf.ProtoEnum(Name=@"QUICKLY_BUY_SPECIALKEY", Value=5)]
+    QUICKLY_BUY_SPECIALKEY = 5,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"QUICKLY_BUY_CITY_RUINS_KEY", Value=19)]
-    QUICKLY_BUY_CITY_RUINS_KEY = 19,
+    [global::ProtoBuf.ProtoEnum(Name=@"QUICKLY_BUY_CITY_RUINS_KEY", Value=6)]
+    QUICKLY_BUY_CITY_RUINS_KEY = 6,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"QUICKLY_BUY_GUILD_TOKEN", Value=20)]
-    QUICKLY_BUY_GUILD_TOKEN = 20,
+    [global::ProtoBuf.ProtoEnum(Name=@"QUICKLY_BUY_GUILD_TOKEN", Value=7)]
+    QUICKLY_BUY_GUILD_TOKEN = 7,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"QBT_PHYSICAL_POWER", Value=21)]
-    QBT_PHYSICAL_POWER = 21,
+    [global::ProtoBuf.ProtoEnum(Name=@"QBT_PHYSICAL_POWER", Value=8)]
+    QBT_PHYSICAL_POWER = 8,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"QBT_MAGIC_KEY", Value=22)]
-    QBT_MAGIC_KEY = 22,
+    [global::ProtoBuf.ProtoEnum(Name=@"QBT_MAGIC_KEY", Value=9)]
+    QBT_MAGIC_KEY = 9,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"QBT_CITY_RUINS_KEY", Value=23)]
-    QBT_CITY_RUINS_KEY = 23,
+    [global::ProtoBuf.ProtoEnum(Name=@"QBT_CITY_RUINS_KEY", Value=10)]
+    QBT_CITY_RUINS_KEY = 10,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"QBT_GUILD_FIGHT_TOKEN", Value=24)]
-    QBT_GUILD_FIGHT_TOKEN = 24,
+    [global::ProtoBuf.ProtoEnum(Name=@"QBT_GUILD_FIGHT_TOKEN", Value=11)]
+    QBT_GUILD_FIGHT_TOKEN = 11,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"STORE_PET_NUM", Value=25)]
-    STORE_PET_NUM = 25
+    [global::ProtoBuf.ProtoEnum(Name=@"STORE_PET_NUM", Value=12)]
+    STORE_PET_NUM = 12
   }
 }

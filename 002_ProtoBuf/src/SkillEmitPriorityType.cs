@@ -91,7 +91,7 @@ namespace ProtoBuf
     [global::ProtoBuf.ProtoEnum(Name=@"NORMAL", Value=11)]
     NORMAL = 11,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"AI_ATTACK_COMMON", Value=25)]
-    AI_ATTACK_COMMON = 25
+    [global::ProtoBuf.ProtoEnum(Name=@"AI_ATTACK_COMMON", Value=11)]
+    AI_ATTACK_COMMON = 11
   }
 }

@@ -85,70 +85,70 @@ namespace ProtoBuf
     [global::ProtoBuf.ProtoEnum(Name=@"gain_money", Value=26)]
     gain_money = 26,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"TASK_OPEN_SKILL_NODE", Value=27)]
-    TASK_OPEN_SKILL_NODE = 27,
+    [global::ProtoBuf.ProtoEnum(Name=@"TASK_OPEN_SKILL_NODE", Value=0)]
+    TASK_OPEN_SKILL_NODE = 0,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"TASK_COLLECT_NPC", Value=28)]
-    TASK_COLLECT_NPC = 28,
+    [global::ProtoBuf.ProtoEnum(Name=@"TASK_COLLECT_NPC", Value=1)]
+    TASK_COLLECT_NPC = 1,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"TASK_CHAPTER_STAR", Value=29)]
-    TASK_CHAPTER_STAR = 29,
+    [global::ProtoBuf.ProtoEnum(Name=@"TASK_CHAPTER_STAR", Value=2)]
+    TASK_CHAPTER_STAR = 2,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"TASK_BEAST_LEVEL", Value=30)]
-    TASK_BEAST_LEVEL = 30,
+    [global::ProtoBuf.ProtoEnum(Name=@"TASK_BEAST_LEVEL", Value=3)]
+    TASK_BEAST_LEVEL = 3,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"TASK_EQUIP_EQUIPMENT", Value=31)]
-    TASK_EQUIP_EQUIPMENT = 31,
+    [global::ProtoBuf.ProtoEnum(Name=@"TASK_EQUIP_EQUIPMENT", Value=4)]
+    TASK_EQUIP_EQUIPMENT = 4,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"TASK_HAVE_ITEM", Value=32)]
-    TASK_HAVE_ITEM = 32,
+    [global::ProtoBuf.ProtoEnum(Name=@"TASK_HAVE_ITEM", Value=5)]
+    TASK_HAVE_ITEM = 5,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"TASK_WIN_CHAPTER_LEVEL", Value=33)]
-    TASK_WIN_CHAPTER_LEVEL = 33,
+    [global::ProtoBuf.ProtoEnum(Name=@"TASK_WIN_CHAPTER_LEVEL", Value=6)]
+    TASK_WIN_CHAPTER_LEVEL = 6,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"TASK_ENHANCE_EQUIPMENT", Value=34)]
-    TASK_ENHANCE_EQUIPMENT = 34,
+    [global::ProtoBuf.ProtoEnum(Name=@"TASK_ENHANCE_EQUIPMENT", Value=7)]
+    TASK_ENHANCE_EQUIPMENT = 7,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"TASK_LIGHT_MAGIC_NODE", Value=35)]
-    TASK_LIGHT_MAGIC_NODE = 35,
+    [global::ProtoBuf.ProtoEnum(Name=@"TASK_LIGHT_MAGIC_NODE", Value=8)]
+    TASK_LIGHT_MAGIC_NODE = 8,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"TASK_PET_GO_FRONT", Value=36)]
-    TASK_PET_GO_FRONT = 36,
+    [global::ProtoBuf.ProtoEnum(Name=@"TASK_PET_GO_FRONT", Value=9)]
+    TASK_PET_GO_FRONT = 9,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"TASK_ATTEND_MAP_GUARDIAN", Value=37)]
-    TASK_ATTEND_MAP_GUARDIAN = 37,
+    [global::ProtoBuf.ProtoEnum(Name=@"TASK_ATTEND_MAP_GUARDIAN", Value=10)]
+    TASK_ATTEND_MAP_GUARDIAN = 10,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"TASK_EMBED_GEM", Value=38)]
-    TASK_EMBED_GEM = 38,
+    [global::ProtoBuf.ProtoEnum(Name=@"TASK_EMBED_GEM", Value=11)]
+    TASK_EMBED_GEM = 11,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"TASK_MAP_GUARDIAN_PROGRESS", Value=39)]
-    TASK_MAP_GUARDIAN_PROGRESS = 39,
+    [global::ProtoBuf.ProtoEnum(Name=@"TASK_MAP_GUARDIAN_PROGRESS", Value=12)]
+    TASK_MAP_GUARDIAN_PROGRESS = 12,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"TASK_MAP_EXPLORATION", Value=40)]
-    TASK_MAP_EXPLORATION = 40,
+    [global::ProtoBuf.ProtoEnum(Name=@"TASK_MAP_EXPLORATION", Value=13)]
+    TASK_MAP_EXPLORATION = 13,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"TASK_HUNT", Value=41)]
-    TASK_HUNT = 41,
+    [global::ProtoBuf.ProtoEnum(Name=@"TASK_HUNT", Value=14)]
+    TASK_HUNT = 14,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"TASK_OPEN_CAPSULE", Value=42)]
-    TASK_OPEN_CAPSULE = 42,
+    [global::ProtoBuf.ProtoEnum(Name=@"TASK_OPEN_CAPSULE", Value=15)]
+    TASK_OPEN_CAPSULE = 15,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"TASK_PET_GROW", Value=43)]
-    TASK_PET_GROW = 43,
+    [global::ProtoBuf.ProtoEnum(Name=@"TASK_PET_GROW", Value=16)]
+    TASK_PET_GROW = 16,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"TASK_EQUIP_SKILL_BOOK", Value=44)]
-    TASK_EQUIP_SKILL_BOOK = 44,
+    [global::ProtoBuf.ProtoEnum(Name=@"TASK_EQUIP_SKILL_BOOK", Value=18)]
+    TASK_EQUIP_SKILL_BOOK = 18,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"TASK_PLAYER_LEVEL", Value=45)]
-    TASK_PLAYER_LEVEL = 45,
+    [global::ProtoBuf.ProtoEnum(Name=@"TASK_PLAYER_LEVEL", Value=19)]
+    TASK_PLAYER_LEVEL = 19,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"TASK_LADDER", Value=46)]
-    TASK_LADDER = 46,
+    [global::ProtoBuf.ProtoEnum(Name=@"TASK_LADDER", Value=20)]
+    TASK_LADDER = 20,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"TASK_LEARN_SKILL", Value=47)]
-    TASK_LEARN_SKILL = 47,
+    [global::ProtoBuf.ProtoEnum(Name=@"TASK_LEARN_SKILL", Value=21)]
+    TASK_LEARN_SKILL = 21,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"TASK_COMBAT", Value=48)]
-    TASK_COMBAT = 48
+    [global::ProtoBuf.ProtoEnum(Name=@"TASK_COMBAT", Value=22)]
+    TASK_COMBAT = 22
   }
 }

@@ -28,10 +28,10 @@ namespace ProtoBuf
     [global::ProtoBuf.ProtoEnum(Name=@"TG_ACCEPT", Value=7)]
     TG_ACCEPT = 7,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"OPEN", Value=8)]
-    OPEN = 8,
+    [global::ProtoBuf.ProtoEnum(Name=@"OPEN", Value=1)]
+    OPEN = 1,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"CLOSE", Value=9)]
-    CLOSE = 9
+    [global::ProtoBuf.ProtoEnum(Name=@"CLOSE", Value=2)]
+    CLOSE = 2
   }
 }

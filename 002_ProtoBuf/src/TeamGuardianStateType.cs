@@ -28,13 +28,13 @@ namespace ProtoBuf
     [global::ProtoBuf.ProtoEnum(Name=@"TEAM_GUARDIAN_PREPARING", Value=7)]
     TEAM_GUARDIAN_PREPARING = 7,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"NOT_READY_OR_ASSISTANT", Value=8)]
-    NOT_READY_OR_ASSISTANT = 8,
+    [global::ProtoBuf.ProtoEnum(Name=@"NOT_READY_OR_ASSISTANT", Value=1)]
+    NOT_READY_OR_ASSISTANT = 1,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"NOT_OPEN_GUARDIAN", Value=9)]
-    NOT_OPEN_GUARDIAN = 9,
+    [global::ProtoBuf.ProtoEnum(Name=@"NOT_OPEN_GUARDIAN", Value=2)]
+    NOT_OPEN_GUARDIAN = 2,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"OFFLINE", Value=10)]
-    OFFLINE = 10
+    [global::ProtoBuf.ProtoEnum(Name=@"OFFLINE", Value=3)]
+    OFFLINE = 3
   }
 }
