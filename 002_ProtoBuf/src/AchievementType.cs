@@ -7,6 +7,5 @@ namespace ProtoBuf
   [global::ProtoBuf.ProtoContract(Name=@"AchievementType")]
   public enum AchievementType
   {
-
   }
 }

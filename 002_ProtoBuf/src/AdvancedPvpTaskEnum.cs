@@ -7,6 +7,5 @@ namespace ProtoBuf
   [global::ProtoBuf.ProtoContract(Name=@"AdvancedPvpTaskEnum")]
   public enum AdvancedPvpTaskEnum
   {
-
   }
 }

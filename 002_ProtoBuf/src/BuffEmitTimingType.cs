@@ -7,6 +7,5 @@ namespace ProtoBuf
   [global::ProtoBuf.ProtoContract(Name=@"BuffEmitTimingType")]
   public enum BuffEmitTimingType
   {
-
   }
 }

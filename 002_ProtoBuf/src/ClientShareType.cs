@@ -4,10 +4,8 @@ using ProtoBuf;
 
 namespace ProtoBuf
 {
-  [global::ProtoBuf.ProtoContract(Name=@"ClientShareType")]
+  [global::ProtoBuf.ProtoContract(Name=@"ClientShareType", EnumPassthru=true)]
   public enum ClientShareType
   {
-    [global::ProtoBuf.ProtoEnum(Name=@"ClientShareType_1", Value=1)]
-    ClientShareType_1 = 1
   }
 }

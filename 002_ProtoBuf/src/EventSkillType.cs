@@ -4,10 +4,8 @@ using ProtoBuf;
 
 namespace ProtoBuf
 {
-  [global::ProtoBuf.ProtoContract(Name=@"EventSkillType")]
+  [global::ProtoBuf.ProtoContract(Name=@"EventSkillType", EnumPassthru=true)]
   public enum EventSkillType
   {
-    [global::ProtoBuf.ProtoEnum(Name=@"EventSkillType_1", Value=1)]
-    EventSkillType_1 = 1
   }
 }
