@@ -94,13 +94,33 @@ namespace MELVERIX
 
         public void RegisterMsg(int id, Message_Handler handler)
         {
-            lock (handlers)
+            Add(handlers, id, handler);
+        }
+
+        public void UnregisterMsg(int id, Message_Handler handler, object owner = null)
+        {
+            Remove(handlers, id, h => h == handler);
+        }
+
+        public void RegisterLuaMsg(ushort id, object luaFunc, object self)
+        {
+            Add(luaHandlers, id, new LuaHandler { func = luaFunc, self = self });
+        }
+
+        public void UnregisterLuaMsg(ushort id, object luaFunc, object self)
+        {
+            Remove(luaHandlers, id, h => Equals(h.func, luaFunc) && Equals(h.self, self));
+        }
+
+        private static void Add<T>(Dictionary<int, List<T>> map, int id, T handler)
+        {
+            lock (map)
             {
-                List<Message_Handler> list;
-                if (!handlers.TryGetValue(id, out list))
+                List<T> list;
+                if (!map.TryGetValue(id, out list))
                 {
-                    list = new List<Message_Handler>();
-                    handlers.Add(id, list);
+                    list = new List<T>();
+                    map.Add(id, list);
                 }
                 if (!list.Contains(handler))
                 {
@@ -109,49 +129,29 @@ namespace MELVERIX
             }
         }
 
-        public void UnregisterMsg(int id, Message_Handler handler, object owner = null)
+        private static void Remove<T>(Dictionary<int, List<T>> map, int id, Predicate<T> match)
         {
-            lock (handlers)
+            lock (map)
             {
-                List<Message_Handler> list;
-                if (handlers.TryGetValue(id, out list))
+                List<T> list;
+                if (map.TryGetValue(id, out list))
                 {
-                    list.Remove(handler);
+                    list.RemoveAll(match);
                     if (list.Count == 0)
                     {
-                        handlers.Remove(id);
+                        map.Remove(id);
                     }
                 }
             }
         }
 
-        public void RegisterLuaMsg(ushort id, object luaFunc, object self)
+        /// <summary>A copy of the handlers of the id, so that a handler may (un)register.</summary>
+        private static T[] Registered<T>(Dictionary<int, List<T>> map, int id)
         {
-            lock (luaHandlers)
+            lock (map)
             {
-                List<LuaHandler> list;
-                if (!luaHandlers.TryGetValue(id, out list))
-                {
-                    list = new List<LuaHandler>();
-                    luaHandlers.Add(id, list);
-                }
-                list.Add(new LuaHandler { func = luaFunc, self = self });
-            }
-        }
-
-        public void UnregisterLuaMsg(ushort id, object luaFunc, object self)
-        {
-            lock (luaHandlers)
-            {
-                List<LuaHandler> list;
-                if (luaHandlers.TryGetValue(id, out list))
-                {
-                    list.RemoveAll(h => Equals(h.func, luaFunc) && Equals(h.self, self));
-                    if (list.Count == 0)
-                    {
-                        luaHandlers.Remove(id);
-                    }
-                }
+                List<T> list;
+                return map.TryGetValue(id, out list) ? list.ToArray() : new T[0];
             }
         }
 
@@ -584,52 +584,28 @@ namespace MELVERIX
             cachedSendMsgDic.Remove(qm.Id);
             if ((qm.Usedfor & 1) != 0)
             {
-                Message_Handler[] list = null;
-                lock (handlers)
+                foreach (Message_Handler handler in Registered(handlers, qm.Id))
                 {
-                    List<Message_Handler> registered;
-                    if (handlers.TryGetValue(qm.Id, out registered))
-                    {
-                        list = registered.ToArray();
-                    }
-                }
-                if (list != null)
-                {
-                    for (int i = 0; i < list.Length; i++)
-                    {
-                        list[i](qm);
-                    }
+                    handler(qm);
                 }
             }
             if ((qm.Usedfor & 2) != 0)
             {
-                LuaHandler[] list = null;
-                lock (luaHandlers)
+                // Lua reads the body from its own buffer: id and size are passed.
+                if (ProtoBufferPointer != IntPtr.Zero)
                 {
-                    List<LuaHandler> registered;
-                    if (luaHandlers.TryGetValue(qm.Id, out registered))
-                    {
-                        list = registered.ToArray();
-                    }
+                    Marshal.Copy(qm.LuaBufferBytes, 0, ProtoBufferPointer, qm.LuaBufferSize);
                 }
-                if (list != null)
+                foreach (LuaHandler lua in Registered(luaHandlers, qm.Id))
                 {
-                    // Lua reads the body from its own buffer: id and size are passed.
-                    if (ProtoBufferPointer != IntPtr.Zero)
+                    LuaInterface.LuaFunction func = (LuaInterface.LuaFunction)lua.func;
+                    if (lua.self != null)
                     {
-                        Marshal.Copy(qm.LuaBufferBytes, 0, ProtoBufferPointer, qm.LuaBufferSize);
+                        func.Call(lua.self, (int)qm.Id, qm.LuaBufferSize);
                     }
-                    for (int i = 0; i < list.Length; i++)
+                    else
                     {
-                        LuaInterface.LuaFunction func = (LuaInterface.LuaFunction)list[i].func;
-                        if (list[i].self != null)
-                        {
-                            func.Call(list[i].self, (int)qm.Id, qm.LuaBufferSize);
-                        }
-                        else
-                        {
-                            func.Call((int)qm.Id, qm.LuaBufferSize);
-                        }
+                        func.Call((int)qm.Id, qm.LuaBufferSize);
                     }
                 }
             }
