@@ -7,7 +7,8 @@ namespace MELVERIX
     /// Opens and closes the UI windows. A window is the prefab Resources/NGUI/&lt;uiName&gt;, made as
     /// its own root object named uiName (the scripts on it come from the prefab). Windows form a
     /// stack: opening one puts the window below it to sleep (DoSleepUI on its controllers) and
-    /// closing the top window wakes the one below (DoAwakeUI). Floating windows (tips, the wait
+    /// closing the top window wakes the one below (DoAwakeUI). The newbie guide hears of it:
+    /// EVENT_GUIDE_UI_CREATE, EVENT_GUIDE_UI_AWAKE and EVENT_GUIDE_UI_CLOSE carry the window's name. Floating windows (tips, the wait
     /// circle, the loading cover, the guide) stay out of the stack and neither sleep nor wake others.
     /// </summary>
     public class QUIManager
@@ -136,6 +137,7 @@ namespace MELVERIX
                 }
                 uiStack.Add(ui);
             }
+            QEventCenter.Instance.SendEvent(QEventType.EVENT_GUIDE_UI_CREATE, uiName);
             return ui;
         }
 
@@ -163,15 +165,18 @@ namespace MELVERIX
             if (floatingList.Remove(ui))
             {
                 Object.Destroy(ui.objRoot);
-                return;
             }
-            bool wasTop = uiStack[uiStack.Count - 1] == ui;
-            uiStack.Remove(ui);
-            Object.Destroy(ui.objRoot);
-            if (wasTop && uiStack.Count > 0)
+            else
             {
-                SetSleep(uiStack[uiStack.Count - 1], false);
+                bool wasTop = uiStack[uiStack.Count - 1] == ui;
+                uiStack.Remove(ui);
+                Object.Destroy(ui.objRoot);
+                if (wasTop && uiStack.Count > 0)
+                {
+                    SetSleep(uiStack[uiStack.Count - 1], false);
+                }
             }
+            QEventCenter.Instance.SendEvent(QEventType.EVENT_GUIDE_UI_CLOSE, uiName);
         }
 
         public void RemoveAllUI()
@@ -338,6 +343,10 @@ namespace MELVERIX
                 {
                     controllers[i].AwakeUI();
                 }
+            }
+            if (!sleep)
+            {
+                QEventCenter.Instance.SendEvent(QEventType.EVENT_GUIDE_UI_AWAKE, ui.uiName);
             }
         }
     }

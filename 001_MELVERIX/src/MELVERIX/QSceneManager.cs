@@ -1,0 +1,181 @@
+using UnityEngine;
+
+namespace MELVERIX
+{
+    /// <summary>
+    /// Changes scenes. There are no engine scene files: a scene is a root object that this manager
+    /// makes with the scene's controller on it. A change is carried out on the next frame (like
+    /// loading a level): the old scene root and every open window are destroyed, then the new root
+    /// is made. Scene types: 1 login (QLoginScene), 2 role selection, 4 chapter levels, 8 totem
+    /// (QTotemController), 2048 map (QMapController; the guild map takes QGuildFightController).
+    /// ChangeScene(type, sceneName, mapId, true) is the scripted first battle: the root is named
+    /// after the scene and QFirstCombat.StartCombat(sceneName) runs battle/&lt;sceneName&gt;_&lt;ConfigId&gt;.lua.
+    /// </summary>
+    public class QSceneManager
+    {
+        public const int SCENE_NONE = 0;
+        public const int SCENE_LOGIN = 1;
+        public const int SCENE_SELECT_ROLE = 2;
+        public const int SCENE_SELECT_LEVEL = 4;
+        public const int SCENE_TOTEM = 8;
+        public const int SCENE_MAP = 2048;
+
+        private class SceneRequest
+        {
+            public int sceneType;
+            public int sceneRes;
+            public int mapId;
+            public string sceneName;
+            public bool isFirstCombat;
+        }
+
+        private static QSceneManager instance;
+
+        public static QSceneManager Instance
+        {
+            get
+            {
+                if (null == instance)
+                {
+                    instance = new QSceneManager();
+                }
+                return instance;
+            }
+        }
+
+        private int currentSceneType = SCENE_NONE;
+        private Transform currentSceneRoot;
+        private Transform global;
+
+        /// <summary>The scene object "Global" that carries the managers.</summary>
+        public Transform transGlobal
+        {
+            get
+            {
+                if (null == global)
+                {
+                    GameObject go = GameObject.Find("Global");
+                    global = (null != go) ? go.transform : null;
+                }
+                return global;
+            }
+        }
+
+        public int GetCurrentSceneType()
+        {
+            return currentSceneType;
+        }
+
+        /// <summary>The scene's controller names its root (QMapController does so in PreInit).</summary>
+        public void SetCurrentSceneRoot(Transform root)
+        {
+            currentSceneRoot = root;
+        }
+
+        public void ChangeScene(int sceneType)
+        {
+            ChangeScene(sceneType, -1, -1);
+        }
+
+        public void ChangeScene(int sceneType, int sceneRes)
+        {
+            ChangeScene(sceneType, sceneRes, -1);
+        }
+
+        public void ChangeScene(int sceneType, int sceneRes, int mapId)
+        {
+            Request(new SceneRequest { sceneType = sceneType, sceneRes = sceneRes, mapId = mapId });
+        }
+
+        public void ChangeScene(int sceneType, string sceneName)
+        {
+            ChangeScene(sceneType, sceneName, -1, false);
+        }
+
+        public void ChangeScene(int sceneType, string sceneName, int mapId, bool isFirstCombat)
+        {
+            Request(new SceneRequest { sceneType = sceneType, sceneName = sceneName, mapId = mapId, isFirstCombat = isFirstCombat });
+        }
+
+        private void Request(SceneRequest request)
+        {
+            if (request.mapId >= 0)
+            {
+                QYGlobalData.Instance.CurrentMapId = request.mapId;
+            }
+            QEventCenter.Instance.SendTimerHandlerEvent(QEventType.CORE_SCENE_LOAD, LoadScene, request, 0f, 1);
+        }
+
+        private void LoadScene(object param)
+        {
+            SceneRequest request = (SceneRequest)param;
+            QUIManager.Instance.RemoveAllUI();
+            if (null != currentSceneRoot)
+            {
+                Object.Destroy(currentSceneRoot.gameObject);
+                currentSceneRoot = null;
+            }
+            currentSceneType = request.sceneType;
+
+            if (request.isFirstCombat)
+            {
+                currentSceneRoot = new GameObject(request.sceneName).transform;
+                QFirstCombat.StartCombat(request.sceneName);
+                return;
+            }
+
+            switch (request.sceneType)
+            {
+                case SCENE_LOGIN:
+                    currentSceneRoot = new GameObject("LoginScene").transform;
+                    currentSceneRoot.gameObject.AddComponent<QLoginScene>();
+                    break;
+                case SCENE_TOTEM:
+                    currentSceneRoot = new GameObject("TotemScene").transform;
+                    currentSceneRoot.gameObject.AddComponent<QTotemController>();
+                    break;
+                case SCENE_MAP:
+                    currentSceneRoot = MakeMapRoot(request);
+                    if (QYGlobalData.Instance.CurrentMapId == GameConfig.GuildMapId)
+                    {
+                        currentSceneRoot.gameObject.AddComponent<QGuildFightController>();
+                    }
+                    else
+                    {
+                        currentSceneRoot.gameObject.AddComponent<QMapController>();
+                    }
+                    break;
+                default:
+                    currentSceneRoot = new GameObject("Scene_" + request.sceneType).transform;
+                    break;
+            }
+            QEventCenter.Instance.SendEvent(QEventType.EVENT_GUIDE_SCENE_ENTER, request.sceneType);
+        }
+
+        /// <summary>
+        /// The map scene's objects that QMapController finds: Root, Root/respawns/&lt;id&gt; for each
+        /// respawn point of the map, and Player.
+        /// </summary>
+        private static Transform MakeMapRoot(SceneRequest request)
+        {
+            MapCfg cfg = QYGlobalData.Instance.CurrentMapConfig;
+            string name = !string.IsNullOrEmpty(request.sceneName) ? request.sceneName
+                : "Map_" + ((null != cfg) ? cfg.MapRes : request.sceneRes);
+            Transform root = new GameObject(name).transform;
+            Transform sceneRoot = new GameObject("Root").transform;
+            sceneRoot.parent = root;
+            Transform respawns = new GameObject("respawns").transform;
+            respawns.parent = sceneRoot;
+            if (null != cfg)
+            {
+                for (int i = 0; i < cfg.listRespawnId.Count; i++)
+                {
+                    Transform point = new GameObject(cfg.listRespawnId[i].ToString()).transform;
+                    point.parent = respawns;
+                }
+            }
+            new GameObject("Player").transform.parent = root;
+            return root;
+        }
+    }
+}
