@@ -7,8 +7,9 @@ namespace MELVERIX
     /// <summary>
     /// The one event dispatcher. Ids are QEventType numbers (the holders QEventId, EEvent, ... point
     /// at them). SendEvent calls every handler registered for the id at once.
-    /// Timer events are keyed by id: sending a timer again under the same id replaces the pending
-    /// one (several sends close together lead to one delayed call). A timer fires after its delay,
+    /// Timer events are kept by id; several may wait under one id (RemoveTimerEvent drops them all).
+    /// Sending a timer again with the same id, callback and parameter replaces the pending one, so
+    /// sends close together lead to one delayed call. A timer fires after its delay,
     /// then again every delay until its count runs out; count -1 (the default) repeats until
     /// RemoveTimerEvent. The timers are ticked each frame by a QEventTimerDriver, a MonoBehaviour
     /// on its own object "QEventCenter" that the center makes when the first timer is sent (and
@@ -53,7 +54,7 @@ namespace MELVERIX
         }
 
         private readonly Dictionary<int, List<Event_Handler>> handlers = new Dictionary<int, List<Event_Handler>>();
-        private readonly Dictionary<int, TimerEvent> timers = new Dictionary<int, TimerEvent>();
+        private readonly List<TimerEvent> timers = new List<TimerEvent>();
         private QEventTimerDriver driver;
 
         public void RegisterEvent(int id, Event_Handler handler)
@@ -116,26 +117,28 @@ namespace MELVERIX
 
         public void RemoveTimerEvent(int id)
         {
-            timers.Remove(id);
+            timers.RemoveAll(t => t.id == id);
         }
 
         /// <summary>Drops the pending timers of combat buffs (at the end of a combat).</summary>
         public void ClearBuffTimer()
         {
-            timers.Remove(QEventType.EVENT_FIGHT_ADD_BUFF);
-            timers.Remove(QEventType.EVENT_FIGHT_BUFF_SEND_EFFECT);
-            timers.Remove(QEventType.EVENT_FIGHT_SYNC_BUFF_EFFECT);
+            RemoveTimerEvent(QEventType.EVENT_FIGHT_ADD_BUFF);
+            RemoveTimerEvent(QEventType.EVENT_FIGHT_BUFF_SEND_EFFECT);
+            RemoveTimerEvent(QEventType.EVENT_FIGHT_SYNC_BUFF_EFFECT);
         }
 
         public bool HasTimerEvent(int id)
         {
-            return timers.ContainsKey(id);
+            return timers.Exists(t => t.id == id);
         }
 
         private void AddTimer(TimerEvent timer)
         {
             timer.left = timer.delay;
-            timers[timer.id] = timer;
+            timers.RemoveAll(t => t.id == timer.id && t.kind == timer.kind && Equals(t.handler, timer.handler)
+                && Equals(t.action, timer.action) && Equals(t.param, timer.param));
+            timers.Add(timer);
             if (null == driver)
             {
                 GameObject go = new GameObject("QEventCenter");
@@ -159,7 +162,7 @@ namespace MELVERIX
                 return;
             }
             List<TimerEvent> due = null;
-            foreach (TimerEvent timer in timers.Values)
+            foreach (TimerEvent timer in timers)
             {
                 timer.left -= timer.ignoreTimeScale ? unscaledDeltaTime : deltaTime;
                 if (timer.left <= 0f)
@@ -178,9 +181,8 @@ namespace MELVERIX
             for (int i = 0; i < due.Count; i++)
             {
                 TimerEvent timer = due[i];
-                TimerEvent current;
                 // Removed or replaced by an earlier callback of this frame.
-                if (!timers.TryGetValue(timer.id, out current) || current != timer)
+                if (!timers.Contains(timer))
                 {
                     continue;
                 }
@@ -190,7 +192,7 @@ namespace MELVERIX
                 }
                 if (timer.count == 0)
                 {
-                    timers.Remove(timer.id);
+                    timers.Remove(timer);
                 }
                 else
                 {

@@ -1,0 +1,1 @@
+using System;namespace MELVERIX{public class ActivitySummaryCfg:CfgBase{public Int32 MiscId;}}
