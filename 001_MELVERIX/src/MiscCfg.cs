@@ -1,1 +1,1 @@
-using System;using ProtoBuf;using System.Collections.Generic;using ProtoBuf.Meta;namespace MELVERIX{public class MiscCfg:CfgBase{public String Para1;public String Para2;public String Para3;public String ClientPara1;}}
+using System;using ProtoBuf;using System.Collections.Generic;using ProtoBuf.Meta;namespace MELVERIX{public partial class MiscCfg:CfgBase{public String Para1;public String Para2;public String Para3;public String ClientPara1;}}

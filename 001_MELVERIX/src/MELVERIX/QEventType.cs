@@ -1119,6 +1119,8 @@ namespace MELVERIX
         #region Names the client uses that the table did not hold
         /// <summary>Scene change carried out on the next frame by QSceneManager (1030 was free).</summary>
         public const int CORE_SCENE_LOAD = 1030;
+        /// <summary>An effect made with autoRelease goes when its lifetime is over (1049 was free).</summary>
+        public const int CORE_FX_RELEASE = 1049;
         public const int LEVEL_UP = EVENT_LOGIC_PLAYER_LEVEL_UP;
         public const int BuyFashionSuccess = EVENT_LOGIC_BUY_FASHION_SUCCEED;
         public const int EquipAuxiliaryPetSuccess = EVENT_LOGIC_PLAYER_CHANGE_AUXILIARY_PET;
