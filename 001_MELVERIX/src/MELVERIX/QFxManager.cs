@@ -200,7 +200,7 @@ namespace MELVERIX
             ScaleParticle(info, scale);
         }
 
-        /// <summary>Undoes the parent's scale so the effect shows at its own size.</summary>
+        /// <summary>Puts the effect back to its own size.</summary>
         public static void AutoScaleParticle(FxInfo info)
         {
             if (null != info && null != info.fxObject)
@@ -211,10 +211,9 @@ namespace MELVERIX
 
         public static void InitWorldScale(Transform fx)
         {
-            if (null != fx && null != fx.parent)
+            if (null != fx)
             {
-                Vector3 ps = fx.parent.lossyScale;
-                fx.localScale = new Vector3(ps.x != 0f ? 1f / ps.x : 1f, ps.y != 0f ? 1f / ps.y : 1f, ps.z != 0f ? 1f / ps.z : 1f);
+                fx.localScale = Vector3.one;
             }
         }
     }

@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace MELVERIX
+{
+    /// <summary>
+    /// One model made by QActorManager: the model object (Instance, from Resources/Character/&lt;model&gt;),
+    /// the row it was made from (Config: ProfessionCfg, PetCfg, ...), its AnimationCfg, its kind
+    /// (QActorType as int), the effects its animations show and the face it wears.
+    /// </summary>
+    public class ActorBase
+    {
+        public GameObject Instance;
+        public CfgBase Config;
+        public AnimationCfg AnimConfig;
+        public int ActorType;
+        public int FaceId;
+        public Dictionary<string, List<AnimationEffectStruct>> AllAnimFxDic;
+
+        /// <summary>The model's weapon node "Weapon" shows or hides.</summary>
+        public void SetWeaponVisible(bool visible)
+        {
+            if (null == Instance)
+            {
+                return;
+            }
+            Transform weapon = Instance.transform.Find("Weapon");
+            if (null != weapon)
+            {
+                weapon.gameObject.SetActive(visible);
+            }
+        }
+    }
+}
