@@ -1,0 +1,47 @@
+using UnityEngine;
+
+namespace MELVERIX
+{
+    /// <summary>Small helpers on Unity and NGUI types.</summary>
+    public static class UnityExtension
+    {
+        /// <summary>Resets the local position, rotation and scale (after re-parenting).</summary>
+        public static void LocalNormalize(this Transform trans)
+        {
+            trans.localPosition = Vector3.zero;
+            trans.localRotation = Quaternion.identity;
+            trans.localScale = Vector3.one;
+        }
+
+        /// <summary>Puts the object and all its children on the layer.</summary>
+        public static void ChangeLayer(this Transform trans, int layer)
+        {
+            trans.gameObject.layer = layer;
+            for (int i = 0; i < trans.childCount; i++)
+            {
+                trans.GetChild(i).ChangeLayer(layer);
+            }
+        }
+
+        public static float DistanceSq(Vector3 a, Vector3 b)
+        {
+            return (a - b).sqrMagnitude;
+        }
+
+        /// <summary>Greys a label out (or back to white).</summary>
+        public static void SetGrey(this UILabel label, bool grey)
+        {
+            label.color = grey ? Color.grey : Color.white;
+        }
+
+        public static void SetIconSprite(this UISprite sprite, int iconId, string atlasName = null)
+        {
+            QCommon.SetIconSprite(sprite, iconId, atlasName);
+        }
+
+        public static void SetBorderSprite(this UISprite sprite, int borderId, string atlasName = null)
+        {
+            QCommon.SetBorderSprite(sprite, borderId, atlasName);
+        }
+    }
+}
