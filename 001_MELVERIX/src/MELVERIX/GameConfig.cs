@@ -1,11 +1,7 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using GameLogic;
 using LuaInterface;
-using GameData;
-using HXGameData;
-using Protocol;
 using ProtoBuf;
 
 namespace MELVERIX

@@ -1,13 +1,5 @@
 using UnityEngine;
 using ProtoBuf;
-using proto.common;
-using xc.ui;
-using PVE_MonsterAttackDesc;
-using xc;
-using proto.line;
-using PVE_Scene;
-using PVE_Front_Object;
-using PVE_Camera;
 
 namespace MELVERIX
 {
