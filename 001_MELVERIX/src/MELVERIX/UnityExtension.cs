@@ -31,7 +31,7 @@ namespace MELVERIX
         /// <summary>Greys a label out (or back to white).</summary>
         public static void SetGrey(this UILabel label, bool grey)
         {
-            label.color = grey ? Color.grey : Color.white;
+            label.color = grey ? new Color(0.5f, 0.5f, 0.5f, 1f) : Color.white;
         }
 
         public static void SetIconSprite(this UISprite sprite, int iconId, string atlasName = null)
