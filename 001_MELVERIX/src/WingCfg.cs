@@ -1,1 +1,1 @@
-using System;namespace MELVERIX{public class WingCfg:CfgBase{public Int16 TimeType;public Int32 LastTime;}}
+using System;namespace MELVERIX{public class WingCfg:CfgBase{public Int16 TimeType;public String LastTime;}}

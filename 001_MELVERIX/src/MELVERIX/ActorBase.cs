@@ -16,6 +16,16 @@ namespace MELVERIX
         public int ActorType;
         public int FaceId;
         public Dictionary<string, List<AnimationEffectStruct>> AllAnimFxDic;
+        /// <summary>The weapon nodes of the model's two hands ("Weapon1", "Weapon2").</summary>
+        public Transform Weapon1
+        {
+            get { return null != Instance ? Instance.transform.Find("Weapon1") : null; }
+        }
+
+        public Transform Weapon2
+        {
+            get { return null != Instance ? Instance.transform.Find("Weapon2") : null; }
+        }
 
         /// <summary>The model's weapon node "Weapon" shows or hides.</summary>
         public void SetWeaponVisible(bool visible)

@@ -154,7 +154,8 @@ namespace MELVERIX
             EnterState(FSMState.Run, false);
         }
 
-        public void MoveToWithAdjust(Vector3 dest)
+        /// <summary>A move whose end point may be put right (there is no nav mesh, so it is taken as it is).</summary>
+        public void MoveToWithAdjust(Vector3 dest, bool adjust = true)
         {
             MoveTo(dest);
         }
@@ -208,6 +209,15 @@ namespace MELVERIX
             if (null != HeadInfo)
             {
                 HeadInfo.ChangeState(HeadInfo.SetActorStateByPlayerState(state));
+            }
+        }
+
+        /// <summary>A monster's state (free, fighting, ...) shows on the head info.</summary>
+        public void ChangeActorState(MonsterState state)
+        {
+            if (null != HeadInfo)
+            {
+                HeadInfo.ChangeState(HeadInfo.SetActorStateByMonsterState(state));
             }
         }
 

@@ -3644,7 +3644,7 @@ namespace MELVERIX
             return new Vector3(x, y, z);
         }
 
-        public static bool CreateCollectUI(string content, QCommonProgressUIController.ProgressFinishCallBack callback, object param, float openTime, bool enableClick)
+        public static bool CreateCollectUI(string content, QCommonProgressUIController.ProgressFinishCallBack callback, object param = null, float openTime = 5f, bool enableClick = true)
         {
             bool createSuccess = false;
             QUIManager.UI_Instance ui_instance = QUIManager.Instance.CreateUI("UI_CommonProgress");

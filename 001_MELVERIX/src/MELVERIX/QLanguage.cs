@@ -11,7 +11,7 @@ namespace MELVERIX
     /// ("__Table_Field__") followed by the row id, e.g. "__Mail_Title__1001". A missing key gives
     /// the key itself back.
     /// </summary>
-    public static class QLanguage
+    public class QLanguage
     {
         private static Dictionary<string, string> table;
         private static readonly object tableLock = new object();

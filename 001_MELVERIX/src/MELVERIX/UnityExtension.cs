@@ -23,6 +23,19 @@ namespace MELVERIX
             }
         }
 
+        /// <summary>Plays the clip (at a speed, looping or not) and gives its length in seconds;
+        /// models here carry no clips, so the length is 0.</summary>
+        public static float PlayAnim(this Animation animation, string animName, float speed, bool loop)
+        {
+            animation.Play(animName);
+            return 0f;
+        }
+
+        public static float PlayAnim(this Animation animation, string animName, bool loop)
+        {
+            return animation.PlayAnim(animName, 1f, loop);
+        }
+
         public static float DistanceSq(Vector3 a, Vector3 b)
         {
             return (a - b).sqrMagnitude;
