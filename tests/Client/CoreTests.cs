@@ -3,7 +3,7 @@ using MELVERIX;
 using UnityEngine;
 using Xunit;
 
-namespace MelverixTests
+namespace Tests.Client
 {
     /// <summary>A window or scene controller that records the hooks the core calls on it.</summary>
     public class CoreProbeController : QBaseController
@@ -21,7 +21,7 @@ namespace MelverixTests
         private void OnProbe(object param) { received.Add(param); }
     }
 
-    [Collection("Engine")]
+    [Collection("network")]
     public class CoreTests
     {
         public CoreTests()
