@@ -24,12 +24,6 @@ namespace Tests.Client
     [Collection("network")]
     public class CoreTests
     {
-        public CoreTests()
-        {
-            EngineHost.Reset();
-            CfgManager.Clear();
-        }
-
         [Fact]
         public void ConfigRowsAreReadByColumnOrderAndFoundById()
         {
