@@ -22,6 +22,13 @@ namespace MELVERIX
         /// <summary>The item's own data (a DTO) when the caller has one.</summary>
         public object Param;
 
+        private void SetLook(int icon, int quality, int qualityIcon)
+        {
+            Icon = icon;
+            Quality = quality;
+            QualityIcon = qualityIcon;
+        }
+
         public static QGoodsIconParamStruct GetGoodsIconParamByCfgId(int cfgId)
         {
             return GetGoodsIconParamByCfgId(cfgId, null);
@@ -41,12 +48,7 @@ namespace MELVERIX
                     {
                         s.MaterialType = QCommon.GetMaterialTypeByCfgId(cfgId);
                         MaterialCfg cfg = CfgManager.GetConfigById<MaterialCfg>(cfgId);
-                        if (null != cfg)
-                        {
-                            s.Icon = cfg.Icon;
-                            s.Quality = cfg.Quality;
-                            s.QualityIcon = cfg.QualityIcon;
-                        }
+                        s.SetLook(null != cfg ? cfg.Icon : 0, null != cfg ? cfg.Quality : 0, null != cfg ? cfg.QualityIcon : 0);
                         s.Desc = QLanguage.GetLang(LangConfig.MATERIAL_DESC, cfgId);
                         s.IsSkillBookFragment = s.MaterialType == QMaterialType.FRAGMENT;
                     }
@@ -54,24 +56,14 @@ namespace MELVERIX
                 case QConfigType.EQUIPMENT:
                     {
                         EquipmentCfg cfg = CfgManager.GetConfigById<EquipmentCfg>(cfgId);
-                        if (null != cfg)
-                        {
-                            s.Icon = cfg.Icon;
-                            s.QualityIcon = cfg.QualityIcon;
-                            s.Quality = cfg.QualityIcon % 10;
-                        }
+                        s.SetLook(null != cfg ? cfg.Icon : 0, null != cfg ? cfg.QualityIcon % 10 : 0, null != cfg ? cfg.QualityIcon : 0);
                         s.Desc = QLanguage.GetLang(LangConfig.EQUIPMENT_DESC, cfgId);
                     }
                     break;
                 case QConfigType.GEM:
                     {
                         GemCfg cfg = CfgManager.GetConfigById<GemCfg>(cfgId);
-                        if (null != cfg)
-                        {
-                            s.Icon = cfg.Icon;
-                            s.Quality = cfg.Quality;
-                            s.QualityIcon = cfg.Quality;
-                        }
+                        s.SetLook(null != cfg ? cfg.Icon : 0, null != cfg ? cfg.Quality : 0, null != cfg ? cfg.Quality : 0);
                         s.Desc = QLanguage.GetLang(LangConfig.GEM_DESC, cfgId);
                         s.Detail = QLanguage.GetLang(LangConfig.GEM_DETAIL, cfgId);
                     }
@@ -79,12 +71,7 @@ namespace MELVERIX
                 case QConfigType.SKILLBOOK:
                     {
                         SkillBookCfg cfg = CfgManager.GetConfigById<SkillBookCfg>(cfgId);
-                        if (null != cfg)
-                        {
-                            s.Icon = cfg.Icon;
-                            s.Quality = cfg.Quality;
-                            s.QualityIcon = cfg.Quality;
-                        }
+                        s.SetLook(null != cfg ? cfg.Icon : 0, null != cfg ? cfg.Quality : 0, null != cfg ? cfg.Quality : 0);
                         s.AtlasName = "atlas_skillbook_icon";
                         s.Desc = QLanguage.GetLang(LangConfig.SKILLBOOK_PARA2, cfgId);
                     }
@@ -92,37 +79,22 @@ namespace MELVERIX
                 case QConfigType.PET:
                     {
                         PetCfg cfg = CfgManager.GetConfigById<PetCfg>(cfgId);
-                        if (null != cfg)
-                        {
-                            s.Icon = cfg.Icon;
-                            s.Quality = cfg.Quality;
-                            s.QualityIcon = cfg.Quality;
-                            s.Desc = QLanguage.GetLang(LangConfig.PETDESC_DESC, cfg.PetDescId);
-                        }
+                        s.SetLook(null != cfg ? cfg.Icon : 0, null != cfg ? cfg.Quality : 0, null != cfg ? cfg.Quality : 0);
                         s.AtlasName = "atlas_pet_icon";
+                        s.Desc = null != cfg ? QLanguage.GetLang(LangConfig.PETDESC_DESC, cfg.PetDescId) : null;
                     }
                     break;
                 case QConfigType.PET_SPIRIT:
                     {
                         PetSpiritCfg cfg = CfgManager.GetConfigById<PetSpiritCfg>(cfgId);
-                        if (null != cfg)
-                        {
-                            s.Icon = cfg.Icon;
-                            s.Quality = cfg.Quality;
-                            s.QualityIcon = cfg.QualityIcon;
-                            s.Desc = QLanguage.GetLang(LangConfig.PETSPIRITDESC_DESC, cfg.PetSpiritDesc);
-                        }
+                        s.SetLook(null != cfg ? cfg.Icon : 0, null != cfg ? cfg.Quality : 0, null != cfg ? cfg.QualityIcon : 0);
+                        s.Desc = null != cfg ? QLanguage.GetLang(LangConfig.PETSPIRITDESC_DESC, cfg.PetSpiritDesc) : null;
                     }
                     break;
                 case QConfigType.SIGNET:
                     {
                         SignetMainCfg cfg = CfgManager.GetConfigById<SignetMainCfg>(cfgId);
-                        if (null != cfg)
-                        {
-                            s.Icon = cfg.Icon;
-                            s.Quality = cfg.Quality;
-                            s.QualityIcon = cfg.Quality;
-                        }
+                        s.SetLook(null != cfg ? cfg.Icon : 0, null != cfg ? cfg.Quality : 0, null != cfg ? cfg.Quality : 0);
                         s.Desc = QLanguage.GetLang(LangConfig.SIGNETMAIN_DESC, cfgId);
                     }
                     break;
