@@ -268,6 +268,14 @@ namespace MELVERIX
         public const int OPEN_FALLEN_WELFARE_BOX = 7046;
         public const int GET_VIP_INFO = 7047;
         public const int GET_ACTIVITY_INFO = 7048;
+        public const int USE_MATERIAL = 7049;
+        public const int GET_MAIL_NUM = 7050;
+        public const int GET_BEAST_INFO = 7051;
+        public const int BUY_TRADE_ITEM = 7052;
+        public const int AUCTION_TRADE_ITEM = 7053;
+        public const int GET_TIME_OPEN_ACTIVITY_STATE = 7055;
+        public const int TIME_OPEN_ACTIVITY_STATE_PUSH = 7056;
+        public const int CLAIM_CHAPTER_STAR_REWARD = 7057;
 
         private static readonly Dictionary<int, Type> requestTypes = new Dictionary<int, Type>();
         private static readonly Dictionary<int, Type> replyTypes = new Dictionary<int, Type>();
@@ -524,6 +532,14 @@ namespace MELVERIX
             Add(OPEN_FALLEN_WELFARE_BOX, typeof(OpenFallenWelfareBoxRequest), typeof(OpenFallenWelfareBoxResponse));
             Add(GET_VIP_INFO, typeof(GetVipInfoRequest), typeof(GetVipInfoResponse));
             Add(GET_ACTIVITY_INFO, typeof(GetActivityInfoRequest), typeof(GetActivityInfoResponse));
+            Add(USE_MATERIAL, typeof(UseMaterialRequest), typeof(UseMaterialResponse));
+            Add(GET_MAIL_NUM, typeof(GetMailNumRequest), typeof(GetMailNumResponse));
+            Add(GET_BEAST_INFO, typeof(GetBeastInfoRequest), typeof(GetBeastInfoResponse));
+            Add(BUY_TRADE_ITEM, typeof(BuyTradeItemRequest), typeof(BuyTradeItemResponse));
+            Add(AUCTION_TRADE_ITEM, typeof(AuctionTradeItemRequest), typeof(AuctionTradeItemResponse));
+            Add(GET_TIME_OPEN_ACTIVITY_STATE, typeof(GetTimeOpenActivityStateRequest), typeof(GetTimeOpenActivityStateResponse));
+            Add(TIME_OPEN_ACTIVITY_STATE_PUSH, null, typeof(TimeOpenActivityStatePush));
+            Add(CLAIM_CHAPTER_STAR_REWARD, typeof(ClaimChapterStarRewardRequest), typeof(ClaimChapterStarRewardResponse));
         }
 
         private static void Add(int id, Type request, Type reply)
