@@ -1,0 +1,31 @@
+namespace MELVERIX
+{
+    /// <summary>
+    /// Ids of the messages sent by the data classes written from their callers (nothing in the
+    /// first commit names them). A request and its reply share one id.
+    /// </summary>
+    public static class QDataMsgId
+    {
+        public const int GET_BAG = 7001;
+        public const int GET_MY_TEAM = 7002;
+        public const int QUIT_TEAM = 7003;
+        public const int SEND_TEAM_INVITATION = 7004;
+        public const int SEND_TEAM_APPLICATION = 7005;
+        public const int SEND_TEAM_INVITATION_PUSH = 7006;
+        public const int SEND_TEAM_APPLICATION_PUSH = 7007;
+        public const int GET_QUICK_TEAM_APPLICATION_LIST = 7008;
+        public const int GET_QUICK_TEAM_INVITATION_LIST = 7009;
+        public const int SWAP_TEAM_ROW = 7010;
+        public const int SWAP_TEAM_CELL = 7011;
+        public const int TRANSFER_LEADER = 7012;
+        public const int KICK_OUT_MEMBER = 7013;
+        public const int REPLACE_TEAM_PET = 7014;
+        public const int ENTER_SCENE = 7015;
+        public const int GET_MONSTER_NIAN_STATE = 7016;
+        public const int PLAYER_MOVE = 7017;
+        public const int RIDE_MOUNT = 7018;
+        public const int CHANGE_PLAYER_STATE = 7019;
+        public const int WATCH_COMBAT = 7020;
+        public const int CANCEL_TRANSFORMATION = 7021;
+    }
+}
