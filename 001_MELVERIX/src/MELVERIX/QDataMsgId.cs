@@ -27,5 +27,9 @@ namespace MELVERIX
         public const int CHANGE_PLAYER_STATE = 7019;
         public const int WATCH_COMBAT = 7020;
         public const int CANCEL_TRANSFORMATION = 7021;
+        public const int GET_SEVEN_TARGET = 7022;
+        public const int GET_SKILL_INFO = 7023;
+        public const int LEVEL_UP_SKILL = 7024;
+        public const int OPEN_SKILL_NODE = 7025;
     }
 }

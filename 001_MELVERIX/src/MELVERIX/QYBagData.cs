@@ -11,8 +11,8 @@ namespace MELVERIX
     {
         public enum YBag_Module
         {
-            FASHION_CLOTHES = 1,
-            FASHION_WEAPON = 2,
+            FASHION_WEAPON = (int)FashionItemType.Weapon,
+            FASHION_CLOTHES = (int)FashionItemType.Clothes,
         }
 
         /// <summary>
@@ -30,8 +30,6 @@ namespace MELVERIX
             public List<FashionDto> FashionList = new List<FashionDto>();
         }
 
-        /// <summary>MaterialCfg.ItemType of the skill xp books (assumed: nothing in the code names it).</summary>
-        public const int EXP_BOOK_ITEM_TYPE = 3;
         /// <summary>Most goods one bag holds before it counts as full.</summary>
         public const int BAG_CAPACITY = 200;
 
@@ -84,7 +82,7 @@ namespace MELVERIX
             foreach (MaterialDto m in bag.material)
             {
                 MaterialCfg cfg = CfgManager.GetConfigById<MaterialCfg>(m.config_id);
-                if (cfg != null && cfg.ItemType == EXP_BOOK_ITEM_TYPE) goods.ExpBookList.Add(m);
+                if (cfg != null && cfg.ItemType == (int)QMaterialType.PET_SKILL_EXP_BOOK) goods.ExpBookList.Add(m);
                 else goods.MaterialList.Add(m);
             }
             goods.PetSpiritList.AddRange(bag.pet_spirit);
@@ -109,18 +107,18 @@ namespace MELVERIX
 
         public bool IsBagFull(int bagSystem)
         {
-            switch (bagSystem)
+            switch ((QBagType)bagSystem)
             {
-                case 1: return BagGoods.EquipmentList.Count >= BAG_CAPACITY;
-                case 2: return BagGoods.MaterialList.Count + BagGoods.ExpBookList.Count >= BAG_CAPACITY;
-                case 3: return BagGoods.PetSpiritList.Count >= BAG_CAPACITY;
-                default: return BagGoods.SkillBookList.Count >= BAG_CAPACITY;
+                case QBagType.EQUIPMENT: return BagGoods.EquipmentList.Count >= BAG_CAPACITY;
+                case QBagType.MATERIAL: return BagGoods.MaterialList.Count + BagGoods.ExpBookList.Count >= BAG_CAPACITY;
+                case QBagType.SKILLBOOK: return BagGoods.SkillBookList.Count >= BAG_CAPACITY;
+                default: return false;
             }
         }
 
         public void UpdateBagFullState()
         {
-            isBagFull = IsBagFull(0) || IsBagFull(1) || IsBagFull(2) || IsBagFull(3);
+            isBagFull = IsBagFull((int)QBagType.EQUIPMENT) || IsBagFull((int)QBagType.MATERIAL) || IsBagFull((int)QBagType.SKILLBOOK);
         }
 
         public bool IsAnyBagFull()
