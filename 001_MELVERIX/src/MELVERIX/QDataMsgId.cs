@@ -31,5 +31,19 @@ namespace MELVERIX
         public const int GET_SKILL_INFO = 7023;
         public const int LEVEL_UP_SKILL = 7024;
         public const int OPEN_SKILL_NODE = 7025;
+        public const int REFINE_EQUIPMENT = 7026;
+        public const int SAVE_EQUIPMENT_REFINEMENT = 7027;
+        public const int CHANGE_ACHIEVEMENT = 7028;
+        public const int GET_EQUIPPED_GEM_LIST = 7029;
+        public const int GET_GEM_LIST = 7030;
+        public const int GET_ADVANCED_PVP_INFO = 7031;
+        public const int QUERY_OTHER_PLAYER_INFO = 7032;
+        public const int REFUSED_TO_BE_QUERIED = 7033;
+        public const int GET_CHAPTER_LIST = 7034;
+        public const int CHALLENGE_CHAPTER_LEVEL = 7035;
+        public const int SWEEP_CHAPTER_LEVEL = 7036;
+        public const int RESET_CHALLENGE_COUNT = 7037;
+        public const int CITY_RUINS_STATE_PUSH = 7038;
+        public const int CHALLENGE_CITY_RUINS = 7039;
     }
 }
