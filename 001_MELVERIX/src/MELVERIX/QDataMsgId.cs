@@ -45,5 +45,14 @@ namespace MELVERIX
         public const int RESET_CHALLENGE_COUNT = 7037;
         public const int CITY_RUINS_STATE_PUSH = 7038;
         public const int CHALLENGE_CITY_RUINS = 7039;
+        public const int START_MAP_EXPLORATION = 7040;
+        public const int CANCEL_MAP_EXPLORATION = 7041;
+        public const int CLAIM_EXPLORATION_REWARD = 7042;
+        public const int GET_COLLECTION_NPC_LIST = 7043;
+        public const int GET_FALLEN_WELFARE_BOX = 7044;
+        public const int GET_FALLEN_WELFARE_EXP = 7045;
+        public const int OPEN_FALLEN_WELFARE_BOX = 7046;
+        public const int GET_VIP_INFO = 7047;
+        public const int GET_ACTIVITY_INFO = 7048;
     }
 }
