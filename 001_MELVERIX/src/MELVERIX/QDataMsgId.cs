@@ -54,5 +54,10 @@ namespace MELVERIX
         public const int OPEN_FALLEN_WELFARE_BOX = 7046;
         public const int GET_VIP_INFO = 7047;
         public const int GET_ACTIVITY_INFO = 7048;
+        public const int USE_MATERIAL = 7049;
+        public const int GET_MAIL_NUM = 7050;
+        public const int GET_BEAST_INFO = 7051;
+        public const int BUY_TRADE_ITEM = 7052;
+        public const int AUCTION_TRADE_ITEM = 7053;
     }
 }
