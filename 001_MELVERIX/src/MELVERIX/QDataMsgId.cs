@@ -62,5 +62,6 @@ namespace MELVERIX
         public const int OPEN_VIRTUAL_BATTLE_UI_PUSH = 7054;
         public const int GET_TIME_OPEN_ACTIVITY_STATE = 7055;
         public const int TIME_OPEN_ACTIVITY_STATE_PUSH = 7056;
+        public const int CLAIM_CHAPTER_STAR_REWARD = 7057;
     }
 }
