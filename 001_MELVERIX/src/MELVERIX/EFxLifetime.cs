@@ -1,0 +1,8 @@
+namespace MELVERIX
+{
+    /// <summary>Effect layers by lifetime (QFxManager.CreateFx).</summary>
+    public enum EFxLifetime
+    {
+        UI_1_Sec = 3,
+    }
+}

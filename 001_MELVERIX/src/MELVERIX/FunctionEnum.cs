@@ -1,0 +1,9 @@
+namespace MELVERIX
+{
+    /// <summary>Tabs of the activity screen.</summary>
+    public enum FunctionEnum
+    {
+        dailyactivity = 1,
+        money_tree = 2,
+    }
+}
