@@ -1,16 +1,14 @@
-using ProtoBuf;
-
 namespace MELVERIX
 {
-    /// <summary>Chat filters of the chat screen, one per channel (ChannelType values).</summary>
+    /// <summary>The chat screen's filter buttons, one per channel (QChatLogic.FilterType ids).</summary>
     public enum ChatType
     {
-        CHAT_TYPE_WORLD = (int)ChannelType.CHANNEL_WORLD,
-        CHAT_TYPE_PRIVATE = (int)ChannelType.CHANNEL_PRIVATE,
-        CHAT_TYPE_MAP = (int)ChannelType.CHANNEL_MAP,
-        CHAT_TYPE_GUILD_CHAT = (int)ChannelType.CHANNEL_GUILD,
-        CHAT_TYPE_TEAM = (int)ChannelType.CHANNEL_TEAM,
-        CHAT_TYPE_FRIEND = (int)ChannelType.CHANNEL_FRIEND,
-        CHAT_TYPE_SYS = (int)ChannelType.CHANNEL_SYSTEM,
+        CHAT_TYPE_WORLD = QChatLogic.FilterType.World,
+        CHAT_TYPE_PRIVATE = QChatLogic.FilterType.Private,
+        CHAT_TYPE_MAP = QChatLogic.FilterType.Map,
+        CHAT_TYPE_GUILD_CHAT = QChatLogic.FilterType.Guild,
+        CHAT_TYPE_TEAM = QChatLogic.FilterType.Team,
+        CHAT_TYPE_FRIEND = QChatLogic.FilterType.Friend,
+        CHAT_TYPE_SYS = QChatLogic.FilterType.System,
     }
 }

@@ -176,6 +176,19 @@ namespace MELVERIX
         MONSTER_NIAN = 18,     // 年兽活动
         MOUNT = 19, // 坐骑
         TRANSFORMATION = 20, // 变身
+        // The names the model and head-info code use: the same kinds as above, plus the weapon,
+        // figure, drama doll and relationship models.
+        ACTOR_TYPE_MAIN = PLAYER,
+        ACTOR_TYPE_OTHER_PLAYER = OTHER_PLAYER,
+        ACTOR_TYPE_WILD_MONSTER = LIGHT_MONSTER,
+        ACTOR_TYPE_MONSTER = MONSTER,
+        ACTOR_TYPE_PET = PET,
+        ACTOR_TYPE_NPC = NPC,
+        ACTOR_TYPE_BEAST = BEAST,
+        ACTOR_TYPE_WEAPON = 21,
+        ACTOR_TYPE_FIGURE = 22,
+        DRAMADOLL = 23,
+        RELATIONSHIP = 24,
     }
 
     /// <summary>
@@ -407,6 +420,75 @@ namespace MELVERIX
         HAIYAO_ACTIVITY = 210079,
         BLESSING_ACTIVITY = 210080,
         PURCHASE_GIFT_BAG = 210082,
+        // Function ids the screens name that the list above lacks; each has an id of its own
+        // (210101 on), as several of them share switches with the ids above.
+        ACTIVITY = 210101,
+        ACTIVITY_PREVIEW = 210102,
+        ACTIVITY_SUMMARY2 = 210103,
+        ADVANCED_PVP_SHOP = 210104,
+        ARENA = 210105,
+        AWARD = 210106,
+        BE_STRONG = 210107,
+        BIGEXPRESSION = 210108,
+        BLESSING_POINT = 210109,
+        BUY_GIFTS = 210110,
+        CALL_BOOS = 210111,
+        CALL_CHRISTMAS = 210112,
+        CAT_ACTIVITY = 210113,
+        CHANCE_EXCHANGE = 210114,
+        DAEMON_FACE = 210115,
+        DEMON_GUARDIAN = 210116,
+        EGG_GRAB = 210117,
+        EQUIP_COMPOSE = 210118,
+        EQUIP_GEM = 210119,
+        EQUIP_MAKE = 210120,
+        EVERYDAY_WELFARE = 210121,
+        GOD_FACE = 210122,
+        GOLD_DRAW = 210123,
+        GUARDIAN_ADVANCE = 210124,
+        HIDDEN_SHOP = 210125,
+        HUNT_TASK = 210126,
+        ICE_CASTLE = 210127,
+        ISLAND_BATTLE = 210128,
+        JI_FU = 210129,
+        JUSTICE_RANK = 210130,
+        LEVEL_UP_ACTIVITY = 210131,
+        MAZEMONSTER = 210132,
+        MYSTERY_BOSS = 210133,
+        ONLINE_GIFT = 210134,
+        PET_BATTLE = 210135,
+        PET_EVOLVE = 210136,
+        PET_REFINE = 210137,
+        PET_RIDE = 210138,
+        PET_SOUL = 210139,
+        PETBAG = 210140,
+        PETINFO = 210141,
+        PLAYER_EQUIP = 210142,
+        POINTGUIDE = 210143,
+        POKEDEX = 210144,
+        PurchaseGiftBag = 210145,
+        RANK = 210146,
+        RECHARGE = 210147,
+        RECHARGE_BONUS = 210148,
+        RECOURCEBACK = 210149,
+        RED_PACKET_RAIN = 210150,
+        REFINE = 210151,
+        RISING_STAR = 210152,
+        SCENE_TOTEM = 210153,
+        SEVEN_DAY = 210154,
+        SHAREACTIVITY = 210155,
+        SIGNAL_TOWER = 210156,
+        SKILL_EQUIP = 210157,
+        SPRING_FESTIVAL_MONSTER = 210158,
+        STRENGTH = 210159,
+        STRONGER_ACTIVITY = 210160,
+        SUMMER_WATER_QUEST = 210161,
+        SYSTEM = 210162,
+        TASK = 210163,
+        TRADE_STATION = 210164,
+        WELFARE = 210165,
+        YAO_LE_YAO = 210166,
+        YEAR_MONSTER_NIAN = 210167,
     }
 
     /// <summary>
@@ -536,6 +618,7 @@ namespace MELVERIX
         /// </summary>
         CFG_LIMIT_TIME_DIAMOND = 19,   // 钻石（可交易）
         CFG_VIP_EXP = 99,   // vip 等级
+        CFG_ID_LIMIT_TIME_DIAMOND = CFG_LIMIT_TIME_DIAMOND,
     }
 
     public enum QBossHpType
@@ -740,6 +823,7 @@ namespace MELVERIX
         StartAtCreate = 1, // 创建时开始计时
         StartAtUse = 2, // 使用时开始计时
         EndByTime = 3, // 截止时失效
+        AlwaysTake = None, // never expires
     }
 
     public struct ChatInputLinkInfo
@@ -926,7 +1010,16 @@ namespace MELVERIX
         Gold_Touch_Double = 9, // 点金双倍以call
         ACTIVITY_BLESSING = 10, //祝福有礼
         ACTIVITY_PURCHASE_BUY = 11, //买买买
-        ACTIVITY_ROULATE = 12 //天降好礼
+        ACTIVITY_ROULATE = 12, //天降好礼
+        // The names the recharge bonus screens use for the kinds above, and two kinds of their own.
+        Wing = Wings,
+        Month_Card = Monthly_Card,
+        MonthCard = Monthly_Card,
+        Cost = Recharge_Consume,
+        OpenEggDiscountLimit = Open_Egg_Discount,
+        GoldTouchDoubledLimited = Gold_Touch_Double,
+        VIP = 13,
+        Daily_Recharge = 14,
     }
 
     public enum QMaterialType

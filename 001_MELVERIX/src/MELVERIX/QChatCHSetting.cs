@@ -12,6 +12,9 @@ namespace MELVERIX
     /// </summary>
     public class QChatCHSetting
     {
+        /// <summary>The default tab: world and private messages.</summary>
+        public const int FT_WORLD_PRIVATE = QChatLogic.FilterType.WorldPrivate;
+
         int numberOfChannels;
 
         const string Key_ChatChannels = "Key_ChatChannels";

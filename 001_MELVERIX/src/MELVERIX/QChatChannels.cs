@@ -1,10 +1,8 @@
-using ProtoBuf;
-
 namespace MELVERIX
 {
-    /// <summary>Chat filters opened from the interaction menu (QChatLogic filter types).</summary>
+    /// <summary>Chat tabs opened from the interaction menu (QChatLogic.FilterType ids).</summary>
     public enum QChatChannels
     {
-        PERSONAL = (int)ChannelType.CHANNEL_PRIVATE,
+        PERSONAL = QChatLogic.FilterType.Private,
     }
 }

@@ -16,6 +16,37 @@ namespace MELVERIX
     [ExportToLua]
 	public class QChatLogic
     {
+		/// <summary>The chat channels (ProtoBuf.ChannelType), as the chat code names them.</summary>
+		public static class ChannelType
+		{
+			public const ProtoBuf.ChannelType CHANNEL_WORLD = ProtoBuf.ChannelType.CHANNEL_WORLD;
+			public const ProtoBuf.ChannelType CHANNEL_PRIVATE = ProtoBuf.ChannelType.CHANNEL_PRIVATE;
+			public const ProtoBuf.ChannelType CHANNEL_MAP = ProtoBuf.ChannelType.CHANNEL_MAP;
+			public const ProtoBuf.ChannelType CHANNEL_GUILD = ProtoBuf.ChannelType.CHANNEL_GUILD;
+			public const ProtoBuf.ChannelType CHANNEL_TEAM = ProtoBuf.ChannelType.CHANNEL_TEAM;
+			public const ProtoBuf.ChannelType CHANNEL_FRIEND = ProtoBuf.ChannelType.CHANNEL_FRIEND;
+			public const ProtoBuf.ChannelType CHANNEL_SYSTEM = ProtoBuf.ChannelType.CHANNEL_SYSTEM;
+		}
+
+		/// <summary>Output filters (ChatChannelMaskCfg ids 1 to QChatFilter.NumberOfFilterType).</summary>
+		public static class FilterType
+		{
+			public const int Mix = 1;
+			public const int World = 2;
+			public const int Guild = 3;
+			public const int Team = 4;
+			public const int Private = 5;
+			public const int Friend = 6;
+			public const int Map = 7;
+			public const int System = 8;
+			public const int ChatPop = 9;
+			public const int WorldPrivate = 10;
+			public const int Speaker = 11;
+		}
+
+		/// <summary>A message a player sent (not one the client made).</summary>
+		public const QChatService.ChatMessageType CHAT_MSG_TYPE_NORMAL = QChatService.ChatMessageType.Chat;
+
         /// <summary>
         /// Misc config id for the default auto-play channel list.
         /// </summary>

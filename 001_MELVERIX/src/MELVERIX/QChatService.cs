@@ -11,6 +11,12 @@ namespace MELVERIX
         #region Inner Part
         public class ChatMessageData  
         {
+            /// <summary>Message kinds by where they come from: a ChatDto from the server.</summary>
+            public static class Type
+            {
+                public const ChatMessageType ChatDto = ChatMessageType.Chat;
+            }
+
             public long id;
             public int cid;
             public bool hasLocalVoice;
@@ -87,7 +93,9 @@ namespace MELVERIX
         public enum ChatMessageType
         {
             Chat = 0,
-            TeamLink
+            TeamLink,
+            Normal = Chat,
+            ChatObject = Chat,
         }
 
         public struct ChatHyperLinkInfo

@@ -16,6 +16,18 @@ namespace MELVERIX
     [ExportToLua]
     public class QCommon
     {
+        /// <summary>An id or parameter that is not set.</summary>
+        public const int INVALID_PARAMETER = -1;
+
+        /// <summary>Tip kinds by what they do (the type argument of CreateAutoTips).</summary>
+        public static class Tips
+        {
+            public enum Type
+            {
+                AutoDisappear = (int)TipsType.FLY,
+            }
+        }
+
         /// <summary>
         /// Each value here is one less than the triangle count in its name.
         /// </summary>

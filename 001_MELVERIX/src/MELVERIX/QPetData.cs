@@ -10,6 +10,9 @@ namespace MELVERIX
     [ExportToLua]
     public class QPetData : QBaseData
     {
+        /// <summary>Extra qualification from which a pet counts as high quality (three stars).</summary>
+        public const int HQVALUE_THREE_STAR = 100;
+
         #region MiscCfg Id & params
         // SortType
         const int MISC_ID_SORT_TYPE_PET_INFO_LIST = 271001;

@@ -8,6 +8,42 @@ namespace MELVERIX
 	[ExportToLua]
 	public class QYGlobalData : QBaseData
 	{
+		/// <summary>
+		/// Mount state bits (MountStateFlags), in pairs that SetMountState keeps exclusive: the map allows
+		/// mounts or not (1/2), riding is on or off (4/8), a mount is equipped or not (16/32). Bit 64
+		/// (a mount skill running) and bit 128 (mount hidden while transformed) are never set here.
+		/// </summary>
+		public static class MountState
+		{
+			public const int CanRide = 4;
+			public const int CanNotRide = 8;
+			public const int AllowRiding = CanRide;
+			public const int Ex_Ride = CanRide;
+			public const int Riding = 16;
+			public const int NoRide = 32;
+			public const int MountSkilling = 64;
+		}
+
+		public enum MountCanUseState
+		{
+			CanUse = 1,
+			CanNotUse = 2,
+		}
+
+		public const int MOUNT_STATE_CANNOT_CHANGE = (int)MountCanUseState.CanNotUse;
+		public const int MOUNT_STATE_TAKEOFFNOT_BATTLE = MountState.CanRide;
+		public const int MOUNT_STATE_TAKEOFFIN_BATTLE = MountState.CanNotRide;
+		public const int MOUNT_STATE_HIDE_MOUNT = 128;
+
+		/// <summary>Scene ids (EScene): the map scenes start at SCENE_MIN.</summary>
+		public enum SceneId
+		{
+			SCENE_MIN = (int)EScene.Map,
+		}
+
+		/// <summary>Map id of the player's own room, where the task tips are hidden (assumed value).</summary>
+		public const int RoomMapId = 100;
+
 		private static QYGlobalData instance = null;
 		public static DateTime INIT_DATETIME = new DateTime(1970, 1, 1, 0, 0, 0);
 		private QGameModeManager gameModeMgr;
@@ -335,33 +371,33 @@ namespace MELVERIX
 		{
 			if ((newState & 1) != 0)
 			{
-				this.MountState = ((this.MountState & ~(1 << QCommon.Get2Power(2))) | 1);
+				this.MountStateFlags = ((this.MountStateFlags & ~(1 << QCommon.Get2Power(2))) | 1);
 			}
 			if ((newState & 2) != 0)
 			{
-				this.MountState = ((this.MountState & ~(1 << QCommon.Get2Power(1))) | 2);
+				this.MountStateFlags = ((this.MountStateFlags & ~(1 << QCommon.Get2Power(1))) | 2);
 			}
 			if ((newState & 4) != 0)
 			{
-				this.MountState = ((this.MountState & ~(1 << QCommon.Get2Power(8))) | 4);
+				this.MountStateFlags = ((this.MountStateFlags & ~(1 << QCommon.Get2Power(8))) | 4);
 			}
 			if ((newState & 8) != 0)
 			{
-				this.MountState = ((this.MountState & ~(1 << QCommon.Get2Power(4))) | 8);
+				this.MountStateFlags = ((this.MountStateFlags & ~(1 << QCommon.Get2Power(4))) | 8);
 			}
 			if ((newState & 16) != 0)
 			{
-				this.MountState = ((this.MountState & ~(1 << QCommon.Get2Power(32))) | 16);
+				this.MountStateFlags = ((this.MountStateFlags & ~(1 << QCommon.Get2Power(32))) | 16);
 			}
 			if ((newState & 32) != 0)
 			{
-				this.MountState = ((this.MountState & ~(1 << QCommon.Get2Power(16))) | 32);
+				this.MountStateFlags = ((this.MountStateFlags & ~(1 << QCommon.Get2Power(16))) | 32);
 			}
 		}
 
 		public bool ContainsMountState(int state)
 		{
-			return (this.MountState & state) != 0;
+			return (this.MountStateFlags & state) != 0;
 		}
 
 		public bool IsInTransformationState()
@@ -835,7 +871,7 @@ namespace MELVERIX
 		[ExportToLua]
 		public bool encounteredBattle;
 
-		public int MountState;
+		public int MountStateFlags;
 
 		[ExportToLua]
 		public List<int> canIntensifyList = new List<int>();

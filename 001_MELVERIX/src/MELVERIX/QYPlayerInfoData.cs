@@ -859,7 +859,7 @@ namespace MELVERIX
 
             // Set only while MountState is still 0. Later profile fetches keep the state left by
             // mount equips.
-            if (QYGlobalData.Instance.MountState == 0)
+            if (QYGlobalData.Instance.MountStateFlags == 0)
             {
                 QYGlobalData.Instance.SetMountState(QYGlobalData.MountState.AllowRiding);
                 if (PlayerInfo.equip_mount_id > 0)
