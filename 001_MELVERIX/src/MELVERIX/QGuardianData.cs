@@ -5,6 +5,12 @@ using UnityEngine;
 
 namespace MELVERIX
 {
+	public enum GuardianDifficulty
+	{
+		NORMAL_MODE = 0,
+		DAEMON_MODE = 1,
+	}
+
 	/// <summary>
 	/// Singleton guardian state. Assigning a property raises its event (1701, 1702, 1703 or 1705)
 	/// so screens refresh; changing a list in place raises nothing.
