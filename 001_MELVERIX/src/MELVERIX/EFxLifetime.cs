@@ -1,8 +1,0 @@
-namespace MELVERIX
-{
-    /// <summary>Effect layers by lifetime (QFxManager.CreateFx).</summary>
-    public enum EFxLifetime
-    {
-        UI_1_Sec = 3,
-    }
-}
