@@ -2,10 +2,13 @@ using ProtoBuf;
 
 namespace MELVERIX
 {
-    /// <summary>Guild states compared with the player's (GuildStatus values).</summary>
+    /// <summary>
+    /// The player's guild states the task tips compare with (QYPlayerInfoData.GuildStatus): still
+    /// waiting to be added, and waiting for the application to be agreed (assumed values 1 and 2).
+    /// </summary>
     public static class PlayerGuildStatus
     {
-        public const GuildStatus WAITING_FOR_ADD = GuildStatus.WAITING_FOR_ADD;
-        public const GuildStatus WAITING_FOR_AGREE_APPLICATION = GuildStatus.WAITING_FOR_AGREE_APPLICATION;
+        public const GuildStatus WAITING_FOR_ADD = (GuildStatus)1;
+        public const GuildStatus WAITING_FOR_AGREE_APPLICATION = (GuildStatus)2;
     }
 }
