@@ -44,7 +44,7 @@ namespace MELVERIX
         private void GetAdvancedPvpInfoResponse_Handler(QProtoMessage msg)
         {
             GetAdvancedPvpInfoResponse response = (GetAdvancedPvpInfoResponse)msg.Msg;
-            PvpStatus = response.statue;
+            PvpStatus = (AdvancedPvpStatue)response.statue;
             mTotalscore = response.total_score;
             IsInMatch = response.is_match;
         }
