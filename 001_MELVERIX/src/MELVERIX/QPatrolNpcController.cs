@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityEngine;
 
 namespace MELVERIX
@@ -8,7 +9,7 @@ namespace MELVERIX
     /// </summary>
     public class QPatrolNpcController : QActorController
     {
-        private Transform transRespawn;
+        private Dictionary<int, Transform> transRespawn;
         private int reactIndex;
 
         public static new QPatrolNpcController Create(int id, QActorType type, CfgBase config, AnimationCfg animCfg, string name)
@@ -30,8 +31,8 @@ namespace MELVERIX
             return model;
         }
 
-        /// <summary>The map's respawn points, among which it walks.</summary>
-        public void SetPatrolNpcId(Transform transRespawn)
+        /// <summary>The map's respawn points by id, among which it walks.</summary>
+        public void SetPatrolNpcId(Dictionary<int, Transform> transRespawn)
         {
             this.transRespawn = transRespawn;
         }
