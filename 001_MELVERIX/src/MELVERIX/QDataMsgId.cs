@@ -59,7 +59,6 @@ namespace MELVERIX
         public const int GET_BEAST_INFO = 7051;
         public const int BUY_TRADE_ITEM = 7052;
         public const int AUCTION_TRADE_ITEM = 7053;
-        public const int OPEN_VIRTUAL_BATTLE_UI_PUSH = 7054;
         public const int GET_TIME_OPEN_ACTIVITY_STATE = 7055;
         public const int TIME_OPEN_ACTIVITY_STATE_PUSH = 7056;
         public const int CLAIM_CHAPTER_STAR_REWARD = 7057;

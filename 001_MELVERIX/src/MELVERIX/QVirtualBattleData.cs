@@ -32,20 +32,8 @@ namespace MELVERIX
         protected override void DoInit() { }
         public override void Cleanup() { }
 
-        protected override void RegisterMsgHandler()
-        {
-            QMessageService.Instance.RegisterMsg(QDataMsgId.OPEN_VIRTUAL_BATTLE_UI_PUSH, OpenVirtualBattleUiPush_Handler);
-        }
-
-        protected override void UnregisterMsgHandler()
-        {
-            QMessageService.Instance.UnregisterMsg(QDataMsgId.OPEN_VIRTUAL_BATTLE_UI_PUSH, OpenVirtualBattleUiPush_Handler);
-        }
-
-        private void OpenVirtualBattleUiPush_Handler(QProtoMessage msg)
-        {
-            isOpen = ((OpenVirtualBattleUiPush)msg.Msg).open;
-        }
+        protected override void RegisterMsgHandler() { }
+        protected override void UnregisterMsgHandler() { }
 
         /// <summary>Called once the server time is known: the battlefield opens with its function.</summary>
         public void SetVirtualBattleEvent()
