@@ -176,19 +176,6 @@ namespace MELVERIX
         MONSTER_NIAN = 18,     // 年兽活动
         MOUNT = 19, // 坐骑
         TRANSFORMATION = 20, // 变身
-        // The names the model and head-info code use: the same kinds as above, plus the weapon,
-        // figure, drama doll and relationship models.
-        ACTOR_TYPE_MAIN = PLAYER,
-        ACTOR_TYPE_OTHER_PLAYER = OTHER_PLAYER,
-        ACTOR_TYPE_WILD_MONSTER = LIGHT_MONSTER,
-        ACTOR_TYPE_MONSTER = MONSTER,
-        ACTOR_TYPE_PET = PET,
-        ACTOR_TYPE_NPC = NPC,
-        ACTOR_TYPE_BEAST = BEAST,
-        ACTOR_TYPE_WEAPON = 21,
-        ACTOR_TYPE_FIGURE = 22,
-        DRAMADOLL = 23,
-        RELATIONSHIP = 24,
     }
 
     /// <summary>
@@ -823,7 +810,6 @@ namespace MELVERIX
         StartAtCreate = 1, // 创建时开始计时
         StartAtUse = 2, // 使用时开始计时
         EndByTime = 3, // 截止时失效
-        AlwaysTake = None, // never expires
     }
 
     public struct ChatInputLinkInfo
