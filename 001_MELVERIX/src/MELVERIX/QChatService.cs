@@ -698,6 +698,12 @@ namespace MELVERIX
         }
 
         //显示自己发的信息
+        /// <summary>A message from no player (the system's), shown locally.</summary>
+        public void SendSelfMessage(ChannelType ch, string msg)
+        {
+            SendSelfMessage(ch, msg, -1, string.Empty, -1, (int)AppDefine.VipLevel.None);
+        }
+
         public void SendSelfMessage(ChannelType ch, string msg, int sender_id, string sender_name, int pro_id, int sender_vip, List<ChatInputLinkInfo> hyperLinks = null, byte[] myVoice = null, float sound_time = 0, int targetPlayerID = 0, string targetPlayerName = "", int targetPlayerPro = (int)AppDefine.Profession.None, int targetPlayerVip = (int)AppDefine.VipLevel.None)
         {
             //自己默认接收屏蔽系统

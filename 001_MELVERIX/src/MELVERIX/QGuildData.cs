@@ -2273,6 +2273,12 @@ namespace MELVERIX
             /// <summary>
             /// A full bag blocks completion. petIds may be null, which sends no pets.
             /// </summary>
+            /// <summary>A task that needs no pets (collect, talk, fight).</summary>
+            public void RequestCompleteGuildTask()
+            {
+                RequestCompleteGuildTask(null);
+            }
+
             public void RequestCompleteGuildTask(List<int> petIds,bool IsQuick_complete=false)
             {
 				if (QYBagData.Instance.IsAnyBagFull())
