@@ -401,7 +401,7 @@ namespace GameServer
                     return;
 
                 case QMessageTable.GET_SERVER_TIME:
-                    Send(s, id, new GetServerTimeResponse { now_time = Now(), time_zone = (int)TimeZoneInfo.Local.BaseUtcOffset.TotalHours });
+                    Send(s, id, new GetServerTimeResponse { now_time = Now(), time_zone = (int)TimeZoneInfo.Local.BaseUtcOffset.TotalSeconds });
                     return;
 
                 case QMessageTable.LOGIN_CHAT_SERVER:
