@@ -10,7 +10,7 @@ namespace GameServer
         public static int Main(string[] args)
         {
             string path = args.Length > 0 ? args[0] : Path.Combine(AppContext.BaseDirectory, "settings.txt");
-            StandInServer server = new StandInServer(ServerSettings.Load(path));
+            Server server = new Server(ServerSettings.Load(path));
             server.Start();
             ManualResetEvent stop = new ManualResetEvent(false);
             Console.CancelKeyPress += (sender, e) => { e.Cancel = true; stop.Set(); };

@@ -15,7 +15,7 @@ namespace Tests.Client
     public class NetworkTests : IDisposable
     {
         private readonly QMessageService service = QMessageService.Instance;
-        private StandInServer server;
+        private Server server;
 
         public NetworkTests()
         {
@@ -37,7 +37,7 @@ namespace Tests.Client
         {
             ServerSettings settings = new ServerSettings { LoginPort = 0, GamePort = 0, ChatPort = 0, IdleTimeout = idleTimeout };
             settings.Accounts.Add("tester");
-            server = new StandInServer(settings) { Log = TextWriter.Null };
+            server = new Server(settings) { Log = TextWriter.Null };
             server.Start();
         }
 

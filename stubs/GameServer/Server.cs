@@ -52,7 +52,7 @@ namespace GameServer
         }
     }
 
-    public class StandInServer
+    public class Server
     {
         private class Account
         {
@@ -85,7 +85,7 @@ namespace GameServer
         /// <summary>Where the server writes what it does (Console.Out unless set).</summary>
         public TextWriter Log = Console.Out;
 
-        public StandInServer(ServerSettings settings)
+        public Server(ServerSettings settings)
         {
             this.settings = settings;
             for (int i = 0; i < settings.Accounts.Count; i++)
