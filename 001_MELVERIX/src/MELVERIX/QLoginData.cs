@@ -42,7 +42,7 @@ namespace MELVERIX
         public string Token;
         public ServerListItem SelectedServer;
 
-        public string CachedUserName;
+        private string cachedUserName;
         public bool HasOpenedGame;
         /// <summary>The roles of the account on the selected server; null until it arrives.</summary>
         public List<PlayerInfo> RoleList;
@@ -50,6 +50,17 @@ namespace MELVERIX
 
         private List<ServerListItem> serverList = new List<ServerListItem>();
         private int cachedServerId;
+
+        /// <summary>The account name; a change is shown on the login screen (event 0x4c4).</summary>
+        public string CachedUserName
+        {
+            get { return this.cachedUserName; }
+            set
+            {
+                this.cachedUserName = value;
+                QEventCenter.Instance.SendEvent(QEventType.EVENT_LOGIN_UPDATE_USER_NAME, value);
+            }
+        }
 
         public static QLoginData Instance
         {
@@ -72,7 +83,7 @@ namespace MELVERIX
 
         protected override void DoInit()
         {
-            this.CachedUserName = PlayerPrefs.GetString(KEY_USER_NAME, string.Empty);
+            this.cachedUserName = PlayerPrefs.GetString(KEY_USER_NAME, string.Empty);
             this.cachedServerId = PlayerPrefs.GetInt(KEY_SERVER_ID, 0);
             this.ReadServerList();
         }

@@ -33,7 +33,6 @@ namespace MELVERIX
         private void Awake()
         {
             instance = this;
-            UnityEngine.Object.DontDestroyOnLoad(base.gameObject);
         }
 
         /// <summary>The login button: on Windows the account dialog, elsewhere the SDK's sign-in.</summary>
