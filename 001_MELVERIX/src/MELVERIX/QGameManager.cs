@@ -54,8 +54,8 @@ namespace MELVERIX
         }
 
         /// <summary>
-        /// The update button of the forced-update panel. The PC build has no store page to open,
-        /// so the player must install the new version himself: the game quits.
+        /// The update button of the forced-update panel: the publisher's page, where the new
+        /// version is installed from (the PC build has no store).
         /// </summary>
         public static void UpdateVersion(ResourceVersion version)
         {
@@ -63,7 +63,7 @@ namespace MELVERIX
             {
                 return;
             }
-            Application.Quit();
+            Application.OpenURL("http://www.publisher.example/");
         }
 
         protected override void PreInit()
