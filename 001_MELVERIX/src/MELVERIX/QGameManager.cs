@@ -3,6 +3,7 @@ namespace MELVERIX
     using System;
     using System.Collections;
     using System.IO;
+    using LuaInterface;
     using ProtoBuf;
     using UnityEngine;
 
