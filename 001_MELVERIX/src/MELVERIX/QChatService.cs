@@ -11,6 +11,12 @@ namespace MELVERIX
         #region Inner Part
         public class ChatMessageData  
         {
+            /// <summary>Message kinds by where they come from: a ChatDto from the server.</summary>
+            public static class Type
+            {
+                public const ChatMessageType ChatDto = ChatMessageType.Chat;
+            }
+
             public long id;
             public int cid;
             public bool hasLocalVoice;
@@ -87,7 +93,9 @@ namespace MELVERIX
         public enum ChatMessageType
         {
             Chat = 0,
-            TeamLink
+            TeamLink,
+            Normal = Chat,
+            ChatObject = Chat,
         }
 
         public struct ChatHyperLinkInfo
@@ -690,6 +698,12 @@ namespace MELVERIX
         }
 
         //显示自己发的信息
+        /// <summary>A message from no player (the system's), shown locally.</summary>
+        public void SendSelfMessage(ChannelType ch, string msg)
+        {
+            SendSelfMessage(ch, msg, -1, string.Empty, -1, (int)AppDefine.VipLevel.None);
+        }
+
         public void SendSelfMessage(ChannelType ch, string msg, int sender_id, string sender_name, int pro_id, int sender_vip, List<ChatInputLinkInfo> hyperLinks = null, byte[] myVoice = null, float sound_time = 0, int targetPlayerID = 0, string targetPlayerName = "", int targetPlayerPro = (int)AppDefine.Profession.None, int targetPlayerVip = (int)AppDefine.VipLevel.None)
         {
             //自己默认接收屏蔽系统
