@@ -83,9 +83,10 @@ namespace MELVERIX
             GameConfig.platformType = LoginPlatformType.LOGIN_WINDOWS;
             QResourceLoader.Instance.StartLoad();
             yield return null;
-            CfgManager.Init();
+            // CfgManager reads each table the first time it is asked for; Lua starts with its
+            // binder and constants (GameConfig reads them), then the language table.
             LuaScriptMgr.Instance.Start();
-            QLanguage.Init();
+            QLanguage.Load();
             QEventCenter.Instance.SendEvent((int)EEVENTTYPE.GAME_INITIAL_DONE, null);
             yield return null;
             QSceneManager.Instance.ChangeScene(1);
