@@ -55,7 +55,9 @@ namespace UnityEngine
         public void Stop() { }
         public void Rewind() { }
         public void Sample() { }
+        public AnimationState this[string name] { get { return new AnimationState(); } }
     }
+    public class AnimationState { public float time, speed; }
 
     public class Camera : Behaviour
     {

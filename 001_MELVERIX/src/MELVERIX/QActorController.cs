@@ -44,7 +44,7 @@ namespace MELVERIX
         public EquipmentCfg clothesConfig;
         public EquipmentCfg weaponConfig;
 
-        public PlayerState playerState;
+        public int playerState;
         public FSMState State = FSMState.Idle;
         public float Speed = 5f;
 
@@ -205,7 +205,7 @@ namespace MELVERIX
         /// <summary>The server's player state (free, fighting, ...) shows on the head info.</summary>
         public void ChangeActorState(PlayerState state)
         {
-            playerState = state;
+            playerState = (int)state;
             if (null != HeadInfo)
             {
                 HeadInfo.ChangeState(HeadInfo.SetActorStateByPlayerState(state));

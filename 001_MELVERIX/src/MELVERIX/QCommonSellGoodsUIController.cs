@@ -108,7 +108,7 @@ namespace MELVERIX
             DoSell = callback;
 
             iconParam = QGoodsIconParamStruct.GetGoodsIconParamByCfgId(cfg_id);
-            QCommon.SetCommonItemSprite(Icon, iconParam, true);
+            QCommon.SetCommonItemSprite(Icon, iconParam);
             LimitCountLabel.text = QLanguage.GetLangCustom("Common_Stock") + " " + QCommon.GetColorString(limit_count.ToString(), Color.green);
 
             GetIcon.spriteName = QCommon.GetAttributeIcon(sellType);

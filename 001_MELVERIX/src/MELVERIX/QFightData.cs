@@ -28,7 +28,7 @@ namespace MELVERIX
 				list.AddRange(QYGlobalData.Instance.CombatInfo.combatDto.guest_team.combater);
 				for (int i = 0; i < list.Count; i++)
 				{
-					if (list[i].type == CombaterType.PLAYER)
+					if (list[i].type == (int)CombaterType.PLAYER)
 					{
 						this.RealPlayerCount++;
 					}
@@ -735,7 +735,7 @@ namespace MELVERIX
 			// Watchers have it hidden in every case.
 			if ((QYGlobalData.Instance.CombatInfo.combatType != CombatType.COMBAT_CITY_RUINS && QYGlobalData.Instance.CombatInfo.combatType != CombatType.COMBAT_GUILD_BATTLE) || this.IsWatchingMode())
 			{
-				QYGlobalData.Instance.ChangePlayerHeadState(PlayerHeadState.Hide);
+				QYGlobalData.Instance.ChangePlayerHeadState((int)PlayerHeadState.Hide);
 			}
 		}
 

@@ -426,7 +426,7 @@ namespace MELVERIX
             // The wing attaches to the hero's instance, so it has to be created after the hero
             // exists.
             CreateWing(QYPlayerInfoData.Instance.PlayerInfo.public_info.wing_cfg, this.actorBase);
-            QCommon.PlayAnimation(actorBase, "idle", cross_time: -1f);
+            QCommon.PlayAnimation(actorBase, "idle", speed: -1f);
         }
 
         // 创建翅膀
@@ -504,7 +504,7 @@ namespace MELVERIX
 
             if (this.petBase != null)
             {
-                QCommon.PlayAnimation(pet, "idle", cross_time: -1f);
+                QCommon.PlayAnimation(pet, "idle", speed: -1f);
             }
         }
 

@@ -130,7 +130,7 @@ namespace MELVERIX
         /// <summary>
         /// A time of zero or less plays until Stop or, if not looping, until the last frame.
         /// </summary>
-        public void Play(float time, bool isLoop)
+        public void Play(float time = 0f, bool isLoop = true)
         {
             _isPlaying = true;
             mLoop = isLoop;

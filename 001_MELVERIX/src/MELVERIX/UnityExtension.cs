@@ -23,6 +23,30 @@ namespace MELVERIX
             }
         }
 
+        /// <summary>Puts the object and all its children on the layer.</summary>
+        public static void ChangeLayerRecursively(this Transform trans, int layer)
+        {
+            trans.ChangeLayer(layer);
+        }
+
+        /// <summary>The first child whose name starts with the prefix, or null.</summary>
+        public static Transform GetChildByPrefixName(this Transform trans, string prefix)
+        {
+            for (int i = 0; i < trans.childCount; i++)
+            {
+                if (trans.GetChild(i).name.StartsWith(prefix))
+                {
+                    return trans.GetChild(i);
+                }
+            }
+            return null;
+        }
+
+        public static int GetIntFromStringEnding(this string str)
+        {
+            return QCommon.GetIntFromStringEnding(str);
+        }
+
         /// <summary>Plays the clip (at a speed, looping or not) and gives its length in seconds;
         /// models here carry no clips, so the length is 0.</summary>
         public static float PlayAnim(this Animation animation, string animName, float speed, bool loop)
