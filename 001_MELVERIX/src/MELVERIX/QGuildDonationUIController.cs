@@ -4,7 +4,6 @@ using System;
 using ProtoBuf;
 using System.Collections.Generic;
 using UnityEngine;
-using ExitGames.Client.Photon;
 
 /// <summary>
 /// 玩家工会捐献物品界面

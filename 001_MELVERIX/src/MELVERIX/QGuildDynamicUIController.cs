@@ -2,7 +2,6 @@ using QString = ProtoBuf.QString;
 using QInt = ProtoBuf.QInt;
 using ProtoBuf;
 using UnityEngine;
-using ExitGames.Client.Photon;
 
 /// <summary>
 /// 公会动态界面

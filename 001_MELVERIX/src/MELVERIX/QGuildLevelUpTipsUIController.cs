@@ -3,7 +3,6 @@ using QInt = ProtoBuf.QInt;
 using System;
 using ProtoBuf;
 using UnityEngine;
-using ExitGames.Client.Photon;
 
 /// <summary>
 /// 工会升级后的界面

@@ -1,10 +1,6 @@
-using Cfg;
-using Consts;
 using ProtoBuf;
-using Services;
 using System.Collections.Generic;
 using UnityEngine;
-using Utils;
 
 namespace MELVERIX
 {

@@ -1,4 +1,3 @@
-using MeltaRex.Lib;
 using ProtoBuf;
 using System;
 using System.Collections;

@@ -1,4 +1,3 @@
-using Att;
 using ProtoBuf;
 using System.Collections.Generic;
 using UnityEngine;

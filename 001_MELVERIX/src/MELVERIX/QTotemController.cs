@@ -1,4 +1,3 @@
-using HXClient.Common;
 using ProtoBuf;
 using System.Collections;
 using UnityEngine;

@@ -1,15 +1,7 @@
 using UnityEngine;
 using System;
 using System.Text;
-using xc;
 using ProtoBuf;
-using proto.line;
-using PVE_Scene;
-using PVE_Camera;
-using xc.protocol;
-using PVE_MonsterAttackDesc;
-using PVE_Monster;
-using xc.ui; 
 
 namespace MELVERIX
 {

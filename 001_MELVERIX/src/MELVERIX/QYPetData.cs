@@ -1,6 +1,5 @@
 using ProtoBuf;
 using System.Collections.Generic;
-using ccU3DEngine;
 namespace MELVERIX
 {
     public class QYPetData : QBaseData
