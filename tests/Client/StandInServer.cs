@@ -1,104 +1,36 @@
-// Starts the server stand-in (stubs/GameServer) as its own process for the client tests, as the
-// README starts it, and waits until its login port takes connections.
+// The server stand-in (stubs/GameServer) with the accounts its settings know, started in-process
+// once for the start's tests on free ports; the client finds it through its cached server list.
 using System;
-using System.Diagnostics;
 using System.IO;
-using System.Net.Sockets;
-using System.Threading;
+using GameServer;
+using MELVERIX;
 
-public sealed class StandInServer : IDisposable
+public static class StandInServer
 {
     private static readonly object startLock = new object();
-    private static StandInServer shared;
-    private Process process;
+    private static ServerSettings settings;
 
-    /// <summary>An account the stand-in's settings know.</summary>
-    public string Account { get; private set; }
-
-    public static StandInServer Start()
+    /// <summary>Starts it on first use and gives its settings.</summary>
+    public static ServerSettings Start()
     {
         lock (startLock)
         {
-            if (shared == null)
+            if (settings == null)
             {
-                shared = new StandInServer();
-                AppDomain.CurrentDomain.ProcessExit += (s, e) => shared.Stop();
+                string root = AppContext.BaseDirectory;
+                while (!File.Exists(Path.Combine(root, "Assembly-CSharp.csproj")))
+                {
+                    root = Path.GetDirectoryName(root.TrimEnd(Path.DirectorySeparatorChar));
+                }
+                ServerSettings loaded = ServerSettings.Load(Path.Combine(root, "stubs", "GameServer", "settings.txt"));
+                loaded.LoginPort = loaded.GamePort = loaded.ChatPort = 0;
+                Server server = new Server(loaded) { Log = TextWriter.Null };
+                server.Start();
+                File.WriteAllText(QResourceManager.PersistentPath + "serverList", string.Join("\t", "1", "Server 1", "Local", "1",
+                    loaded.Host, server.LoginPort.ToString(), server.GamePort.ToString(), server.ChatPort.ToString()) + "\n");
+                settings = loaded;
             }
-            return shared;
-        }
-    }
-
-    private StandInServer()
-    {
-        string root = AppContext.BaseDirectory;
-        while (!File.Exists(Path.Combine(root, "Assembly-CSharp.csproj")))
-        {
-            root = Path.GetDirectoryName(root.TrimEnd(Path.DirectorySeparatorChar));
-        }
-        string settings = Path.Combine(root, "stubs", "GameServer", "settings.txt");
-        this.Account = ReadAccount(settings);
-        if (!Reachable(29001))
-        {
-            ProcessStartInfo info = new ProcessStartInfo("dotnet", "run --project stubs/GameServer")
-            {
-                WorkingDirectory = root,
-                UseShellExecute = false,
-                RedirectStandardInput = true,
-                RedirectStandardOutput = true,
-                RedirectStandardError = true,
-            };
-            this.process = Process.Start(info);
-            this.process.OutputDataReceived += (s, e) => { };
-            this.process.ErrorDataReceived += (s, e) => { };
-            this.process.BeginOutputReadLine();
-            this.process.BeginErrorReadLine();
-            Stopwatch clock = Stopwatch.StartNew();
-            while (!Reachable(29001) && clock.Elapsed.TotalSeconds < 180)
-            {
-                Thread.Sleep(200);
-            }
-        }
-    }
-
-    private static string ReadAccount(string settings)
-    {
-        foreach (string line in File.ReadAllLines(settings))
-        {
-            string[] cols = line.Trim().Split(new[] { '=', '\t', ' ' }, StringSplitOptions.RemoveEmptyEntries);
-            if (cols.Length >= 2 && cols[0] == "account")
-            {
-                return cols[1];
-            }
-        }
-        throw new InvalidDataException("no account in " + settings);
-    }
-
-    private static bool Reachable(int port)
-    {
-        try
-        {
-            using (TcpClient client = new TcpClient())
-            {
-                client.Connect("127.0.0.1", port);
-                return true;
-            }
-        }
-        catch (SocketException)
-        {
-            return false;
-        }
-    }
-
-    /// <summary>The process is shared by the tests and ends with them.</summary>
-    public void Dispose()
-    {
-    }
-
-    private void Stop()
-    {
-        if (this.process != null && !this.process.HasExited)
-        {
-            this.process.Kill(true);
+            return settings;
         }
     }
 }

@@ -7,10 +7,10 @@ using MELVERIX;
 using UnityEngine;
 using Xunit;
 
-[Collection("Client")]
+[Collection("network")]
 public class StartTests : IDisposable
 {
-    private readonly StandInServer server = StandInServer.Start();
+    private readonly string account = StandInServer.Start().Accounts[0];
 
     public StartTests()
     {
@@ -21,7 +21,6 @@ public class StartTests : IDisposable
     public void Dispose()
     {
         EngineHost.Reset();
-        this.server.Dispose();
     }
 
     /// <summary>Runs frames in real time until the screen shows the text, at most 20 s.</summary>
@@ -47,7 +46,7 @@ public class StartTests : IDisposable
     /// <summary>Splash, loader, then the login screen with its buttons.</summary>
     private static void ToLoginScreen()
     {
-        Until("UI_Login/Root/Panel/BtnStartGame");
+        Until("UI_Login/Root/Panel/BtnLogin");
     }
 
     private static void SignIn(string account)
@@ -89,7 +88,7 @@ public class StartTests : IDisposable
     public void KnownAccount_EntersMap()
     {
         ToLoginScreen();
-        SignIn(this.server.Account);
+        SignIn(this.account);
         PickServerAndStart();
         Until("UI_Map");
         Assert.Equal(QGameState.IN_GAME, QGameManager.Instance.GameState);
