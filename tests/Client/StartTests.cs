@@ -90,7 +90,13 @@ public class StartTests : IDisposable
         ToLoginScreen();
         SignIn(this.account);
         PickServerAndStart();
-        Until("UI_Map");
+        Stopwatch clock = Stopwatch.StartNew();
+        while (QSceneManager.Instance.GetCurrentSceneType() != QSceneManager.SCENE_MAP && clock.Elapsed.TotalSeconds < 20)
+        {
+            EngineHost.Tick(1f / 30f);
+            Thread.Sleep(5);
+        }
+        Assert.Equal(QSceneManager.SCENE_MAP, QSceneManager.Instance.GetCurrentSceneType());
         Assert.Equal(QGameState.IN_GAME, QGameManager.Instance.GameState);
         Assert.True(QLoginData.Instance.IsValidUserId());
     }
