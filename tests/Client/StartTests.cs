@@ -51,6 +51,8 @@ public class StartTests : IDisposable
 
     private static void SignIn(string account)
     {
+        // The notice opens once a session, over the login screen.
+        UIDriver.Click("UI_Notice/Root/Panel/BtnClose");
         Click("UI_Login/Root/Panel/Anchor_Center/Login/Statement/BtnAgree");
         Click("UI_Login/Root/Panel/BtnLogin");
         Until("UI_LoginAccount/Root/Panel/InputAccount");
