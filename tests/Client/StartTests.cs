@@ -7,10 +7,10 @@ using MELVERIX;
 using UnityEngine;
 using Xunit;
 
-[Collection("Client")]
+[Collection("network")]
 public class StartTests : IDisposable
 {
-    private readonly StandInServer server = StandInServer.Start();
+    private readonly string account = StandInServer.Start().Accounts[0];
 
     public StartTests()
     {
@@ -21,7 +21,6 @@ public class StartTests : IDisposable
     public void Dispose()
     {
         EngineHost.Reset();
-        this.server.Dispose();
     }
 
     /// <summary>Runs frames in real time until the screen shows the text, at most 20 s.</summary>
@@ -47,11 +46,13 @@ public class StartTests : IDisposable
     /// <summary>Splash, loader, then the login screen with its buttons.</summary>
     private static void ToLoginScreen()
     {
-        Until("UI_Login/Root/Panel/BtnStartGame");
+        Until("UI_Login/Root/Panel/BtnLogin");
     }
 
     private static void SignIn(string account)
     {
+        // The notice opens once a session, over the login screen.
+        UIDriver.Click("UI_Notice/Root/Panel/BtnClose");
         Click("UI_Login/Root/Panel/Anchor_Center/Login/Statement/BtnAgree");
         Click("UI_Login/Root/Panel/BtnLogin");
         Until("UI_LoginAccount/Root/Panel/InputAccount");
@@ -89,9 +90,15 @@ public class StartTests : IDisposable
     public void KnownAccount_EntersMap()
     {
         ToLoginScreen();
-        SignIn(this.server.Account);
+        SignIn(this.account);
         PickServerAndStart();
-        Until("UI_Map");
+        Stopwatch clock = Stopwatch.StartNew();
+        while (QSceneManager.Instance.GetCurrentSceneType() != QSceneManager.SCENE_MAP && clock.Elapsed.TotalSeconds < 20)
+        {
+            EngineHost.Tick(1f / 30f);
+            Thread.Sleep(5);
+        }
+        Assert.Equal(QSceneManager.SCENE_MAP, QSceneManager.Instance.GetCurrentSceneType());
         Assert.Equal(QGameState.IN_GAME, QGameManager.Instance.GameState);
         Assert.True(QLoginData.Instance.IsValidUserId());
     }
