@@ -22,7 +22,8 @@ namespace UnityEngine
             unscaledDeltaTime = dt; unscaledTime += dt;
             deltaTime = dt * timeScale; time += deltaTime;
         }
-        internal static void Reset() { time = deltaTime = unscaledTime = unscaledDeltaTime = 0; timeScale = 1f; frameCount = 0; }
+        /// <summary>The clock goes on, as Unity's does across scenes (game objects may keep times read from it).</summary>
+        internal static void Reset() { deltaTime = unscaledDeltaTime = 0; timeScale = 1f; }
     }
 
     /// <summary>Writes to stderr; quiet with env MELVERIX_LOG=0.</summary>

@@ -57,7 +57,7 @@ namespace UnityEngine
             coroutines.RemoveAll(c => c.done);
         }
 
-        /// <summary>Destroys every object and clears timers, coroutines, time and cached assets.</summary>
+        /// <summary>Destroys every object and clears timers, coroutines, time scale and cached assets; the clock goes on.</summary>
         public static void Reset()
         {
             foreach (GameObject r in roots.ToArray()) DestroyNow(r);
