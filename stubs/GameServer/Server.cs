@@ -22,6 +22,7 @@ namespace GameServer
         public int ChatPort = 29003;
         public int IdleTimeout = 30;
         public int StartMap = 16;
+        public int StartTask = 1;
         public List<string> Accounts = new List<string>();
 
         public static ServerSettings Load(string path)
@@ -44,6 +45,7 @@ namespace GameServer
                     case "chat_port": s.ChatPort = int.Parse(value); break;
                     case "idle_timeout": s.IdleTimeout = int.Parse(value); break;
                     case "start_map": s.StartMap = int.Parse(value); break;
+                    case "start_task": s.StartTask = int.Parse(value); break;
                     case "account": s.Accounts.Add(value); break;
                     default: throw new InvalidDataException("settings: unknown key " + kv[0]);
                 }
@@ -363,7 +365,7 @@ namespace GameServer
                             s.Account.Roles.Add(role);
                             players[role.id] = new PlayerDto
                             {
-                                public_info = new PublicPlayerInfo { id = role.id, name = role.name, profession = role.profession, level = role.level },
+                                public_info = new PublicPlayerInfo { id = role.id, name = role.name, profession = role.profession, level = role.level, transfer_info = new TransFormationDto() },
                                 scene_id = settings.StartMap,
                             };
                             rsp.result = CreatePlayerResult.succ;
@@ -398,6 +400,10 @@ namespace GameServer
 
                 case QMessageTable.GET_PLAYER_INFO:
                     Send(s, id, new GetPlayerInfoResponse { player = s.Player });
+                    return;
+
+                case QMessageTable.GET_TASK_INFO:
+                    Send(s, id, new GetTaskInfoResponse { task = new TaskInfoDto { cfg_id = settings.StartTask } });
                     return;
 
                 case QMessageTable.GET_SERVER_TIME:

@@ -336,8 +336,8 @@ namespace MELVERIX
         }
 
         /// <summary>
-        /// In the game: the chat link, the server clock and the player; the map follows once the
-        /// player's data has arrived.
+        /// In the game: the chat link, the server clock, the player and the task (whose reply sets
+        /// the functions the map's HUD shows); the map follows once the player's data has arrived.
         /// </summary>
         public void EnterGame()
         {
@@ -348,6 +348,7 @@ namespace MELVERIX
             QYGlobalData.Instance.RequestGetServerTime();
             QEventCenter.Instance.RegisterEvent(QEventType.PLAYER_INFO_CHANGE, this.PlayerInfoChange_Handler);
             QYPlayerInfoData.Instance.RequestGetPlayerInfo();
+            QTaskDataNew.Instance.RequestGetTaskInfo();
         }
 
         private void PlayerInfoChange_Handler(object param)

@@ -116,6 +116,8 @@ namespace MELVERIX
                 currentSceneRoot = null;
             }
             currentSceneType = request.sceneType;
+            // The new scene is loaded here: replies held back while loading (QMapController.JumpToMap) go on.
+            QYGlobalData.Instance.IsInLoading = false;
 
             if (request.isFirstCombat)
             {
