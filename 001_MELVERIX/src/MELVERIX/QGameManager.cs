@@ -84,9 +84,11 @@ namespace MELVERIX
             QResourceLoader.Instance.StartLoad();
             yield return null;
             // CfgManager reads each table the first time it is asked for; Lua starts with its
-            // binder and constants (GameConfig reads them), then the language table.
+            // binder and constants (GameConfig reads them), then the language table and the
+            // graphics quality (saved, else the hardware's default).
             LuaScriptMgr.Instance.Start();
             QLanguage.Load();
+            QGfxManager.Instance.Init();
             QEventCenter.Instance.SendEvent((int)EEVENTTYPE.GAME_INITIAL_DONE, null);
             yield return null;
             QSceneManager.Instance.ChangeScene(1);
