@@ -92,15 +92,13 @@ public class StartTests : IDisposable
         ToLoginScreen();
         SignIn(this.account);
         PickServerAndStart();
-        Stopwatch clock = Stopwatch.StartNew();
-        while (QSceneManager.Instance.GetCurrentSceneType() != QSceneManager.SCENE_MAP && clock.Elapsed.TotalSeconds < 20)
-        {
-            EngineHost.Tick(1f / 30f);
-            Thread.Sleep(5);
-        }
+        // No role yet: role select makes one named after the account, and the map's HUD opens.
+        Until("UI_Map/Root/Panel/M_Anchor_TL/PlayerInfo");
         Assert.Equal(QSceneManager.SCENE_MAP, QSceneManager.Instance.GetCurrentSceneType());
         Assert.Equal(QGameState.IN_GAME, QGameManager.Instance.GameState);
-        Assert.True(QLoginData.Instance.IsValidUserId());
+        Transform info = GameObject.Find("UI_Map").transform.Find("Root/Panel/M_Anchor_TL/PlayerInfo");
+        Assert.Equal(this.account, info.Find("LabelRoleName").GetComponent<UILabel>().text);
+        Assert.Equal("1", info.Find("LabelLevel").GetComponent<UILabel>().text);
     }
 
     [Fact]
