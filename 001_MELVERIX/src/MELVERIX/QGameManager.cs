@@ -55,8 +55,8 @@ namespace MELVERIX
         }
 
         /// <summary>
-        /// The update button of the forced-update panel: the publisher's page, where the new
-        /// version is installed from (the PC build has no store).
+        /// The update button of the forced-update panel: opens the resource server the version came
+        /// from (GameConfig.UrlResourceServer). The code names no other address; it is unset here.
         /// </summary>
         public static void UpdateVersion(ResourceVersion version)
         {
@@ -64,7 +64,7 @@ namespace MELVERIX
             {
                 return;
             }
-            Application.OpenURL("http://www.publisher.example/");
+            Application.OpenURL(GameConfig.UrlResourceServer);
         }
 
         protected override void PreInit()

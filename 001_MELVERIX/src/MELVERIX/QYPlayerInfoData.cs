@@ -857,7 +857,7 @@ namespace MELVERIX
             // Drives TickPhysicalPower on a 1.0 interval until UnregisterMsgHandler removes it.
             QEventCenter.Instance.SendTimerHandlerEvent(QEventType.UPDATE_PHYSICAL_POWERE, TickPhysicalPower,null, 1.0f);
 
-            // Set only while MountState is still 0. Later profile fetches keep the state left by
+            // Set only while MountStateFlags is still 0. Later profile fetches keep the state left by
             // mount equips.
             if (QYGlobalData.Instance.MountStateFlags == 0)
             {

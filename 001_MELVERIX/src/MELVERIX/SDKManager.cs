@@ -1,3 +1,5 @@
+// Stand-in for the game's bridge to the publisher's native SDK (sign-in, payment, analytics, device
+// state), which is not part of this program: no SDK is linked and every purchase answers unpaid.
 namespace MELVERIX
 {
     using ProtoBuf;
