@@ -72,7 +72,7 @@ namespace Tests.Client
         public void RepeatingTimerRunsUntilRemoved()
         {
             int count = 0;
-            QEventCenter.Instance.SendTimerHandlerEvent(QEventType.EVENT_UI_UPDATE_DELAY, p => count++, null, 1f);
+            QEventCenter.Instance.SendTimerHandlerEvent(QEventType.EVENT_UI_UPDATE_DELAY, p => count++, null, 1f, -1);
             for (int i = 0; i < 5; i++)
             {
                 EngineHost.Tick(1f);

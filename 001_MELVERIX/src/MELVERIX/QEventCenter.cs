@@ -10,7 +10,7 @@ namespace MELVERIX
     /// Timer events are kept by id; several may wait under one id (RemoveTimerEvent drops them all).
     /// Sending a timer again with the same id, callback and parameter replaces the pending one, so
     /// sends close together lead to one delayed call. A timer fires after its delay,
-    /// then again every delay until its count runs out; count -1 (the default) repeats until
+    /// then again every delay until its count (1 by default) runs out; count -1 repeats until
     /// RemoveTimerEvent. The timers are ticked each frame by a QEventTimerDriver, a MonoBehaviour
     /// on its own object "QEventCenter" that the center makes when the first timer is sent (and
     /// makes again if the object has been destroyed).
@@ -100,17 +100,17 @@ namespace MELVERIX
             }
         }
 
-        public void SendTimerEvent(int id, object param, float delay, bool ignoreTimeScale = false, int count = -1)
+        public void SendTimerEvent(int id, object param, float delay, bool ignoreTimeScale = false, int count = 1)
         {
             AddTimer(new TimerEvent { id = id, kind = TimerKind.Event, param = param, delay = delay, count = count, ignoreTimeScale = ignoreTimeScale });
         }
 
-        public void SendTimerHandlerEvent(int id, Event_Handler handler, object param, float delay, int count = -1)
+        public void SendTimerHandlerEvent(int id, Event_Handler handler, object param, float delay, int count = 1)
         {
             AddTimer(new TimerEvent { id = id, kind = TimerKind.Handler, handler = handler, param = param, delay = delay, count = count });
         }
 
-        public void SendTimerActionEvent(int id, Action<object> action, object param, float delay, bool ignoreTimeScale = false, int count = -1)
+        public void SendTimerActionEvent(int id, Action<object> action, object param, float delay, bool ignoreTimeScale = false, int count = 1)
         {
             AddTimer(new TimerEvent { id = id, kind = TimerKind.Action, action = action, param = param, delay = delay, count = count, ignoreTimeScale = ignoreTimeScale });
         }
