@@ -69,7 +69,7 @@ namespace Tests.Client
             try
             {
                 QFirstCombat.DestroyInstance();
-                QFirstCombat.StartCombat("first_combat");
+                QFirstCombat.StartCombat("2_PVP_ZhanChang_05");
                 QFirstCombat combat = QYGlobalData.Instance.firstCombat;
                 Assert.NotNull(combat);
                 Assert.Equal(new[] { 1001 }, combat.playerSkillIdList.ToArray());

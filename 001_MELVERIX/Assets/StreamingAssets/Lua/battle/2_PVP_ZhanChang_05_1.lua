@@ -1,4 +1,4 @@
--- The first battle (QFirstCombat.StartCombat("first_combat") for ConfigId 1).
+-- The first battle: QLoginScene.DoPlayOver changes to scene "2_PVP_ZhanChang_05", and QFirstCombat runs it for ConfigId 1.
 -- Slots 0-5 are the player's team, 6 and up the enemy; id 0 is an empty slot.
 FirstCombat = {
     CombatCfgId = 1,
