@@ -122,9 +122,7 @@ namespace UnityEngine
                 if (c is MonoBehaviour mb)
                 {
                     if (mb.awoken && mb.enabledField && mb.gameObjectField.activeInHierarchy) Life.Send(mb, "OnDisable");
-                    if (mb.awoken) Life.Send(mb, "OnDestroy");
-                    behaviours.Remove(mb); known.Remove(mb);
-                    timers.RemoveAll(t => t.owner == mb);
+                    Forget(mb);
                 }
                 c.destroyed = true;
                 c.gameObjectField?.components.Remove(c);
@@ -137,15 +135,18 @@ namespace UnityEngine
             foreach (Transform child in go.transform.children.ToArray()) Kill(child.gameObject);
             foreach (Component c in go.components.ToArray())
             {
-                if (c is MonoBehaviour mb)
-                {
-                    if (mb.awoken) Life.Send(mb, "OnDestroy");
-                    behaviours.Remove(mb); known.Remove(mb);
-                    timers.RemoveAll(t => t.owner == mb);
-                }
+                if (c is MonoBehaviour mb) Forget(mb);
                 c.destroyed = true;
             }
             go.destroyed = true;
+        }
+
+        /// <summary>OnDestroy, then the script leaves the frame loop with its Invoke timers.</summary>
+        static void Forget(MonoBehaviour mb)
+        {
+            if (mb.awoken) Life.Send(mb, "OnDestroy");
+            behaviours.Remove(mb); known.Remove(mb);
+            timers.RemoveAll(t => t.owner == mb);
         }
     }
 }

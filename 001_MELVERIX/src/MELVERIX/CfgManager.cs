@@ -26,15 +26,6 @@ namespace MELVERIX
         private static readonly Dictionary<Type, Table> tables = new Dictionary<Type, Table>();
         private static readonly object tablesLock = new object();
 
-        /// <summary>Drops every table read so far; the next lookup reads them again.</summary>
-        public static void Clear()
-        {
-            lock (tablesLock)
-            {
-                tables.Clear();
-            }
-        }
-
         private static Table GetTable(Type type)
         {
             lock (tablesLock)

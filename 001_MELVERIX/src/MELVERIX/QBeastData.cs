@@ -30,11 +30,6 @@ namespace MELVERIX
             QMessageService.Instance.UnregisterMsg(QDataMsgId.GET_BEAST_INFO, GetBeastInfoResponse_Handler);
         }
 
-        public void RequestGetBeastInfo()
-        {
-            QMessageService.Instance.SendLogicMsg(QDataMsgId.GET_BEAST_INFO, new GetBeastInfoRequest());
-        }
-
         private void GetBeastInfoResponse_Handler(QProtoMessage msg)
         {
             BeastInfo = ((GetBeastInfoResponse)msg.Msg).beast;

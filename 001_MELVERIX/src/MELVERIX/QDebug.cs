@@ -30,11 +30,6 @@ namespace MELVERIX
             return outputCategory[(int)category];
         }
 
-        public static void SetOutputCategory(DEBUG_CATEGORY category, bool on)
-        {
-            outputCategory[(int)category] = on;
-        }
-
         public static void Log(string msg)
         {
             Log(DEBUG_LEVEL.LOG, msg, true);

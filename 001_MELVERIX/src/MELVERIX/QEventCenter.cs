@@ -128,11 +128,6 @@ namespace MELVERIX
             RemoveTimerEvent(QEventType.EVENT_FIGHT_SYNC_BUFF_EFFECT);
         }
 
-        public bool HasTimerEvent(int id)
-        {
-            return timers.Exists(t => t.id == id);
-        }
-
         private void AddTimer(TimerEvent timer)
         {
             timer.left = timer.delay;

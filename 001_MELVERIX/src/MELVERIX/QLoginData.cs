@@ -71,16 +71,6 @@ namespace MELVERIX
             }
         }
 
-        public static void Destroy()
-        {
-            if (instance != null)
-            {
-                instance.UnregisterMsgHandler();
-                instance.Cleanup();
-                instance = null;
-            }
-        }
-
         protected override void DoInit()
         {
             this.cachedUserName = PlayerPrefs.GetString(KEY_USER_NAME, string.Empty);

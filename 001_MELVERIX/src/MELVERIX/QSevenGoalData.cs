@@ -51,11 +51,6 @@ namespace MELVERIX
             QMessageService.Instance.UnregisterMsg(QDataMsgId.GET_SEVEN_TARGET, GetSevenTargetResponse_Handler);
         }
 
-        public void RequestGetSevenTarget()
-        {
-            QMessageService.Instance.SendLogicMsg(QDataMsgId.GET_SEVEN_TARGET, new GetSevenTargetRequest());
-        }
-
         private void GetSevenTargetResponse_Handler(QProtoMessage msg)
         {
             GetSevenTargetResponse response = (GetSevenTargetResponse)msg.Msg;
