@@ -2270,16 +2270,10 @@ namespace MELVERIX
                 QCommon.CreateAutoTips(QLanguage.GetLangCustom("Guild_Task_Refresh"),3,1);
             }
 
-            /// <summary>A task that needs no pets (collect, talk, fight).</summary>
-            public void RequestCompleteGuildTask()
-            {
-                RequestCompleteGuildTask(null);
-            }
-
             /// <summary>
             /// A full bag blocks completion. petIds may be null, which sends no pets.
             /// </summary>
-            public void RequestCompleteGuildTask(List<int> petIds,bool IsQuick_complete=false)
+            public void RequestCompleteGuildTask(List<int> petIds = null,bool IsQuick_complete=false)
             {
 				if (QYBagData.Instance.IsAnyBagFull())
 				{
