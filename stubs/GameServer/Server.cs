@@ -54,7 +54,7 @@ namespace GameServer
         }
     }
 
-    public class Server
+    public partial class Server
     {
         private class Account
         {
@@ -453,6 +453,13 @@ namespace GameServer
                         }
                         return;
                     }
+            }
+
+            if (HandleBag(s, id, request) || HandleMap(s, id, request) || HandleQuests(s, id, request)
+                || HandleCombat(s, id, request) || HandlePets(s, id, request) || HandleCharacter(s, id, request)
+                || HandleSocial(s, id, request) || HandleGuild(s, id, request) || HandleShop(s, id, request))
+            {
+                return;
             }
 
             // Everything else (payment included: nothing is ever credited) gets the empty reply of its id.

@@ -1,0 +1,66 @@
+// Stand-in for the game's server: each player's bag, kept in memory, which the other parts fill and take from.
+using System.Collections.Generic;
+using MELVERIX;
+using ProtoBuf;
+
+namespace GameServer
+{
+    public partial class Server
+    {
+        private readonly Dictionary<int, ItemBagDto> bags = new Dictionary<int, ItemBagDto>();
+        private int nextItemId = 1;
+
+        /// <summary>The bag of the session's player (an empty one at first).</summary>
+        private ItemBagDto Bag(Session s)
+        {
+            ItemBagDto bag;
+            int player = s.Player != null ? s.Player.public_info.id : 0;
+            if (!bags.TryGetValue(player, out bag))
+            {
+                bag = new ItemBagDto();
+                bags[player] = bag;
+            }
+            return bag;
+        }
+
+        /// <summary>Adds count of a material (materials stack on one entry).</summary>
+        private void AddMaterial(Session s, int cfgId, int count)
+        {
+            ItemBagDto bag = Bag(s);
+            MaterialDto m = bag.material.Find(x => x.config_id == cfgId);
+            if (m == null)
+            {
+                m = new MaterialDto { id = nextItemId++, config_id = cfgId };
+                bag.material.Add(m);
+            }
+            m.count += count;
+        }
+
+        /// <summary>Takes count of a material; false (and nothing taken) when the bag holds fewer.</summary>
+        private bool TakeMaterial(Session s, int cfgId, int count)
+        {
+            ItemBagDto bag = Bag(s);
+            MaterialDto m = bag.material.Find(x => x.config_id == cfgId);
+            if (m == null || m.count < count)
+            {
+                return false;
+            }
+            m.count -= count;
+            if (m.count == 0)
+            {
+                bag.material.Remove(m);
+            }
+            return true;
+        }
+
+        private bool HandleBag(Session s, int id, object request)
+        {
+            if (id != QMessageTable.GET_BAG)
+            {
+                return false;
+            }
+            Send(s, id, new GetBagResponse { bag = Bag(s) });
+            return true;
+        }
+    }
+}
