@@ -22,8 +22,8 @@ namespace ProtoBuf
     [global::ProtoBuf.ProtoEnum(Name=@"JOIN_COMBAT_TYPE_SCORE", Value=4)]
     JOIN_COMBAT_TYPE_SCORE = 4,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"WATCH", Value=0)]
-    WATCH = 0,
+    [global::ProtoBuf.ProtoEnum(Name=@"WATCH", Value=2)]
+    WATCH = 2,
 
     [global::ProtoBuf.ProtoEnum(Name=@"INSERT", Value=1)]
     INSERT = 1

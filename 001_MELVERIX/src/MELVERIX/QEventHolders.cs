@@ -394,7 +394,7 @@ namespace MELVERIX
     {
         public const int EternalTowerInfo = QEventType.EVENT_ETERNAL_TOWER_RESULT;
         public const int FloatingText = QEventType.EVENT_FLOATING_TEXT;
-        public const int OnPlayerDataChange = QEventType.EVENT_UI_PLAYER_DATA_CHANGE;
+        public const int OnPlayerDataChange = QEventType.EVENT_PLAYER_CHANGE;
         public const int RareMonsterCombatEnded = QEventType.EVENT_RARE_MONSTER_COMBAT_ENDED;
         public const int UpdateRareTimerUi = QEventType.EVENT_UPDATE_UI_RARE_MONSTER_STATE;
     }

@@ -19,5 +19,6 @@ namespace MELVERIX
         public bool IsBoss;
         public Transform HeadInfo;
         public int PlayerId;
+        public int Hp;
     }
 }

@@ -132,6 +132,12 @@ namespace MELVERIX
                 this.ShowForbiddenTips();
                 return;
             }
+            if (id == FunctionId.CHAPTER)
+            {
+                // The chapter stages are a scene of their own (QSelectLevelController opens its screen).
+                QSceneManager.Instance.ChangeScene(QSceneManager.SCENE_SELECT_LEVEL);
+                return;
+            }
             string uiName;
             if (functionUI.TryGetValue(id, out uiName))
             {

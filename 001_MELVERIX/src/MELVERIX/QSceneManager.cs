@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using ProtoBuf;
 using UnityEngine;
 
 namespace MELVERIX
@@ -6,8 +8,8 @@ namespace MELVERIX
     /// Changes scenes. There are no engine scene files: a scene is a root object that this manager
     /// makes with the scene's controller on it. A change is carried out on the next frame (like
     /// loading a level): the old scene root and every open window are destroyed, then the new root
-    /// is made. Scene types: 1 login (QLoginScene), 2 role selection, 4 chapter levels, 8 totem
-    /// (QTotemController), 2048 map (QMapController; the guild map takes QGuildFightController).
+    /// is made. Scene types: 1 login (QLoginScene), 2 role selection, 4 chapter levels (QSelectLevelController), 8 totem
+    /// (QTotemController), 1024 battle (QFightController and its fighters), 2048 map (QMapController; the guild map takes QGuildFightController).
     /// ChangeScene(type, sceneName, mapId, true) is the scripted first battle: the root is named
     /// after the scene and QFirstCombat.StartCombat(sceneName) runs battle/&lt;sceneName&gt;_&lt;ConfigId&gt;.lua.
     /// </summary>
@@ -18,6 +20,7 @@ namespace MELVERIX
         public const int SCENE_SELECT_ROLE = 2;
         public const int SCENE_SELECT_LEVEL = 4;
         public const int SCENE_TOTEM = 8;
+        public const int SCENE_BATTLE = (int)EScene.Battle;
         public const int SCENE_MAP = 2048;
 
         private class SceneRequest
@@ -132,9 +135,16 @@ namespace MELVERIX
                     currentSceneRoot = new GameObject("LoginScene").transform;
                     currentSceneRoot.gameObject.AddComponent<QLoginScene>();
                     break;
+                case SCENE_SELECT_LEVEL:
+                    currentSceneRoot = new GameObject("SelectLevelScene").transform;
+                    currentSceneRoot.gameObject.AddComponent<QSelectLevelController>();
+                    break;
                 case SCENE_TOTEM:
                     currentSceneRoot = new GameObject("TotemScene").transform;
                     currentSceneRoot.gameObject.AddComponent<QTotemController>();
+                    break;
+                case SCENE_BATTLE:
+                    currentSceneRoot = MakeBattleRoot();
                     break;
                 case SCENE_MAP:
                     currentSceneRoot = MakeMapRoot(request);
@@ -152,6 +162,39 @@ namespace MELVERIX
                     break;
             }
             QEventCenter.Instance.SendEvent(QEventType.EVENT_GUIDE_SCENE_ENTER, request.sceneType);
+        }
+
+        /// <summary>
+        /// The battle scene's objects: the fight controller on the root, one fighter a position of
+        /// the combat kept by QMapData.EnterCombat (QYGlobalData.CombatInfo), named after it.
+        /// </summary>
+        private static Transform MakeBattleRoot()
+        {
+            Transform root = new GameObject("BattleScene").transform;
+            CombatDto combat = QYGlobalData.Instance.CombatInfo.combatDto;
+            List<QFightActorController> actors = new List<QFightActorController>();
+            if (null != combat)
+            {
+                List<CombaterDto> combaters = new List<CombaterDto>(combat.host_team.combater);
+                combaters.AddRange(combat.guest_team.combater);
+                foreach (CombaterDto c in combaters)
+                {
+                    GameObject go = new GameObject(c.position_id.ToString());
+                    go.transform.parent = root;
+                    QFightActorController actor = go.AddComponent<QFightActorController>();
+                    actor.PositionId = c.position_id;
+                    actor.ConfigId = c.config_id;
+                    actor.IsPlayer = c.type == (int)CombaterType.PLAYER;
+                    actor.PlayerId = c.player_id;
+                    actor.Hp = c.hp;
+                    actor.HeadInfo = go.transform;
+                    actors.Add(actor);
+                }
+            }
+            QFightController fight = root.gameObject.AddComponent<QFightController>();
+            fight.ActorControllerArray = actors.ToArray();
+            fight.PlayerPosition = null != combat ? combat.my_position : 0;
+            return root;
         }
 
         /// <summary>

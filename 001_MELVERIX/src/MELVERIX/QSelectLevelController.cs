@@ -22,6 +22,8 @@ namespace MELVERIX
             ui = inst.objRoot.GetComponent<QSelectLevelUIController>();
             ui.selectLevelController = this;
             layer = QSelectLevelData.Instance.ChapterIndex;
+            // The screen shows the chapters when their list comes (event 2001).
+            QSelectLevelData.Instance.RequestGetChapterList();
         }
 
         /// <summary>Shows the next (or the previous) chapter, within the chapters known.</summary>

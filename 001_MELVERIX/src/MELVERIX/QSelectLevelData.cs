@@ -39,6 +39,7 @@ namespace MELVERIX
             QMessageService.Instance.RegisterMsg(QDataMsgId.CHALLENGE_CHAPTER_LEVEL, ChallengeCombatResponse_Handler);
             QMessageService.Instance.RegisterMsg(QDataMsgId.SWEEP_CHAPTER_LEVEL, SweepChapterLevelResponse_Handler);
             QMessageService.Instance.RegisterMsg(QDataMsgId.RESET_CHALLENGE_COUNT, ResetChallengeCountResponse_Handler);
+            QMessageService.Instance.RegisterMsg(QDataMsgId.CLAIM_CHAPTER_STAR_REWARD, ClaimChapterStarRewardResponse_Handler);
         }
 
         protected override void UnregisterMsgHandler()
@@ -47,6 +48,7 @@ namespace MELVERIX
             QMessageService.Instance.UnregisterMsg(QDataMsgId.CHALLENGE_CHAPTER_LEVEL, ChallengeCombatResponse_Handler);
             QMessageService.Instance.UnregisterMsg(QDataMsgId.SWEEP_CHAPTER_LEVEL, SweepChapterLevelResponse_Handler);
             QMessageService.Instance.UnregisterMsg(QDataMsgId.RESET_CHALLENGE_COUNT, ResetChallengeCountResponse_Handler);
+            QMessageService.Instance.UnregisterMsg(QDataMsgId.CLAIM_CHAPTER_STAR_REWARD, ClaimChapterStarRewardResponse_Handler);
         }
 
         public void RequestGetChapterList()
@@ -174,6 +176,15 @@ namespace MELVERIX
                 if (level != null) level.buy_count = response.buy_count;
             }
             QEventCenter.Instance.SendEvent(2005);
+        }
+
+        /// <summary>A star box opened: the chapter keeps the stars claimed and the boxes refresh (event 2004).</summary>
+        private void ClaimChapterStarRewardResponse_Handler(QProtoMessage msg)
+        {
+            ClaimChapterStarRewardResponse response = (ClaimChapterStarRewardResponse)msg.Msg;
+            ChapterDto chapter = ChapterList.Find(c => c.cfg_id == response.chapter_cfg_id);
+            if (chapter != null && !chapter.claimed_star.Contains(response.star)) chapter.claimed_star.Add(response.star);
+            QEventCenter.Instance.SendEvent(2004);
         }
     }
 }

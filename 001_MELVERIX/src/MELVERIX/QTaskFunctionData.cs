@@ -476,6 +476,8 @@ namespace MELVERIX
 				case (int)FunctionId.BEAST:
 					QUIManager.Instance.CreateUI(GetUINameByFunctionId(functionId));
 					break;
+				case (int)FunctionId.CHAPTER:
+				case (int)FunctionId.REAL_PVP:
 				case (int)FunctionId.ARENA:
 				case (int)FunctionId.STRONGER_ACTIVITY:
 				case (int)FunctionId.SUMMER_WATER_QUEST:
