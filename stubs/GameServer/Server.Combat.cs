@@ -162,8 +162,9 @@ namespace GameServer
                 case QMessageTable.USE_SKILL:
                     {
                         UseSkillRequest req = (UseSkillRequest)request;
-                        Send(s, id, new UseSkillResponse { skill_id = req.skill_id });
-                        if (fight == null || fight.Over || fight.LastStriker == fight.Me)
+                        bool refused = fight == null || fight.Over || fight.LastStriker == fight.Me;
+                        Send(s, id, new UseSkillResponse { result = refused ? 1 : 0, skill_id = req.skill_id });
+                        if (refused)
                         {
                             return true;
                         }

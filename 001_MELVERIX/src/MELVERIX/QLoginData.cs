@@ -337,8 +337,9 @@ namespace MELVERIX
             QMessageService.Instance.ConnectChatServer(this.SelectedServer.ip, this.SelectedServer.chatPort);
             QYGlobalData.Instance.RequestGetServerTime();
             QEventCenter.Instance.RegisterEvent(QEventType.PLAYER_INFO_CHANGE, this.PlayerInfoChange_Handler);
-            QYPlayerInfoData.Instance.RequestGetPlayerInfo();
+            // The task first: its reply (the HUD's functions) comes before the player's, which opens the map.
             QTaskDataNew.Instance.RequestGetTaskInfo();
+            QYPlayerInfoData.Instance.RequestGetPlayerInfo();
         }
 
         private void PlayerInfoChange_Handler(object param)

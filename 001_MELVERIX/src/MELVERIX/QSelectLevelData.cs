@@ -29,6 +29,7 @@ namespace MELVERIX
         public int LevelIndex = -1;
         /// <summary>Player level needed to sweep (0: no limit known).</summary>
         public int needLevel;
+        private int sweepCount;
 
         protected override void DoInit() { }
         public override void Cleanup() { }
@@ -153,11 +154,24 @@ namespace MELVERIX
             request.level_cfg_id = GetlevelDto(chapter, levelIndex).cfg_id;
             request.count = count;
             request.hard = hard;
+            sweepCount = count;
             QMessageService.Instance.SendLogicMsg(QDataMsgId.SWEEP_CHAPTER_LEVEL, request);
         }
 
+        /// <summary>A sweep done: the stamina left, and the result screen plays its runs (QResultData.m_bChapterSweep).</summary>
         private void SweepChapterLevelResponse_Handler(QProtoMessage msg)
         {
+            SweepChapterLevelResponse response = (SweepChapterLevelResponse)msg.Msg;
+            if (response.result == SweepChapterLevelResponse.SweepResultType.SUCCESS)
+            {
+                QYPlayerInfoData.Instance.PhysicalPower = response.physical_power;
+                QResultData result = QResultData.Instance;
+                result.m_bChapterSweep = true;
+                result.m_iSweepRound = sweepCount;
+                result.m_CombatType = CombatType.COMBAT_CHAPTER_LEVEL;
+                result.IsWin = true;
+                QResultUIController.OpenResultUi(false);
+            }
             RequestGetChapterList();
         }
 

@@ -1,0 +1,187 @@
+// Combat as a new user meets it: the chapter stages from the map's HUD, a battle to its result and
+// back, and the checks the stage screen and the fight make, against the server stand-in.
+using System;
+using System.Diagnostics;
+using System.Threading;
+using MELVERIX;
+using ProtoBuf;
+using UnityEngine;
+using Xunit;
+
+[Collection("network")]
+public class CombatTests : IDisposable
+{
+    private const string Stages = "UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210012";
+    private const string Level = "UI_SelectLevel/Root/Panel/Info/List/ScrollViewNormal/UIGrid/";
+    private const string Fight = "UI_SelectLevel/Root/Panel/Info/Detail/Btn2";
+    private const string Sweep = "UI_SelectLevel/Root/Panel/Info/Detail/Btn1";
+
+    public CombatTests()
+    {
+        StandInServer.Start();
+        EngineHost.Reset();
+        FirstScene.Create();
+    }
+
+    public void Dispose()
+    {
+        EngineHost.Reset();
+    }
+
+    /// <summary>Runs frames in real time until the condition holds, at most 20 s.</summary>
+    private static void Until(Func<bool> done, string what)
+    {
+        Stopwatch clock = Stopwatch.StartNew();
+        while (!done() && clock.Elapsed.TotalSeconds < 20)
+        {
+            EngineHost.Tick(1f / 30f);
+            Thread.Sleep(5);
+        }
+        Assert.True(done(), what + "\n" + UIDriver.Describe());
+    }
+
+    private static string Until(string text)
+    {
+        Until(() => UIDriver.Describe().Contains(text), text);
+        return UIDriver.Describe();
+    }
+
+    /// <summary>Lets the game run for a while (replies come, nothing is expected).</summary>
+    private static void Run(float seconds)
+    {
+        Stopwatch clock = Stopwatch.StartNew();
+        while (clock.Elapsed.TotalSeconds < seconds)
+        {
+            EngineHost.Tick(1f / 30f);
+            Thread.Sleep(5);
+        }
+    }
+
+    private static void Click(string path)
+    {
+        Assert.True(UIDriver.Click(path), path + "\n" + UIDriver.Describe());
+    }
+
+    /// <summary>Signs the account in, to the map, and opens the chapter stages from the HUD.</summary>
+    private static void OpenStages(string account)
+    {
+        Until("UI_Login/Root/Panel/BtnLogin");
+        UIDriver.Click("UI_Notice/Root/Panel/BtnClose");
+        Click("UI_Login/Root/Panel/Anchor_Center/Login/Statement/BtnAgree");
+        Click("UI_Login/Root/Panel/BtnLogin");
+        Until("UI_LoginAccount/Root/Panel/InputAccount");
+        Assert.True(UIDriver.Type("UI_LoginAccount/Root/Panel/InputAccount", account));
+        Click("UI_LoginAccount/Root/Panel/BtnLogin");
+        Click("UI_Login/Root/Panel/BtnServer");
+        Until("UI_ServerList/Root/Panel/Grid/Server1");
+        Click("UI_ServerList/Root/Panel/Grid/Server1");
+        Until("Server 1");
+        Click("UI_Login/Root/Panel/BtnStartGame");
+        Until(Stages);
+        Click(Stages);
+        Until(QLanguage.GetLangCustom("__ChapterLevel_Name__10101"));
+    }
+
+    private static string Tip(string key)
+    {
+        return "UI_CommonTipsAutoFly/Root/Panel/Content  \"" + QLanguage.GetLangCustom(key) + "\"";
+    }
+
+    [Fact]
+    public void ChapterStage_FightWinsToResultAndBack()
+    {
+        OpenStages("fighter1");
+        int power = QYPlayerInfoData.Instance.PhysicalPower;
+        Click(Fight);
+        // The battle scene plays the rounds in the auto mode; the enemy goes down and the result shows.
+        Until("UI_Result/Root/Panel/Common/BtnOK");
+        Assert.Equal(QSceneManager.SCENE_BATTLE, QSceneManager.Instance.GetCurrentSceneType());
+        Assert.Equal(CombatType.COMBAT_CHAPTER_LEVEL, QResultData.Instance.m_CombatType);
+        Assert.True(QResultData.Instance.IsWin);
+        Assert.Equal(3, QResultData.Instance.Star);
+        Assert.True(QFightData.Instance.IsCombatOver);
+
+        // The result's rows show one by one; then OK takes the player back.
+        Until("UI_Result/Root/Panel/Common/BtnOK  button \"");
+        Click("UI_Result/Root/Panel/Common/BtnOK");
+        // Back on the stages: the stars are the chapter's, the stamina is spent, the next stage is open.
+        Until("\"3/9\"");
+        Assert.Equal(QSceneManager.SCENE_SELECT_LEVEL, QSceneManager.Instance.GetCurrentSceneType());
+        Assert.Equal(power - 6, QYPlayerInfoData.Instance.PhysicalPower);
+        Assert.Equal(0, QSelectLevelData.Instance.LevelIndex);
+
+        // Three stars: the stage sweeps (up to 5 runs), the stamina goes.
+        Click(Level + "0");
+        Click(Sweep);
+        Until(() => QYPlayerInfoData.Instance.PhysicalPower == power - 6 - 5 * 6, "sweep");
+        Until("UI_Result");
+        Assert.True(QResultData.Instance.m_bChapterSweep);
+        Assert.Equal(5, QResultData.Instance.m_iSweepRound);
+    }
+
+    [Fact]
+    public void Fight_SurrenderIsALoss_AndNothingIsSentAfterTheEnd()
+    {
+        OpenStages("fighter2");
+        Click(Fight);
+        Until(() => QFightController.Instance != null, "battle scene");
+        QFightData.Instance.RequestEscape();
+        Until("UI_Result/Root/Panel/Common/BtnOK");
+        Assert.False(QResultData.Instance.IsWin);
+        Assert.Equal(0, QSelectLevelData.Instance.ChapterList[0].easy_level[0].easy_star);
+
+        // A skill, a combat item or an end of round after the end is not sent: no answer comes.
+        int answers = 0;
+        QEventCenter.Event_Handler count = param => answers++;
+        QEventCenter.Instance.RegisterEvent(EEvent.Fight_SelectSkillResponse, count);
+        QEventCenter.Instance.RegisterEvent(EEvent.Fight_UseItemResponse, count);
+        QEventCenter.Instance.RegisterEvent(EEvent.Fight_NextSelectSkill, count);
+        QFightData.Instance.RequestUseSkill(0, 0);
+        QFightData.Instance.RequestUseCombatItem(0, 1201101, 6);
+        QFightData.Instance.RequestEndRound(false);
+        Run(1f);
+        QEventCenter.Instance.UnregisterEvent(EEvent.Fight_SelectSkillResponse, count);
+        QEventCenter.Instance.UnregisterEvent(EEvent.Fight_UseItemResponse, count);
+        QEventCenter.Instance.UnregisterEvent(EEvent.Fight_NextSelectSkill, count);
+        Assert.Equal(0, answers);
+    }
+
+    [Fact]
+    public void ChapterStage_RefusalsShowTheirTips()
+    {
+        OpenStages("fighter3");
+        // A stage after the first not cleared is not open.
+        Click(Level + "1");
+        Until(Tip("LEVEL_NOT_OPEN"));
+        // A sweep needs 3 stars in normal.
+        QUIManager.Instance.RemoveUIByName("UI_CommonTipsAutoFly");
+        Click(Level + "0");
+        Click(Sweep);
+        Until(Tip("EnterLevelERROR-3"));
+        // Hard mode needs the chapter's normal stages cleared.
+        QUIManager.Instance.RemoveUIByName("UI_CommonTipsAutoFly");
+        Click("UI_SelectLevel/Root/Panel/Info/Tab/Hard");
+        Click(Fight);
+        Until(Tip("NORMALLEVEL_NOT_DONE"));
+        // A sweep in hard needs a star on the stage.
+        QUIManager.Instance.RemoveUIByName("UI_CommonTipsAutoFly");
+        Click(Sweep);
+        Until(Tip("NORMALLEVEL_NOT_DONE"));
+        Click("UI_SelectLevel/Root/Panel/Info/Tab/Normal");
+
+        // No tries left: the buy-tries prompt. Too little stamina: the buy-stamina prompt. No fight starts.
+        QSelectLevelData.Instance.ChapterList[0].easy_level[0].challenge_count_left = 0;
+        QSelectLevelData.Instance.ChapterList[0].easy_level[1].challenge_count_left = 0;
+        QSelectLevelData.Instance.LevelIndex = 0;
+        Click(Level + "1");
+        Click(Fight);
+        Until("UI_CommonPopup");
+        QUIManager.Instance.RemoveUIByName("UI_CommonPopup");
+        Click(Level + "0");
+        QYPlayerInfoData.Instance.PhysicalPower = 5;
+        Click(Fight);
+        Until(() => UIDriver.Describe().Contains("UI_CommonPopup") || UIDriver.Describe().Contains(QLanguage.GetLangCustom("QUICK_BUY_MAX")), "buy-stamina prompt");
+        Run(0.5f);
+        Assert.Equal(QSceneManager.SCENE_SELECT_LEVEL, QSceneManager.Instance.GetCurrentSceneType());
+    }
+}
