@@ -32,6 +32,37 @@ namespace GameServer
 
         private readonly Dictionary<int, Fight> fights = new Dictionary<int, Fight>();
         private readonly Dictionary<int, List<ChapterDto>> chapters = new Dictionary<int, List<ChapterDto>>();
+        private readonly Dictionary<int, RealPvpInfoDto> realPvp = new Dictionary<int, RealPvpInfoDto>();
+        /// <summary>Players waiting for a real-time PVP match, in the order they asked.</summary>
+        private readonly List<Session> realPvpQueue = new List<Session>();
+
+        private RealPvpInfoDto RealPvp(Session s)
+        {
+            RealPvpInfoDto info;
+            if (!realPvp.TryGetValue(PlayerId(s), out info))
+            {
+                info = new RealPvpInfoDto { is_in_front = true, left_match_count = settings.RealPvpMatches };
+                realPvp[PlayerId(s)] = info;
+            }
+            return info;
+        }
+
+        /// <summary>Tells each queued player how many are matched; two make a match, which spends a try of each.</summary>
+        private void PushRealPvpMatch()
+        {
+            realPvpQueue.RemoveAll(q => !sessions.Contains(q));
+            bool matched = realPvpQueue.Count >= 2;
+            List<Session> told = matched ? realPvpQueue.GetRange(0, 2) : new List<Session>(realPvpQueue);
+            foreach (Session q in told)
+            {
+                if (matched)
+                {
+                    RealPvp(q).left_match_count--;
+                    realPvpQueue.Remove(q);
+                }
+                Send(q, QMessageTable.REAL_PVP_MATCH_PUSH, new RealPvpMatchPush { matched_count = told.Count, is_match_success = matched });
+            }
+        }
 
         private static int PlayerId(Session s)
         {
@@ -110,6 +141,39 @@ namespace GameServer
             {
                 case QMessageTable.GET_PHYSICAL_POWER_INFO:
                     Send(s, id, new GetPhysicalPowerInfoResponse { physical_power = s.Player.physical_power, last_update_time = Now() });
+                    return true;
+
+                case QMessageTable.GET_REAL_PVP_STATE:
+                    Send(s, id, new GetRealPvpStateResponse { is_opened = true });
+                    return true;
+
+                case QMessageTable.GET_REAL_PVP_INFO:
+                    Send(s, id, new GetRealPvpInfoResponse { info = RealPvp(s) });
+                    return true;
+
+                case QMessageTable.CHANGE_REAL_PVP_PET:
+                    RealPvp(s).pet_id = ((ChangeRealPvpPetRequest)request).pet_id;
+                    Send(s, id, new ChangeRealPvpPetResponse());
+                    return true;
+
+                case QMessageTable.SWAP_REAL_PVP_POS:
+                    RealPvp(s).is_in_front = !RealPvp(s).is_in_front;
+                    Send(s, id, new SwapRealPvpPosResponse());
+                    return true;
+
+                case QMessageTable.START_REAL_PVP_MATCH:
+                    Send(s, id, new StartRealPvpMatchResponse());
+                    if (RealPvp(s).left_match_count > 0 && !realPvpQueue.Contains(s))
+                    {
+                        realPvpQueue.Add(s);
+                        PushRealPvpMatch();
+                    }
+                    return true;
+
+                case QMessageTable.CANCEL_REAL_PVP_MATCH:
+                    realPvpQueue.Remove(s);
+                    Send(s, id, new CancelRealPvpMatchResponse());
+                    PushRealPvpMatch();
                     return true;
 
                 case QMessageTable.GET_CHAPTER_LIST:

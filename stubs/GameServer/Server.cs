@@ -24,6 +24,7 @@ namespace GameServer
         public int StartMap = 16;
         public int StartTask = 1;
         public int StartPhysicalPower = 0;
+        public int RealPvpMatches = 0;
         public List<string> Accounts = new List<string>();
 
         public static ServerSettings Load(string path)
@@ -48,6 +49,7 @@ namespace GameServer
                     case "start_map": s.StartMap = int.Parse(value); break;
                     case "start_task": s.StartTask = int.Parse(value); break;
                     case "start_physical_power": s.StartPhysicalPower = int.Parse(value); break;
+                    case "real_pvp_matches": s.RealPvpMatches = int.Parse(value); break;
                     case "account": s.Accounts.Add(value); break;
                     default: throw new InvalidDataException("settings: unknown key " + kv[0]);
                 }

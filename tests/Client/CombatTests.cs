@@ -65,6 +65,13 @@ public class CombatTests : IDisposable
     /// <summary>Signs the account in, to the map, and opens the chapter stages from the HUD.</summary>
     private static void OpenStages(string account)
     {
+        ToMap(account);
+        Click(Stages);
+        Until(QLanguage.GetLangCustom("__ChapterLevel_Name__10101"));
+    }
+
+    private static void ToMap(string account)
+    {
         Until("UI_Login/Root/Panel/BtnLogin");
         UIDriver.Click("UI_Notice/Root/Panel/BtnClose");
         Click("UI_Login/Root/Panel/Anchor_Center/Login/Statement/BtnAgree");
@@ -78,8 +85,6 @@ public class CombatTests : IDisposable
         Until("Server 1");
         Click("UI_Login/Root/Panel/BtnStartGame");
         Until(Stages);
-        Click(Stages);
-        Until(QLanguage.GetLangCustom("__ChapterLevel_Name__10101"));
     }
 
     private static string Tip(string key)
@@ -183,5 +188,43 @@ public class CombatTests : IDisposable
         Until(() => UIDriver.Describe().Contains("UI_CommonPopup") || UIDriver.Describe().Contains(QLanguage.GetLangCustom("QUICK_BUY_MAX")), "buy-stamina prompt");
         Run(0.5f);
         Assert.Equal(QSceneManager.SCENE_SELECT_LEVEL, QSceneManager.Instance.GetCurrentSceneType());
+    }
+
+    [Fact]
+    public void RealPvp_MatchStartsAndCancels_NoMatchesLeftIsRefused()
+    {
+        ToMap("fighter4");
+        // The role has no pets yet (the pet list the pets part fetches).
+        QYPetData.Instance.PetList = new System.Collections.Generic.List<PetDto>();
+        Click("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210038");
+        Until("UI_RealPVP/Root/Panel/Right/BtnStartMatch");
+        Until(() => QRealPVPData.Instance.LeftMatchCount == 3 && QRealPVPData.Instance.IsOpened, "real PVP info");
+        Click("UI_RealPVP/Root/Panel/Left/BtnSwap");
+        Assert.False(QRealPVPData.Instance.Info.is_in_front);
+
+        // Matching: the timer runs; alone in the queue, the stand-in answers one matched player.
+        Click("UI_RealPVP/Root/Panel/Right/BtnStartMatch");
+        Assert.True(QRealPVPData.Instance.IsInMatch);
+        Assert.Equal(QGameMode.REAL_PVP_MATCH_MODE, QGameModeManager.Instance.gameMode);
+        Until("UI_RealPVP/Root/Panel/Right/BtnCancelMatch");
+        Run(1.5f);
+        Assert.Equal(1, QRealPVPData.Instance.MatchedPlayerCount);
+        Assert.NotEqual("00:00", GameObject.Find("UI_RealPVP").transform.Find("Root/Panel/Right/Match/Time").GetComponent<UILabel>().text);
+        Click("UI_RealPVP/Root/Panel/Right/BtnCancelMatch");
+        Assert.False(QRealPVPData.Instance.IsInMatch);
+        Assert.Equal(QGameMode.FREE_MODE, QGameModeManager.Instance.gameMode);
+
+        // No matches left today: refused with its tip, no match starts.
+        try
+        {
+            QRealPVPData.Instance.LeftMatchCount = 0;
+        }
+        catch (NullReferenceException)
+        {
+            // The count is kept; its red dot goes to the HUD's activity button, which this HUD lacks.
+        }
+        Click("UI_RealPVP/Root/Panel/Right/BtnStartMatch");
+        Until(Tip("RealPVP_LeftMatchCountNotEnough"));
+        Assert.False(QRealPVPData.Instance.IsInMatch);
     }
 }

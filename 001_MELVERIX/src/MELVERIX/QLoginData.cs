@@ -326,8 +326,9 @@ namespace MELVERIX
         }
 
         /// <summary>
-        /// In the game: the chat link, the server clock, the player and the task (whose reply sets
-        /// the functions the map's HUD shows); the map follows once the player's data has arrived.
+        /// In the game: the chat link, the server clock, real-time PVP's state, the player and the task
+        /// (whose reply sets the functions the map's HUD shows); the map follows once the player's data
+        /// has arrived.
         /// </summary>
         public void EnterGame()
         {
@@ -336,6 +337,7 @@ namespace MELVERIX
             QChatService.Instance.Init();
             QMessageService.Instance.ConnectChatServer(this.SelectedServer.ip, this.SelectedServer.chatPort);
             QYGlobalData.Instance.RequestGetServerTime();
+            QRealPVPData.Instance.RequestGetRealPvpState();
             QEventCenter.Instance.RegisterEvent(QEventType.PLAYER_INFO_CHANGE, this.PlayerInfoChange_Handler);
             // The task first: its reply (the HUD's functions) comes before the player's, which opens the map.
             QTaskDataNew.Instance.RequestGetTaskInfo();
