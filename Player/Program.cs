@@ -65,6 +65,64 @@ public static class Program
         }
     }
 
+    /// <summary>
+    /// A tap on the map: on the ground point (X, Z), or on the scene object (an actor: NPC, monster,
+    /// another player) with that path or name. The engine's camera looks straight down, so the tap
+    /// goes to the screen point over the target.
+    /// </summary>
+    private static bool Tap(string target)
+    {
+        string[] xz = target.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+        float x, z;
+        if (xz.Length == 2 && float.TryParse(xz[0], NumberStyles.Float, CultureInfo.InvariantCulture, out x)
+            && float.TryParse(xz[1], NumberStyles.Float, CultureInfo.InvariantCulture, out z))
+        {
+            EngineHost.Tap(new Vector3(x, z, 0));
+            return true;
+        }
+        foreach (BoxCollider c in SceneColliders())
+        {
+            if (target.Length > 0 && (Path(c.transform) == target || c.name.Replace('\n', ' ') == target))
+            {
+                EngineHost.Tap(new Vector3(c.transform.position.x, c.transform.position.z, 0));
+                return true;
+            }
+        }
+        return false;
+    }
+
+    /// <summary>The map's actors (the hero, NPCs, monsters, other players): path, name and ground position.</summary>
+    private static string DescribeScene()
+    {
+        System.Text.StringBuilder sb = new System.Text.StringBuilder();
+        foreach (GameObject root in EngineHost.Roots())
+        {
+            foreach (QActorController a in root.GetComponentsInChildren<QActorController>())
+            {
+                Vector3 p = a.transform.position;
+                sb.AppendLine(string.Format(CultureInfo.InvariantCulture, "  {0}  {1} \"{2}\"  at {3:0.#} {4:0.#}",
+                    Path(a.transform), a.ActorType, (a.Name ?? "").Replace('\n', ' '), p.x, p.z));
+            }
+        }
+        return sb.ToString().TrimEnd();
+    }
+
+    private static System.Collections.Generic.IEnumerable<BoxCollider> SceneColliders()
+    {
+        foreach (GameObject root in EngineHost.Roots())
+        {
+            foreach (BoxCollider c in root.GetComponentsInChildren<BoxCollider>())
+            {
+                yield return c;
+            }
+        }
+    }
+
+    private static string Path(Transform t)
+    {
+        return t.parent == null ? t.name : Path(t.parent) + "/" + t.name;
+    }
+
     /// <summary>Runs one command line; false on quit. A wait holds the next command back.</summary>
     private static bool Run(string line, out double wait)
     {
@@ -94,6 +152,15 @@ public static class Program
                     Console.WriteLine("not found: " + (parts.Length < 2 ? "" : parts[1]));
                 }
                 break;
+            case "tap":
+                if (!Tap(text.Substring(3).Trim()))
+                {
+                    Console.WriteLine("tap X Z | tap NAME");
+                }
+                break;
+            case "scene":
+                Console.WriteLine(DescribeScene());
+                break;
             case "wait":
                 double seconds;
                 if (parts.Length < 2 || !double.TryParse(parts[1], NumberStyles.Float, CultureInfo.InvariantCulture, out seconds))
@@ -106,7 +173,7 @@ public static class Program
                 }
                 break;
             default:
-                Console.WriteLine("commands: screen | click PATH | type PATH TEXT | wait SECONDS | quit");
+                Console.WriteLine("commands: screen | scene | click PATH | type PATH TEXT | tap X Z | tap NAME | wait SECONDS | quit");
                 break;
         }
         return true;

@@ -247,6 +247,7 @@ namespace GameServer
             }
             lock (state)
             {
+                LeaveScene(s, 0);
                 sessions.Remove(s);
             }
             s.Client.Close();
@@ -389,12 +390,7 @@ namespace GameServer
 
                 case QMessageTable.ENTER_SCENE:
                     {
-                        EnterSceneRequest req = (EnterSceneRequest)request;
-                        if (s.Player != null)
-                        {
-                            s.Player.scene_id = req.scene_id;
-                        }
-                        Send(s, id, new EnterSceneResponse());
+                        Send(s, id, EnterScene(s, (EnterSceneRequest)request));
                         return;
                     }
 

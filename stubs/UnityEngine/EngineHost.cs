@@ -21,6 +21,14 @@ namespace UnityEngine
         /// <summary>The scene's root objects, in creation order.</summary>
         public static GameObject[] Roots() { roots.RemoveAll(r => r.destroyed); return roots.ToArray(); }
 
+        /// <summary>The host's tap at a screen point: the left mouse button goes down on the next frame and up on the one after.</summary>
+        public static void Tap(Vector3 screenPoint)
+        {
+            Input.pointer = screenPoint;
+            Input.downFrame = Time.frameCount + 1;
+            Input.upFrame = Time.frameCount + 2;
+        }
+
         /// <summary>One frame of dt seconds.</summary>
         public static void Tick(float deltaSeconds)
         {

@@ -1,5 +1,6 @@
-// Stand-in for Unity's rendering, physics, audio, animation, input and device classes. They do nothing:
-// values are stored, queries answer "nothing there".
+// Stand-in for Unity's rendering, physics, audio, animation, input and device classes. Most do nothing:
+// values are stored, queries answer "nothing there". Input carries the host's taps (EngineHost.Tap),
+// the camera looks straight down on the ground and a ray hits the box colliders on the asked layers.
 using System;
 
 namespace UnityEngine
@@ -78,7 +79,8 @@ namespace UnityEngine
         public Vector3 WorldToViewportPoint(Vector3 p) { return new Vector3(0.5f, 0.5f, p.z); }
         public Vector3 ViewportToWorldPoint(Vector3 p) { return transform.position; }
         public Vector3 ScreenToWorldPoint(Vector3 p) { return transform.position; }
-        public Ray ScreenPointToRay(Vector3 p) { return new Ray(transform.position, transform.forward); }
+        /// <summary>The stand-in camera looks straight down on the ground: the screen point (x, y) lies over the ground point (x, z).</summary>
+        public Ray ScreenPointToRay(Vector3 p) { return new Ray(new Vector3(p.x, 1000f, p.y), new Vector3(0, -1, 0)); }
     }
 
     public class Collider : Component
@@ -86,12 +88,52 @@ namespace UnityEngine
         public bool enabled = true, isTrigger;
         public Bounds bounds;
     }
+    /// <summary>An upright box around its object's position (rotation and scale left out).</summary>
     public class BoxCollider : Collider { public Vector3 size = Vector3.one, center; }
     public class Rigidbody : Component { public bool isKinematic, useGravity = true; }
 
+    /// <summary>Rays hit the enabled box colliders of active objects whose layer is in the mask; the nearest hit wins.</summary>
     public static class Physics
     {
-        public static bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance, int layerMask) { hitInfo = default(RaycastHit); return false; }
+        public static bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance, int layerMask)
+        {
+            hitInfo = default(RaycastHit);
+            float nearest = maxDistance;
+            foreach (GameObject root in EngineHost.Roots())
+                foreach (BoxCollider c in root.GetComponentsInChildren<BoxCollider>())
+                {
+                    if (!c.enabled || (layerMask & (1 << c.gameObject.layer)) == 0) continue;
+                    Vector3 center = c.transform.position + c.center;
+                    float t;
+                    if (Hit(ray, center - c.size * 0.5f, center + c.size * 0.5f, out t) && t <= nearest)
+                    {
+                        nearest = t;
+                        hitInfo = new RaycastHit { point = ray.GetPoint(t), collider = c };
+                    }
+                }
+            return hitInfo.collider != null;
+        }
+
+        /// <summary>The distance along the ray to where it enters the box (slab test).</summary>
+        static bool Hit(Ray ray, Vector3 min, Vector3 max, out float enter)
+        {
+            float near = 0, far = float.MaxValue;
+            float[] o = { ray.origin.x, ray.origin.y, ray.origin.z }, d = { ray.direction.x, ray.direction.y, ray.direction.z };
+            float[] lo = { min.x, min.y, min.z }, hi = { max.x, max.y, max.z };
+            for (int i = 0; i < 3; i++)
+            {
+                if (Math.Abs(d[i]) < 1e-6f)
+                {
+                    if (o[i] < lo[i] || o[i] > hi[i]) { enter = 0; return false; }
+                    continue;
+                }
+                float t1 = (lo[i] - o[i]) / d[i], t2 = (hi[i] - o[i]) / d[i];
+                near = Math.Max(near, Math.Min(t1, t2));
+                far = Math.Min(far, Math.Max(t1, t2));
+            }
+            enter = near;
+            return near <= far;
+        }
     }
     public struct NavMeshHit { public Vector3 position; }
     public static class NavMesh
@@ -100,14 +142,17 @@ namespace UnityEngine
     }
 
     public struct Touch { public TouchPhase phase; public Vector2 position; }
+    /// <summary>No touch screen; the host's taps come as the left mouse button (EngineHost.Tap): down one frame, up the next.</summary>
     public static class Input
     {
+        internal static int downFrame = -1, upFrame = -1;
+        internal static Vector3 pointer;
         public static int touchCount { get { return 0; } }
         public static Touch GetTouch(int index) { return default(Touch); }
-        public static bool GetMouseButton(int button) { return false; }
-        public static bool GetMouseButtonDown(int button) { return false; }
-        public static bool GetMouseButtonUp(int button) { return false; }
-        public static Vector3 mousePosition { get { return Vector3.zero; } }
+        public static bool GetMouseButton(int button) { return button == 0 && Time.frameCount >= downFrame && Time.frameCount < upFrame; }
+        public static bool GetMouseButtonDown(int button) { return button == 0 && Time.frameCount == downFrame; }
+        public static bool GetMouseButtonUp(int button) { return button == 0 && Time.frameCount == upFrame; }
+        public static Vector3 mousePosition { get { return pointer; } }
     }
 
     public static class Screen

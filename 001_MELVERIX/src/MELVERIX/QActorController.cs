@@ -9,6 +9,7 @@ namespace MELVERIX
     /// guild/team facts, its model (actorBase under transBase), its head info, and walking. A move
     /// goes straight to the destination at Speed units per second (there is no nav mesh); IsMoving
     /// is true on the way and IsMoved is set once the actor has moved since it was last looked at.
+    /// An actor made by Create carries a box collider on its layer, which a tap on the map hits.
     /// </summary>
     public class QActorController : MonoBehaviour
     {
@@ -93,6 +94,11 @@ namespace MELVERIX
                 model.Instance = new GameObject("Base");
             }
             actor.Init(id, type, config, animCfg, name, model);
+            // What a tap hits: other players on the Player layer, every other actor on the Actor layer.
+            go.layer = (type == QActorType.OTHER_PLAYER) ? GameConfig.LAYER_Player : GameConfig.LAYER_Actor;
+            BoxCollider box = go.AddComponent<BoxCollider>();
+            box.center = new Vector3(0, 1, 0);
+            box.size = new Vector3(1, 2, 1);
             return actor;
         }
 
@@ -147,11 +153,16 @@ namespace MELVERIX
             transform.rotation = point.rotation;
         }
 
+        /// <summary>The hero's move goes to the server, which shows it to the other players in the scene.</summary>
         public void MoveTo(Vector3 dest)
         {
             destination = dest;
             IsMoving = true;
             EnterState(FSMState.Run, false);
+            if (IsPlayer)
+            {
+                QMapData.Instance.RequestRoleMove(dest, false);
+            }
         }
 
         /// <summary>A move whose end point may be put right (there is no nav mesh, so it is taken as it is).</summary>
@@ -181,6 +192,10 @@ namespace MELVERIX
                 if ((transform.position - destination).sqrMagnitude < 1e-6f)
                 {
                     StopMove();
+                    if (IsPlayer)
+                    {
+                        QEventCenter.Instance.SendEvent((int)QEventId.ROLE_MOVE_END, ID);
+                    }
                 }
             }
         }

@@ -24,6 +24,9 @@ namespace MELVERIX
         public const int ENTER_SCENE = QMessageTable.ENTER_SCENE;
         public const int GET_MONSTER_NIAN_STATE = QMessageTable.GET_MONSTER_NIAN_STATE;
         public const int PLAYER_MOVE = QMessageTable.PLAYER_MOVE;
+        public const int PLAYER_MOVE_PUSH = QMessageTable.PLAYER_MOVE_PUSH;
+        public const int OTHER_PLAYER_ENTER_SCENE_PUSH = QMessageTable.OTHER_PLAYER_ENTER_SCENE_PUSH;
+        public const int OTHER_PLAYER_EXIT_SCENE_PUSH = QMessageTable.OTHER_PLAYER_EXIT_SCENE_PUSH;
         public const int RIDE_MOUNT = QMessageTable.RIDE_MOUNT;
         public const int CHANGE_PLAYER_STATE = QMessageTable.CHANGE_PLAYER_STATE;
         public const int WATCH_COMBAT = QMessageTable.WATCH_COMBAT;

@@ -441,7 +441,7 @@ namespace MELVERIX
 
     public static class emEventType
     {
-        public const int EVENT_DESTROY_AUTO_PATH_FINDING = QEventType.EVENT_LOGIC_PLAYER_AUTO_MOVE_END;
+        public const int EVENT_DESTROY_AUTO_PATH_FINDING = QEventType.EVENT_UI_CLOSE_RESIDENT_TIPS;
         public const int EVENT_GET_WING_LIST = QEventType.EVENT_GET_WING_LIST;
         public const int EVENT_TAB_CHANGE_TRADE = QEventType.EVENT_MARKET_UPDATE_TAB;
     }

@@ -35,16 +35,24 @@ namespace MELVERIX
         {
             QMessageService.Instance.RegisterMsg(QDataMsgId.ENTER_SCENE, EnterSceneResponse_Handler);
             QMessageService.Instance.RegisterMsg(QDataMsgId.GET_MONSTER_NIAN_STATE, GetMonsterNianStateResponse_Handler);
+            QMessageService.Instance.RegisterMsg(QDataMsgId.PLAYER_MOVE_PUSH, PlayerMovePush_Handler);
+            QMessageService.Instance.RegisterMsg(QDataMsgId.OTHER_PLAYER_ENTER_SCENE_PUSH, OtherPlayerEnterScenePush_Handler);
+            QMessageService.Instance.RegisterMsg(QDataMsgId.OTHER_PLAYER_EXIT_SCENE_PUSH, OtherPlayerExitScenePush_Handler);
         }
 
         protected override void UnregisterMsgHandler()
         {
             QMessageService.Instance.UnregisterMsg(QDataMsgId.ENTER_SCENE, EnterSceneResponse_Handler);
             QMessageService.Instance.UnregisterMsg(QDataMsgId.GET_MONSTER_NIAN_STATE, GetMonsterNianStateResponse_Handler);
+            QMessageService.Instance.UnregisterMsg(QDataMsgId.PLAYER_MOVE_PUSH, PlayerMovePush_Handler);
+            QMessageService.Instance.UnregisterMsg(QDataMsgId.OTHER_PLAYER_ENTER_SCENE_PUSH, OtherPlayerEnterScenePush_Handler);
+            QMessageService.Instance.UnregisterMsg(QDataMsgId.OTHER_PLAYER_EXIT_SCENE_PUSH, OtherPlayerExitScenePush_Handler);
         }
 
+        /// <summary>The reply of the map left behind is dropped, so the new map waits for its own.</summary>
         public void RequestEnterScene(int sceneId, Vector3 position)
         {
+            CachedEnterSceneData = null;
             EnterSceneRequest request = new EnterSceneRequest();
             request.scene_id = sceneId;
             request.position = new PositionDto { x = position.x, y = position.y, z = position.z };
@@ -56,6 +64,22 @@ namespace MELVERIX
         {
             CachedEnterSceneData = (EnterSceneResponse)msg.Msg;
             QEventCenter.Instance.SendEvent((int)QEventId.ENTER_SCENE_SUCCESS, CachedEnterSceneData);
+        }
+
+        /// <summary>The other players in the scene: one walks, arrives or leaves.</summary>
+        private void PlayerMovePush_Handler(QProtoMessage msg)
+        {
+            QEventCenter.Instance.SendEvent((int)QEventId.OTHER_PLAYER_MOVE, msg.Msg);
+        }
+
+        private void OtherPlayerEnterScenePush_Handler(QProtoMessage msg)
+        {
+            QEventCenter.Instance.SendEvent((int)QEventId.ENTER_SCENE_OTHER_PLAYER, ((OtherPlayerEnterScenePush)msg.Msg).player);
+        }
+
+        private void OtherPlayerExitScenePush_Handler(QProtoMessage msg)
+        {
+            QEventCenter.Instance.SendEvent((int)QEventId.OTHER_PLAYER_LEAVE, ((OtherPlayerExitScenePush)msg.Msg).player_id);
         }
 
         public void RequestRoleMove(Vector3 position, bool isAuto)

@@ -276,6 +276,9 @@ namespace MELVERIX
         public const int GET_TIME_OPEN_ACTIVITY_STATE = 7055;
         public const int TIME_OPEN_ACTIVITY_STATE_PUSH = 7056;
         public const int CLAIM_CHAPTER_STAR_REWARD = 7057;
+        public const int PLAYER_MOVE_PUSH = 7110;
+        public const int OTHER_PLAYER_ENTER_SCENE_PUSH = 7111;
+        public const int OTHER_PLAYER_EXIT_SCENE_PUSH = 7112;
 
         private static readonly Dictionary<int, Type> requestTypes = new Dictionary<int, Type>();
         private static readonly Dictionary<int, Type> replyTypes = new Dictionary<int, Type>();
@@ -501,6 +504,9 @@ namespace MELVERIX
             Add(REPLACE_TEAM_PET, typeof(ReplaceTeamPetRequest), typeof(ReplaceTeamPetResponse));
             Add(GET_MONSTER_NIAN_STATE, typeof(GetMonsterNianStateRequest), typeof(GetMonsterNianStateResponse));
             Add(PLAYER_MOVE, typeof(PlayerMoveRequest), typeof(PlayerMoveResponse));
+            Add(PLAYER_MOVE_PUSH, null, typeof(PlayerMovePush));
+            Add(OTHER_PLAYER_ENTER_SCENE_PUSH, null, typeof(OtherPlayerEnterScenePush));
+            Add(OTHER_PLAYER_EXIT_SCENE_PUSH, null, typeof(OtherPlayerExitScenePush));
             Add(RIDE_MOUNT, typeof(RideMountRequest), typeof(RideMountResponse));
             Add(CHANGE_PLAYER_STATE, typeof(ChangePlayerStateRequest), typeof(ChangePlayerStateResponse));
             Add(WATCH_COMBAT, typeof(WatchCombatRequest), typeof(WatchCombatResponse));

@@ -137,6 +137,7 @@ namespace MELVERIX
                     currentSceneRoot.gameObject.AddComponent<QTotemController>();
                     break;
                 case SCENE_MAP:
+                    QMapData.Instance.RequestEnterScene(QYGlobalData.Instance.CurrentMapId, Vector3.zero);
                     currentSceneRoot = MakeMapRoot(request);
                     if (QYGlobalData.Instance.CurrentMapId == GameConfig.GuildMapId)
                     {
@@ -156,7 +157,8 @@ namespace MELVERIX
 
         /// <summary>
         /// The map scene's objects that QMapController finds: Root, Root/respawns/&lt;id&gt; for each
-        /// respawn point of the map, and Player.
+        /// respawn point of the map (6 apart in a row), and Player; and Root/Navigation, the ground
+        /// that a tap hits (a flat collider on the Navigation layer).
         /// </summary>
         private static Transform MakeMapRoot(SceneRequest request)
         {
@@ -174,8 +176,13 @@ namespace MELVERIX
                 {
                     Transform point = new GameObject(cfg.listRespawnId[i].ToString()).transform;
                     point.parent = respawns;
+                    point.position = new Vector3(6 * i, 0, 0);
                 }
             }
+            GameObject ground = new GameObject("Navigation");
+            ground.layer = GameConfig.LAYER_Navigation;
+            ground.transform.parent = sceneRoot;
+            ground.AddComponent<BoxCollider>().size = new Vector3(10000, 0, 10000);
             new GameObject("Player").transform.parent = root;
             return root;
         }
