@@ -326,8 +326,9 @@ namespace MELVERIX
         }
 
         /// <summary>
-        /// In the game: the chat link, the server clock, the player and the task (whose reply sets
-        /// the functions the map's HUD shows); the map follows once the player's data has arrived.
+        /// In the game: the chat link, the server clock, the task (whose reply sets the functions the
+        /// map's HUD shows, so it is asked first) and the player; the map follows once the player's
+        /// data has arrived.
         /// </summary>
         public void EnterGame()
         {
@@ -337,8 +338,8 @@ namespace MELVERIX
             QMessageService.Instance.ConnectChatServer(this.SelectedServer.ip, this.SelectedServer.chatPort);
             QYGlobalData.Instance.RequestGetServerTime();
             QEventCenter.Instance.RegisterEvent(QEventType.PLAYER_INFO_CHANGE, this.PlayerInfoChange_Handler);
-            QYPlayerInfoData.Instance.RequestGetPlayerInfo();
             QTaskDataNew.Instance.RequestGetTaskInfo();
+            QYPlayerInfoData.Instance.RequestGetPlayerInfo();
         }
 
         private void PlayerInfoChange_Handler(object param)
