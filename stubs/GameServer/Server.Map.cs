@@ -9,6 +9,12 @@ namespace GameServer
     {
         /// <summary>The scene each player on a game link stands in, by player id.</summary>
         private readonly Dictionary<int, int> sceneOf = new Dictionary<int, int>();
+        /// <summary>The maps each player has entered: its unlocked maps.</summary>
+        private readonly Dictionary<int, List<int>> visitedMaps = new Dictionary<int, List<int>>();
+        /// <summary>When each exploring player started (server seconds).</summary>
+        private readonly Dictionary<int, int> explorationStart = new Dictionary<int, int>();
+        /// <summary>What each player's ended exploration gathered, until it is claimed.</summary>
+        private readonly Dictionary<int, GetOfflineExplorationRewardResponse> explorationReward = new Dictionary<int, GetOfflineExplorationRewardResponse>();
 
         /// <summary>Answers the requests of this part (under the state lock); false for any other id.</summary>
         private bool HandleMap(Session s, int id, object request)
@@ -31,8 +37,110 @@ namespace GameServer
                         Send(s, id, new PlayerMoveResponse());
                         return true;
                     }
+
+                case QMessageTable.GET_UNLOCKED_MAP_LIST:
+                    {
+                        GetUnlockedMapListResponse rsp = new GetUnlockedMapListResponse();
+                        List<int> maps;
+                        if (s.Player != null && visitedMaps.TryGetValue(s.Player.public_info.id, out maps))
+                        {
+                            rsp.unlocked_map_cfg_id.AddRange(maps);
+                        }
+                        Send(s, id, rsp);
+                        return true;
+                    }
+
+                case QMessageTable.START_MAP_EXPLORATION:
+                    if (s.Player != null)
+                    {
+                        explorationStart[s.Player.public_info.id] = Now();
+                        Write(s.Player.public_info.name + " explores map " + ((StartMapExplorationRequest)request).map_config_id);
+                    }
+                    Send(s, id, new StartMapExplorationResponse());
+                    return true;
+
+                case QMessageTable.CANCEL_MAP_EXPLORATION:
+                    {
+                        int start;
+                        if (s.Player != null && explorationStart.TryGetValue(s.Player.public_info.id, out start))
+                        {
+                            explorationStart.Remove(s.Player.public_info.id);
+                            explorationReward[s.Player.public_info.id] = ExplorationReward(s.Player.scene_id, Now() - start);
+                        }
+                        Send(s, id, new CancelMapExplorationResponse());
+                        return true;
+                    }
+
+                case QMessageTable.GET_OFFLINE_EXPLORATION_REWARD:
+                    {
+                        GetOfflineExplorationRewardResponse rsp;
+                        if (s.Player == null || !explorationReward.TryGetValue(s.Player.public_info.id, out rsp))
+                        {
+                            rsp = new GetOfflineExplorationRewardResponse();
+                        }
+                        Send(s, id, rsp);
+                        return true;
+                    }
+
+                case QMessageTable.CLAIM_EXPLORATION_REWARD:
+                    ClaimExploration(s, ((ClaimOfflineExplorationRewardRequest)request).claim_multiple);
+                    Send(s, id, new ClaimOfflineExplorationRewardResponse());
+                    return true;
             }
             return false;
+        }
+
+        /// <summary>
+        /// One battle for each exploration_seconds explored; each battle drops 5 gold (item 3) and one
+        /// of the exploration_drop material.
+        /// </summary>
+        private GetOfflineExplorationRewardResponse ExplorationReward(int mapId, int seconds)
+        {
+            int battles = seconds / settings.ExplorationSeconds;
+            GetOfflineExplorationRewardResponse rsp = new GetOfflineExplorationRewardResponse
+            {
+                combat_counts = battles,
+                map_config_id = mapId,
+                offline_exploration_time = seconds,
+            };
+            if (battles > 0)
+            {
+                rsp.drop.Add(new ItemDto { cfg_id = 3, count = 5 * battles });
+                rsp.drop.Add(new ItemDto { cfg_id = settings.ExplorationDrop, count = battles });
+            }
+            return rsp;
+        }
+
+        /// <summary>
+        /// The drops times the multiple go to the player (gold) and the bag (the material). A 2x or 3x
+        /// claim costs 1 or 2 blue diamonds a battle (MiscCfg 380001/380002 as they ship); short of
+        /// them, nothing is claimed.
+        /// </summary>
+        private void ClaimExploration(Session s, int multiple)
+        {
+            GetOfflineExplorationRewardResponse reward;
+            if (s.Player == null || multiple < 1 || !explorationReward.TryGetValue(s.Player.public_info.id, out reward))
+            {
+                return;
+            }
+            int cost = (multiple - 1) * reward.combat_counts;
+            if (s.Player.blue_diamond < cost)
+            {
+                return;
+            }
+            s.Player.blue_diamond -= cost;
+            explorationReward.Remove(s.Player.public_info.id);
+            foreach (ItemDto item in reward.drop)
+            {
+                if (item.cfg_id == 3)
+                {
+                    s.Player.gold += item.count * multiple;
+                }
+                else
+                {
+                    AddMaterial(s, item.cfg_id, item.count * multiple);
+                }
+            }
         }
 
         /// <summary>
@@ -55,6 +163,16 @@ namespace GameServer
                 s.Player.public_info.z = req.position.z;
             }
             sceneOf[s.Player.public_info.id] = req.scene_id;
+            List<int> visited;
+            if (!visitedMaps.TryGetValue(s.Player.public_info.id, out visited))
+            {
+                visited = new List<int>();
+                visitedMaps[s.Player.public_info.id] = visited;
+            }
+            if (!visited.Contains(req.scene_id))
+            {
+                visited.Add(req.scene_id);
+            }
             OtherPlayerEnterScenePush push = new OtherPlayerEnterScenePush { scene_id = req.scene_id };
             push.player.Add(Other(s.Player));
             foreach (Session other in InScene(s))

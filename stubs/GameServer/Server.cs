@@ -23,6 +23,8 @@ namespace GameServer
         public int IdleTimeout = 30;
         public int StartMap = 16;
         public int StartTask = 1;
+        public int ExplorationSeconds = 10;
+        public int ExplorationDrop = 200001;
         public List<string> Accounts = new List<string>();
 
         public static ServerSettings Load(string path)
@@ -46,6 +48,8 @@ namespace GameServer
                     case "idle_timeout": s.IdleTimeout = int.Parse(value); break;
                     case "start_map": s.StartMap = int.Parse(value); break;
                     case "start_task": s.StartTask = int.Parse(value); break;
+                    case "exploration_seconds": s.ExplorationSeconds = int.Parse(value); break;
+                    case "exploration_drop": s.ExplorationDrop = int.Parse(value); break;
                     case "account": s.Accounts.Add(value); break;
                     default: throw new InvalidDataException("settings: unknown key " + kv[0]);
                 }

@@ -35,6 +35,7 @@ namespace MELVERIX
         {
             QMessageService.Instance.RegisterMsg(QDataMsgId.ENTER_SCENE, EnterSceneResponse_Handler);
             QMessageService.Instance.RegisterMsg(QDataMsgId.GET_MONSTER_NIAN_STATE, GetMonsterNianStateResponse_Handler);
+            QMessageService.Instance.RegisterMsg(QDataMsgId.GET_UNLOCKED_MAP_LIST, GetUnlockedMapListResponse_Handler);
             QMessageService.Instance.RegisterMsg(QDataMsgId.PLAYER_MOVE_PUSH, PlayerMovePush_Handler);
             QMessageService.Instance.RegisterMsg(QDataMsgId.OTHER_PLAYER_ENTER_SCENE_PUSH, OtherPlayerEnterScenePush_Handler);
             QMessageService.Instance.RegisterMsg(QDataMsgId.OTHER_PLAYER_EXIT_SCENE_PUSH, OtherPlayerExitScenePush_Handler);
@@ -44,6 +45,7 @@ namespace MELVERIX
         {
             QMessageService.Instance.UnregisterMsg(QDataMsgId.ENTER_SCENE, EnterSceneResponse_Handler);
             QMessageService.Instance.UnregisterMsg(QDataMsgId.GET_MONSTER_NIAN_STATE, GetMonsterNianStateResponse_Handler);
+            QMessageService.Instance.UnregisterMsg(QDataMsgId.GET_UNLOCKED_MAP_LIST, GetUnlockedMapListResponse_Handler);
             QMessageService.Instance.UnregisterMsg(QDataMsgId.PLAYER_MOVE_PUSH, PlayerMovePush_Handler);
             QMessageService.Instance.UnregisterMsg(QDataMsgId.OTHER_PLAYER_ENTER_SCENE_PUSH, OtherPlayerEnterScenePush_Handler);
             QMessageService.Instance.UnregisterMsg(QDataMsgId.OTHER_PLAYER_EXIT_SCENE_PUSH, OtherPlayerExitScenePush_Handler);
@@ -64,6 +66,21 @@ namespace MELVERIX
         {
             CachedEnterSceneData = (EnterSceneResponse)msg.Msg;
             QEventCenter.Instance.SendEvent((int)QEventId.ENTER_SCENE_SUCCESS, CachedEnterSceneData);
+            RequestGetUnlockedMapList();
+        }
+
+        /// <summary>The maps the role has unlocked (where exploration may go).</summary>
+        public void RequestGetUnlockedMapList()
+        {
+            QMessageService.Instance.SendLogicMsg(QDataMsgId.GET_UNLOCKED_MAP_LIST, new GetUnlockedMapListRequest());
+        }
+
+        private void GetUnlockedMapListResponse_Handler(QProtoMessage msg)
+        {
+            foreach (int mapId in ((GetUnlockedMapListResponse)msg.Msg).unlocked_map_cfg_id)
+            {
+                QYGlobalData.Instance.AddUnlockMap(mapId);
+            }
         }
 
         /// <summary>The other players in the scene: one walks, arrives or leaves.</summary>

@@ -5,7 +5,8 @@ namespace MELVERIX
 {
     /// <summary>
     /// Singleton for map exploration (auto fighting on a map). An exploration asked for on
-    /// another map (arrangedStartExp) starts once that map has loaded.
+    /// another map (arrangedStartExp) starts once that map has loaded. When it is stopped, the
+    /// result screen shows what it gathered.
     /// </summary>
     public class QMapExploringData : QBaseData
     {
@@ -37,6 +38,7 @@ namespace MELVERIX
             QMessageService.Instance.RegisterMsg(QDataMsgId.START_MAP_EXPLORATION, StartMapExplorationResponse_Handler);
             QMessageService.Instance.RegisterMsg(QDataMsgId.CANCEL_MAP_EXPLORATION, CancelMapExplorationResponse_Handler);
             QMessageService.Instance.RegisterMsg(QDataMsgId.CLAIM_EXPLORATION_REWARD, ClaimExplorationRewardResponse_Handler);
+            QMessageService.Instance.RegisterMsg(QDataMsgId.GET_OFFLINE_EXPLORATION_REWARD, GetOfflineExplorationRewardResponse_Handler);
         }
 
         protected override void UnregisterMsgHandler()
@@ -44,6 +46,7 @@ namespace MELVERIX
             QMessageService.Instance.UnregisterMsg(QDataMsgId.START_MAP_EXPLORATION, StartMapExplorationResponse_Handler);
             QMessageService.Instance.UnregisterMsg(QDataMsgId.CANCEL_MAP_EXPLORATION, CancelMapExplorationResponse_Handler);
             QMessageService.Instance.UnregisterMsg(QDataMsgId.CLAIM_EXPLORATION_REWARD, ClaimExplorationRewardResponse_Handler);
+            QMessageService.Instance.UnregisterMsg(QDataMsgId.GET_OFFLINE_EXPLORATION_REWARD, GetOfflineExplorationRewardResponse_Handler);
         }
 
         /// <summary>Called each physics tick by the map: starts an arranged exploration once the map UI is up.</summary>
@@ -74,9 +77,24 @@ namespace MELVERIX
             QMessageService.Instance.SendLogicMsg(QDataMsgId.CANCEL_MAP_EXPLORATION, new CancelMapExplorationRequest());
         }
 
+        /// <summary>The exploration ends: the drops gathered while it ran come next.</summary>
         private void CancelMapExplorationResponse_Handler(QProtoMessage msg)
         {
             QGameModeManager.Instance.ExitCurrentGameMode();
+            QEventCenter.Instance.SendEvent((int)QEventId.FINISH_MAP_AUTOEXPLORING);
+            RequestGetOfflineExplorationReward();
+        }
+
+        public void RequestGetOfflineExplorationReward()
+        {
+            QMessageService.Instance.SendLogicMsg(QDataMsgId.GET_OFFLINE_EXPLORATION_REWARD, new GetOfflineExplorationRewardRequest());
+        }
+
+        /// <summary>The result screen shows the battles fought and the drops, to be claimed.</summary>
+        private void GetOfflineExplorationRewardResponse_Handler(QProtoMessage msg)
+        {
+            QUIManager.UI_Instance ui = QUIManager.Instance.CreateUI("UI_MapExploreResult");
+            ui.objRoot.GetComponent<QMapExplorationRstUIController>().ShowContents((GetOfflineExplorationRewardResponse)msg.Msg);
         }
 
         /// <summary>Claims the offline exploration reward, multiplied by claimMultiple.</summary>

@@ -279,6 +279,8 @@ namespace MELVERIX
         public const int PLAYER_MOVE_PUSH = 7110;
         public const int OTHER_PLAYER_ENTER_SCENE_PUSH = 7111;
         public const int OTHER_PLAYER_EXIT_SCENE_PUSH = 7112;
+        public const int GET_OFFLINE_EXPLORATION_REWARD = 7113;
+        public const int GET_UNLOCKED_MAP_LIST = 7114;
 
         private static readonly Dictionary<int, Type> requestTypes = new Dictionary<int, Type>();
         private static readonly Dictionary<int, Type> replyTypes = new Dictionary<int, Type>();
@@ -532,6 +534,8 @@ namespace MELVERIX
             Add(START_MAP_EXPLORATION, typeof(StartMapExplorationRequest), typeof(StartMapExplorationResponse));
             Add(CANCEL_MAP_EXPLORATION, typeof(CancelMapExplorationRequest), typeof(CancelMapExplorationResponse));
             Add(CLAIM_EXPLORATION_REWARD, typeof(ClaimOfflineExplorationRewardRequest), typeof(ClaimOfflineExplorationRewardResponse));
+            Add(GET_OFFLINE_EXPLORATION_REWARD, typeof(GetOfflineExplorationRewardRequest), typeof(GetOfflineExplorationRewardResponse));
+            Add(GET_UNLOCKED_MAP_LIST, typeof(GetUnlockedMapListRequest), typeof(GetUnlockedMapListResponse));
             Add(GET_COLLECTION_NPC_LIST, typeof(GetCollectionNpcListRequest), typeof(GetCollectionNpcListResponse));
             Add(GET_FALLEN_WELFARE_BOX, typeof(GetFallenWelfareBoxRequest), typeof(GetFallenWelfareBoxResponse));
             Add(GET_FALLEN_WELFARE_EXP, typeof(GetFallenWelfareExpRequest), typeof(GetFallenWelfareExpResponse));
