@@ -95,7 +95,7 @@ namespace MELVERIX
         public const int OnRoleAutoMoveEnd = QEventType.EVENT_LOGIC_PLAYER_AUTO_MOVE_END_DEST;
         public const int OnSevenGoalInfoGet = QEventType.EVENT_SEVENGOAL_INIT_SUCCESS;
         public const int OpenPPChannel = QEventType.EVENT_LOGIC_CHAT_OPEN_PRIVATE_CHANNEL;
-        public const int PLAYER_AUTO_MOVE_END = QEventType.EVENT_LOGIC_PLAYER_AUTO_MOVE_END;
+        public const int PLAYER_AUTO_MOVE_END = QEventType.EVENT_FIND_PATH_HAS_ARRIVED;
         public const int PLAYER_GUILD_LIST_INFO_UPDATE = QEventType.EVENT_GUILD_PREPARE_LIST_SUCCESS;
         public const int PLAYER_GUILD_MASTER_UPDATE = QEventType.EVENT_GUILD_INFO_UPDATE;
         public const int PLAYER_GUILD_MEMBER_INFO_UPDATE = QEventType.EVENT_GUILD_MEMBER_UPDATE;
@@ -264,10 +264,10 @@ namespace MELVERIX
         public const int ShowShopPanel = QEventType.EVENT_MARKET_UPDATE_TAB;
         public const int TOTEM_ACTION_FINISH = QEventType.EVENT_UI_TOTEM_NODE_ACTION_FINISHED;
         public const int TOTEM_ANIM_FINISH = QEventType.EVENT_UI_TOTEM_NODE_ANIM_FINISHED;
-        public const int TOTEM_IND_FILTERED = QEventType.EVENT_UI_TOTEM_UPDATE_NODE;
+        public const int TOTEM_IND_FILTERED = QEventType.EVENT_UI_TOTEM_UPDATE_UI;
         public const int TOTEM_LOOP_LEFT = QEventType.EVENT_UI_TOTEM_LOOP_LEFT;
         public const int TOTEM_LOOP_RIGHT = QEventType.EVENT_UI_TOTEM_LOOP_RIGHT;
-        public const int TOTEM_UPDATE = QEventType.EVENT_UI_TOTEM_UPDATE_UI;
+        public const int TOTEM_UPDATE = QEventType.EVENT_UI_TOTEM_UPDATE_NODE;
         public const int TOTEM_UPDATE_STATUS = QEventType.EVENT_UI_TOTEM_UPDATE_LAYER_STATE;
         public const int UpdateFreeOpenCap = QEventType.EVENT_EGGSHOP_OPENEGG_UPDATE_FREE_CHANCE;
     }

@@ -220,6 +220,7 @@ namespace MELVERIX
         public const int CHANGE_PET_PLACE = 8158;
         public const int PET_QUICKLY_BUY = 8159;
         public const int RIDE_MOUNT_PUSH = 8160;
+        public const int PLAYER_CHANGE_PUSH = 8161; // what a reply changed of the player (gold, essence, items, ...)
         // The ids of the data classes' holder QDataMsgId, with its names and numbers.
         public const int GET_BAG = 7001;
         public const int GET_MY_TEAM = 7002;
@@ -485,6 +486,7 @@ namespace MELVERIX
             Add(CHANGE_PET_PLACE, typeof(ChangePetPlaceRequest), typeof(ChangePetPlaceResponse));
             Add(PET_QUICKLY_BUY, typeof(QuicklyBuyRequest), typeof(QuicklyBuyResponse));
             Add(RIDE_MOUNT_PUSH, null, typeof(RideMountPush));
+            Add(PLAYER_CHANGE_PUSH, null, typeof(PlayerChangePush));
             Add(GET_BAG, typeof(GetBagRequest), typeof(GetBagResponse));
             Add(GET_MY_TEAM, typeof(GetMyTeamRequest), typeof(GetMyTeamResponse));
             Add(QUIT_TEAM, typeof(QuitTeamRequest), typeof(QuitTeamResponse));

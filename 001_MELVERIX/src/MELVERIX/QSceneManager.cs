@@ -133,7 +133,9 @@ namespace MELVERIX
                     currentSceneRoot.gameObject.AddComponent<QLoginScene>();
                     break;
                 case SCENE_TOTEM:
-                    currentSceneRoot = new GameObject("TotemScene").transform;
+                    // The scene's art (its camera and the loops' locators) is a blank placeholder.
+                    currentSceneRoot = ((GameObject)Object.Instantiate(Resources.Load("TotemScene"))).transform;
+                    currentSceneRoot.name = "TotemScene";
                     currentSceneRoot.gameObject.AddComponent<QTotemController>();
                     break;
                 case SCENE_MAP:

@@ -27,7 +27,14 @@ namespace MELVERIX
             gameObject.SetActive(true);
         }
 
-        /// <summary>Activates the node's child named after the state and hides the others.</summary>
+        /// <summary>Time the node's lighting (or failing) animation plays.</summary>
+        public const float NodeAnimTime = 1.0f;
+
+        /// <summary>
+        /// Activates the node's child named after the state and hides the others. A node just lit
+        /// (or failed) plays its animation: its end is told (TOTEM_ANIM_FINISH with the node id,
+        /// then TOTEM_ACTION_FINISH) as timer events, which QTotemController drops on a loop change.
+        /// </summary>
         public void UpdateTotemNodeState(int nodeId, int state)
         {
             Transform node = GetNodeTransform(nodeId);
@@ -36,6 +43,11 @@ namespace MELVERIX
             {
                 Transform child = node.GetChild(i);
                 child.gameObject.SetActive(child.name == ((QTotemData.NodeState)state).ToString());
+            }
+            if (state == (int)QTotemData.NodeState.Enabled || state == (int)QTotemData.NodeState.Special)
+            {
+                QEventCenter.Instance.SendTimerEvent(QEventDefine.TOTEM_ANIM_FINISH, nodeId, NodeAnimTime);
+                QEventCenter.Instance.SendTimerEvent(QEventDefine.TOTEM_ACTION_FINISH, nodeId, NodeAnimTime);
             }
         }
 
