@@ -1,0 +1,135 @@
+// Quests, newbie guide, map guardian, rare monsters and the totem, run as a new user would: the
+// map's HUD, clicks on the screens, against the server stand-in.
+using System;
+using System.Diagnostics;
+using System.Threading;
+using MELVERIX;
+using UnityEngine;
+using Xunit;
+
+[Collection("network")]
+public class QuestsTests : IDisposable
+{
+    private const string Account = "quester";
+    private const string Totem = "TotemScene/UI_Totem/Root/Panel/";
+    private const string Upgrade = Totem + "Anchor_Bottom/InfoGroup/Btn_Upgrade";
+
+    public QuestsTests()
+    {
+        StandInServer.Start();
+        EngineHost.Reset();
+        FirstScene.Create();
+    }
+
+    public void Dispose()
+    {
+        EngineHost.Reset();
+    }
+
+    /// <summary>Runs frames in real time until the screen shows the text, at most 20 s.</summary>
+    private static string Until(string text)
+    {
+        Stopwatch clock = Stopwatch.StartNew();
+        string screen = UIDriver.Describe();
+        while (!screen.Contains(text) && clock.Elapsed.TotalSeconds < 20)
+        {
+            Frames(1);
+            screen = UIDriver.Describe();
+        }
+        Assert.Contains(text, screen);
+        return screen;
+    }
+
+    private static void Frames(int count)
+    {
+        for (int i = 0; i < count; i++)
+        {
+            EngineHost.Tick(1f / 30f);
+            Thread.Sleep(5);
+        }
+    }
+
+    private static void Click(string path)
+    {
+        Assert.True(UIDriver.Click(path), path + "\n" + UIDriver.Describe());
+    }
+
+    /// <summary>Signs the quest account in, through the login screens, to the map's HUD.</summary>
+    private static void ToMap()
+    {
+        Until("UI_Login/Root/Panel/BtnLogin");
+        UIDriver.Click("UI_Notice/Root/Panel/BtnClose");
+        Click("UI_Login/Root/Panel/Anchor_Center/Login/Statement/BtnAgree");
+        Click("UI_Login/Root/Panel/BtnLogin");
+        Until("UI_LoginAccount/Root/Panel/InputAccount");
+        Assert.True(UIDriver.Type("UI_LoginAccount/Root/Panel/InputAccount", Account));
+        Click("UI_LoginAccount/Root/Panel/BtnLogin");
+        Click("UI_Login/Root/Panel/BtnServer");
+        Until("UI_ServerList/Root/Panel/Grid/Server1");
+        Click("UI_ServerList/Root/Panel/Grid/Server1");
+        Until("Server 1");
+        Click("UI_Login/Root/Panel/BtnStartGame");
+        Until("UI_Map/Root/Panel/M_Anchor_TL/PlayerInfo");
+    }
+
+    /// <summary>The totem scene, as the HUD's totem button (SCENE_TOTEM) opens it, with its loops loaded.</summary>
+    private static void ToTotem()
+    {
+        ToMap();
+        QCommon.OpenSceneTotem();
+        Until(Totem + "Anchor_Bottom/InfoGroup/Label_Cost_V");
+    }
+
+    private static string Label(string path)
+    {
+        return GameObject.Find("TotemScene").transform.Find("UI_Totem/Root/Panel/" + path).GetComponent<UILabel>().text;
+    }
+
+    [Fact]
+    public void Totem_LightingANodePaysEssenceAndRaisesTheSum()
+    {
+        ToTotem();
+        int essence = QYPlayerInfoData.Instance.Essence;
+        int lit = QTotemData.Instance.curLayerOpenCount[0];
+        int sum = int.Parse(Label("Anchor_Bottom/InfoGroup/Label_Sum_V"));
+        int cost = int.Parse(Label("Anchor_Bottom/InfoGroup/Label_Cost_V"));
+        Click(Upgrade);
+        Until("UI_CommonTipsAutoFly");
+        Assert.Equal(lit + 1, QTotemData.Instance.curLayerOpenCount[0]);
+        Assert.Equal(essence - cost, QYPlayerInfoData.Instance.Essence);
+        Until(Upgrade + "  button \"");
+        Assert.Equal(sum + 10, int.Parse(Label("Anchor_Bottom/InfoGroup/Label_Sum_V")));
+        Assert.Equal((essence - cost).ToString(), Label("Anchor_TopLeft/Label_Essence_V"));
+    }
+
+    [Fact]
+    public void Totem_BusyShortOrCompleteRing_SendsNothing()
+    {
+        ToTotem();
+        QTotemData data = QTotemData.Instance;
+        int lit = data.curLayerOpenCount[0];
+
+        // While the lit node animates, the button is locked: the click is refused.
+        QYPlayerInfoData.Instance.PlayerInfo.essence = 1000;
+        Click(Upgrade);
+        Until(Upgrade + "  button (disabled)");
+        Assert.False(UIDriver.Click(Upgrade));
+        Until(Upgrade + "  button \"");
+        Assert.Equal(lit + 1, data.curLayerOpenCount[0]);
+
+        // Too little essence for the next paid node: the buy-essence dialog, nothing sent.
+        if (data.IsTotemFree(data.curLayerOpenCount[0]))
+        {
+            data.curLayerOpenCount[0]++;
+        }
+        QYPlayerInfoData.Instance.PlayerInfo.essence = 0;
+        Click(Upgrade);
+        Until(QLanguage.GetLangCustom("QUICK_BUY_Essence"));
+        Assert.Equal(0, QYPlayerInfoData.Instance.Essence);
+
+        // A ring with every node lit: its tip, nothing sent.
+        data.curLayerOpenCount[0] = QTotemData.LOOP_NODE_NUM;
+        Click(Upgrade);
+        Until(QLanguage.GetLangCustom("Open_Skill_Totem_All_Opened"));
+    }
+}
