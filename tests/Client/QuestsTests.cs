@@ -72,6 +72,21 @@ public class QuestsTests : IDisposable
         Until("UI_Map/Root/Panel/M_Anchor_TL/PlayerInfo");
     }
 
+    private const string Tracker = "UI_Map/Root/Panel/M_Anchor_TL/Normal/Dummy_Navigation/TaskTips/Grid/item(Clone)";
+
+    [Fact]
+    public void Quest_TrackerShowsTheCurrentQuest_AModeWithoutMainQuestsRefusesTheTap()
+    {
+        ToMap();
+        string screen = Until(Tracker);
+        Assert.Contains(QLanguage.GetLang(LangConfig.TASK_NAME, QTaskDataNew.Instance.TaskId), screen);
+
+        QGameModeManager.Instance.ChangeGameMode(QGameMode.EXPLORE_MODE, false);
+        Click(Tracker);
+        Until(QLanguage.GetLangCustom("GameMode_Forbidden"));
+        QGameModeManager.Instance.ChangeGameMode(QGameMode.FREE_MODE, false);
+    }
+
     /// <summary>The totem scene, as the HUD's totem button (SCENE_TOTEM) opens it, with its loops loaded.</summary>
     private static void ToTotem()
     {
