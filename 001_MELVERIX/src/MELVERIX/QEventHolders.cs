@@ -233,7 +233,7 @@ namespace MELVERIX
         public const int UPDATE_PET_INFO = QEventType.EVENT_PET_UPDATE_INFO;
         public const int UPDATE_PET_NAME_INFO = QEventType.EVENT_PET_CHANGE_NAME;
         public const int UPDATE_SELECTED_DEPOSIT_UN_DEPOSIT_PET = QEventType.EVENT_DEPOSITPET_UPDATESELECTEDPET;
-        public const int UPDATE_SELECTED_PET = QEventType.EVENT_PET_UPDATE_PET_LIST;
+        public const int UPDATE_SELECTED_PET = QEventType.EVENT_PET_INIT_PET_LIST;
         public const int UP_STAR_SKILL_BOOK_INFO_CHANGED = QEventType.EVENT_PET_UPDATE_UPSTAR_SKILLBOOK_LIST;
         public const int WeekRechage_Enter = QEventType.EVENT_WEEK_RECHAGE_ENTER;
         public const int WeekyRecharge_CliamBtn_CliamSucceed = QEventType.EVENT_WEEKY_RECHARGE_CLIAM_BTN_CLIAM_SUCCEED;
@@ -326,7 +326,7 @@ namespace MELVERIX
         public const int PET_PROCECTION_STATUS = QEventType.EVENT_PET_UPDATE_LOCK;
         public const int PokedexChange = QEventType.EVENT_POKEDEX_PET_UI_UPDATE;
         public const int SORT_PET = QEventType.EVENT_SORT_PET;
-        public const int ShowPetInfo = QEventType.EVENT_SHOW_PET_INFO;
+        public const int ShowPetInfo = QEventType.EVENT_PET_UPDATE_INFO;
         public const int UpdatePetList = QEventType.EVENT_PET_INIT_PET_LIST;
         public const int eEvent_CheckRefreshTask = QEventType.EVENT_E_EVENT_CHECK_REFRESH_TASK;
         public const int eEvent_MainTaskTarget_RefreshTaskState = QEventType.EVENT_TASK_UPDATE_INFO;

@@ -249,15 +249,15 @@ namespace MELVERIX
             }
         }
 
-        /// <summary>The pet info panel inside another window, at the given node.</summary>
-        public QPetInfoTipsUIController CreatePetInfoTipsUiController(Transform parent, bool showFashion = false)
+        /// <summary>The pet info panel inside another window, at the given node; operateEnable for the owner's own pets (rename, lock, evolve, ...).</summary>
+        public QPetInfoTipsUIController CreatePetInfoTipsUiController(Transform parent, bool operateEnable = false)
         {
             QPetInfoTipsUIController controller = parent.GetComponent<QPetInfoTipsUIController>();
             if (null == controller)
             {
                 controller = parent.gameObject.AddComponent<QPetInfoTipsUIController>();
             }
-            controller.IsShowFashion = showFashion;
+            controller.OperateEnable = operateEnable;
             return controller;
         }
 
