@@ -53,6 +53,14 @@ namespace GameServer
             return true;
         }
 
+        /// <summary>Adds a pet spirit (each spirit is an entry of its own).</summary>
+        private PetSpiritDto AddPetSpirit(Session s, int cfgId)
+        {
+            PetSpiritDto spirit = new PetSpiritDto { id = nextItemId++, cfg_id = cfgId };
+            Bag(s).pet_spirit.Add(spirit);
+            return spirit;
+        }
+
         private bool HandleBag(Session s, int id, object request)
         {
             if (id != QMessageTable.GET_BAG)

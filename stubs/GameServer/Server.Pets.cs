@@ -10,7 +10,10 @@ namespace GameServer
         private readonly Dictionary<int, List<PetDto>> pets = new Dictionary<int, List<PetDto>>();
         private int nextPetId = 1;
 
-        /// <summary>The pets of the session's player; a new role starts with the settings' start_pet lines.</summary>
+        /// <summary>
+        /// The pets of the session's player. A new role starts with the settings' start_pet lines
+        /// (config id and qualification level) and finds its start_pet_spirit lines in its bag.
+        /// </summary>
         private List<PetDto> Pets(Session s)
         {
             List<PetDto> list;
@@ -18,11 +21,15 @@ namespace GameServer
             if (!pets.TryGetValue(player, out list))
             {
                 list = new List<PetDto>();
-                foreach (int cfgId in settings.StartPets)
+                foreach (int[] start in settings.StartPets)
                 {
-                    list.Add(new PetDto { pet_id = nextPetId++, cfg_id = cfgId, formation_slot = -1, name = "" });
+                    list.Add(new PetDto { pet_id = nextPetId++, cfg_id = start[0], qualification_level = start.Length > 1 ? start[1] : 0, formation_slot = -1, name = "" });
                 }
                 pets[player] = list;
+                foreach (int cfgId in settings.StartPetSpirits)
+                {
+                    AddPetSpirit(s, cfgId);
+                }
             }
             return list;
         }
@@ -73,6 +80,62 @@ namespace GameServer
                             }
                         }
                         Send(s, id, new ChangeProtectionLockResponse());
+                        return true;
+                    }
+
+                case QMessageTable.EQUIP_PET_SPIRIT:
+                    {
+                        EquipPetSpiritRequest req = (EquipPetSpiritRequest)request;
+                        PetDto pet = FindPet(s, req.pet_id);
+                        PetSpiritDto spirit = Bag(s).pet_spirit.Find(x => x.id == req.pet_sprit_id);
+                        if (pet != null && spirit != null)
+                        {
+                            if (pet.pet_spirit != null)
+                            {
+                                pet.pet_spirit.is_equipped = false;
+                            }
+                            spirit.is_equipped = spirit.bound = pet.bound = true;
+                            pet.pet_spirit = spirit;
+                        }
+                        Send(s, id, new EquipPetSpiritResponse());
+                        return true;
+                    }
+
+                case QMessageTable.UNEQUIP_PET_SPIRIT:
+                    {
+                        UnequipPetSpiritRequest req = (UnequipPetSpiritRequest)request;
+                        PetDto pet = FindPet(s, req.pet_id);
+                        if (pet != null && pet.pet_spirit != null)
+                        {
+                            pet.pet_spirit.is_equipped = false;
+                            pet.pet_spirit = null;
+                        }
+                        Send(s, id, new UnequipPetSpiritResponse());
+                        return true;
+                    }
+
+                case QMessageTable.LEVELUP_PET_SPIRIT:
+                    {
+                        // The spirit gains 10 potential and the food pet's extra qualification; the
+                        // food pet is gone (its spirit back in the bag), and the new pet list follows.
+                        LevelUpPetSpiritRequest req = (LevelUpPetSpiritRequest)request;
+                        PetDto food = FindPet(s, req.cost_pet_id);
+                        PetSpiritDto spirit = Bag(s).pet_spirit.Find(x => x.id == req.pet_sprit_id);
+                        if (food == null || spirit == null)
+                        {
+                            return true;
+                        }
+                        int add = 10 + food.extra_qualification;
+                        spirit.potential += add;
+                        if (food.pet_spirit != null)
+                        {
+                            food.pet_spirit.is_equipped = false;
+                        }
+                        Pets(s).Remove(food);
+                        Send(s, id, new LevelUpPetSpiritResponse { add_potential = add });
+                        GetPetListResponse list = new GetPetListResponse { list_type = PetListType.ALL };
+                        list.pet.AddRange(Pets(s));
+                        Send(s, QMessageTable.GET_PET_LIST, list);
                         return true;
                     }
             }

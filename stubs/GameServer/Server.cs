@@ -24,7 +24,8 @@ namespace GameServer
         public int StartMap = 16;
         public int StartTask = 1;
         public List<string> Accounts = new List<string>();
-        public List<int> StartPets = new List<int>();
+        public List<int[]> StartPets = new List<int[]>();
+        public List<int> StartPetSpirits = new List<int>();
 
         public static ServerSettings Load(string path)
         {
@@ -48,7 +49,8 @@ namespace GameServer
                     case "start_map": s.StartMap = int.Parse(value); break;
                     case "start_task": s.StartTask = int.Parse(value); break;
                     case "account": s.Accounts.Add(value); break;
-                    case "start_pet": s.StartPets.Add(int.Parse(value)); break;
+                    case "start_pet": s.StartPets.Add(Array.ConvertAll(value.Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries), int.Parse)); break;
+                    case "start_pet_spirit": s.StartPetSpirits.Add(int.Parse(value)); break;
                     default: throw new InvalidDataException("settings: unknown key " + kv[0]);
                 }
             }

@@ -191,7 +191,7 @@ namespace MELVERIX
         public const int BLACK_REMOVE_OK = QEventType.EVENT_UI_FRIEND_REMOVE_BLACK;
         public const int BLACK_SELECT_TYPE_BT = QEventType.EVENT_BLACK_SELECT_TYPE_BT;
         public const int COMPOSE_PET_CLICKED = QEventType.EVENT_COMPOSE_PET_CLICKED;
-        public const int DECOMPOSE_PET_SPIRIT_RESPONSE = QEventType.EVENT_PET_SPIRIT_DECOMPOSE;
+        public const int DECOMPOSE_PET_SPIRIT_RESPONSE = QEventType.EVENT_PET_UPDATE_SPIRIT_INFO;
         public const int DataReady_TimeToShowExtraIcons = QEventType.EVENT_DATA_READY_TIME_TO_SHOW_EXTRA_ICONS;
         public const int EQUIP_PET_SPIRIT_RESPONSE = QEventType.EVENT_PET_EQUIP_SPIRIT_SUCCESS;
         public const int EQUIP_SKILLBOOK_RESPONSE = QEventType.EVENT_PET_EQUIP_SKILLBOOK;

@@ -327,7 +327,7 @@ namespace MELVERIX
 
         /// <summary>
         /// In the game: the chat link, the server clock, the player, the task (whose reply sets
-        /// the functions the map's HUD shows) and the pets; the map follows once the player's data has arrived.
+        /// the functions the map's HUD shows), the pets and the bag; the map follows once the player's data has arrived.
         /// </summary>
         public void EnterGame()
         {
@@ -340,6 +340,7 @@ namespace MELVERIX
             QYPlayerInfoData.Instance.RequestGetPlayerInfo();
             QTaskDataNew.Instance.RequestGetTaskInfo();
             QYPetData.Instance.RequestGetPetList();
+            QYBagData.Instance.RequestGetBag();
         }
 
         private void PlayerInfoChange_Handler(object param)
