@@ -327,8 +327,8 @@ namespace MELVERIX
 
         /// <summary>
         /// In the game: the chat link, the server clock, the task (whose reply sets the functions the
-        /// map's HUD shows, so it is asked first) and the player; the map follows once the player's
-        /// data has arrived.
+        /// map's HUD shows, so it is asked first), the player, the pets and the bag; the map follows once the
+        /// player's data has arrived.
         /// </summary>
         public void EnterGame()
         {
@@ -340,6 +340,8 @@ namespace MELVERIX
             QEventCenter.Instance.RegisterEvent(QEventType.PLAYER_INFO_CHANGE, this.PlayerInfoChange_Handler);
             QTaskDataNew.Instance.RequestGetTaskInfo();
             QYPlayerInfoData.Instance.RequestGetPlayerInfo();
+            QYPetData.Instance.RequestGetPetList();
+            QYBagData.Instance.RequestGetBag();
         }
 
         private void PlayerInfoChange_Handler(object param)
