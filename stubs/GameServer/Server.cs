@@ -23,6 +23,15 @@ namespace GameServer
         public int IdleTimeout = 30;
         public int StartMap = 16;
         public int StartTask = 1;
+        /// <summary>share_reward MATERIAL COUNT: what claiming the share reward puts in the bag.</summary>
+        public int[] ShareReward = new int[2];
+        /// <summary>start_equipment CFG...: the equipment a new role wears, slot 1 on; start_gold, start_diamond: its purse.</summary>
+        public int[] StartEquipment = new int[0];
+        public int StartGold;
+        public int StartDiamond;
+        public int StartEssence;
+        /// <summary>start_material CFG COUNT (one line each): materials in a new role's bag.</summary>
+        public List<int[]> StartMaterials = new List<int[]>();
         public List<string> Accounts = new List<string>();
 
         public static ServerSettings Load(string path)
@@ -47,6 +56,12 @@ namespace GameServer
                     case "start_map": s.StartMap = int.Parse(value); break;
                     case "start_task": s.StartTask = int.Parse(value); break;
                     case "account": s.Accounts.Add(value); break;
+                    case "start_equipment": s.StartEquipment = Array.ConvertAll(value.Split(' ', StringSplitOptions.RemoveEmptyEntries), int.Parse); break;
+                    case "start_gold": s.StartGold = int.Parse(value); break;
+                    case "start_diamond": s.StartDiamond = int.Parse(value); break;
+                    case "start_essence": s.StartEssence = int.Parse(value); break;
+                    case "start_material": s.StartMaterials.Add(Array.ConvertAll(value.Split(' ', StringSplitOptions.RemoveEmptyEntries), int.Parse)); break;
+                    case "share_reward": s.ShareReward = Array.ConvertAll(value.Split(' ', StringSplitOptions.RemoveEmptyEntries), int.Parse); break;
                     default: throw new InvalidDataException("settings: unknown key " + kv[0]);
                 }
             }
@@ -368,6 +383,7 @@ namespace GameServer
                                 public_info = new PublicPlayerInfo { id = role.id, name = role.name, profession = role.profession, level = role.level, transfer_info = new TransFormationDto() },
                                 scene_id = settings.StartMap,
                             };
+                            NewCharacter(players[role.id]);
                             rsp.result = CreatePlayerResult.succ;
                             rsp.player_id = role.id;
                         }

@@ -40,6 +40,7 @@ namespace MELVERIX
         protected override void RegisterMsgHandler()
         {
             QMessageService.Instance.RegisterMsg(QDataMsgId.REFINE_EQUIPMENT, RefineResponse_Handler);
+            QMessageService.Instance.RegisterMsg(QDataMsgId.REFINE_EQUIPMENT, RefineCostResponse_Handler);
             QMessageService.Instance.RegisterMsg(QDataMsgId.SAVE_EQUIPMENT_REFINEMENT, RefineResponse_Handler);
             QMessageService.Instance.RegisterMsg(QDataMsgId.CHANGE_ACHIEVEMENT, RefineResponse_Handler);
         }
@@ -47,6 +48,7 @@ namespace MELVERIX
         protected override void UnregisterMsgHandler()
         {
             QMessageService.Instance.UnregisterMsg(QDataMsgId.REFINE_EQUIPMENT, RefineResponse_Handler);
+            QMessageService.Instance.UnregisterMsg(QDataMsgId.REFINE_EQUIPMENT, RefineCostResponse_Handler);
             QMessageService.Instance.UnregisterMsg(QDataMsgId.SAVE_EQUIPMENT_REFINEMENT, RefineResponse_Handler);
             QMessageService.Instance.UnregisterMsg(QDataMsgId.CHANGE_ACHIEVEMENT, RefineResponse_Handler);
         }
@@ -56,6 +58,12 @@ namespace MELVERIX
         {
             QYBagData.Instance.RequestGetBag();
             QEventCenter.Instance.SendEvent(EventTypeEnum.UpdatePlayerInfoData.GetHashCode());
+        }
+
+        /// <summary>A refine spends gold and diamonds: the purse comes again with the player's info.</summary>
+        private void RefineCostResponse_Handler(QProtoMessage msg)
+        {
+            QYPlayerInfoData.Instance.RequestGetPlayerInfo();
         }
 
         public void OpenEquipmentOperationUI(QEquipmentOperationType type)
@@ -86,16 +94,16 @@ namespace MELVERIX
         public int GetDefaultDisplayEquipmentIndex()
         {
             if (EquippedEquipments.Count == 0) return -1;
-            SelectedEquipmentSlot = EquippedEquipments[0].type;
+            SelectedEquipmentSlot = EquippedEquipments[0].type - 1;
             EnsureLockState(SelectedEquipmentSlot);
             return 0;
         }
 
-        /// <summary>Index in EquippedEquipments of the item in this slot, or -1.</summary>
+        /// <summary>Index in EquippedEquipments of the item in this slot (from 0; the item's type is slot + 1), or -1.</summary>
         public int GetSelectedIndexInEquippedEquipments(int slot)
         {
             EnsureLockState(slot);
-            return EquippedEquipments.FindIndex(e => e.type == slot);
+            return EquippedEquipments.FindIndex(e => e.type == slot + 1);
         }
 
         private void EnsureLockState(int slot)

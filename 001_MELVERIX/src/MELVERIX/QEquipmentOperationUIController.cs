@@ -31,6 +31,7 @@ namespace MELVERIX
         public OperationPanel equipmentRisingStarUIController;
         public QEquipmentRefineUIController equipmentRefineUIController;
         public OperationPanel starInfoUIController;
+        public QEquipmentPlayerUIController equipmentPlayerUIController;
 
         protected override void PreInit()
         {
@@ -41,6 +42,34 @@ namespace MELVERIX
             equipmentRisingStarUIController = transform.Find("RisingStar").GetComponent<OperationPanel>();
             equipmentRefineUIController = transform.Find("Refine").GetComponent<QEquipmentRefineUIController>();
             starInfoUIController = transform.Find("StarInfo").GetComponent<OperationPanel>();
+            equipmentPlayerUIController = transform.Find("Player").GetComponent<QEquipmentPlayerUIController>();
+        }
+
+        protected override void RegisterEvent()
+        {
+            QEventCenter.Instance.RegisterEvent(EventTypeEnum.UpdateBagData, UpdateBagData_Handler);
+            QEventCenter.Instance.RegisterEvent(EventTypeEnum.UpdatePlayerInfoData, UpdatePlayerData_Handler);
+        }
+
+        protected override void UnregisterEvent()
+        {
+            QEventCenter.Instance.UnregisterEvent(EventTypeEnum.UpdateBagData, UpdateBagData_Handler);
+            QEventCenter.Instance.UnregisterEvent(EventTypeEnum.UpdatePlayerInfoData, UpdatePlayerData_Handler);
+        }
+
+        /// <summary>The worn items and the refine panel are redrawn from the bag that came.</summary>
+        private void UpdateBagData_Handler(object param)
+        {
+            equipmentPlayerUIController.UpdateBagData(param);
+            if (curOperationType == QEquipmentOperationType.REFINE)
+            {
+                equipmentRefineUIController.UpdateBagData(param);
+            }
+        }
+
+        private void UpdatePlayerData_Handler(object param)
+        {
+            equipmentPlayerUIController.UpdatePlayerData(param);
         }
     }
 }

@@ -326,8 +326,9 @@ namespace MELVERIX
         }
 
         /// <summary>
-        /// In the game: the chat link, the server clock, the player and the task (whose reply sets
-        /// the functions the map's HUD shows); the map follows once the player's data has arrived.
+        /// In the game: the chat link, the server clock, the player, the task (whose reply sets the
+        /// functions the map's HUD shows), the bag and the skills; the map follows once the player's
+        /// data has arrived.
         /// </summary>
         public void EnterGame()
         {
@@ -339,6 +340,8 @@ namespace MELVERIX
             QEventCenter.Instance.RegisterEvent(QEventType.PLAYER_INFO_CHANGE, this.PlayerInfoChange_Handler);
             QYPlayerInfoData.Instance.RequestGetPlayerInfo();
             QTaskDataNew.Instance.RequestGetTaskInfo();
+            QYBagData.Instance.RequestGetBag();
+            QSkillData.Instance.RequestGetSkillInfo();
         }
 
         private void PlayerInfoChange_Handler(object param)

@@ -92,6 +92,7 @@ namespace MELVERIX
         private void LevelUpSkillResponse_Handler(QProtoMessage msg)
         {
             RequestGetSkillInfo();
+            QYBagData.Instance.RequestGetBag();
         }
 
         public void RequesetOpenSkillNode()
@@ -102,6 +103,9 @@ namespace MELVERIX
         private void OpenSkillNodeResponse_Handler(QProtoMessage msg)
         {
             SkillInfo.learned_skill_node_id++;
+            // The node was paid with essence and materials: the purse and the bag come again.
+            QYPlayerInfoData.Instance.RequestGetPlayerInfo();
+            QYBagData.Instance.RequestGetBag();
             QEventCenter.Instance.SendEvent((int)EGameEventType.SkillNodeOpenSuccess);
         }
 
