@@ -24,6 +24,14 @@ namespace GameServer
         public int StartMap = 16;
         public int StartTask = 1;
         public int StartEssence;
+        /// <summary>share_reward MATERIAL COUNT: what claiming the share reward puts in the bag.</summary>
+        public int[] ShareReward = new int[2];
+        /// <summary>start_equipment CFG...: the equipment a new role wears, slot 1 on; start_gold, start_diamond: its purse.</summary>
+        public int[] StartEquipment = new int[0];
+        public int StartGold;
+        public int StartDiamond;
+        /// <summary>start_material CFG COUNT (one line each): materials in a new role's bag.</summary>
+        public List<int[]> StartMaterials = new List<int[]>();
         public List<string> Accounts = new List<string>();
         public List<int[]> StartPets = new List<int[]>();
         public List<int> StartPetSpirits = new List<int>();
@@ -53,6 +61,11 @@ namespace GameServer
                     case "account": s.Accounts.Add(value); break;
                     case "start_pet": s.StartPets.Add(Array.ConvertAll(value.Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries), int.Parse)); break;
                     case "start_pet_spirit": s.StartPetSpirits.Add(int.Parse(value)); break;
+                    case "start_equipment": s.StartEquipment = Array.ConvertAll(value.Split(' ', StringSplitOptions.RemoveEmptyEntries), int.Parse); break;
+                    case "start_gold": s.StartGold = int.Parse(value); break;
+                    case "start_diamond": s.StartDiamond = int.Parse(value); break;
+                    case "start_material": s.StartMaterials.Add(Array.ConvertAll(value.Split(' ', StringSplitOptions.RemoveEmptyEntries), int.Parse)); break;
+                    case "share_reward": s.ShareReward = Array.ConvertAll(value.Split(' ', StringSplitOptions.RemoveEmptyEntries), int.Parse); break;
                     default: throw new InvalidDataException("settings: unknown key " + kv[0]);
                 }
             }
@@ -376,6 +389,7 @@ namespace GameServer
                                 scene_id = settings.StartMap,
                                 essence = settings.StartEssence,
                             };
+                            NewCharacter(players[role.id]);
                             rsp.result = CreatePlayerResult.succ;
                             rsp.player_id = role.id;
                         }
