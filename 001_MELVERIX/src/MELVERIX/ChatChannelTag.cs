@@ -1,10 +1,10 @@
 namespace MELVERIX
 {
-    /// <summary>ChatChannelCfg.ChannelTag of the chat channels.</summary>
+    /// <summary>ChatChannelCfg.ChannelTag of the chat channels: the ProtoBuf.ChannelType a message carries.</summary>
     public enum ChatChannelTag
     {
-        World = 1,
-        Team = 2,
-        Guild = 3,
+        World = (int)ProtoBuf.ChannelType.CHANNEL_WORLD,
+        Team = (int)ProtoBuf.ChannelType.CHANNEL_TEAM,
+        Guild = (int)ProtoBuf.ChannelType.CHANNEL_GUILD,
     }
 }
