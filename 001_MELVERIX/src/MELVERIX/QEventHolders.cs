@@ -189,7 +189,7 @@ namespace MELVERIX
         public const int ADD_STAR_SKILLBOOK_RESPONSE = QEventType.EVENT_PET_UPSTAR_SKILLBOOK_SUCCESS;
         public const int Activiy_TimeChange_Check_TimeOut = QEventType.CORE_RECHARGE_ACTIVITY_CUTDOWN;
         public const int BLACK_REMOVE_OK = QEventType.EVENT_UI_FRIEND_REMOVE_BLACK;
-        public const int BLACK_SELECT_TYPE_BT = QEventType.EVENT_BLACK_SELECT_TYPE_BT;
+        public const int BLACK_SELECT_TYPE_BT = QEventType.EVENT_UI_FRIEND_UPDATE_BLACKLIST;
         public const int COMPOSE_PET_CLICKED = QEventType.EVENT_COMPOSE_PET_CLICKED;
         public const int DECOMPOSE_PET_SPIRIT_RESPONSE = QEventType.EVENT_PET_SPIRIT_DECOMPOSE;
         public const int DataReady_TimeToShowExtraIcons = QEventType.EVENT_DATA_READY_TIME_TO_SHOW_EXTRA_ICONS;
@@ -199,13 +199,13 @@ namespace MELVERIX
         public const int FRIEND_ADD_BLACK_OK = QEventType.EVENT_UI_FRIEND_ADD_BLACK;
         public const int FRIEND_ADD_OK = QEventType.EVENT_UI_FRIEND_ADD_FRIEND;
         public const int FRIEND_REMOVE_OK = QEventType.EVENT_UI_FRIEND_REMOVE_FRIEND;
-        public const int FRIEND_SELECT_TYPE_BT = QEventType.EVENT_FRIEND_SELECT_TYPE_BT;
+        public const int FRIEND_SELECT_TYPE_BT = QEventType.EVENT_UI_FRIEND_UPDATE_FRIENDLIST;
         public const int GET_RECHARGE_RANK_INFO = QEventType.EVENT_UI_RECHARGEBONUS_SHOW_RANK_LIST;
         public const int GOT_VIPReward_FROM_SERVER = QEventType.EVENT_UI_VIP_UPDATE_REWARD_RESPONSE;
         public const int JOYSTICK_REFRESH_PLAYER_POTENTIAL_VALUE = QEventType.EVENT_JOYSTICK_REFRESH_PLAYER_POTENTIAL_VALUE;
         public const int LEVELUP_PET_SPIRIT_RESPONSE = QEventType.EVENT_PET_LEVELUP_SPIRIT;
-        public const int MAN_SELECT_TYPE_BT = QEventType.EVENT_MAN_SELECT_TYPE_BT;
-        public const int NEAR_SELECT_TYPE_BT = QEventType.EVENT_NEAR_SELECT_TYPE_BT;
+        public const int MAN_SELECT_TYPE_BT = QEventType.EVENT_UI_FRIEND_SEARCH;
+        public const int NEAR_SELECT_TYPE_BT = QEventType.EVENT_UI_FRIEND_UPDATE_NEAR_LIST;
         public const int OPEN_ACHIEVEMENT_PROMPTS_VIEW = QEventType.EVENT_OPEN_ACHIEVEMENT_PROMPTS_VIEW;
         public const int PET_BUY_GRID_RESPONSE = QEventType.EVENT_PET_BUY_GRID_RESPONSE;
         public const int PET_CHANGPLACE = QEventType.EVENT_PET_CHANGPLACE;

@@ -1193,13 +1193,9 @@ namespace MELVERIX
         public const int EVENT_UPDATE_FUNCTION_BTN_ORDER = 7047;
         public const int EVENT_UPDATE_TEAM_INFO = 7048;
         public const int EVENT_UPDATE_TEAM_OPERATION = 7049;
-        public const int EVENT_BLACK_SELECT_TYPE_BT = 7050;
         public const int EVENT_COMPOSE_PET_CLICKED = 7051;
         public const int EVENT_DATA_READY_TIME_TO_SHOW_EXTRA_ICONS = 7052;
-        public const int EVENT_FRIEND_SELECT_TYPE_BT = 7053;
         public const int EVENT_JOYSTICK_REFRESH_PLAYER_POTENTIAL_VALUE = 7054;
-        public const int EVENT_MAN_SELECT_TYPE_BT = 7055;
-        public const int EVENT_NEAR_SELECT_TYPE_BT = 7056;
         public const int EVENT_OPEN_ACHIEVEMENT_PROMPTS_VIEW = 7057;
         public const int EVENT_PET_BUY_GRID_RESPONSE = 7058;
         public const int EVENT_PET_CHANGPLACE = 7059;

@@ -338,6 +338,7 @@ namespace MELVERIX
             QYGlobalData.Instance.RequestGetServerTime();
             QEventCenter.Instance.RegisterEvent(QEventType.PLAYER_INFO_CHANGE, this.PlayerInfoChange_Handler);
             QYPlayerInfoData.Instance.RequestGetPlayerInfo();
+            QFriendData.Instance.RequestGetFriendInfo();
             QTaskDataNew.Instance.RequestGetTaskInfo();
         }
 

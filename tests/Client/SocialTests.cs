@@ -1,0 +1,232 @@
+// Chat and friends, run as a new user would (clicks and typing on the screen against the server stand-in),
+// then the input checks they rest on.
+using System;
+using System.Diagnostics;
+using System.Threading;
+using MELVERIX;
+using UnityEngine;
+using Xunit;
+
+/// <summary>The game these tests share: social2 signs in (its role then exists), then social enters the map.</summary>
+public class SocialSession : IDisposable
+{
+    public SocialSession()
+    {
+        StandInServer.Start();
+        EngineHost.Reset();
+        FirstScene.Create();
+        SocialTests.EnterMap("social2");
+        EngineHost.Reset();
+        FirstScene.Create();
+        SocialTests.EnterMap("social");
+    }
+
+    public void Dispose()
+    {
+        EngineHost.Reset();
+    }
+}
+
+[Collection("network")]
+public class SocialTests : IClassFixture<SocialSession>
+{
+    private const string Chat = "UI_Chat/Root/Panel/CtrlBar/Group_ChannelInput/";
+    private const string Friends = "UI_FriendInfo/Root/Panel/";
+
+    /// <summary>Each test starts on the map's HUD, with no other window open.</summary>
+    public SocialTests(SocialSession session)
+    {
+        QUIManager.Instance.RemoveAllUIExcept(new System.Collections.Generic.List<string> { "UI_Map" });
+        Run(3.5f);
+    }
+
+    /// <summary>Runs frames in real time until the screen shows the text, at most 20 s.</summary>
+    private static string Until(string text)
+    {
+        Stopwatch clock = Stopwatch.StartNew();
+        string screen = UIDriver.Describe();
+        while (!screen.Contains(text) && clock.Elapsed.TotalSeconds < 20)
+        {
+            Run(1f / 30f);
+            screen = UIDriver.Describe();
+        }
+        Assert.True(screen.Contains(text), "not on screen: " + text + "\n" + screen);
+        return screen;
+    }
+
+    private static void Run(float seconds)
+    {
+        for (float t = 0; t < seconds; t += 1f / 30f)
+        {
+            EngineHost.Tick(1f / 30f);
+            Thread.Sleep(5);
+        }
+    }
+
+    private static void Click(string path)
+    {
+        Assert.True(UIDriver.Click(path), path + "\n" + UIDriver.Describe());
+    }
+
+    /// <summary>The start's sign-in with the account, up to the map's HUD.</summary>
+    internal static void EnterMap(string account)
+    {
+        Until("UI_Login/Root/Panel/BtnLogin");
+        UIDriver.Click("UI_Notice/Root/Panel/BtnClose");
+        Click("UI_Login/Root/Panel/Anchor_Center/Login/Statement/BtnAgree");
+        Click("UI_Login/Root/Panel/BtnLogin");
+        Until("UI_LoginAccount/Root/Panel/InputAccount");
+        Assert.True(UIDriver.Type("UI_LoginAccount/Root/Panel/InputAccount", account));
+        Click("UI_LoginAccount/Root/Panel/BtnLogin");
+        Click("UI_Login/Root/Panel/BtnServer");
+        Until("UI_ServerList/Root/Panel/Grid/Server1");
+        Click("UI_ServerList/Root/Panel/Grid/Server1");
+        Until("Server 1");
+        Click("UI_Login/Root/Panel/BtnStartGame");
+        Until("UI_Map/Root/Panel/M_Anchor_BL/ChatFlex/BG");
+        // The friend lists arrive with the game's other data.
+        Stopwatch clock = Stopwatch.StartNew();
+        while (QFriendData.Instance.m_FriendList == null && clock.Elapsed.TotalSeconds < 10)
+        {
+            Run(0.1f);
+        }
+    }
+
+    private static void Send(string text)
+    {
+        Assert.True(UIDriver.Type(Chat + "Input", text));
+        Click(Chat + "Button_Send");
+    }
+
+    [Fact]
+    public void Chat_SentLineShowsInWindowStripAndBubble()
+    {
+        Click("UI_Map/Root/Panel/M_Anchor_BL/ChatFlex/BG");
+        Until(Chat + "Input");
+        Send("hello from social");
+        Until("ChatScroll/Txt_Chat/ChatItemPerfab(Clone)/LabelPerfab(Clone)  \"hello from social\"");
+        Click("UI_Chat/Root/Panel/Button_Close");
+        Until("ChatFlex/Panel/Container/ChatItemPerfab(Clone)/LabelPerfab(Clone)  \"hello from social\"");
+        Until("HeadInfo/Panel1/Player/ChatPop/LabelPerfab(Clone)  \"hello from social\"");
+    }
+
+    [Fact]
+    public void Chat_SendChecks()
+    {
+        QChatLogic chat = QChatService.Instance.localControl;
+        int world = (int)ProtoBuf.ChannelType.CHANNEL_WORLD;
+
+        // Typing drops control characters and \ { } [ ] ".
+        Assert.Equal('\0', chat.ValidateChatInput("", 0, '{'));
+        Assert.Equal('\0', chat.ValidateChatInput("", 0, '"'));
+        Assert.Equal('\0', chat.ValidateChatInput("", 0, '\n'));
+        Assert.Equal('a', chat.ValidateChatInput("", 0, 'a'));
+
+        // An empty or blank line is not sent.
+        string text = "   ";
+        Assert.False(chat.ValidateChatSend(ref text, world));
+        text = "";
+        Assert.False(chat.ValidateChatSend(ref text, world));
+
+        // A banned word is masked.
+        text = "you cheater";
+        Assert.True(chat.ValidateChatSend(ref text, world));
+        Assert.Equal("you *******", text);
+
+        // More than one a second.
+        chat.SubmitTextChat(world, ref text, null);
+        text = "next";
+        Assert.False(chat.ValidateChatSend(ref text, world));
+        Until(QLanguage.GetLangCustom("Chat_Filtered_Too_Fast"));
+
+        // The same text a third time within 60 s.
+        text = "same";
+        Run(1.1f);
+        chat.SubmitTextChat(world, ref text, null);
+        Run(1.1f);
+        chat.SubmitTextChat(world, ref text, null);
+        Run(1.1f);
+        Assert.False(chat.ValidateChatSend(ref text, world));
+        Until(QLanguage.GetLangCustom("Chat_Reapeated_Warning"));
+
+        // A channel the role may not use: the team channel without a team.
+        text = "team?";
+        Assert.False(chat.ValidateChatSend(ref text, (int)ProtoBuf.ChannelType.CHANNEL_TEAM));
+        Until(QLanguage.GetLangCustom("Chat_Filtered_Warning_Team"));
+    }
+
+    private static void FriendWindow()
+    {
+        Click("UI_Map/Root/Panel/M_Anchor_TL/Normal/Team/Btn_210022");
+        Until(Friends + "Tab_2");
+        Run(0.5f);
+    }
+
+    [Fact]
+    public void Friends_SearchAndAdd_ShowsTheRoleInTheList()
+    {
+        FriendWindow();
+        Click(Friends + "Tab_2");
+        Run(0.2f);
+        Click(Friends + "Content2/Tab_1");
+        Run(0.5f);
+        Assert.True(UIDriver.Type(Friends + "Content2/Content1/Input", "social2"));
+        Click(Friends + "Content2/Content1/Input/BtnSearch");
+        Until(Friends + "Content2/Content1/ScrollView/UIGrid/0/Name  \"social2\"");
+        Click(Friends + "Content2/Content1/ScrollView/UIGrid/0/BtnAddFriend");
+        Until(QLanguage.GetLangCustom("Friend_Add_Other_Friend").Replace("%1", "social2"));
+        Click(Friends + "Tab_0");
+        Until(Friends + "Content0/ScrollView/UIGrid/0/Name  \"social2\"");
+    }
+
+    [Fact]
+    public void Friends_Checks()
+    {
+        FriendWindow();
+        QFriendData data = QFriendData.Instance;
+
+        data.RequestSearchFriend("");
+        Until(QLanguage.GetLangCustom("Common_Input_Empty"));
+
+        data.RequestSearchFriend("social2");
+        Stopwatch clock = Stopwatch.StartNew();
+        while (data.m_DtoList[3].Count == 0 && clock.Elapsed.TotalSeconds < 10)
+        {
+            Run(0.1f);
+        }
+        ProtoBuf.FriendDto other = data.m_DtoList[3][0];
+        data.m_TargetName = other.name;
+        int friendMax = QFriendData.MAX_COUNT[0], blackMax = QFriendData.MAX_COUNT[1];
+        try
+        {
+            // Already a friend, a full friend list.
+            if (!data.IsInFriendList(other.player_id))
+            {
+                data.RequestAddFriend(other.player_id);
+                Until(QLanguage.GetLangCustom("Friend_Add_Other_Friend").Replace("%1", other.name));
+            }
+            data.RequestAddFriend(other.player_id);
+            Until(QLanguage.GetLangCustom("Friend_Already_In_Friend_List"));
+            QFriendData.MAX_COUNT[0] = data.m_DtoList[0].Count;
+            data.RequestAddFriend(other.player_id + 100000);
+            Until(QLanguage.GetLangCustom("Friend_Enough_Friend"));
+
+            // Already blacklisted, a full blacklist.
+            if (!data.IsInBlackList(other.player_id))
+            {
+                data.RequestAddBlack(other.player_id);
+                Until(QLanguage.GetLangCustom("Friend_Add_Black").Replace("%1", other.name));
+            }
+            data.RequestAddBlack(other.player_id);
+            Until(QLanguage.GetLangCustom("Friend_Already_In_Black_List"));
+            QFriendData.MAX_COUNT[1] = data.m_DtoList[1].Count;
+            data.RequestAddBlack(other.player_id + 100000);
+            Until(QLanguage.GetLangCustom("Friend_Enough_Black"));
+        }
+        finally
+        {
+            QFriendData.MAX_COUNT[0] = friendMax;
+            QFriendData.MAX_COUNT[1] = blackMax;
+        }
+    }
+}
