@@ -338,6 +338,7 @@ namespace MELVERIX
             QMessageService.Instance.ConnectChatServer(this.SelectedServer.ip, this.SelectedServer.chatPort);
             QYGlobalData.Instance.RequestGetServerTime();
             QEventCenter.Instance.RegisterEvent(QEventType.PLAYER_INFO_CHANGE, this.PlayerInfoChange_Handler);
+            QFriendData.Instance.RequestGetFriendInfo();
             QTaskDataNew.Instance.RequestGetTaskInfo();
             QYPlayerInfoData.Instance.RequestGetPlayerInfo();
             QYPetData.Instance.RequestGetPetList();
