@@ -61,31 +61,31 @@ namespace ProtoBuf
     [global::ProtoBuf.ProtoEnum(Name=@"GUILD_STATUS_NONE", Value=0)]
     GUILD_STATUS_NONE = 0,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_STATUS_UNREPAIR", Value=1)]
-    GUILD_STATUS_UNREPAIR = 1,
+    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_STATUS_UNREPAIR", Value=3)]
+    GUILD_STATUS_UNREPAIR = 3,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_STATUS_CREATED", Value=2)]
-    GUILD_STATUS_CREATED = 2,
+    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_STATUS_CREATED", Value=1)]
+    GUILD_STATUS_CREATED = 1,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_STATUS_CERTIFIED", Value=3)]
-    GUILD_STATUS_CERTIFIED = 3,
+    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_STATUS_CERTIFIED", Value=2)]
+    GUILD_STATUS_CERTIFIED = 2,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_STATUS_SIGN_IN", Value=4)]
-    GUILD_STATUS_SIGN_IN = 4,
+    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_STATUS_SIGN_IN", Value=2)]
+    GUILD_STATUS_SIGN_IN = 2,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_STATUS_FINISHED", Value=5)]
-    GUILD_STATUS_FINISHED = 5,
+    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_STATUS_FINISHED", Value=2)]
+    GUILD_STATUS_FINISHED = 2,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_STATUS_BREAK_UP", Value=6)]
-    GUILD_STATUS_BREAK_UP = 6,
+    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_STATUS_BREAK_UP", Value=4)]
+    GUILD_STATUS_BREAK_UP = 4,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_STATUS_REQUESTING", Value=7)]
-    GUILD_STATUS_REQUESTING = 7,
+    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_STATUS_REQUESTING", Value=1)]
+    GUILD_STATUS_REQUESTING = 1,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_STATUS_BREAK_FINISHED", Value=8)]
-    GUILD_STATUS_BREAK_FINISHED = 8,
+    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_STATUS_BREAK_FINISHED", Value=5)]
+    GUILD_STATUS_BREAK_FINISHED = 5,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_STATUS_NO_GUILD", Value=9)]
-    GUILD_STATUS_NO_GUILD = 9
+    [global::ProtoBuf.ProtoEnum(Name=@"GUILD_STATUS_NO_GUILD", Value=0)]
+    GUILD_STATUS_NO_GUILD = 0
   }
 }

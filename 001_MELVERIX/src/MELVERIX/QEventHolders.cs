@@ -96,7 +96,7 @@ namespace MELVERIX
         public const int OnSevenGoalInfoGet = QEventType.EVENT_SEVENGOAL_INIT_SUCCESS;
         public const int OpenPPChannel = QEventType.EVENT_LOGIC_CHAT_OPEN_PRIVATE_CHANNEL;
         public const int PLAYER_AUTO_MOVE_END = QEventType.EVENT_LOGIC_PLAYER_AUTO_MOVE_END;
-        public const int PLAYER_GUILD_LIST_INFO_UPDATE = QEventType.EVENT_GUILD_PREPARE_LIST_SUCCESS;
+        public const int PLAYER_GUILD_LIST_INFO_UPDATE = QEventType.EVENT_GUILD_PREPARE_SUCCESS;
         public const int PLAYER_GUILD_MASTER_UPDATE = QEventType.EVENT_GUILD_INFO_UPDATE;
         public const int PLAYER_GUILD_MEMBER_INFO_UPDATE = QEventType.EVENT_GUILD_MEMBER_UPDATE;
         public const int PLAYER_GUILD_STATUS_CHANGE = QEventType.EVENT_GUILD_STATUS_UPDATE;
@@ -146,7 +146,7 @@ namespace MELVERIX
         public const int UI_EVENT_CLOSE_GUILD_MERGE = QEventType.EVENT_GUILD_MERGED_SUCCESS;
         public const int UI_EVENT_GUILD_REFRESH = QEventType.EVENT_GUILD_APPLY_MEMBER_UPDATE;
         public const int UI_EVNET_CLOSE_GUILD_INVITE_MEMBER = QEventType.EVENT_GUILD_INVITE_MEMBER_SUCCESS;
-        public const int UI_EVNET_GUILD_MAIN_UI = QEventType.EVENT_GUILD_SCENE_INIT;
+        public const int UI_EVNET_GUILD_MAIN_UI = QEventType.EVENT_GUILD_GET_INFO_SUCCESS;
         public const int UI_OpenTeamRequestMessageBox = QEventType.EVENT_UI_OPEN_TEAM_REQUEST_MESSAGE_BOX;
         public const int UI_UPDATE_COUNTTASK_PROGRESS = QEventType.EVENT_TASK_UPDATE_COUNT_TASK;
         public const int UNLOCK_MAP = QEventType.EVENT_MAP_UNLOCK;
@@ -156,9 +156,9 @@ namespace MELVERIX
         public const int UPDATE_GUILD_LIST = QEventType.EVENT_GUILD_LIST_SUCCESS;
         public const int UPDATE_GUILD_SHOP = QEventType.EVENT_GUILD_SHOP_INFO;
         public const int UPDATE_MAP_MAINTASKUI = QEventType.EVENT_UPDATE_MAP_MAINTASKUI;
-        public const int UPDATE_PREPARE_GUILD_UI = QEventType.EVENT_GUILD_PREPARE_SUCCESS;
+        public const int UPDATE_PREPARE_GUILD_UI = QEventType.EVENT_GUILD_PREPARE_LIST_SUCCESS;
         public const int UPDATE_QUALITY = QEventType.CORE_CHANGE_QUALITY;
-        public const int UPDATE_RESPOND_GUILD = QEventType.EVENT_OTHER_GUILD_INFO_GET;
+        public const int UPDATE_RESPOND_GUILD = QEventType.EVENT_GUILD_CREATE_SUCCESS;
         public const int UPDATE_TASK_INFODATA = QEventType.EVENT_TASK_UPDATE_INFO;
         public const int UPDATE_TASK_PROGRESS = QEventType.EVENT_UI_UPDATE_TASK_PROCESS;
         public const int UPDATE_TEAM_INFO = QEventType.EVENT_LOGIC_TEAM_MEMBER_JOINED;

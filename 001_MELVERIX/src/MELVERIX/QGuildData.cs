@@ -1575,7 +1575,7 @@ namespace MELVERIX
             void GetAgreeApplyGuild_Handler(QProtoMessage msg)
             {
                 AgreeApplyJoinGuildResponse temp = (AgreeApplyJoinGuildResponse)msg.Msg;
-                if ((int)temp.result == 0)
+                if (temp.result == AgreeApplyJoinGuildResult.AGREE_APPLY_JOIN_GUILD_SUCCESS)
                 {
                     QEventCenter.Instance.SendEvent(QEventId.GUILD_AGREE_APPLY, temp.result);
                 }
