@@ -61,17 +61,17 @@ namespace ProtoBuf
     [global::ProtoBuf.ProtoEnum(Name=@"QUICKLY_BUY_GUILD_TOKEN", Value=7)]
     QUICKLY_BUY_GUILD_TOKEN = 7,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"QBT_PHYSICAL_POWER", Value=8)]
-    QBT_PHYSICAL_POWER = 8,
+    [global::ProtoBuf.ProtoEnum(Name=@"QBT_PHYSICAL_POWER", Value=4)]
+    QBT_PHYSICAL_POWER = 4,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"QBT_MAGIC_KEY", Value=9)]
-    QBT_MAGIC_KEY = 9,
+    [global::ProtoBuf.ProtoEnum(Name=@"QBT_MAGIC_KEY", Value=5)]
+    QBT_MAGIC_KEY = 5,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"QBT_CITY_RUINS_KEY", Value=10)]
-    QBT_CITY_RUINS_KEY = 10,
+    [global::ProtoBuf.ProtoEnum(Name=@"QBT_CITY_RUINS_KEY", Value=6)]
+    QBT_CITY_RUINS_KEY = 6,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"QBT_GUILD_FIGHT_TOKEN", Value=11)]
-    QBT_GUILD_FIGHT_TOKEN = 11,
+    [global::ProtoBuf.ProtoEnum(Name=@"QBT_GUILD_FIGHT_TOKEN", Value=7)]
+    QBT_GUILD_FIGHT_TOKEN = 7,
 
     [global::ProtoBuf.ProtoEnum(Name=@"STORE_PET_NUM", Value=12)]
     STORE_PET_NUM = 12

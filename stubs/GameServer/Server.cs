@@ -23,6 +23,7 @@ namespace GameServer
         public int IdleTimeout = 30;
         public int StartMap = 16;
         public int StartTask = 1;
+        public int StartDiamond;
         public List<string> Accounts = new List<string>();
 
         public static ServerSettings Load(string path)
@@ -46,6 +47,7 @@ namespace GameServer
                     case "idle_timeout": s.IdleTimeout = int.Parse(value); break;
                     case "start_map": s.StartMap = int.Parse(value); break;
                     case "start_task": s.StartTask = int.Parse(value); break;
+                    case "start_diamond": s.StartDiamond = int.Parse(value); break;
                     case "account": s.Accounts.Add(value); break;
                     default: throw new InvalidDataException("settings: unknown key " + kv[0]);
                 }
@@ -367,6 +369,7 @@ namespace GameServer
                             {
                                 public_info = new PublicPlayerInfo { id = role.id, name = role.name, profession = role.profession, level = role.level, transfer_info = new TransFormationDto() },
                                 scene_id = settings.StartMap,
+                                blue_diamond = settings.StartDiamond,
                             };
                             rsp.result = CreatePlayerResult.succ;
                             rsp.player_id = role.id;

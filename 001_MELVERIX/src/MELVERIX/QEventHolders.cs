@@ -23,7 +23,7 @@ namespace MELVERIX
         public const int COMBAT_RESULT_CLOSED = QEventType.EVENT_COMBAT_RESULT_CLOSED;
         public const int CREATE_GUILD = QEventType.EVENT_GUILD_CREATE_SUCCESS;
         public const int CREATE_TEAM = QEventType.EVENT_CREATE_TEAM;
-        public const int ChangeBlueDiamond = QEventType.EVENT_CHANGE_BLUE_DIAMOND;
+        public const int ChangeBlueDiamond = QEventType.EVENT_UI_REFRESH_DIAMOND_SHOW;
         public const int ChatLinkHandle = QEventType.EVENT_CHAT_LINK_HANDLE;
         public const int DEFRIENDEVENT = QEventType.EVENT_DEFRIENDEVENT;
         public const int ENABLE_HEADINFO = QEventType.EVENT_ENABLE_HEADINFO;
@@ -216,7 +216,7 @@ namespace MELVERIX
         public const int PET_SOUL_EXCHANGE_RESPONSE = QEventType.EVENT_PET_EXCHANGE_SOUL;
         public const int PET_TARGET_ITEM_REFRESH = QEventType.EVENT_UPDATE_PET_TARGET;
         public const int PET_TARGET_REWARD_CLAIMED = QEventType.EVENT_UPDATE_CLAIM_PET_TARGET_REWARD;
-        public const int PLAYER_BASE_DATA_CHANGED = QEventType.EVENT_UI_PLAYER_DATA_CHANGE;
+        public const int PLAYER_BASE_DATA_CHANGED = QEventType.EVENT_PLAYER_CHANGE;
         public const int QUERY_REPRESENTFUND_OPEN_STATE = QEventType.EVENT_QUERY_REPRESENTFUND_OPEN_STATE;
         public const int REMIND_REFRESH_SPECPAGEPANEL_COMPONENITEM = QEventType.EVENT_REMIND_REFRESH_SPECPAGEPANEL_COMPONENITEM;
         public const int REMIND_REFRESH_SPECPAGEPANEL_COMPONENITEM_FRAMING = QEventType.EVENT_REMIND_REFRESH_SPECPAGEPANEL_COMPONENITEM_FRAMING;
@@ -394,7 +394,7 @@ namespace MELVERIX
     {
         public const int EternalTowerInfo = QEventType.EVENT_ETERNAL_TOWER_RESULT;
         public const int FloatingText = QEventType.EVENT_FLOATING_TEXT;
-        public const int OnPlayerDataChange = QEventType.EVENT_UI_PLAYER_DATA_CHANGE;
+        public const int OnPlayerDataChange = QEventType.EVENT_PLAYER_CHANGE;
         public const int RareMonsterCombatEnded = QEventType.EVENT_RARE_MONSTER_COMBAT_ENDED;
         public const int UpdateRareTimerUi = QEventType.EVENT_UPDATE_UI_RARE_MONSTER_STATE;
     }

@@ -244,6 +244,7 @@ namespace ProtoBuf
         public const int EnterGame = MELVERIX.QMessageTable.ENTER_GAME;
         public const int eGetCombatEffectiveness = MELVERIX.QMessageTable.GET_COMBAT_EFFECTIVENESS;
         public const int eGetPlayerInfo = MELVERIX.QMessageTable.GET_PLAYER_INFO;
+        public const int ePlayerChangePush = MELVERIX.QMessageTable.PLAYER_CHANGE_PUSH;
         public const int eGetOtherPlayerInfo = MELVERIX.QMessageTable.GET_OTHER_PLAYER_INFO;
         public const int eChangeTalentResponse = MELVERIX.QMessageTable.CHANGE_TALENT;
         public const int eGetCombatProperties = MELVERIX.QMessageTable.GET_COMBAT_PROPERTIES;

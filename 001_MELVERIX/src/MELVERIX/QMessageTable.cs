@@ -220,6 +220,7 @@ namespace MELVERIX
         public const int CHANGE_PET_PLACE = 8158;
         public const int PET_QUICKLY_BUY = 8159;
         public const int RIDE_MOUNT_PUSH = 8160;
+        public const int PLAYER_CHANGE_PUSH = 8181; // what a request changed of the player: purse, stamina, goods, pets
         // The ids of the data classes' holder QDataMsgId, with its names and numbers.
         public const int GET_BAG = 7001;
         public const int GET_MY_TEAM = 7002;
@@ -476,6 +477,7 @@ namespace MELVERIX
             Add(REFRESH_MYSTERY_SHOP, typeof(RefreshMysteryShopRequest), typeof(RefreshMysteryShopResponse));
             Add(OPEN_CAPSULE_TOYS, typeof(OpenCapsuleToysRequest), typeof(OpenCapsuleToysResponse));
             Add(GET_FREE_CAP_INFO, typeof(GetFreeCapsuleToysInfoRequest), typeof(GetFreeCapsuleToysInfoResponse));
+            Add(PLAYER_CHANGE_PUSH, null, typeof(PlayerChangePush));
             Add(GET_TASK_INFO, typeof(GetTaskInfoRequest), typeof(GetTaskInfoResponse));
             Add(START_TASK_COMBAT, typeof(ChallengeCombatRequest), typeof(ChallengeCombatResponse));
             Add(GET_MAGIC_LEVEL, typeof(GetMagicLevelRequest), typeof(GetMagicLevelResponse));

@@ -54,11 +54,13 @@ namespace MELVERIX
         protected override void RegisterMsgHandler()
         {
             QMessageService.Instance.RegisterMsg(QDataMsgId.GET_BAG, GetBagResponse_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventDefine.PlayerChange, PlayerChange_Handler);
         }
 
         protected override void UnregisterMsgHandler()
         {
             QMessageService.Instance.UnregisterMsg(QDataMsgId.GET_BAG, GetBagResponse_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventDefine.PlayerChange, PlayerChange_Handler);
         }
 
         public void RequestGetBag()
@@ -70,6 +72,17 @@ namespace MELVERIX
         public void RefreshBag(int bagSystem)
         {
             RequestGetBag();
+        }
+
+        /// <summary>A player change that brought, changed or took goods: the bag is asked for again.</summary>
+        private void PlayerChange_Handler(object param)
+        {
+            PlayerChangeDto change = ((PlayerChangePush)param).change;
+            if (change != null && (change.new_material.Count > 0 || change.modified_material.Count > 0 || change.removed_item.Count > 0
+                || change.new_equipment.Count > 0 || change.new_skill_book.Count > 0 || change.new_pet_spirit.Count > 0))
+            {
+                RequestGetBag();
+            }
         }
 
         private void GetBagResponse_Handler(QProtoMessage msg)

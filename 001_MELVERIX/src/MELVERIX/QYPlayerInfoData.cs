@@ -79,6 +79,7 @@ namespace MELVERIX
         protected override void RegisterMsgHandler()
         {
             QMessageService.Instance.RegisterMsg(MsgID.eGetPlayerInfo, GetPlayerInfoResponse_Handler);
+            QMessageService.Instance.RegisterMsg(MsgID.ePlayerChangePush, PlayerChangePush_Handler);
             QMessageService.Instance.RegisterMsg(MsgID.eChangeTalentResponse, ChangeTalentTypeResponse_Handler);
             QMessageService.Instance.RegisterMsg(MsgID.eGetCombatProperties, GetCombatPropertiesResponse_Handler);
             QMessageService.Instance.RegisterMsg(MsgID.eGetPhysicalPowerInfo, GetPlayerPhysicalPowerResponse_Handler);
@@ -118,6 +119,7 @@ namespace MELVERIX
             // Also stops the physical power tick started by the profile response.
             QEventCenter.Instance.RemoveTimerEvent(QEventType.UPDATE_PHYSICAL_POWERE);
             QMessageService.Instance.UnregisterMsg(MsgID.eGetPlayerInfo, GetPlayerInfoResponse_Handler);
+            QMessageService.Instance.UnregisterMsg(MsgID.ePlayerChangePush, PlayerChangePush_Handler);
             QMessageService.Instance.UnregisterMsg(MsgID.eChangeTalentResponse, ChangeTalentTypeResponse_Handler);
             QMessageService.Instance.UnregisterMsg(MsgID.eGetCombatProperties, GetCombatPropertiesResponse_Handler);
             QMessageService.Instance.UnregisterMsg(MsgID.eGetPhysicalPowerInfo, GetPlayerPhysicalPowerResponse_Handler);
@@ -826,6 +828,18 @@ namespace MELVERIX
 
             QMessageService.Instance.SendLogicMsg(MsgID.eGetPlayerInfo, req);
         }
+        /// <summary>
+        /// A change the server made to the player (its purse, stamina, goods, pets): the player's
+        /// and the pets' data take it, then the listeners of PlayerChange get the push.
+        /// </summary>
+        private void PlayerChangePush_Handler(QProtoMessage msg)
+        {
+            PlayerChangePush push = (PlayerChangePush)msg.Msg;
+            UpdateData(push.change);
+            QYPetData.Instance.UpdateData(push.change);
+            QEventCenter.Instance.SendEvent(QEventDefine.PlayerChange, push);
+        }
+
         private void GetPlayerInfoResponse_Handler(QProtoMessage msg)
         {
             GetPlayerInfoResponse rsp = (GetPlayerInfoResponse)msg.Msg;
