@@ -828,12 +828,17 @@ namespace MELVERIX
 
             QMessageService.Instance.SendLogicMsg(MsgID.eGetPlayerInfo, req);
         }
-        /// <summary>What a reply changed of the player: kept here, then told to the listeners of the change.</summary>
+        /// <summary>
+        /// A change the server made to the player (its purse, stamina, goods, pets): the player's
+        /// and the pets' data take it, then the listeners of either player-change event get the push.
+        /// </summary>
         private void PlayerChangePush_Handler(QProtoMessage msg)
         {
             PlayerChangePush push = (PlayerChangePush)msg.Msg;
             UpdateData(push.change);
+            QYPetData.Instance.UpdateData(push.change);
             QEventCenter.Instance.SendEvent(QEventType.EVENT_UI_PLAYER_DATA_CHANGE, push);
+            QEventCenter.Instance.SendEvent(QEventDefine.PlayerChange, push);
         }
 
         private void GetPlayerInfoResponse_Handler(QProtoMessage msg)
