@@ -1128,7 +1128,7 @@ namespace MELVERIX
         public const int EquipMountChanged = EVENT_LOGIC_PLAYER_CHANGE_MOUNT;
         public const int GET_OTHER_PLAY_INFO = EVENT_LOGIC_OTHER_PLAYER_INFO;
         public const int GET_PLAYER_INFO = EVENT_UI_UPDATE_PLAYER_INFO_DATA;
-        public const int PLAYER_INFO_CHANGE = EVENT_UI_PLAYER_DATA_CHANGE;
+        public const int PLAYER_INFO_CHANGE = EVENT_UI_UPDATE_PLAYER_INFO_DATA;
         public const int PLAYER_PHYSICALPOWER_CHANGE = CORE_PHYSICALPOWER;
         public const int UPDATE_PHYSICAL_POWERE = EVENT_UI_UPDATE_PHYSICALPOWER;
         public const int VIP_LEVEL_CHANGE = EVENT_VIP_LEVEL_CHANG;
@@ -1193,13 +1193,9 @@ namespace MELVERIX
         public const int EVENT_UPDATE_FUNCTION_BTN_ORDER = 7047;
         public const int EVENT_UPDATE_TEAM_INFO = 7048;
         public const int EVENT_UPDATE_TEAM_OPERATION = 7049;
-        public const int EVENT_BLACK_SELECT_TYPE_BT = 7050;
         public const int EVENT_COMPOSE_PET_CLICKED = 7051;
         public const int EVENT_DATA_READY_TIME_TO_SHOW_EXTRA_ICONS = 7052;
-        public const int EVENT_FRIEND_SELECT_TYPE_BT = 7053;
         public const int EVENT_JOYSTICK_REFRESH_PLAYER_POTENTIAL_VALUE = 7054;
-        public const int EVENT_MAN_SELECT_TYPE_BT = 7055;
-        public const int EVENT_NEAR_SELECT_TYPE_BT = 7056;
         public const int EVENT_OPEN_ACHIEVEMENT_PROMPTS_VIEW = 7057;
         public const int EVENT_PET_BUY_GRID_RESPONSE = 7058;
         public const int EVENT_PET_CHANGPLACE = 7059;

@@ -327,8 +327,8 @@ namespace MELVERIX
 
         /// <summary>
         /// In the game: the chat link, the server clock, the task (whose reply sets the functions the
-        /// map's HUD shows, so it is asked first) and the player; the map follows once the player's
-        /// data has arrived.
+        /// map's HUD shows, so it is asked first), the player, the pets, the bag and the skills; the map
+        /// follows once the player's data has arrived.
         /// </summary>
         public void EnterGame()
         {
@@ -338,8 +338,12 @@ namespace MELVERIX
             QMessageService.Instance.ConnectChatServer(this.SelectedServer.ip, this.SelectedServer.chatPort);
             QYGlobalData.Instance.RequestGetServerTime();
             QEventCenter.Instance.RegisterEvent(QEventType.PLAYER_INFO_CHANGE, this.PlayerInfoChange_Handler);
+            QFriendData.Instance.RequestGetFriendInfo();
             QTaskDataNew.Instance.RequestGetTaskInfo();
             QYPlayerInfoData.Instance.RequestGetPlayerInfo();
+            QYPetData.Instance.RequestGetPetList();
+            QYBagData.Instance.RequestGetBag();
+            QSkillData.Instance.RequestGetSkillInfo();
         }
 
         private void PlayerInfoChange_Handler(object param)
