@@ -108,7 +108,8 @@ public class CharacterTests : IDisposable
         helmet = QYEquipmentData.Instance.EquippedEquipmentList[1];
         Assert.Equal(locked.property_id + ":" + locked.quality, Lines(helmet.unsaved_refined_property.GetRange(0, 1)));
         string roll = Lines(helmet.unsaved_refined_property);
-        Until(() => QYPlayerInfoData.Instance.Gold == 3000 - 1000 && QYPlayerInfoData.Instance.BlueDiamond == 50 - 30, "the purse");
+        GameServer.ServerSettings start = StandInServer.Start();
+        Until(() => QYPlayerInfoData.Instance.Gold == start.StartGold - 1000 && QYPlayerInfoData.Instance.BlueDiamond == start.StartDiamond - 30, "the purse");
 
         Click(Refine + "BtnSave");
         Until(Refine + "BtnRefine");
@@ -136,6 +137,7 @@ public class CharacterTests : IDisposable
 
         // Diamonds short once three lines are locked (10 + 80 > 50): the recharge prompt.
         QYPlayerInfoData.Instance.Gold = 3000;
+        QYPlayerInfoData.Instance.BlueDiamond = 50;
         for (int i = 0; i < 3; i++)
         {
             Click(Refine + "Attrs/Grid/Attr" + (i + 1) + "/Lock_" + i);
