@@ -14,18 +14,39 @@ namespace GameServer
             public int[] Lit = new int[QTotemData.LAYER_LOOP_NUM];
         }
 
+        /// <summary>Each player's main task (TaskCfg id; 0 once the line is done).</summary>
+        private readonly Dictionary<int, int> tasks = new Dictionary<int, int>();
         private readonly Dictionary<int, Totem> totems = new Dictionary<int, Totem>();
         private readonly System.Random chance = new System.Random();
 
         /// <summary>Answers the requests of this part (under the state lock); false for any other id.</summary>
         private bool HandleQuests(Session s, int id, object request)
         {
+            if (id == QMessageTable.GET_TASK_INFO)
+            {
+                // Asked for on entering the game, before the role is known: the line's start.
+                Send(s, id, new GetTaskInfoResponse { task = new TaskInfoDto { cfg_id = s.Player != null ? TaskOf(s) : settings.StartTask } });
+                return true;
+            }
             if (s.Player == null)
             {
                 return false;
             }
             switch (id)
             {
+
+                case QMessageTable.COMPLETE_TASK:
+                    Send(s, id, new CompleteTaskResponse { task_info = new TaskInfoDto { cfg_id = CompleteTask(s, ((CompleteTaskRequest)request).next_task_id) } });
+                    return true;
+
+                case QMessageTable.START_TASK_COMBAT:
+                    {
+                        ChallengeCombatRequest req = (ChallengeCombatRequest)request;
+                        // The task's fight starts (the fight itself is the combat part's).
+                        Send(s, id, new ChallengeCombatResponse { combat_type = req.combat_type, combat_cfg_id = req.challenge_cfg_id, fail_type = CombatChallengeFailType.NONE });
+                        return true;
+                    }
+
                 case QMessageTable.GET_MAGIC_LEVEL:
                     Send(s, id, new GetMagicLevelResponse { level = MagicLevel(s) });
                     return true;
@@ -47,6 +68,48 @@ namespace GameServer
         private static int LoopId(int layer, int loop)
         {
             return (layer + 1) * 1000 + loop + 1;
+        }
+
+        private int TaskOf(Session s)
+        {
+            int task;
+            if (!tasks.TryGetValue(s.Player.public_info.id, out task))
+            {
+                task = settings.StartTask;
+                tasks[s.Player.public_info.id] = task;
+            }
+            return task;
+        }
+
+        /// <summary>
+        /// Completes the current task when the request names the task that follows it in TaskCfg
+        /// (else nothing changes): its rewards (RewardId "id,count;...": 1 exp, 2 essence, 3 gold)
+        /// are paid and the next task becomes current. The current task comes back.
+        /// </summary>
+        private int CompleteTask(Session s, int next)
+        {
+            TaskCfg cfg = CfgManager.GetConfigById<TaskCfg>(TaskOf(s), true);
+            int cfgNext;
+            int.TryParse(cfg != null ? cfg.NextTaskId : null, out cfgNext);
+            if (cfg == null || next != cfgNext)
+            {
+                return TaskOf(s);
+            }
+            PlayerChangeDto change = new PlayerChangeDto();
+            foreach (string reward in cfg.RewardId.Split(new[] { ';' }, System.StringSplitOptions.RemoveEmptyEntries))
+            {
+                string[] part = reward.Split(',');
+                int count = part.Length > 1 ? int.Parse(part[1]) : 1;
+                switch (int.Parse(part[0]))
+                {
+                    case 1: s.Player.xp += count; change.new_exp = s.Player.xp; break;
+                    case 2: s.Player.essence += count; change.new_essence = s.Player.essence; break;
+                    case 3: s.Player.gold += count; change.new_gold = s.Player.gold; break;
+                }
+            }
+            SendPlayerChange(s, QMessageTable.COMPLETE_TASK, change);
+            tasks[s.Player.public_info.id] = next;
+            return next;
         }
 
         private Totem TotemOf(Session s)

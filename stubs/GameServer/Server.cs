@@ -405,10 +405,6 @@ namespace GameServer
                     Send(s, id, new GetPlayerInfoResponse { player = s.Player });
                     return;
 
-                case QMessageTable.GET_TASK_INFO:
-                    Send(s, id, new GetTaskInfoResponse { task = new TaskInfoDto { cfg_id = settings.StartTask } });
-                    return;
-
                 case QMessageTable.GET_SERVER_TIME:
                     Send(s, id, new GetServerTimeResponse { now_time = Now(), time_zone = (int)TimeZoneInfo.Local.BaseUtcOffset.TotalSeconds });
                     return;

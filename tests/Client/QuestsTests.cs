@@ -87,6 +87,29 @@ public class QuestsTests : IDisposable
         QGameModeManager.Instance.ChangeGameMode(QGameMode.FREE_MODE, false);
     }
 
+    [Fact]
+    public void Quest_TappingTheTrackerCompletesTheQuest_ShowsItsRewards_TrackerMovesOn()
+    {
+        ToMap();
+        Until(Tracker);
+        QTaskDataNew task = QTaskDataNew.Instance;
+        int next = task.NextTaskId;
+        int gold = QYPlayerInfoData.Instance.Gold;
+        Click(Tracker);
+        Until("UI_TaskReward/Root/Panel/RewardList/Gold  \"100\"");
+        Until("UI_TaskReward/Root/Panel/BtnExit  button \"");
+        Assert.Equal(next, task.TaskId);
+        Assert.Equal(gold + 100, QYPlayerInfoData.Instance.Gold);
+
+        // The same task is not completed twice: asking again for the task now current sends nothing.
+        task.RequestCompleteTask(task.TaskId);
+        Click("UI_TaskReward/Root/Panel/BtnExit");
+        Until(QLanguage.GetLang(LangConfig.TASK_NAME, next));
+        Frames(10);
+        Assert.Equal(next, task.TaskId);
+        Assert.Equal(gold + 100, QYPlayerInfoData.Instance.Gold);
+    }
+
     /// <summary>The totem scene, as the HUD's totem button (SCENE_TOTEM) opens it, with its loops loaded.</summary>
     private static void ToTotem()
     {

@@ -155,7 +155,7 @@ namespace MELVERIX
         public const int UPDATE_GUILD_EVENT_LIST = QEventType.EVENT_GUILD_EVENT_UPDATE;
         public const int UPDATE_GUILD_LIST = QEventType.EVENT_GUILD_LIST_SUCCESS;
         public const int UPDATE_GUILD_SHOP = QEventType.EVENT_GUILD_SHOP_INFO;
-        public const int UPDATE_MAP_MAINTASKUI = QEventType.EVENT_UPDATE_MAP_MAINTASKUI;
+        public const int UPDATE_MAP_MAINTASKUI = QEventType.EVENT_TASK_TIPS_UPDATE_INFO;
         public const int UPDATE_PREPARE_GUILD_UI = QEventType.EVENT_GUILD_PREPARE_SUCCESS;
         public const int UPDATE_QUALITY = QEventType.CORE_CHANGE_QUALITY;
         public const int UPDATE_RESPOND_GUILD = QEventType.EVENT_OTHER_GUILD_INFO_GET;
