@@ -16,6 +16,8 @@ namespace GameServer
 
         /// <summary>Each player's main task (TaskCfg id; 0 once the line is done).</summary>
         private readonly Dictionary<int, int> tasks = new Dictionary<int, int>();
+        /// <summary>The newbie guides (NewbieGuideCfg ids) each player has finished.</summary>
+        private readonly Dictionary<int, HashSet<int>> guidesDone = new Dictionary<int, HashSet<int>>();
         private readonly Dictionary<int, Totem> totems = new Dictionary<int, Totem>();
         private readonly System.Random chance = new System.Random();
 
@@ -47,6 +49,28 @@ namespace GameServer
                         return true;
                     }
 
+                case QMessageTable.GET_NEWBIE_GUIDE_INFO:
+                    {
+                        // The guides of the current task's range that the player has not finished.
+                        GetNewbieGuideInfoResponse rsp = new GetNewbieGuideInfoResponse();
+                        int task = TaskOf(s);
+                        foreach (CfgBase row in CfgManager.GetConfig<NewbieGuideCfg>())
+                        {
+                            NewbieGuideCfg cfg = (NewbieGuideCfg)row;
+                            if (cfg.TaskLowerRange <= task && task <= cfg.TaskHigherRange && !GuidesDone(s).Contains(cfg.Id))
+                            {
+                                rsp.no_complete_cfg_id.Add(cfg.Id);
+                            }
+                        }
+                        Send(s, id, rsp);
+                        return true;
+                    }
+
+                case QMessageTable.COMPLETE_NEWBIE_GUIDE:
+                    GuidesDone(s).Add(((CompleteNewbieGuideRequest)request).guide_id);
+                    Send(s, id, new CompleteNewbieGuideResponse());
+                    return true;
+
                 case QMessageTable.GET_MAGIC_LEVEL:
                     Send(s, id, new GetMagicLevelResponse { level = MagicLevel(s) });
                     return true;
@@ -68,6 +92,17 @@ namespace GameServer
         private static int LoopId(int layer, int loop)
         {
             return (layer + 1) * 1000 + loop + 1;
+        }
+
+        private HashSet<int> GuidesDone(Session s)
+        {
+            HashSet<int> done;
+            if (!guidesDone.TryGetValue(s.Player.public_info.id, out done))
+            {
+                done = new HashSet<int>();
+                guidesDone[s.Player.public_info.id] = done;
+            }
+            return done;
         }
 
         private int TaskOf(Session s)

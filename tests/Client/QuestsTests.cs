@@ -18,6 +18,10 @@ public class QuestsTests : IDisposable
     {
         StandInServer.Start();
         EngineHost.Reset();
+        // As in a new process: no guide left running (its overlay is gone) and no totem data an
+        // earlier test changed on the client.
+        QNewbieGuideData.Destroy();
+        QTotemData.Destroy();
         FirstScene.Create();
     }
 
@@ -108,6 +112,69 @@ public class QuestsTests : IDisposable
         Frames(10);
         Assert.Equal(next, task.TaskId);
         Assert.Equal(gold + 100, QYPlayerInfoData.Instance.Gold);
+    }
+
+    private const string GuideMask = "UI_NewbieGuide/Root/Mask";
+
+    /// <summary>Finishes the guide step on screen, if any, by tapping its overlay.</summary>
+    private static void FinishShownGuide()
+    {
+        Frames(3);
+        if (QNewbieGuideData.Instance.GetCurrentGuide() != null)
+        {
+            Click(GuideMask);
+            Frames(3);
+        }
+    }
+
+    [Fact]
+    public void Guide_ShowsWhenItsScreenOpens_FinishedItStaysAwayAfterSignIn()
+    {
+        ToMap();
+        FinishShownGuide();
+        QCommon.OpenSceneTotem();
+        string screen = Until(GuideMask);
+        Assert.Contains(QLanguage.GetLang(LangConfig.NEWBIEGUIDEDETAIL_DIALOGUE, 1001), screen);
+        Click(GuideMask);
+        Frames(3);
+        Assert.Null(QNewbieGuideData.Instance.GetCurrentGuide());
+
+        // Signed in again, the finished guide does not show when its screen opens.
+        EngineHost.Reset();
+        QNewbieGuideData.Destroy();
+        FirstScene.Create();
+        ToMap();
+        FinishShownGuide();
+        QCommon.OpenSceneTotem();
+        Until(Totem + "Anchor_Bottom/InfoGroup/Label_Cost_V");
+        Frames(10);
+        Assert.DoesNotContain(GuideMask, UIDriver.Describe());
+    }
+
+    [Fact]
+    public void Guide_MiscSwitchOff_NoGuideStarts()
+    {
+        MiscCfg off = CfgManager.GetConfigById<MiscCfg>(500001);
+        ToMap();
+        FinishShownGuide();
+        off.Para1 = "1";
+        try
+        {
+            QNewbieGuideData.Destroy();
+            QNewbieGuideData.Instance.Request_GetNewGuides();
+            Frames(10);
+            QNewbieGuideData.Instance.ForceCheckGuide();
+            QCommon.OpenSceneTotem();
+            Until(Totem + "Anchor_Bottom/InfoGroup/Label_Cost_V");
+            Frames(10);
+            Assert.Null(QNewbieGuideData.Instance.GetCurrentGuide());
+            Assert.DoesNotContain(GuideMask, UIDriver.Describe());
+        }
+        finally
+        {
+            off.Para1 = "0";
+            QNewbieGuideData.Destroy();
+        }
     }
 
     /// <summary>The totem scene, as the HUD's totem button (SCENE_TOTEM) opens it, with its loops loaded.</summary>

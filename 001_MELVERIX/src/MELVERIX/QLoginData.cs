@@ -339,6 +339,7 @@ namespace MELVERIX
             QEventCenter.Instance.RegisterEvent(QEventType.PLAYER_INFO_CHANGE, this.PlayerInfoChange_Handler);
             QYPlayerInfoData.Instance.RequestGetPlayerInfo();
             QTaskDataNew.Instance.RequestGetTaskInfo();
+            QNewbieGuideData.Instance.Request_GetNewGuides();
         }
 
         private void PlayerInfoChange_Handler(object param)
