@@ -79,16 +79,32 @@ public class QuestsTests : IDisposable
     private const string Tracker = "UI_Map/Root/Panel/M_Anchor_TL/Normal/Dummy_Navigation/TaskTips/Grid/item(Clone)";
 
     [Fact]
-    public void Quest_TrackerShowsTheCurrentQuest_AModeWithoutMainQuestsRefusesTheTap()
+    public void Quest_AModeWithoutMainQuestsRefusesTheTap_TheCurrentTaskIsNotCompletedAgain()
     {
         ToMap();
         string screen = Until(Tracker);
-        Assert.Contains(QLanguage.GetLang(LangConfig.TASK_NAME, QTaskDataNew.Instance.TaskId), screen);
+        QTaskDataNew task = QTaskDataNew.Instance;
+        Assert.Contains(QLanguage.GetLang(LangConfig.TASK_NAME, task.TaskId), screen);
+        int replies = 0;
+        QMessageService.Message_Handler count = msg => replies++;
+        QMessageService.Instance.RegisterMsg(QMessageTable.COMPLETE_TASK, count);
+        try
+        {
+            QGameModeManager.Instance.ChangeGameMode(QGameMode.EXPLORE_MODE, false);
+            Click(Tracker);
+            Until(QLanguage.GetLangCustom("GameMode_Forbidden"));
+            QGameModeManager.Instance.ChangeGameMode(QGameMode.FREE_MODE, false);
 
-        QGameModeManager.Instance.ChangeGameMode(QGameMode.EXPLORE_MODE, false);
-        Click(Tracker);
-        Until(QLanguage.GetLangCustom("GameMode_Forbidden"));
-        QGameModeManager.Instance.ChangeGameMode(QGameMode.FREE_MODE, false);
+            // Completing the task that is current again is not sent.
+            task.RequestCompleteTask(task.TaskId);
+            Frames(20);
+            Assert.Equal(0, replies);
+        }
+        finally
+        {
+            QGameModeManager.Instance.ChangeGameMode(QGameMode.FREE_MODE, false);
+            QMessageService.Instance.UnregisterMsg(QMessageTable.COMPLETE_TASK, count);
+        }
     }
 
     [Fact]
@@ -104,14 +120,8 @@ public class QuestsTests : IDisposable
         Until("UI_TaskReward/Root/Panel/BtnExit  button \"");
         Assert.Equal(next, task.TaskId);
         Assert.Equal(gold + 100, QYPlayerInfoData.Instance.Gold);
-
-        // The same task is not completed twice: asking again for the task now current sends nothing.
-        task.RequestCompleteTask(task.TaskId);
         Click("UI_TaskReward/Root/Panel/BtnExit");
         Until(QLanguage.GetLang(LangConfig.TASK_NAME, next));
-        Frames(10);
-        Assert.Equal(next, task.TaskId);
-        Assert.Equal(gold + 100, QYPlayerInfoData.Instance.Gold);
     }
 
     private const string GuideMask = "UI_NewbieGuide/Root/Mask";
