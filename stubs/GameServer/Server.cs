@@ -34,6 +34,7 @@ namespace GameServer
         public int StartDiamond;
         /// <summary>start_material CFG COUNT (one line each): materials in a new role's bag.</summary>
         public List<int[]> StartMaterials = new List<int[]>();
+        public int StartPhysicalPower = 0;
         public List<string> Accounts = new List<string>();
         public List<int[]> StartPets = new List<int[]>();
         public List<int> StartPetSpirits = new List<int>();
@@ -62,6 +63,7 @@ namespace GameServer
                     case "exploration_seconds": s.ExplorationSeconds = int.Parse(value); break;
                     case "exploration_drop": s.ExplorationDrop = int.Parse(value); break;
                     case "start_essence": s.StartEssence = int.Parse(value); break;
+                    case "start_physical_power": s.StartPhysicalPower = int.Parse(value); break;
                     case "account": s.Accounts.Add(value); break;
                     case "start_pet": s.StartPets.Add(Array.ConvertAll(value.Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries), int.Parse)); break;
                     case "start_pet_spirit": s.StartPetSpirits.Add(int.Parse(value)); break;
@@ -392,6 +394,7 @@ namespace GameServer
                                 public_info = new PublicPlayerInfo { id = role.id, name = role.name, profession = role.profession, level = role.level, transfer_info = new TransFormationDto() },
                                 scene_id = settings.StartMap,
                                 essence = settings.StartEssence,
+                                physical_power = settings.StartPhysicalPower,
                             };
                             NewCharacter(players[role.id]);
                             rsp.result = CreatePlayerResult.succ;
