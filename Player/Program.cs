@@ -94,6 +94,12 @@ public static class Program
                     Console.WriteLine("not found: " + (parts.Length < 2 ? "" : parts[1]));
                 }
                 break;
+            case "drag":
+                if (parts.Length < 3 || !UIDriver.Drag(parts[1], parts[2]))
+                {
+                    Console.WriteLine("not found: " + text.Substring(4).Trim());
+                }
+                break;
             case "wait":
                 double seconds;
                 if (parts.Length < 2 || !double.TryParse(parts[1], NumberStyles.Float, CultureInfo.InvariantCulture, out seconds))
@@ -106,7 +112,7 @@ public static class Program
                 }
                 break;
             default:
-                Console.WriteLine("commands: screen | click PATH | type PATH TEXT | wait SECONDS | quit");
+                Console.WriteLine("commands: screen | click PATH | drag FROM TO | type PATH TEXT | wait SECONDS | quit");
                 break;
         }
         return true;

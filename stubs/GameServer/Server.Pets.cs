@@ -10,6 +10,9 @@ namespace GameServer
         private readonly Dictionary<int, List<PetDto>> pets = new Dictionary<int, List<PetDto>>();
         private int nextPetId = 1;
 
+        /// <summary>Line-up slots for pets (formation_slot 0 to 3); -1 is a pet not placed.</summary>
+        private const int FormationSlots = 4;
+
         /// <summary>
         /// The pets of the session's player. A new role starts with the settings' start_pet lines
         /// (config id and qualification level) and finds its start_pet_spirit lines in its bag.
@@ -136,6 +139,26 @@ namespace GameServer
                         GetPetListResponse list = new GetPetListResponse { list_type = PetListType.ALL };
                         list.pet.AddRange(Pets(s));
                         Send(s, QMessageTable.GET_PET_LIST, list);
+                        return true;
+                    }
+
+                case QMessageTable.PET_GO_FRONT:
+                    {
+                        // The pet takes the first free line-up slot (of FormationSlots); with none free it stays back.
+                        PetGoFrontRequest req = (PetGoFrontRequest)request;
+                        PetDto pet = FindPet(s, req.pet_id);
+                        if (pet != null && pet.formation_slot < 0)
+                        {
+                            for (int slot = 0; slot < FormationSlots; slot++)
+                            {
+                                if (!Pets(s).Exists(p => p.formation_slot == slot))
+                                {
+                                    pet.formation_slot = slot;
+                                    break;
+                                }
+                            }
+                        }
+                        Send(s, id, new PetGoFrontResponse());
                         return true;
                     }
             }

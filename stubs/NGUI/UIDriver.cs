@@ -1,5 +1,6 @@
 // Not NGUI API: stands in for NGUI's input (UICamera) for the Player and tests. It lists the active UI as text
-// and delivers a click or typed text to an object by path, through the same messages and delegates NGUI uses.
+// and delivers a click, a drag from one object onto another or typed text to an object by path, through the same
+// messages and delegates NGUI uses.
 using System.Text;
 using UnityEngine;
 
@@ -87,6 +88,23 @@ public static class UIDriver
         go.SendMessage("OnPress", true);
         go.SendMessage("OnPress", false);
         go.SendMessage("OnClick");
+        return true;
+    }
+
+    /// <summary>A drag of the object at from onto the object at to, as NGUI's drag and drop sends it: a press, the drag
+    /// start and a move on from, the release, the drop on to (with from) and the drag end. False if either is not there
+    /// or from is blocked.</summary>
+    public static bool Drag(string from, string to)
+    {
+        GameObject dragged = Resolve(from);
+        GameObject target = Resolve(to);
+        if (dragged == null || target == null || Blocked(dragged)) return false;
+        dragged.SendMessage("OnPress", true);
+        dragged.SendMessage("OnDragStart");
+        dragged.SendMessage("OnDrag", new Vector2(target.transform.position.x - dragged.transform.position.x, target.transform.position.y - dragged.transform.position.y));
+        dragged.SendMessage("OnPress", false);
+        target.SendMessage("OnDrop", dragged);
+        dragged.SendMessage("OnDragEnd");
         return true;
     }
 

@@ -220,6 +220,7 @@ namespace MELVERIX
         public const int CHANGE_PET_PLACE = 8158;
         public const int PET_QUICKLY_BUY = 8159;
         public const int RIDE_MOUNT_PUSH = 8160;
+        public const int PET_GO_FRONT = 8171;
         // The ids of the data classes' holder QDataMsgId, with its names and numbers.
         public const int GET_BAG = 7001;
         public const int GET_MY_TEAM = 7002;
@@ -484,6 +485,7 @@ namespace MELVERIX
             Add(GET_PET_DETAIL, typeof(GetPetDetailRequest), typeof(GetPetDetailResponse));
             Add(CHANGE_PET_PLACE, typeof(ChangePetPlaceRequest), typeof(ChangePetPlaceResponse));
             Add(PET_QUICKLY_BUY, typeof(QuicklyBuyRequest), typeof(QuicklyBuyResponse));
+            Add(PET_GO_FRONT, typeof(PetGoFrontRequest), typeof(PetGoFrontResponse));
             Add(RIDE_MOUNT_PUSH, null, typeof(RideMountPush));
             Add(GET_BAG, typeof(GetBagRequest), typeof(GetBagResponse));
             Add(GET_MY_TEAM, typeof(GetMyTeamRequest), typeof(GetMyTeamResponse));
