@@ -48,13 +48,13 @@ namespace MELVERIX
         protected override void RegisterEvent()
         {
             QEventCenter.Instance.RegisterEvent(EventTypeEnum.UpdateBagData, UpdateBagData_Handler);
-            QEventCenter.Instance.RegisterEvent(EventTypeEnum.UpdatePlayerInfoData, UpdatePlayerData_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventType.PLAYER_INFO_CHANGE, UpdatePlayerData_Handler);
         }
 
         protected override void UnregisterEvent()
         {
             QEventCenter.Instance.UnregisterEvent(EventTypeEnum.UpdateBagData, UpdateBagData_Handler);
-            QEventCenter.Instance.UnregisterEvent(EventTypeEnum.UpdatePlayerInfoData, UpdatePlayerData_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventType.PLAYER_INFO_CHANGE, UpdatePlayerData_Handler);
         }
 
         /// <summary>The worn items and the refine panel are redrawn from the bag that came.</summary>
@@ -67,6 +67,7 @@ namespace MELVERIX
             }
         }
 
+        /// <summary>The purse is redrawn when the player's info comes again (after a refine).</summary>
         private void UpdatePlayerData_Handler(object param)
         {
             equipmentPlayerUIController.UpdatePlayerData(param);
