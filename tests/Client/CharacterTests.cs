@@ -44,6 +44,15 @@ public class CharacterTests : IDisposable
         Until(() => UIDriver.Describe().Contains(text), text);
     }
 
+    /// <summary>A few frames: a window's Start runs on the frame after it opens, before the user can touch it.</summary>
+    private static void Frames()
+    {
+        for (int i = 0; i < 3; i++)
+        {
+            EngineHost.Tick(1f / 30f);
+        }
+    }
+
     private static void Click(string path)
     {
         Assert.True(UIDriver.Click(path), path + "\n" + UIDriver.Describe());
@@ -158,8 +167,90 @@ public class CharacterTests : IDisposable
         Assert.True(info.IsShowShareIcon());
 
         int reward = StandInServer.Start().ShareReward[0];
+        int before = QYBagData.Instance.GetGoodsCountInBag(reward);
         info.RequestClaimShareReward();
-        Until(() => QYBagData.Instance.GetGoodsCountInBag(reward) == StandInServer.Start().ShareReward[1], "the reward in the bag");
+        Until(() => QYBagData.Instance.GetGoodsCountInBag(reward) == before + StandInServer.Start().ShareReward[1], "the reward in the bag");
         Assert.False(info.IsShowShareIcon());
+    }
+
+    private const string Upgrade = "UI_SkillUpgrade/Root/Panel/Content/";
+
+    /// <summary>Opens a skill popup as its opener does: the skill is set before the popup's first frame.</summary>
+    private static void OpenSkillPopup(string ui, int skillId)
+    {
+        GameObject root = QUIManager.Instance.CreateUI(ui).objRoot;
+        if (ui == "UI_SkillUnLock")
+        {
+            root.GetComponent<QSkillUnLockUIController>().skillId = skillId;
+        }
+        else
+        {
+            root.GetComponent<QSkillLevelUpUIController>().skillId = skillId;
+        }
+        Frames();
+    }
+
+    [Fact]
+    public void Skills_OpenTheNextNode_LearnASkill_LevelItUp()
+    {
+        SignIn("hero4");
+        QSkillData skills = QSkillData.Instance;
+        Until(() => skills.SkillInfo != null && skills.SkillInfo.learned_skill_node_id == 0 && QYPlayerInfoData.Instance.Essence == 150, "the skills");
+
+        // What the SKILL_UPGRADE shortcut opens: node 1 for 100 essence and one Insight Shard.
+        QUIManager.Instance.CreateUI("UI_SkillUpgrade");
+        Frames();
+        Click(Upgrade + "BtnOpen");
+        Assert.False(GameObject.Find("UI_SkillUpgrade").transform.Find("Root/Panel/Content/BtnOpen").GetComponent<UIImageButton>().isEnabled);
+        Until(() => skills.SkillInfo.learned_skill_node_id == 1 && QYPlayerInfoData.Instance.Essence == 50
+            && QYBagData.Instance.GetGoodsCountInBag(201001) == 0, "node 1 open");
+
+        // Learning skill 1001 and levelling it to 1002 take a Skill Scroll each.
+        OpenSkillPopup("UI_SkillUnLock", 1001);
+        Click("UI_SkillUnLock/Root/Panel/BtnlevelUp");
+        Until(() => skills.SkillInfo.learned_skills.Contains(1001) && QYBagData.Instance.GetGoodsCountInBag(201002) == 1, "learned");
+        OpenSkillPopup("UI_SkillLevelUp", 1001);
+        Click("UI_SkillLevelUp/Root/Panel/BtnlevelUp");
+        Until(() => skills.SkillInfo.learned_skills.Contains(1002) && !skills.SkillInfo.learned_skills.Contains(1001), "levelled up");
+        Assert.Equal(QSkillData.StatusType.MaxLevel, skills.GetSkillStatus(skills.GetSkillStruct(1002)));
+    }
+
+    [Fact]
+    public void Skills_AreRefusedWithTheirTips_WhenEssenceMaterialsOrLevelAreShortOrAtMax_OrTheItemIsMissing()
+    {
+        SignIn("hero5");
+        QSkillData skills = QSkillData.Instance;
+        Until(() => skills.SkillInfo != null && QYPlayerInfoData.Instance.Essence == 150, "the skills");
+        QUIManager.Instance.CreateUI("UI_SkillUpgrade");
+        Frames();
+
+        // Essence short: the buy-essence prompt.
+        QYPlayerInfoData.Instance.Essence = 99;
+        Click(Upgrade + "BtnOpen");
+        Until(QLanguage.GetLangCustom("QUICK_BUY_Essence"));
+        QUIManager.Instance.RemoveUIByName("UI_CommonPopup");
+        QYPlayerInfoData.Instance.Essence = 150;
+
+        // Materials short, level too low (node 3 needs level 10), all nodes open: their tips.
+        QYBagData.QBagGoods bag = QYBagData.Instance.BagGoods;
+        QYBagData.Instance.BagGoods = new QYBagData.QBagGoods();
+        Click(Upgrade + "BtnOpen");
+        Until(QLanguage.GetLangCustom("Skill_Open_Next_Node_Fail_Material"));
+        QUIManager.Instance.RemoveUIByName("UI_CommonGoodsTips");
+        skills.SkillInfo.learned_skill_node_id = 2;
+        Click(Upgrade + "BtnOpen");
+        Until(QLanguage.GetLangCustom("Skill_Open_Next_Node_Fail_Level"));
+        skills.SkillInfo.learned_skill_node_id = 3;
+        Click(Upgrade + "BtnOpen");
+        Until(QLanguage.GetLangCustom("Skill_Open_Next_Node_Fail_Max"));
+        Assert.True(GameObject.Find("UI_SkillUpgrade").transform.Find("Root/Panel/Content/BtnOpen").GetComponent<UIImageButton>().isEnabled);
+
+        // Learning without the Skill Scroll: the buy-gold prompt, nothing sent.
+        skills.SkillInfo.learned_skill_node_id = 1;
+        OpenSkillPopup("UI_SkillUnLock", 1001);
+        Click("UI_SkillUnLock/Root/Panel/BtnlevelUp");
+        Until(QLanguage.GetLangCustom("Golden_Not_Enough"));
+        QYBagData.Instance.BagGoods = bag;
+        Assert.Empty(skills.SkillInfo.learned_skills);
     }
 }
