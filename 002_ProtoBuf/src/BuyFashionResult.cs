@@ -28,13 +28,15 @@ namespace ProtoBuf
     [global::ProtoBuf.ProtoEnum(Name=@"DIAMOND_NO_ENOUGH", Value=2)]
     DIAMOND_NO_ENOUGH = 2,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"GLAMOUR_NO_ENOUGH", Value=6)]
-    GLAMOUR_NO_ENOUGH = 6,
+    // The serializer writes and reads 1 to 5 only: a level too low is the unlock condition, the
+    // client's other two refusals take the remaining numbers, in order.
+    [global::ProtoBuf.ProtoEnum(Name=@"GLAMOUR_NO_ENOUGH", Value=3)]
+    GLAMOUR_NO_ENOUGH = FashionBuyFailMaxNum,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"FASHION_NOT_MATCH", Value=7)]
-    FASHION_NOT_MATCH = 7,
+    [global::ProtoBuf.ProtoEnum(Name=@"FASHION_NOT_MATCH", Value=5)]
+    FASHION_NOT_MATCH = FashionBuyFailAnonymous,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"LEVEL_TOO_LOW", Value=8)]
-    LEVEL_TOO_LOW = 8
+    [global::ProtoBuf.ProtoEnum(Name=@"LEVEL_TOO_LOW", Value=4)]
+    LEVEL_TOO_LOW = FashionBuyFailUnlockCondition
   }
 }

@@ -27,6 +27,22 @@ namespace GameServer
             {
                 player.slot_info.Add(new EquipmentSlotInfoDto { equipment_type = slot });
             }
+            foreach (int cfgId in settings.StartFashions)
+            {
+                bag.fashion.Add(new FashionDto { fashion_id = nextItemId++, fashion_cfg = cfgId });
+            }
+            foreach (int cfgId in settings.StartWings)
+            {
+                bag.wing.Add(new WingDto { id = nextItemId++, cfg_id = cfgId });
+            }
+            foreach (int cfgId in settings.StartMounts)
+            {
+                bag.mount.Add(new MountDto { id = nextItemId++, cfg_id = cfgId });
+            }
+            foreach (int cfgId in settings.StartAssistPets)
+            {
+                bag.auxiliary_pet.Add(new AuxiliaryPetDto { id = nextItemId++, cfg_id = cfgId });
+            }
             foreach (int[] m in settings.StartMaterials)
             {
                 bag.material.Add(new MaterialDto { id = nextItemId++, config_id = m[0], count = m[1] });
@@ -84,6 +100,48 @@ namespace GameServer
         private bool TakeSkillItem(Session s, SkillLvUpCfg cfg)
         {
             return cfg.RequireItemId <= 0 || TakeMaterial(s, cfg.RequireItemId, cfg.RequireItemNum);
+        }
+
+        private static Account AccountOf(Dictionary<string, Account> accounts, int playerId)
+        {
+            foreach (Account a in accounts.Values)
+            {
+                if (a.Roles.Exists(r => r.id == playerId))
+                {
+                    return a;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>Buys a fashion at a FashionPriceCfg price (diamonds and glamour) if the role may wear it (FashionCfg).</summary>
+        private BuyFashionResult BuyFashion(Session s, BuyFashionItemRequest req)
+        {
+            FashionCfg fashion = CfgManager.GetConfigById<FashionCfg>(req.fashion_id, true);
+            FashionPriceCfg price = CfgManager.GetConfigById<FashionPriceCfg>(req.fashion_price_id, true);
+            int glamour = s.Player.public_info.glamour_info != null ? s.Player.public_info.glamour_info.can_use_glamour : 0;
+            if (fashion == null || price == null || price.GroupId != fashion.SortId
+                || (fashion.Professional != 0 && fashion.Professional != s.Player.public_info.profession))
+            {
+                return BuyFashionResult.FASHION_NOT_MATCH;
+            }
+            if (s.Player.public_info.level < fashion.LevelLimit)
+            {
+                return BuyFashionResult.LEVEL_TOO_LOW;
+            }
+            if (s.Player.blue_diamond + s.Player.red_diamond < price.DiamondCost)
+            {
+                return BuyFashionResult.DIAMOND_NO_ENOUGH;
+            }
+            if (glamour < price.CharmCost)
+            {
+                return BuyFashionResult.GLAMOUR_NO_ENOUGH;
+            }
+            int blue = Math.Min(price.DiamondCost, s.Player.blue_diamond);
+            s.Player.blue_diamond -= blue;
+            s.Player.red_diamond -= price.DiamondCost - blue;
+            Bag(s).fashion.Add(new FashionDto { fashion_id = nextItemId++, fashion_cfg = fashion.Id });
+            return BuyFashionResult.BUY_FASHION_SUCCESS;
         }
 
         private static int MiscValue(int id)
@@ -177,6 +235,96 @@ namespace GameServer
                             info.learned_skills.Remove(cur.Id);
                             info.learned_skills.Add(pay.Id);
                             Send(s, id, new LevelUpSkillResponse());
+                        }
+                        return true;
+                    }
+
+                case QMessageTable.GET_OTHER_PLAYER_INFO:
+                    {
+                        // Another role's basic info, from the roles the server keeps.
+                        GetOtherPlayerBasicInfoRequest req = (GetOtherPlayerBasicInfoRequest)request;
+                        PlayerDto other;
+                        if (players.TryGetValue(req.player_id, out other))
+                        {
+                            PublicPlayerInfo p = other.public_info;
+                            Send(s, id, new GetOtherPlayerBasicInfoResponse
+                            {
+                                player_id = p.id, name = p.name, level = p.level, profession = p.profession,
+                                clothes_id = other.fashion_clothes_id, guild_id = p.guild_id, guild_name = p.guild_name,
+                                is_online = sessions.Exists(x => x.Link == QMessageService.LINK_GAME && x.Player == other),
+                            });
+                        }
+                        return true;
+                    }
+
+                case QMessageTable.CHANGE_TALENT:
+                    s.Player.talent = ((ChangeTalentTypeRequest)request).new_talent_type;
+                    Skills(s).talent_type = (TalentType)s.Player.talent;
+                    Send(s, id, new ChangeTalentTypeResponse());
+                    return true;
+
+                case QMessageTable.EQUIP_FASHION:
+                    {
+                        // Wearing the fashion worn takes it off; the client keeps which slot it sits in.
+                        EquipFashionRequest req = (EquipFashionRequest)request;
+                        FashionDto f = Bag(s).fashion.Find(x => x.fashion_id == req.fashion_id);
+                        if (f != null)
+                        {
+                            FashionCfg cfg = CfgManager.GetConfigById<FashionCfg>(f.fashion_cfg);
+                            bool clothes = cfg.FashionType == (int)FashionItemType.Clothes;
+                            int worn = clothes ? s.Player.fashion_clothes_id : s.Player.fashion_weapon_id;
+                            int now = worn == f.fashion_id ? 0 : f.fashion_id;
+                            if (clothes) s.Player.fashion_clothes_id = now; else s.Player.fashion_weapon_id = now;
+                            Send(s, id, new EquipFashionResponse { fashion_id = f.fashion_id });
+                        }
+                        return true;
+                    }
+
+                case QMessageTable.BUY_FASHION:
+                    {
+                        BuyFashionResult result = BuyFashion(s, (BuyFashionItemRequest)request);
+                        Send(s, id, new BuyFashionItemResponse { result = result });
+                        if (result == BuyFashionResult.BUY_FASHION_SUCCESS)
+                        {
+                            Send(s, QMessageTable.GET_BAG, new GetBagResponse { bag = Bag(s) });
+                        }
+                        return true;
+                    }
+
+                case QMessageTable.EQUIP_WING:
+                    {
+                        WingDto w = Bag(s).wing.Find(x => x.id == ((EquipWingRequest)request).wing_id);
+                        if (w != null)
+                        {
+                            s.Player.equip_wing_id = w.id;
+                            s.Player.public_info.wing_cfg = w.cfg_id;
+                            Send(s, id, new EquipWingResponse { wing_id = w.id, wing_cfg_id = w.cfg_id });
+                        }
+                        return true;
+                    }
+
+                case QMessageTable.EQUIP_MOUNT:
+                    {
+                        EquipMountRequest req = (EquipMountRequest)request;
+                        MountDto m = Bag(s).mount.Find(x => x.id == req.mount_id);
+                        if (m != null)
+                        {
+                            s.Player.equip_mount_id = req.is_equip ? m.id : 0;
+                            s.Player.public_info.mount_cfg_id = req.is_equip ? m.cfg_id : 0;
+                            s.Player.public_info.is_ride_mount &= req.is_equip;
+                            Send(s, id, new EquipMountResponse { mount_id = s.Player.equip_mount_id, mount_cfg_id = s.Player.public_info.mount_cfg_id });
+                        }
+                        return true;
+                    }
+
+                case QMessageTable.EQUIP_AUXILIARY_PET:
+                    {
+                        AuxiliaryPetDto a = Bag(s).auxiliary_pet.Find(x => x.id == ((EquipAuxiliaryPetRequest)request).auxiliary_id);
+                        if (a != null)
+                        {
+                            s.Player.auxiliary_pet_id = a.id;
+                            s.Player.public_info.auxiliary_pet_cfg = a.cfg_id;
+                            Send(s, id, new EquipAuxiliaryPetResponse { auxiliary_id = a.id, auxiliary_cfg = a.cfg_id });
                         }
                         return true;
                     }

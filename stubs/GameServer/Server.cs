@@ -32,6 +32,11 @@ namespace GameServer
         public int StartEssence;
         /// <summary>start_material CFG COUNT (one line each): materials in a new role's bag.</summary>
         public List<int[]> StartMaterials = new List<int[]>();
+        /// <summary>start_fashion, start_wing, start_mount, start_assist_pet CFG...: what a new role holds of each.</summary>
+        public int[] StartFashions = new int[0];
+        public int[] StartWings = new int[0];
+        public int[] StartMounts = new int[0];
+        public int[] StartAssistPets = new int[0];
         public List<string> Accounts = new List<string>();
 
         public static ServerSettings Load(string path)
@@ -56,16 +61,25 @@ namespace GameServer
                     case "start_map": s.StartMap = int.Parse(value); break;
                     case "start_task": s.StartTask = int.Parse(value); break;
                     case "account": s.Accounts.Add(value); break;
-                    case "start_equipment": s.StartEquipment = Array.ConvertAll(value.Split(' ', StringSplitOptions.RemoveEmptyEntries), int.Parse); break;
+                    case "start_equipment": s.StartEquipment = Ints(value); break;
                     case "start_gold": s.StartGold = int.Parse(value); break;
                     case "start_diamond": s.StartDiamond = int.Parse(value); break;
                     case "start_essence": s.StartEssence = int.Parse(value); break;
-                    case "start_material": s.StartMaterials.Add(Array.ConvertAll(value.Split(' ', StringSplitOptions.RemoveEmptyEntries), int.Parse)); break;
-                    case "share_reward": s.ShareReward = Array.ConvertAll(value.Split(' ', StringSplitOptions.RemoveEmptyEntries), int.Parse); break;
+                    case "start_fashion": s.StartFashions = Ints(value); break;
+                    case "start_wing": s.StartWings = Ints(value); break;
+                    case "start_mount": s.StartMounts = Ints(value); break;
+                    case "start_assist_pet": s.StartAssistPets = Ints(value); break;
+                    case "start_material": s.StartMaterials.Add(Ints(value)); break;
+                    case "share_reward": s.ShareReward = Ints(value); break;
                     default: throw new InvalidDataException("settings: unknown key " + kv[0]);
                 }
             }
             return s;
+        }
+
+        private static int[] Ints(string value)
+        {
+            return Array.ConvertAll(value.Split(' ', StringSplitOptions.RemoveEmptyEntries), int.Parse);
         }
     }
 

@@ -253,4 +253,65 @@ public class CharacterTests : IDisposable
         QYBagData.Instance.BagGoods = bag;
         Assert.Empty(skills.SkillInfo.learned_skills);
     }
+
+    [Fact]
+    public void Profile_AnotherPlayersBasicInfo_ComesFromTheServer()
+    {
+        SignIn("hero7");
+        int other = QYPlayerInfoData.Instance.PlayerId;
+        EngineHost.Reset();
+        FirstScene.Create();
+        SignIn("hero6");
+
+        // What a click on a player's name in the chat, or the friend list, asks for.
+        QYPlayerInfoData.Instance.RequestGetOtherPlayerBasicInfo(other, true);
+        Until("UI_Interactive");
+        Until("hero7");
+        Assert.Contains("Lv.1", UIDriver.Describe());
+    }
+
+    [Fact]
+    public void Profile_SwitchTalent_WearFashion_EquipWingMountAndAssistPet_BuyFashionRefusals()
+    {
+        SignIn("hero8");
+        QYPlayerInfoData info = QYPlayerInfoData.Instance;
+        Assert.Equal((int)ProtoBuf.PlayerTalentType.PlayerTalentType_Type1, info.Talent);
+        info.RequestChangeTalentType(info.Talent);
+        Until(QLanguage.GetLangCustom("ChangeTalentSuccess"));
+        Assert.Equal((int)ProtoBuf.PlayerTalentType.PlayerTalentType_Type2, info.Talent);
+
+        // The fashion, wing, mount and assist pet the role holds (settings: start_fashion, ...); the wing and the
+        // mount are read off the bag's reply, as the wardrobe (not in this program) would.
+        ItemBagDto held = null;
+        QMessageService.Message_Handler onBag = msg => held = ((GetBagResponse)msg.Msg).bag;
+        QMessageService.Instance.RegisterMsg(QDataMsgId.GET_BAG, onBag);
+        QYBagData.Instance.RequestGetBag();
+        Until(() => held != null, "the bag");
+        QMessageService.Instance.UnregisterMsg(QDataMsgId.GET_BAG, onBag);
+        FashionDto clothes = QYBagData.Instance.BagGoods.FashionList[0];
+        info.RequestEquipFashion(clothes.fashion_id, true);
+        Until(() => info.PlayerInfo.fashion_clothes_id == clothes.fashion_id, "fashion worn");
+        info.RequestEquipFashion(clothes.fashion_id, false);
+        Until(() => info.PlayerInfo.fashion_clothes_id == 0, "fashion taken off");
+
+        int wing = held.wing[0].id;
+        info.RequestEquipWing(wing);
+        Until(() => info.PlayerInfo.equip_wing_id == wing && info.PlayerInfo.public_info.wing_cfg == 800001, "wing");
+        int mount = held.mount[0].id;
+        info.RequestEquipMount(mount, true);
+        Until(() => info.PlayerInfo.equip_mount_id == mount && info.PlayerInfo.public_info.mount_cfg_id == 1100001, "mount");
+        int pet = QYBagData.Instance.BagGoods.AuxiliaryPetList[0].id;
+        info.RequestEquipAuxiliaryPet(pet);
+        Until(() => info.PlayerInfo.auxiliary_pet_id == pet && info.PlayerInfo.public_info.auxiliary_pet_cfg == 700001, "assist pet");
+
+        // Buying: the server's refusals show their tips (FashionPriceCfg 1-5), a purchase lands in the bag.
+        foreach (var buy in new[] { (1000002, 3, "Buy_Fashion_Diamond_Not_Enough"), (1000002, 2, "Buy_Fashion_Glamour_Not_Enough"),
+            (1000003, 4, "Buy_Fashion_Not_Match"), (1000004, 5, "Buy_Fashion_Level_Too_Low"), (1000002, 1, "Buy_Fashion_Successful") })
+        {
+            info.RequestBuyFashion(buy.Item1, buy.Item2);
+            Until(QLanguage.GetLangCustom(buy.Item3));
+            QUIManager.Instance.RemoveUIByName("UI_CommonTipsAuto");
+        }
+        Until(() => QYBagData.Instance.BagGoods.FashionList.Exists(f => f.fashion_cfg == 1000002), "the bought fashion");
+    }
 }
