@@ -35,6 +35,11 @@ namespace GameServer
         /// <summary>start_material CFG COUNT (one line each): materials in a new role's bag.</summary>
         public List<int[]> StartMaterials = new List<int[]>();
         public int StartPhysicalPower = 0;
+        /// <summary>start_fashion, start_wing, start_mount, start_assist_pet CFG...: what a new role holds of each.</summary>
+        public int[] StartFashions = new int[0];
+        public int[] StartWings = new int[0];
+        public int[] StartMounts = new int[0];
+        public int[] StartAssistPets = new int[0];
         public List<string> Accounts = new List<string>();
         public List<int[]> StartPets = new List<int[]>();
         public List<int> StartPetSpirits = new List<int>();
@@ -67,15 +72,24 @@ namespace GameServer
                     case "account": s.Accounts.Add(value); break;
                     case "start_pet": s.StartPets.Add(Array.ConvertAll(value.Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries), int.Parse)); break;
                     case "start_pet_spirit": s.StartPetSpirits.Add(int.Parse(value)); break;
-                    case "start_equipment": s.StartEquipment = Array.ConvertAll(value.Split(' ', StringSplitOptions.RemoveEmptyEntries), int.Parse); break;
+                    case "start_equipment": s.StartEquipment = Ints(value); break;
                     case "start_gold": s.StartGold = int.Parse(value); break;
                     case "start_diamond": s.StartDiamond = int.Parse(value); break;
-                    case "start_material": s.StartMaterials.Add(Array.ConvertAll(value.Split(' ', StringSplitOptions.RemoveEmptyEntries), int.Parse)); break;
-                    case "share_reward": s.ShareReward = Array.ConvertAll(value.Split(' ', StringSplitOptions.RemoveEmptyEntries), int.Parse); break;
+                    case "start_fashion": s.StartFashions = Ints(value); break;
+                    case "start_wing": s.StartWings = Ints(value); break;
+                    case "start_mount": s.StartMounts = Ints(value); break;
+                    case "start_assist_pet": s.StartAssistPets = Ints(value); break;
+                    case "start_material": s.StartMaterials.Add(Ints(value)); break;
+                    case "share_reward": s.ShareReward = Ints(value); break;
                     default: throw new InvalidDataException("settings: unknown key " + kv[0]);
                 }
             }
             return s;
+        }
+
+        private static int[] Ints(string value)
+        {
+            return Array.ConvertAll(value.Split(' ', StringSplitOptions.RemoveEmptyEntries), int.Parse);
         }
     }
 
