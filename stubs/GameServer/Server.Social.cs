@@ -10,6 +10,8 @@ namespace GameServer
         // Each player's friends and blacklist (player ids, in the order they were added).
         private readonly Dictionary<int, List<int>> friends = new Dictionary<int, List<int>>();
         private readonly Dictionary<int, List<int>> blacklists = new Dictionary<int, List<int>>();
+        // The guests each married couple invited (keyed by the main player's id).
+        private readonly Dictionary<int, List<int>> guests = new Dictionary<int, List<int>>();
 
         /// <summary>Answers the requests of this part (under the state lock); false for any other id.</summary>
         private bool HandleSocial(Session s, int id, object request)
@@ -115,12 +117,135 @@ namespace GameServer
                         return true;
                     }
 
+                case QMessageTable.SEND_TEAM_INVITATION:
+                case QMessageTable.SEND_TEAM_APPLICATION:
+                    {
+                        bool invitation = id == QMessageTable.SEND_TEAM_INVITATION;
+                        int other = invitation ? ((SendTeamInvitationRequest)request).to_player_id : ((SendTeamApplicationRequest)request).to_player_id;
+                        Session theirs = GameSession(other);
+                        Send(s, id, invitation ? (object)new SendTeamInvitationResponse { result = theirs != null ? SendTeamInvitationResponse.Result.OK : SendTeamInvitationResponse.Result.OFF_LINE }
+                            : new SendTeamApplicationResponse { result = theirs != null ? SendTeamApplicationResponse.Result.SUCCESS : SendTeamApplicationResponse.Result.PLAYER_NOT_EXIST });
+                        if (theirs != null)
+                        {
+                            PublicPlayerInfo p = s.Player.public_info;
+                            TeamOpPlayerDto sender = new TeamOpPlayerDto { id = p.id, name = p.name, profession = p.profession, level = p.level };
+                            Send(theirs, invitation ? QMessageTable.SEND_TEAM_INVITATION_PUSH : QMessageTable.SEND_TEAM_APPLICATION_PUSH,
+                                invitation ? (object)new SendTeamInvitationPush { sender = sender } : new SendTeamApplicationPush { sender = sender });
+                        }
+                        return true;
+                    }
+
+                case QMessageTable.GET_MY_MARRY_INFO:
+                    {
+                        GetMyMarryInfoResponse rsp = new GetMyMarryInfoResponse { marry_state = (int)QMarryStates.SINGLE };
+                        string[] m = Marriage(s.Player.public_info.name);
+                        PlayerDto main = m != null ? Role(m[0]) : null, other = m != null ? Role(m[1]) : null;
+                        if (main != null && other != null)
+                        {
+                            bool isMain = main == s.Player;
+                            rsp.marry_state = (int)QMarryStates.MARRIED;
+                            rsp.marry_id = main.public_info.id;
+                            rsp.marry_scope = m.Length > 2 ? int.Parse(m[2]) : 1;
+                            rsp.is_main_player = isMain;
+                            rsp.other_info = Spouse(isMain ? other : main);
+                            foreach (int g in List(guests, main.public_info.id))
+                            {
+                                rsp.invite_list.Add(Spouse(players[g]));
+                            }
+                        }
+                        Send(s, id, rsp);
+                        return true;
+                    }
+
+                case QMessageTable.INVITE_GUEST:
+                    {
+                        int guest = ((InviteGuestRequest)request).be_invited_id;
+                        string[] m = Marriage(s.Player.public_info.name);
+                        PlayerDto main = m != null ? Role(m[0]) : null, other = m != null ? Role(m[1]) : null;
+                        Session theirs = GameSession(guest);
+                        Send(s, id, new InviteGuestResponse());
+                        if (main == null || other == null || theirs == null || List(guests, main.public_info.id).Contains(guest))
+                        {
+                            return true;
+                        }
+                        List(guests, main.public_info.id).Add(guest);
+                        Send(theirs, QMessageTable.INVITE_GUEST_PUSH, new InviteGuestPush { marry_info = Order(m, main, other) });
+                        return true;
+                    }
+
+                case QMessageTable.GET_MY_MARRIAGE_INVITE_INFO:
+                    {
+                        GetMyMarriageInviteInfoResponse rsp = new GetMyMarriageInviteInfoResponse();
+                        foreach (string[] m in settings.Marriages)
+                        {
+                            PlayerDto main = Role(m[0]), other = Role(m[1]);
+                            if (main != null && other != null && List(guests, main.public_info.id).Contains(me))
+                            {
+                                rsp.invite_list.Add(Order(m, main, other));
+                            }
+                        }
+                        Send(s, id, rsp);
+                        return true;
+                    }
+
                 case QMessageTable.REMOVE_BLACKLIST:
                     List(blacklists, me).Remove(((RemoveBlacklistRequest)request).player_id);
                     Send(s, id, new RemoveBlacklistResponse());
                     return true;
             }
             return false;
+        }
+
+        /// <summary>
+        /// A role of a marriage line of the settings ("marriage MAIN OTHER [SCOPE]") that entered the game hears of the
+        /// wedding (the timed notice 51, on which the client reads its marriage and the wedding), and the main player
+        /// gets one invitation card of the scope (MarryCfg.InvitationId) the first time.
+        /// </summary>
+        private void EnteredWedding(Session s)
+        {
+            string[] m = s.Player != null ? Marriage(s.Player.public_info.name) : null;
+            if (m == null || Role(m[0]) == null || Role(m[1]) == null)
+            {
+                return;
+            }
+            MarryCfg cfg = CfgManager.GetConfigById<MarryCfg>(m.Length > 2 ? int.Parse(m[2]) : 1, true);
+            if (cfg != null && Role(m[0]) == s.Player && Bag(s).material.Find(x => x.config_id == cfg.InvitationId) == null)
+            {
+                AddMaterial(s, cfg.InvitationId, 1);
+            }
+            Send(s, QMessageTable.TIMED_NOTICE_PUSH, new TimedNoticePush { notice = new NoticeDto { notice_id = 51 } });
+        }
+
+        private string[] Marriage(string role)
+        {
+            return settings.Marriages.Find(m => m.Length > 1 && (m[0] == role || m[1] == role));
+        }
+
+        private PlayerDto Role(string name)
+        {
+            foreach (PlayerDto p in players.Values)
+            {
+                if (p.public_info.name == name)
+                {
+                    return p;
+                }
+            }
+            return null;
+        }
+
+        private static MarryPlayerDto Spouse(PlayerDto p)
+        {
+            return new MarryPlayerDto { player_id = p.public_info.id, player_name = p.public_info.name, profession = p.public_info.profession };
+        }
+
+        private MarryOrderDto Order(string[] m, PlayerDto main, PlayerDto other)
+        {
+            MarryOrderDto order = new MarryOrderDto { marry_id = main.public_info.id, marry_scope = m.Length > 2 ? int.Parse(m[2]) : 1, main_player_info = Spouse(main), other_player_info = Spouse(other) };
+            foreach (int g in List(guests, main.public_info.id))
+            {
+                order.guest.Add(Spouse(players[g]));
+            }
+            return order;
         }
 
         private static List<int> List(Dictionary<int, List<int>> lists, int player)

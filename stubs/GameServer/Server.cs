@@ -25,6 +25,7 @@ namespace GameServer
         public int StartTask = 1;
         public int StartEssence;
         public List<string> Accounts = new List<string>();
+        public List<string[]> Marriages = new List<string[]>();
 
         public static ServerSettings Load(string path)
         {
@@ -49,6 +50,7 @@ namespace GameServer
                     case "start_task": s.StartTask = int.Parse(value); break;
                     case "start_essence": s.StartEssence = int.Parse(value); break;
                     case "account": s.Accounts.Add(value); break;
+                    case "marriage": s.Marriages.Add(value.Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries)); break;
                     default: throw new InvalidDataException("settings: unknown key " + kv[0]);
                 }
             }
@@ -388,6 +390,7 @@ namespace GameServer
                         EnterGameRequest req = (EnterGameRequest)request;
                         s.Player = s.Account != null && s.Account.Roles.Exists(p => p.id == req.player_id) ? players[req.player_id] : null;
                         Send(s, id, new EnterGameResponse { result = s.Player != null ? EnterGameResponse.Result.Success : EnterGameResponse.Result.Failure, open_time = Now() });
+                        EnteredWedding(s);
                         return;
                     }
 

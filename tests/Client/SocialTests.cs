@@ -1,5 +1,5 @@
-// Chat and friends, run as a new user would (clicks and typing on the screen against the server stand-in),
-// then the input checks they rest on.
+// Chat, friends, the player menu and marriage, run as a new user would (clicks and typing on the screen against the
+// server stand-in), then the input checks they rest on.
 using System;
 using System.Diagnostics;
 using System.Threading;
@@ -7,7 +7,10 @@ using MELVERIX;
 using UnityEngine;
 using Xunit;
 
-/// <summary>The game these tests share: social2 signs in (its role then exists), then social enters the map.</summary>
+/// <summary>
+/// The game these tests share: bride and social2 sign in (their roles then exist), then groom, married to bride in
+/// the settings, enters the map.
+/// </summary>
 public class SocialSession : IDisposable
 {
     public SocialSession()
@@ -15,10 +18,13 @@ public class SocialSession : IDisposable
         StandInServer.Start();
         EngineHost.Reset();
         FirstScene.Create();
+        SocialTests.EnterMap("bride");
+        EngineHost.Reset();
+        FirstScene.Create();
         SocialTests.EnterMap("social2");
         EngineHost.Reset();
         FirstScene.Create();
-        SocialTests.EnterMap("social");
+        SocialTests.EnterMap("groom");
     }
 
     public void Dispose()
@@ -103,11 +109,11 @@ public class SocialTests : IClassFixture<SocialSession>
     {
         Click("UI_Map/Root/Panel/M_Anchor_BL/ChatFlex/BG");
         Until(Chat + "Input");
-        Send("hello from social");
-        Until("ChatScroll/Txt_Chat/ChatItemPerfab(Clone)/LabelPerfab(Clone)  \"hello from social\"");
+        Send("hello from groom");
+        Until("ChatScroll/Txt_Chat/ChatItemPerfab(Clone)/LabelPerfab(Clone)  \"hello from groom\"");
         Click("UI_Chat/Root/Panel/Button_Close");
-        Until("ChatFlex/Panel/Container/ChatItemPerfab(Clone)/LabelPerfab(Clone)  \"hello from social\"");
-        Until("HeadInfo/Panel1/Player/ChatPop/LabelPerfab(Clone)  \"hello from social\"");
+        Until("ChatFlex/Panel/Container/ChatItemPerfab(Clone)/LabelPerfab(Clone)  \"hello from groom\"");
+        Until("HeadInfo/Panel1/Player/ChatPop/LabelPerfab(Clone)  \"hello from groom\"");
     }
 
     [Fact]
@@ -227,6 +233,156 @@ public class SocialTests : IClassFixture<SocialSession>
         {
             QFriendData.MAX_COUNT[0] = friendMax;
             QFriendData.MAX_COUNT[1] = blackMax;
+        }
+    }
+
+    /// <summary>social2's id, as a search finds it.</summary>
+    private static int Social2()
+    {
+        QFriendData.Instance.RequestSearchFriend("social2");
+        Stopwatch clock = Stopwatch.StartNew();
+        while (QFriendData.Instance.m_DtoList[3].Find(f => f.name == "social2") == null && clock.Elapsed.TotalSeconds < 10)
+        {
+            Run(0.1f);
+        }
+        return QFriendData.Instance.m_DtoList[3].Find(f => f.name == "social2").player_id;
+    }
+
+    /// <summary>The player menu of a player, as a name in the chat opens it.</summary>
+    private static QInteractiveUIController Menu(int id, string name, int guild, bool online, bool inTeam)
+    {
+        QUIManager.Instance.RemoveUIByName("UI_Interactive");
+        Run(0.1f);
+        QInteractiveUIController menu = QUIManager.Instance.CreateUI("UI_Interactive").objRoot.GetComponent<QInteractiveUIController>();
+        menu.SetParam(id, name, 1, 1, guild, online, inTeam);
+        Until("UI_Interactive/Root/Panel/Top/Info/Name  \"" + name + "\"");
+        return menu;
+    }
+
+    [Fact]
+    public void PlayerMenu_OffersEachJobAndGoesToIt()
+    {
+        int other = Social2();
+        Menu(other, "social2", 0, true, false);
+        string screen = UIDriver.Describe();
+        foreach (string key in new[] { "Interactive_Team", "Interactive_Invite_Guild", "Interactive_Chat", "Interactive_CompareNotes", "Interactive_Check" })
+        {
+            Assert.Contains(QLanguage.GetLangCustom(key), screen);
+        }
+        // Private chat: the chat window on the private channel with that player.
+        Click("UI_Interactive/Root/Panel/Grid/Icon_" + (int)QInteractiveUIController.QInteractiveType.TYPE_CHAT);
+        Until(Chat + "Input");
+        Assert.Equal(other, QChatService.Instance.localControl.selectedPlayer.id);
+    }
+
+    [Fact]
+    public void PlayerMenu_Checks()
+    {
+        int other = Social2();
+        string team = "UI_Interactive/Root/Panel/Grid/Icon_" + (int)QInteractiveUIController.QInteractiveType.TYPE_INVITE_TEAM;
+        string apply = "UI_Interactive/Root/Panel/Grid/Icon_" + (int)QInteractiveUIController.QInteractiveType.TYPE_APPLY_TEAM;
+        string guild = "UI_Interactive/Root/Panel/Grid/Icon_" + (int)QInteractiveUIController.QInteractiveType.TYPE_INVITE_GUILD;
+        string duel = "UI_Interactive/Root/Panel/Grid/Icon_" + (int)QInteractiveUIController.QInteractiveType.TYPE_COMPARE_NOTES;
+
+        // A team invitation to a player in a team is refused (the menu stays), to a free one it goes out.
+        Menu(other, "social2", 0, true, true);
+        Assert.False(UIDriver.Click(team));
+        Menu(other, "social2", 0, true, false);
+        Click(team);
+        Run(0.2f);
+        Assert.DoesNotContain("UI_Interactive", UIDriver.Describe());
+
+        // A guild invitation without a guild, or to a member of one, is refused.
+        Menu(other, "social2", 0, true, false);
+        Assert.False(UIDriver.Click(guild));
+        Menu(other, "social2", 7, true, false);
+        Assert.False(UIDriver.Click(guild));
+
+        QTeamData data = QTeamData.Instance;
+        int me = QYPlayerInfoData.Instance.PlayerId;
+        try
+        {
+            // In a team: no application to another team, no duel with a teammate.
+            data.TeamInfo = new ProtoBuf.TeamDto { leader_id = me };
+            data.TeamMemberList.Add(new ProtoBuf.TeamPlayerDto { player_id = me });
+            data.TeamMemberList.Add(new ProtoBuf.TeamPlayerDto { player_id = other });
+            Menu(other, "social2", 0, true, true);
+            Assert.False(UIDriver.Click(apply));
+            Click(duel);
+            Until(QLanguage.GetLangCustom("CompareNotes_CanNotInSameTeam"));
+        }
+        finally
+        {
+            data.TeamInfo = null;
+            data.TeamMemberList.Clear();
+        }
+    }
+
+    [Fact]
+    public void Marriage_ReadsTheStateAndInvitesAGuest()
+    {
+        QYPlayerInfoData me = QYPlayerInfoData.Instance;
+        Stopwatch clock = Stopwatch.StartNew();
+        while (me.MyMarryState != (int)QMarryStates.MARRIED && clock.Elapsed.TotalSeconds < 10)
+        {
+            Run(0.1f);
+        }
+        Assert.Equal((int)QMarryStates.MARRIED, me.MyMarryState);
+        Assert.Equal("bride", me.SpouseInfo.player_name);
+        Assert.True(me.IsMainPlayer);
+
+        // The invitation card is in the bag, so the menu offers the wedding invitation.
+        QYBagData.Instance.RequestGetBag();
+        clock.Restart();
+        MarryCfg cfg = CfgManager.GetConfigById<MarryCfg>(me.MyMarryScope);
+        while (QYBagData.Instance.GetGoodsCountInBag(cfg.InvitationId) == 0 && clock.Elapsed.TotalSeconds < 10)
+        {
+            Run(0.1f);
+        }
+        Assert.Equal(1, QYBagData.Instance.GetGoodsCountInBag(cfg.InvitationId));
+        int other = Social2();
+        me.InvitationGuestList.RemoveAll(g => g.player_id == other);
+        Menu(other, "social2", 0, true, false);
+        Click("UI_Interactive/Root/Panel/Grid/Icon_" + (int)QInteractiveUIController.QInteractiveType.TYPE_INVITE_WEDDING);
+        Until(QLanguage.GetLangCustom("Marry_Invite_Guest_Tips"));
+    }
+
+    [Fact]
+    public void Marriage_InviteChecks()
+    {
+        QYPlayerInfoData me = QYPlayerInfoData.Instance;
+        Stopwatch clock = Stopwatch.StartNew();
+        MarryCfg cfg = null;
+        QYBagData.Instance.RequestGetBag();
+        while ((me.MyMarryState != (int)QMarryStates.MARRIED || (cfg = CfgManager.GetConfigById<MarryCfg>(me.MyMarryScope, true)) == null
+            || QYBagData.Instance.GetGoodsCountInBag(cfg.InvitationId) == 0) && clock.Elapsed.TotalSeconds < 10)
+        {
+            Run(0.1f);
+        }
+        int other = Social2();
+        string invite = "UI_Interactive/Root/Panel/Grid/Icon_" + (int)QInteractiveUIController.QInteractiveType.TYPE_INVITE_WEDDING;
+        me.InvitationGuestList.RemoveAll(g => g.player_id == other);
+
+        // Offline.
+        Menu(other, "social2", 0, false, false);
+        Click(invite);
+        Until(QLanguage.GetLangCustom("Marry_Invite_Guest_Error_Offline"));
+
+        // Invited already; past the guest limit (MarryCfg.InvitationNum).
+        me.InvitationGuestList.Add(new ProtoBuf.MarryPlayerDto { player_id = other, player_name = "social2" });
+        try
+        {
+            Menu(other, "social2", 0, true, false);
+            Click(invite);
+            Until(QLanguage.GetLangCustom("Marry_Invite_Guest_Error_Already_Invite"));
+            Assert.True(me.InvitationGuestList.Count >= cfg.InvitationNum);
+            Menu(other + 100000, "someone", 0, true, false);
+            Click(invite);
+            Until(QLanguage.GetLangCustom("Marry_Invite_Guest_Error_Max_Count"));
+        }
+        finally
+        {
+            me.InvitationGuestList.RemoveAll(g => g.player_id == other);
         }
     }
 }
