@@ -43,6 +43,7 @@ namespace GameServer
         public List<string> Accounts = new List<string>();
         public List<int[]> StartPets = new List<int[]>();
         public List<int> StartPetSpirits = new List<int>();
+        public List<string[]> Marriages = new List<string[]>();
 
         public static ServerSettings Load(string path)
         {
@@ -81,6 +82,7 @@ namespace GameServer
                     case "start_assist_pet": s.StartAssistPets = Ints(value); break;
                     case "start_material": s.StartMaterials.Add(Ints(value)); break;
                     case "share_reward": s.ShareReward = Ints(value); break;
+                    case "marriage": s.Marriages.Add(value.Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries)); break;
                     default: throw new InvalidDataException("settings: unknown key " + kv[0]);
                 }
             }
@@ -427,6 +429,7 @@ namespace GameServer
                         EnterGameRequest req = (EnterGameRequest)request;
                         s.Player = s.Account != null && s.Account.Roles.Exists(p => p.id == req.player_id) ? players[req.player_id] : null;
                         Send(s, id, new EnterGameResponse { result = s.Player != null ? EnterGameResponse.Result.Success : EnterGameResponse.Result.Failure, open_time = Now() });
+                        EnteredWedding(s);
                         return;
                     }
 
