@@ -30,7 +30,7 @@ namespace GameServer
         private const int GuildCreatePrice = 200;
         private const int GuildRespondSeconds = 86400;
         /// <summary>Members a guild of level 1 takes (GuildLevelCfg 1).</summary>
-        private const int GuildMemberLimit = 20;
+        private const int GuildMemberLimit = 3;
 
         private readonly Dictionary<int, Guild> guilds = new Dictionary<int, Guild>();
         private int nextGuildId = 1;

@@ -1,0 +1,220 @@
+// The guild, run as its users would: the guild entry on the map's HUD, its screens and their clicks
+// and typing, against the server stand-in; then the input checks the screens make before they send.
+using System;
+using System.Diagnostics;
+using System.Threading;
+using MELVERIX;
+using ProtoBuf;
+using UnityEngine;
+using Xunit;
+
+[Collection("network")]
+public class GuildTests : IDisposable
+{
+    private const string Create = "UI_GuildCreate/Root/Panel/";
+    private const string Main = "UI_GuildMain/Root/Panel/";
+
+    public GuildTests()
+    {
+        StandInServer.Start();
+        EngineHost.Reset();
+    }
+
+    public void Dispose()
+    {
+        EngineHost.Reset();
+    }
+
+    /// <summary>Runs frames in real time until the screen shows the text, at most 20 s.</summary>
+    private static string Until(string text)
+    {
+        Stopwatch clock = Stopwatch.StartNew();
+        string screen = UIDriver.Describe();
+        while (!screen.Contains(text) && clock.Elapsed.TotalSeconds < 20)
+        {
+            EngineHost.Tick(1f / 30f);
+            Thread.Sleep(5);
+            screen = UIDriver.Describe();
+        }
+        Assert.True(screen.Contains(text), text + " not on the screen:\n" + screen);
+        return screen;
+    }
+
+    /// <summary>Runs frames in real time for the seconds (a request's round trip).</summary>
+    private static void Run(float seconds)
+    {
+        Stopwatch clock = Stopwatch.StartNew();
+        while (clock.Elapsed.TotalSeconds < seconds)
+        {
+            EngineHost.Tick(1f / 30f);
+            Thread.Sleep(5);
+        }
+    }
+
+    private static void Click(string path)
+    {
+        Assert.True(UIDriver.Click(path), path + "\n" + UIDriver.Describe());
+    }
+
+    /// <summary>A new session of the account, from the first scene to the map's HUD.</summary>
+    private static void SignIn(string account)
+    {
+        EngineHost.Reset();
+        // A new process would start without the last session's pet data, whose handler of the
+        // player's data change takes the event for another one.
+        QPetData.Destroy();
+        FirstScene.Create();
+        Until("UI_Login/Root/Panel/BtnLogin");
+        UIDriver.Click("UI_Notice/Root/Panel/BtnClose");
+        UIDriver.Click("UI_Login/Root/Panel/Anchor_Center/Login/Statement/BtnAgree");
+        Click("UI_Login/Root/Panel/BtnLogin");
+        Until("UI_LoginAccount/Root/Panel/InputAccount");
+        Assert.True(UIDriver.Type("UI_LoginAccount/Root/Panel/InputAccount", account));
+        Click("UI_LoginAccount/Root/Panel/BtnLogin");
+        Click("UI_Login/Root/Panel/BtnServer");
+        Until("UI_ServerList/Root/Panel/Grid/Server1");
+        Click("UI_ServerList/Root/Panel/Grid/Server1");
+        Until("Server 1");
+        Click("UI_Login/Root/Panel/BtnStartGame");
+        Until("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017");
+    }
+
+    /// <summary>The path of the grid's row whose label shows the text (the stand-in's guilds are shared by the tests).</summary>
+    private static string Row(string grid, string label, string text)
+    {
+        string line = "/" + label + "  \"" + text + "\"";
+        string screen = Until(line);
+        foreach (string l in screen.Split('\n'))
+        {
+            int at = l.IndexOf(grid);
+            if (at >= 0 && l.Contains(line))
+            {
+                return l.Substring(at, l.IndexOf(line) - at + 1);
+            }
+        }
+        Assert.Fail(text + " in no row of " + grid);
+        return null;
+    }
+
+    /// <summary>The guild entry, then one of the no-guild panel's buttons.</summary>
+    private static void OpenNoGuildPanel(string button)
+    {
+        Click("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017");
+        Until(Main + "NoGuildContain/" + button);
+        Click(Main + "NoGuildContain/" + button);
+    }
+
+    /// <summary>The founder founds the guild with one backer; the backer backs it, and both are its members.</summary>
+    private static void Found(string founder, string backer, string guild)
+    {
+        SignIn(founder);
+        OpenNoGuildPanel("Button_Create");
+        Until(Create + "Page_3/GuildNameInput");
+        Assert.True(UIDriver.Type(Create + "Page_3/GuildNameInput", guild));
+        for (int i = 0; i < 4; i++)
+        {
+            Click(Create + "Page_3/Sprite_PeopleCount/BtnLeft");
+        }
+        Click(Create + "Page_3/Button_Create");
+        Until("UI_GuildCreateTips/Root/Panel/Sprite_Item/BtnOK");
+        Click("UI_GuildCreateTips/Root/Panel/Sprite_Item/BtnOK");
+        // The pending guild shows on the backing tab, 0 of 1 backers.
+        string row = Row(Create + "Page_2/ScrollView/Grid/", "Guild_Name", guild);
+        Assert.Contains(row + "Guild_Count  \"0/1\"", UIDriver.Describe());
+
+        SignIn(backer);
+        OpenNoGuildPanel("Button_Prepare");
+        Click(Row(Create + "Page_2/ScrollView/Grid/", "Guild_Name", guild) + "BtnAdd");
+        Until("UI_CommonPopup/Root/Panel/Btns/Btn_2");
+        Click("UI_CommonPopup/Root/Panel/Btns/Btn_2");
+        // Backed: the guild is founded and its main screen opens with its name.
+        Until(Main + "GuildManager/GuildInfo/GuildName  \"Lv1 " + guild + "\"");
+    }
+
+    [Fact]
+    public void Found_PendingUntilBackedThenTheMainScreenShowsIt()
+    {
+        Found("guildfounder", "guildbacker", "Founders");
+        Assert.Equal(GuildPosition.GUILD_POSITION_MEMBER, QGuildData.Instance.myselfDto.member_basic_info.position);
+
+        SignIn("guildfounder");
+        Click("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017");
+        string screen = Until(Main + "GuildManager/GuildInfo/GuildName  \"Lv1 Founders\"");
+        Assert.Contains(Main + "GuildManager/GuildInfo/GuildInfo/GuildCount  \"2/3\"", screen);
+        Assert.Equal(GuildPosition.GUILD_POSITION_PRESIDENT, QGuildData.Instance.myselfDto.member_basic_info.position);
+    }
+
+    [Fact]
+    public void Join_ApplicantApprovedByThePresidentIsAMember()
+    {
+        Found("guildpresident", "guildmember", "Joiners");
+
+        SignIn("guildapplicant");
+        OpenNoGuildPanel("Button_Apply");
+        string row = Row(Create + "Page_1/ScrollView/Grid/", "Guild_Name", "Joiners");
+        Click(row + "BtnAdd");
+        Until("UI_CommonPopup/Root/Panel/Btns/Btn_2");
+        Click("UI_CommonPopup/Root/Panel/Btns/Btn_2");
+        Until(QLanguage.GetLangCustom("Guild_ApplySuccess"));
+
+        SignIn("guildpresident");
+        Click("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017");
+        Until(Main + "GuildManager/GuildInfo/ButtonGuildDynamic");
+        Click(Main + "GuildManager/GuildInfo/ButtonGuildDynamic");
+        Click(Main + "GuildManager/GuildDynamic/DynamicTabs/MemberTab");
+        string apply = Main + "GuildManager/GuildDynamic/GuildMemberApplyInfo/ScrollView/Grid/0/";
+        Until(apply + "name  \"guildapplicant\"");
+        Click(apply + "Agree");
+        Run(1f);
+
+        SignIn("guildapplicant");
+        Click("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017");
+        string screen = Until(Main + "GuildManager/GuildInfo/GuildName  \"Lv1 Joiners\"");
+        Assert.Contains(Main + "GuildManager/GuildInfo/GuildInfo/GuildCount  \"3/3\"", screen);
+    }
+
+    [Fact]
+    public void Found_RefusesANameOutsideTheRulesTooFewDiamondsAndAMember()
+    {
+        SignIn("guildrules");
+        OpenNoGuildPanel("Button_Create");
+        Until(Create + "Page_3/GuildNameInput");
+        string[,] refused =
+        {
+            { "", "Common_Input_Empty" },
+            { "Sixteen16Letters", "Input_OverLength" },
+            { "中文中文中文中文", "Input_OverLength" },
+            { "Guild公会", "Input_Name_Mixture" },
+            { "Guild One", "Input_Name_Mixture" },
+            { "hackers", "Input_Sensitive" },
+        };
+        for (int i = 0; i < refused.GetLength(0); i++)
+        {
+            Assert.True(UIDriver.Type(Create + "Page_3/GuildNameInput", refused[i, 0]));
+            Click(Create + "Page_3/Button_Create");
+            string screen = UIDriver.Describe();
+            Assert.Contains(QLanguage.GetLangCustom(refused[i, 1]).Replace("%1", "7").Replace("%2", "15"), screen);
+            Assert.DoesNotContain("UI_GuildCreateTips", screen);
+            QUIManager.Instance.RemoveUIByName("UI_CommonTipsAutoFly");
+        }
+
+        // Fewer diamonds than the founding costs (MiscCfg 230001): the recharge prompt instead.
+        int diamonds = QYPlayerInfoData.Instance.RedDiamond;
+        QYPlayerInfoData.Instance.PlayerInfo.red_diamond = 199;
+        Assert.True(UIDriver.Type(Create + "Page_3/GuildNameInput", "Rules"));
+        Click(Create + "Page_3/Button_Create");
+        Assert.Contains(QLanguage.GetLangCustom("Common_Confirm_To_Purchase"), UIDriver.Describe());
+        Assert.DoesNotContain("UI_GuildCreateTips", UIDriver.Describe());
+        QUIManager.Instance.RemoveUIByName("UI_CommonPopup");
+
+        // Founded: a second founding is refused, the role is in a guild.
+        QYPlayerInfoData.Instance.PlayerInfo.red_diamond = diamonds;
+        Click(Create + "Page_3/Button_Create");
+        Click("UI_GuildCreateTips/Root/Panel/Sprite_Item/BtnOK");
+        Until(QLanguage.GetLangCustom("Guild_Create_Success"));
+        Click(Create + "Tab_3");
+        Click(Create + "Page_3/Button_Create");
+        Assert.Contains(QLanguage.GetLangCustom("Guild_ResponseFail"), UIDriver.Describe());
+        Assert.DoesNotContain("UI_GuildCreateTips", UIDriver.Describe());
+    }
+}
