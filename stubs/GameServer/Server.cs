@@ -24,6 +24,7 @@ namespace GameServer
         public int StartMap = 16;
         public int StartTask = 1;
         public int StartDiamond;
+        public int StartRecharged;
         public List<string> Accounts = new List<string>();
 
         public static ServerSettings Load(string path)
@@ -48,6 +49,7 @@ namespace GameServer
                     case "start_map": s.StartMap = int.Parse(value); break;
                     case "start_task": s.StartTask = int.Parse(value); break;
                     case "start_diamond": s.StartDiamond = int.Parse(value); break;
+                    case "start_recharged": s.StartRecharged = int.Parse(value); break;
                     case "account": s.Accounts.Add(value); break;
                     default: throw new InvalidDataException("settings: unknown key " + kv[0]);
                 }

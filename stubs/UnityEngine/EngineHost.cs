@@ -60,7 +60,8 @@ namespace UnityEngine
         /// <summary>Destroys every object and clears timers, coroutines, time scale and cached assets; the clock goes on.</summary>
         public static void Reset()
         {
-            foreach (GameObject r in roots.ToArray()) DestroyNow(r);
+            // A script's OnDestroy may make objects (a timer's driver): they go too.
+            while (roots.Count > 0) foreach (GameObject r in roots.ToArray()) DestroyNow(r);
             roots.Clear(); behaviours.Clear(); known.Clear(); coroutines.Clear(); timers.Clear(); pendingDestroy.Clear();
             Resources.Clear();
             Time.Reset();

@@ -27,11 +27,11 @@ public class ShopTests : IDisposable
         EngineHost.Reset();
     }
 
-    /// <summary>Runs frames in real time until the condition holds, at most 20 s.</summary>
+    /// <summary>Runs frames in real time until the condition holds, at most 40 s (the first start of a run is slow).</summary>
     private static void Until(Func<bool> done, string what)
     {
         Stopwatch clock = Stopwatch.StartNew();
-        while (!done() && clock.Elapsed.TotalSeconds < 20)
+        while (!done() && clock.Elapsed.TotalSeconds < 40)
         {
             EngineHost.Tick(1f / 30f);
             Thread.Sleep(5);
@@ -87,7 +87,7 @@ public class ShopTests : IDisposable
         Click(PopupOk);
         Until(() => player.PhysicalPower == first.PhysicalPowerNum, "stamina after the first purchase");
         Assert.Equal(diamonds - first.PhysicalPowerPrice, player.BlueDiamond);
-        Assert.Equal(1, player.DailyBuyPhysicalPowerCount);
+        Until(() => player.DailyBuyPhysicalPowerCount == 1, "the purchase counted");
 
         Click(PhysicalBuy);
         Until(PopupOk);
@@ -123,5 +123,75 @@ public class ShopTests : IDisposable
         Click(PopupOk);
         Until(Lang("Common_Confirm_To_Purchase"));
         Assert.Equal(0, player.DailyBuyPhysicalPowerCount);
+    }
+
+    private const string RechargeBonus = "UI_Map/Root/Panel/M_Anchor_TR/Normal/Btns/Btn_210055";
+    private const string Tiers = "UI_RechargeBonus/Root/Panel/RightContent/101/ScrollView/UIGrid/";
+
+    /// <summary>The claim button of a tier (named after it) in whichever grid cell shows the tier.</summary>
+    private static string Tier(int id)
+    {
+        string line = null;
+        Until(() => (line = Array.Find(UIDriver.Describe().Split('\n'), l => l.Trim().StartsWith(Tiers) && l.Contains("/" + id + "  button"))) != null, "tier " + id);
+        return line.Trim().Substring(0, line.Trim().IndexOf("  "));
+    }
+
+    [Fact]
+    public void RechargeBonus_ReachedTierIsClaimedIntoTheBag()
+    {
+        SignIn("shoprecharge");
+        Until(RechargeBonus);
+        Click(RechargeBonus);
+        // The stand-in's open promotion with the tiers of its RechargeRewardCfg group; the role has
+        // recharged start_recharged (100): the 60 tier is reached, the 300 one is not.
+        string claim = Tier(1001);
+        string screen = Until(Lang("Recharge_CumulativeRecharge").Replace("%1", "100"));
+        Assert.Contains(Tier(1002) + "  button (disabled)", screen);
+
+        Click(claim);
+        Until(() => QYBagData.Instance.GetGoodsCountInBag(QGuardianData.MAP_GUARDIAN_NORMAL_COMMON_KEY) == 1, "the reward in the bag");
+        Assert.Contains(claim + "  button (disabled) \"" + Lang("Common_Claimed") + "\"", Until(Lang("Common_Claimed")));
+
+        // Recharging goes on to the recharge screen; nothing is paid, so the total stays.
+        Click("UI_RechargeBonus/Root/Panel/RightContent/101/Botton/BtnRecharge");
+        Until(() => QUIManager.Instance.GetUIByName("UI_Recharge") != null, "the recharge screen");
+        Assert.Equal(100, QRechargeBonusData.Instance.getRechargeAmountByActivityId(101));
+    }
+
+    [Fact]
+    public void RechargeBonus_RefusalsShowTheirTips()
+    {
+        SignIn("shoprefused");
+        Until(RechargeBonus);
+        Click(RechargeBonus);
+        string claim = Tier(1001);
+        QRechargeBonusData data = QRechargeBonusData.Instance;
+
+        // A full bag: the client sends nothing.
+        QYBagData bag = QYBagData.Instance;
+        for (int i = 0; bag.BagGoods.MaterialList.Count < QYBagData.BAG_CAPACITY; i++)
+        {
+            bag.BagGoods.MaterialList.Add(new ProtoBuf.MaterialDto { id = -1 - i, config_id = 201000 + i, count = 1 });
+        }
+        bag.UpdateBagFullState();
+        Click(claim);
+        Until(Lang("Bag_FullOperationDesc"));
+        bag.BagGoods.MaterialList.Clear();
+        bag.UpdateBagFullState();
+
+        // The stand-in's answers: a tier not reached, a closed promotion, a tier claimed twice.
+        data.RequestClaimRechargeActivityReward(101, 1002);
+        Until(Lang("Conditions_Are_Not_Natisfied"));
+        data.RequestClaimRechargeActivityReward(102, 2001);
+        Until(Lang("Activity_To_Overdue"));
+        data.RequestClaimRechargeActivityReward(101, 1001);
+        Until(() => data.RewardIsClaim(101, 1001), "the first claim");
+        data.RequestClaimRechargeActivityReward(101, 1001);
+        Until(Lang("Have_To_Receive"));
+
+        // Recharging for a promotion that has closed meanwhile is refused before the recharge screen.
+        data.internalData.RequestVerifyActivity(102);
+        Until(Lang("RechargeActivity_ActivityClosed"));
+        Assert.Null(QUIManager.Instance.GetUIByName("UI_Recharge"));
     }
 }

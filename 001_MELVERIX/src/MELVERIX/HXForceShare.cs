@@ -419,7 +419,8 @@ namespace MELVERIX
         BLESSING_ACTIVITY = 210080,
         PURCHASE_GIFT_BAG = 210082,
         // Function ids the screens name that the list above lacks; each has an id of its own
-        // (210101 on), as several of them share switches with the ids above.
+        // (210101 on), as several of them share switches with the ids above, but for WELFARE
+        // (the shop hub, SHOP_MAIN) and RECHARGE_BONUS (RECHARGEBONUS), other names of those.
         ACTIVITY = 210101,
         ACTIVITY_PREVIEW = 210102,
         ACTIVITY_SUMMARY2 = 210103,
@@ -467,7 +468,7 @@ namespace MELVERIX
         PurchaseGiftBag = 210145,
         RANK = 210146,
         RECHARGE = 210147,
-        RECHARGE_BONUS = 210148,
+        RECHARGE_BONUS = RECHARGEBONUS,
         RECOURCEBACK = 210149,
         RED_PACKET_RAIN = 210150,
         REFINE = 210151,
@@ -484,7 +485,7 @@ namespace MELVERIX
         SYSTEM = 210162,
         TASK = 210163,
         TRADE_STATION = 210164,
-        WELFARE = 210165,
+        WELFARE = SHOP_MAIN,
         YAO_LE_YAO = 210166,
         YEAR_MONSTER_NIAN = 210167,
     }

@@ -192,7 +192,7 @@ namespace MELVERIX
         public const int BLACK_SELECT_TYPE_BT = QEventType.EVENT_BLACK_SELECT_TYPE_BT;
         public const int COMPOSE_PET_CLICKED = QEventType.EVENT_COMPOSE_PET_CLICKED;
         public const int DECOMPOSE_PET_SPIRIT_RESPONSE = QEventType.EVENT_PET_SPIRIT_DECOMPOSE;
-        public const int DataReady_TimeToShowExtraIcons = QEventType.EVENT_DATA_READY_TIME_TO_SHOW_EXTRA_ICONS;
+        public const int DataReady_TimeToShowExtraIcons = QEventType.EVENT_UI_GET_OPEN_RECHARGE_ACTIVITIES;
         public const int EQUIP_PET_SPIRIT_RESPONSE = QEventType.EVENT_PET_EQUIP_SPIRIT_SUCCESS;
         public const int EQUIP_SKILLBOOK_RESPONSE = QEventType.EVENT_PET_EQUIP_SKILLBOOK;
         public const int EVOLVE_PET_RESPONSE = QEventType.EVENT_PET_EVOLUTION_RESULT;
@@ -217,7 +217,7 @@ namespace MELVERIX
         public const int PET_TARGET_ITEM_REFRESH = QEventType.EVENT_UPDATE_PET_TARGET;
         public const int PET_TARGET_REWARD_CLAIMED = QEventType.EVENT_UPDATE_CLAIM_PET_TARGET_REWARD;
         public const int PLAYER_BASE_DATA_CHANGED = QEventType.EVENT_PLAYER_CHANGE;
-        public const int QUERY_REPRESENTFUND_OPEN_STATE = QEventType.EVENT_QUERY_REPRESENTFUND_OPEN_STATE;
+        public const int QUERY_REPRESENTFUND_OPEN_STATE = QEventType.EVENT_UI_RECHARGEBONUS_VERIFY_ACTIVITY;
         public const int REMIND_REFRESH_SPECPAGEPANEL_COMPONENITEM = QEventType.EVENT_REMIND_REFRESH_SPECPAGEPANEL_COMPONENITEM;
         public const int REMIND_REFRESH_SPECPAGEPANEL_COMPONENITEM_FRAMING = QEventType.EVENT_REMIND_REFRESH_SPECPAGEPANEL_COMPONENITEM_FRAMING;
         public const int REMIND_UPDATE = QEventType.EVENT_REMIND_UPDATE;
@@ -235,8 +235,8 @@ namespace MELVERIX
         public const int UPDATE_SELECTED_DEPOSIT_UN_DEPOSIT_PET = QEventType.EVENT_DEPOSITPET_UPDATESELECTEDPET;
         public const int UPDATE_SELECTED_PET = QEventType.EVENT_PET_UPDATE_PET_LIST;
         public const int UP_STAR_SKILL_BOOK_INFO_CHANGED = QEventType.EVENT_PET_UPDATE_UPSTAR_SKILLBOOK_LIST;
-        public const int WeekRechage_Enter = QEventType.EVENT_WEEK_RECHAGE_ENTER;
-        public const int WeekyRecharge_CliamBtn_CliamSucceed = QEventType.EVENT_WEEKY_RECHARGE_CLIAM_BTN_CLIAM_SUCCEED;
+        public const int WeekRechage_Enter = QEventType.EVENT_UI_GET_RECHARGE_ACTIVITY_INFO;
+        public const int WeekyRecharge_CliamBtn_CliamSucceed = QEventType.EVENT_UI_RECHARGE_CLAIM_REWARD;
     }
 
     public static class QEventDefine
@@ -436,7 +436,7 @@ namespace MELVERIX
     {
         public const int QLimitedTimeRebate_ActivityVerified = QEventType.EVENT_UI_RECHARGEBONUS_VERIFY_ACTIVITY;
         public const int QLimitedTimeRebate_ClaimReward = QEventType.EVENT_UI_RECHARGE_CLAIM_REWARD;
-        public const int QRechargeActivity_GetLimitActivity = QEventType.EVENT_UI_GET_OPEN_RECHARGE_ACTIVITIES;
+        public const int QRechargeActivity_GetLimitActivity = QEventType.EVENT_UI_GET_RECHARGE_ACTIVITY_INFO;
     }
 
     public static class emEventType
