@@ -419,8 +419,9 @@ namespace MELVERIX
         BLESSING_ACTIVITY = 210080,
         PURCHASE_GIFT_BAG = 210082,
         // Function ids the screens name that the list above lacks; each has an id of its own
-        // (210101 on), as several of them share switches with the ids above, but for WELFARE
-        // (the shop hub, SHOP_MAIN) and RECHARGE_BONUS (RECHARGEBONUS), other names of those.
+        // (210101 on), as several of them share switches with the ids above. The equipment
+        // operations are the list's own equipment functions under the names the screens use;
+        // WELFARE (the shop hub) and RECHARGE_BONUS are SHOP_MAIN and RECHARGEBONUS.
         ACTIVITY = 210101,
         ACTIVITY_PREVIEW = 210102,
         ACTIVITY_SUMMARY2 = 210103,
@@ -439,8 +440,8 @@ namespace MELVERIX
         DEMON_GUARDIAN = 210116,
         EGG_GRAB = 210117,
         EQUIP_COMPOSE = 210118,
-        EQUIP_GEM = 210119,
-        EQUIP_MAKE = 210120,
+        EQUIP_GEM = EQUIPMENT_Gem,
+        EQUIP_MAKE = EQUIPMENT_XiLian,
         EVERYDAY_WELFARE = 210121,
         GOD_FACE = 210122,
         GOLD_DRAW = 210123,
@@ -471,15 +472,15 @@ namespace MELVERIX
         RECHARGE_BONUS = RECHARGEBONUS,
         RECOURCEBACK = 210149,
         RED_PACKET_RAIN = 210150,
-        REFINE = 210151,
-        RISING_STAR = 210152,
+        REFINE = EQUIPMENT_CuiLian,
+        RISING_STAR = EQUIPMENT_RisingStar,
         SCENE_TOTEM = 210153,
         SEVEN_DAY = 210154,
         SHAREACTIVITY = 210155,
         SIGNAL_TOWER = 210156,
         SKILL_EQUIP = 210157,
         SPRING_FESTIVAL_MONSTER = 210158,
-        STRENGTH = 210159,
+        STRENGTH = EQUIPMENT_Enhance,
         STRONGER_ACTIVITY = 210160,
         SUMMER_WATER_QUEST = 210161,
         SYSTEM = 210162,
