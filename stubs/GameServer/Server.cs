@@ -32,6 +32,7 @@ namespace GameServer
         public int[] StartEquipment = new int[0];
         public int StartGold;
         public int StartDiamond;
+        public int StartRecharged;
         /// <summary>start_material CFG COUNT (one line each): materials in a new role's bag.</summary>
         public List<int[]> StartMaterials = new List<int[]>();
         public int StartPhysicalPower = 0;
@@ -68,6 +69,7 @@ namespace GameServer
                     case "start_task": s.StartTask = int.Parse(value); break;
                     case "exploration_seconds": s.ExplorationSeconds = int.Parse(value); break;
                     case "exploration_drop": s.ExplorationDrop = int.Parse(value); break;
+                    case "start_recharged": s.StartRecharged = int.Parse(value); break;
                     case "start_essence": s.StartEssence = int.Parse(value); break;
                     case "start_physical_power": s.StartPhysicalPower = int.Parse(value); break;
                     case "account": s.Accounts.Add(value); break;
