@@ -51,7 +51,7 @@ namespace GameServer
                     {
                         CreateGuildRequest req = (CreateGuildRequest)request;
                         CreateGuildResponse rsp = new CreateGuildResponse();
-                        if (me.guild_id > 0 || s.Player.red_diamond < GuildCreatePrice)
+                        if (me.guild_id > 0 || s.Player.blue_diamond + s.Player.red_diamond < GuildCreatePrice)
                         {
                             rsp.result = CreateGuildResult.dirty_word_existed;
                         }
@@ -61,7 +61,9 @@ namespace GameServer
                         }
                         else
                         {
-                            s.Player.red_diamond -= GuildCreatePrice;
+                            int blue = System.Math.Min(GuildCreatePrice, s.Player.blue_diamond);
+                            s.Player.blue_diamond -= blue;
+                            s.Player.red_diamond -= GuildCreatePrice - blue;
                             Guild g = new Guild
                             {
                                 Id = nextGuildId++,

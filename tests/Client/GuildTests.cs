@@ -199,7 +199,8 @@ public class GuildTests : IDisposable
         }
 
         // Fewer diamonds than the founding costs (MiscCfg 230001): the recharge prompt instead.
-        int diamonds = QYPlayerInfoData.Instance.RedDiamond;
+        int blue = QYPlayerInfoData.Instance.BlueDiamond, red = QYPlayerInfoData.Instance.RedDiamond;
+        QYPlayerInfoData.Instance.PlayerInfo.blue_diamond = 0;
         QYPlayerInfoData.Instance.PlayerInfo.red_diamond = 199;
         Assert.True(UIDriver.Type(Create + "Page_3/GuildNameInput", "Rules"));
         Click(Create + "Page_3/Button_Create");
@@ -208,7 +209,8 @@ public class GuildTests : IDisposable
         QUIManager.Instance.RemoveUIByName("UI_CommonPopup");
 
         // Founded: a second founding is refused, the role is in a guild.
-        QYPlayerInfoData.Instance.PlayerInfo.red_diamond = diamonds;
+        QYPlayerInfoData.Instance.PlayerInfo.blue_diamond = blue;
+        QYPlayerInfoData.Instance.PlayerInfo.red_diamond = red;
         Click(Create + "Page_3/Button_Create");
         Click("UI_GuildCreateTips/Root/Panel/Sprite_Item/BtnOK");
         Until(QLanguage.GetLangCustom("Guild_Create_Success"));

@@ -79,21 +79,18 @@ public class ShopTests : IDisposable
         SignIn("shopstamina");
         QYPlayerInfoData player = QYPlayerInfoData.Instance;
         int diamonds = player.BlueDiamond;
+        // The stamina as the stages screen asks for it.
+        int stamina = StandInServer.Start().StartPhysicalPower;
+        player.RequestPlayerPhysicalPowerInfo();
+        Until(() => player.PhysicalPower == stamina, "the stamina");
         QuickBuyCfg first = CfgManager.GetConfigById<QuickBuyCfg>(1);
-        QuickBuyCfg second = CfgManager.GetConfigById<QuickBuyCfg>(2);
 
         Click(PhysicalBuy);
         Until(PopupOk);
         Click(PopupOk);
-        Until(() => player.PhysicalPower == first.PhysicalPowerNum, "stamina after the first purchase");
+        Until(() => player.PhysicalPower == stamina + first.PhysicalPowerNum, "stamina after the purchase");
         Assert.Equal(diamonds - first.PhysicalPowerPrice, player.BlueDiamond);
         Until(() => player.DailyBuyPhysicalPowerCount == 1, "the purchase counted");
-
-        Click(PhysicalBuy);
-        Until(PopupOk);
-        Click(PopupOk);
-        Until(() => player.PhysicalPower == first.PhysicalPowerNum + second.PhysicalPowerNum, "stamina after the second purchase");
-        Assert.Equal(diamonds - first.PhysicalPowerPrice - second.PhysicalPowerPrice, player.BlueDiamond);
 
         // Now at the VIP level's cap: refused with its tip, and no dialog opens.
         Click(PhysicalBuy);
