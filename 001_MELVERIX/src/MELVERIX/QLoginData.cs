@@ -326,9 +326,9 @@ namespace MELVERIX
         }
 
         /// <summary>
-        /// In the game: the chat link, the server clock, real-time PVP's state, the player and the task
-        /// (whose reply sets the functions the map's HUD shows); the map follows once the player's data
-        /// has arrived.
+        /// In the game: the chat link, the server clock, real-time PVP's state, the task (whose reply
+        /// sets the functions the map's HUD shows, so it is asked first), the player, the pets, the bag
+        /// and the skills; the map follows once the player's data has arrived.
         /// </summary>
         public void EnterGame()
         {
@@ -339,9 +339,13 @@ namespace MELVERIX
             QYGlobalData.Instance.RequestGetServerTime();
             QRealPVPData.Instance.RequestGetRealPvpState();
             QEventCenter.Instance.RegisterEvent(QEventType.PLAYER_INFO_CHANGE, this.PlayerInfoChange_Handler);
-            // The task first: its reply (the HUD's functions) comes before the player's, which opens the map.
+            QFriendData.Instance.RequestGetFriendInfo();
             QTaskDataNew.Instance.RequestGetTaskInfo();
             QYPlayerInfoData.Instance.RequestGetPlayerInfo();
+            QYPetData.Instance.RequestGetPetList();
+            QYBagData.Instance.RequestGetBag();
+            QSkillData.Instance.RequestGetSkillInfo();
+            QNewbieGuideData.Instance.Request_GetNewGuides();
         }
 
         private void PlayerInfoChange_Handler(object param)

@@ -220,6 +220,8 @@ namespace MELVERIX
         public const int CHANGE_PET_PLACE = 8158;
         public const int PET_QUICKLY_BUY = 8159;
         public const int RIDE_MOUNT_PUSH = 8160;
+        public const int PLAYER_CHANGE_PUSH = 8161; // what a request changed of the player: purse, stamina, goods, pets
+        public const int PET_GO_FRONT = 8171;
         // The ids of the data classes' holder QDataMsgId, with its names and numbers.
         public const int GET_BAG = 7001;
         public const int GET_MY_TEAM = 7002;
@@ -276,6 +278,11 @@ namespace MELVERIX
         public const int GET_TIME_OPEN_ACTIVITY_STATE = 7055;
         public const int TIME_OPEN_ACTIVITY_STATE_PUSH = 7056;
         public const int CLAIM_CHAPTER_STAR_REWARD = 7057;
+        public const int PLAYER_MOVE_PUSH = 7110;
+        public const int OTHER_PLAYER_ENTER_SCENE_PUSH = 7111;
+        public const int OTHER_PLAYER_EXIT_SCENE_PUSH = 7112;
+        public const int GET_OFFLINE_EXPLORATION_REWARD = 7113;
+        public const int GET_UNLOCKED_MAP_LIST = 7114;
 
         private static readonly Dictionary<int, Type> requestTypes = new Dictionary<int, Type>();
         private static readonly Dictionary<int, Type> replyTypes = new Dictionary<int, Type>();
@@ -476,6 +483,7 @@ namespace MELVERIX
             Add(REFRESH_MYSTERY_SHOP, typeof(RefreshMysteryShopRequest), typeof(RefreshMysteryShopResponse));
             Add(OPEN_CAPSULE_TOYS, typeof(OpenCapsuleToysRequest), typeof(OpenCapsuleToysResponse));
             Add(GET_FREE_CAP_INFO, typeof(GetFreeCapsuleToysInfoRequest), typeof(GetFreeCapsuleToysInfoResponse));
+            Add(PLAYER_CHANGE_PUSH, null, typeof(PlayerChangePush));
             Add(GET_TASK_INFO, typeof(GetTaskInfoRequest), typeof(GetTaskInfoResponse));
             Add(START_TASK_COMBAT, typeof(ChallengeCombatRequest), typeof(ChallengeCombatResponse));
             Add(GET_MAGIC_LEVEL, typeof(GetMagicLevelRequest), typeof(GetMagicLevelResponse));
@@ -484,6 +492,7 @@ namespace MELVERIX
             Add(GET_PET_DETAIL, typeof(GetPetDetailRequest), typeof(GetPetDetailResponse));
             Add(CHANGE_PET_PLACE, typeof(ChangePetPlaceRequest), typeof(ChangePetPlaceResponse));
             Add(PET_QUICKLY_BUY, typeof(QuicklyBuyRequest), typeof(QuicklyBuyResponse));
+            Add(PET_GO_FRONT, typeof(PetGoFrontRequest), typeof(PetGoFrontResponse));
             Add(RIDE_MOUNT_PUSH, null, typeof(RideMountPush));
             Add(GET_BAG, typeof(GetBagRequest), typeof(GetBagResponse));
             Add(GET_MY_TEAM, typeof(GetMyTeamRequest), typeof(GetMyTeamResponse));
@@ -501,6 +510,9 @@ namespace MELVERIX
             Add(REPLACE_TEAM_PET, typeof(ReplaceTeamPetRequest), typeof(ReplaceTeamPetResponse));
             Add(GET_MONSTER_NIAN_STATE, typeof(GetMonsterNianStateRequest), typeof(GetMonsterNianStateResponse));
             Add(PLAYER_MOVE, typeof(PlayerMoveRequest), typeof(PlayerMoveResponse));
+            Add(PLAYER_MOVE_PUSH, null, typeof(PlayerMovePush));
+            Add(OTHER_PLAYER_ENTER_SCENE_PUSH, null, typeof(OtherPlayerEnterScenePush));
+            Add(OTHER_PLAYER_EXIT_SCENE_PUSH, null, typeof(OtherPlayerExitScenePush));
             Add(RIDE_MOUNT, typeof(RideMountRequest), typeof(RideMountResponse));
             Add(CHANGE_PLAYER_STATE, typeof(ChangePlayerStateRequest), typeof(ChangePlayerStateResponse));
             Add(WATCH_COMBAT, typeof(WatchCombatRequest), typeof(WatchCombatResponse));
@@ -526,6 +538,8 @@ namespace MELVERIX
             Add(START_MAP_EXPLORATION, typeof(StartMapExplorationRequest), typeof(StartMapExplorationResponse));
             Add(CANCEL_MAP_EXPLORATION, typeof(CancelMapExplorationRequest), typeof(CancelMapExplorationResponse));
             Add(CLAIM_EXPLORATION_REWARD, typeof(ClaimOfflineExplorationRewardRequest), typeof(ClaimOfflineExplorationRewardResponse));
+            Add(GET_OFFLINE_EXPLORATION_REWARD, typeof(GetOfflineExplorationRewardRequest), typeof(GetOfflineExplorationRewardResponse));
+            Add(GET_UNLOCKED_MAP_LIST, typeof(GetUnlockedMapListRequest), typeof(GetUnlockedMapListResponse));
             Add(GET_COLLECTION_NPC_LIST, typeof(GetCollectionNpcListRequest), typeof(GetCollectionNpcListResponse));
             Add(GET_FALLEN_WELFARE_BOX, typeof(GetFallenWelfareBoxRequest), typeof(GetFallenWelfareBoxResponse));
             Add(GET_FALLEN_WELFARE_EXP, typeof(GetFallenWelfareExpRequest), typeof(GetFallenWelfareExpResponse));
