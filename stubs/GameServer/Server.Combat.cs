@@ -36,6 +36,9 @@ namespace GameServer
         /// <summary>Players waiting for a real-time PVP match, in the order they asked.</summary>
         private readonly List<Session> realPvpQueue = new List<Session>();
 
+        /// <summary>Duels asked for and not yet answered: the asked player's id to the askers' ids.</summary>
+        private readonly Dictionary<int, List<int>> duelsAsked = new Dictionary<int, List<int>>();
+
         private RealPvpInfoDto RealPvp(Session s)
         {
             RealPvpInfoDto info;
@@ -142,6 +145,43 @@ namespace GameServer
                 case QMessageTable.GET_PHYSICAL_POWER_INFO:
                     Send(s, id, new GetPhysicalPowerInfoResponse { physical_power = s.Player.physical_power, last_update_time = Now() });
                     return true;
+
+                case QMessageTable.COMPARE_NOTES:
+                    {
+                        CompareNotesRequest req = (CompareNotesRequest)request;
+                        Send(s, id, new CompareNotesResponse());
+                        Session target = GameSession(req.to_player_id);
+                        if (target != null && target != s)
+                        {
+                            List<int> askers;
+                            if (!duelsAsked.TryGetValue(req.to_player_id, out askers)) duelsAsked[req.to_player_id] = askers = new List<int>();
+                            if (!askers.Contains(PlayerId(s))) askers.Add(PlayerId(s));
+                            PublicPlayerInfo me = s.Player.public_info;
+                            Send(target, QMessageTable.COMPARE_NOTES_PUSH, new CompareNotesPush
+                            {
+                                player = new CompareNotesPlayerDto { id = me.id, detail_profession = me.profession * 10000 + 1, level = me.level, name = me.name, map_id = s.Player.scene_id },
+                            });
+                        }
+                        return true;
+                    }
+
+                case QMessageTable.REPLY_TO_COMPARE_NOTES:
+                    {
+                        ReplyToCompareNotesRequest req = (ReplyToCompareNotesRequest)request;
+                        List<int> askers;
+                        Session asker = GameSession(req.player_id);
+                        bool asked = duelsAsked.TryGetValue(PlayerId(s), out askers) && askers.Remove(req.player_id);
+                        Send(s, id, new ReplyToCompareNotesResponse
+                        {
+                            result = !asked ? ReplyToCompareNotesResponse.Result.OPPOSITE_TO_START : asker == null ? ReplyToCompareNotesResponse.Result.PLAYER_IS_OFFLINE : ReplyToCompareNotesResponse.Result.OK,
+                        });
+                        if (asked && asker != null && req.agreed)
+                        {
+                            // The answer goes back to the one who asked.
+                            Send(asker, QMessageTable.REPLY_TO_COMPARE_NOTES_PUSH, new SyncCompareNotesResultPush());
+                        }
+                        return true;
+                    }
 
                 case QMessageTable.GET_REAL_PVP_STATE:
                     Send(s, id, new GetRealPvpStateResponse { is_opened = true });

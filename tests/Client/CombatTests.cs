@@ -227,4 +227,23 @@ public class CombatTests : IDisposable
         Until(Tip("RealPVP_LeftMatchCountNotEnough"));
         Assert.False(QRealPVPData.Instance.IsInMatch);
     }
+
+    [Fact]
+    public void Duel_RefusedOnAMapWithoutDuels_AndAskingAgainTooSoon()
+    {
+        ToMap("fighter5");
+        // The start map forbids duels (MapCfg CompareNotesMap 0).
+        Assert.Equal(0, CfgManager.GetConfigById<MapCfg>(QYGlobalData.Instance.CurrentMapId).CompareNotesMap);
+        QCommonData.Instance.LaunchCompareNotes(10001);
+        Until(Tip("CompareNotes_Forbidden"));
+
+        // Where duels are allowed the request goes out; the same player again within the wait is refused.
+        QUIManager.Instance.RemoveUIByName("UI_CommonTipsAutoFly");
+        QCommonData.Instance.RequestCompareNotes(10001);
+        Until(Tip("CompareNotes_RequestSuccess"));
+        QUIManager.Instance.RemoveUIByName("UI_CommonTipsAutoFly");
+        QCommonData.Instance.RequestCompareNotes(10001);
+        Until(Tip("CompareNotes_TooOften"));
+        Assert.False(QCommonData.Instance.AddHasRequestedPlayer(10001));
+    }
 }
