@@ -438,7 +438,9 @@ namespace GameServer
             rsp.combat_type = fight.Type;
             if (fight.Type == CombatType.COMBAT_CHAPTER_LEVEL)
             {
-                rsp.chapter_level_combat_result = new ChapterLevelCombatResultDto { is_win = fight.Win, star = fight.Win ? Stars(fight) : 0 };
+                // A won hard stage has its reward cards: the drop pack of the same id.
+                int drop = fight.Win && fight.Hard && CfgManager.GetConfigById<ChapterLevelDroppackCfg>(fight.LevelCfgId, true) != null ? fight.LevelCfgId : 0;
+                rsp.chapter_level_combat_result = new ChapterLevelCombatResultDto { is_win = fight.Win, star = fight.Win ? Stars(fight) : 0, drop_cfg_id = drop };
             }
             else
             {
