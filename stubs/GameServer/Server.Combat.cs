@@ -347,6 +347,7 @@ namespace GameServer
                             if (cfg.DailyLimit > 0) level.challenge_count_left -= count;
                             s.Player.xp += cfg.BasicExp * count;
                             rsp.result = SweepChapterLevelResponse.SweepResultType.SUCCESS;
+                            SendPlayerChange(s, id, new PlayerChangeDto { new_exp = s.Player.xp, new_expSpecified = true });
                         }
                         rsp.physical_power = s.Player.physical_power;
                         rsp.challenge_left_count = level != null ? level.challenge_count_left : 0;
@@ -417,6 +418,7 @@ namespace GameServer
                 if (cfg.DailyLimit > 0) level.challenge_count_left--;
                 s.Player.physical_power -= cfg.SpiritCost;
                 s.Player.xp += cfg.BasicExp;
+                SendPlayerChange(s, QMessageTable.GET_COMBAT_RESULT, new PlayerChangeDto { new_exp = s.Player.xp, new_expSpecified = true, new_physical_power = s.Player.physical_power, new_physical_powerSpecified = true });
             }
             Send(s, QMessageTable.END_COMBAT_PUSH, new EndCombatPush { is_over = true });
         }
