@@ -354,8 +354,9 @@ public class PetsTests : IDisposable
         // The free slots are full (the deposit's list says so); the first paid slot costs essence.
         QYPetData.Instance.DepositPetCount = QPetData.PET_DEPOSIT_FREE_NUM;
         QUIManager.Instance.CreateUI("UI_PetDepositTips");
-        string cost = CfgManager.GetConfigById<PetDepositCfg>(1).CostNum.ToString();
-        Until(() => Text("UI_PetDepositTips/Root/Panel/Cost/Num") == cost, "the slot's cost");
+        int cost = CfgManager.GetConfigById<PetDepositCfg>(1).CostNum;
+        Assert.True(QYPlayerInfoData.Instance.Essence < cost);
+        Until(() => Text("UI_PetDepositTips/Root/Panel/Cost/Num") == cost.ToString(), "the slot's cost");
         Click("UI_PetDepositTips/Root/Panel/Btns/Btn1");
         Until("UI_CommonPopup/Root/Panel/Content  \"" + Lang("Golden_Not_Enough"));
         Until(() => UIDriver.Resolve("UI_PetDepositTips") == null, "the slot prompt closed");

@@ -1,0 +1,319 @@
+// The character's jobs (equipment and refine, skills, profile and appearance, share reward), run as a new user
+// would against the server stand-in: each test signs in with an account of its own.
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+using System.Threading;
+using MELVERIX;
+using ProtoBuf;
+using UnityEngine;
+using Xunit;
+
+[Collection("network")]
+public class CharacterTests : IDisposable
+{
+    private const string Refine = "UI_EquipmentOperation/Refine/Right/RefineInfo/";
+
+    public CharacterTests()
+    {
+        StandInServer.Start();
+        EngineHost.Reset();
+        FirstScene.Create();
+    }
+
+    public void Dispose()
+    {
+        EngineHost.Reset();
+    }
+
+    /// <summary>Runs frames in real time until the condition holds, at most 20 s.</summary>
+    private static void Until(Func<bool> done, string what)
+    {
+        Stopwatch clock = Stopwatch.StartNew();
+        while (!done() && clock.Elapsed.TotalSeconds < 20)
+        {
+            EngineHost.Tick(1f / 30f);
+            Thread.Sleep(5);
+        }
+        Assert.True(done(), what + "\n" + UIDriver.Describe());
+    }
+
+    private static void Until(string text)
+    {
+        Until(() => UIDriver.Describe().Contains(text), text);
+    }
+
+    /// <summary>A few frames: a window's Start runs on the frame after it opens, before the user can touch it.</summary>
+    private static void Frames()
+    {
+        for (int i = 0; i < 3; i++)
+        {
+            EngineHost.Tick(1f / 30f);
+        }
+    }
+
+    private static void Click(string path)
+    {
+        Assert.True(UIDriver.Click(path), path + "\n" + UIDriver.Describe());
+    }
+
+    /// <summary>The README's sign-in, to the map's HUD with the task's function buttons.</summary>
+    private static void SignIn(string account)
+    {
+        // The data classes outlive a scene: the last test's bag must not pass for this one's.
+        QYBagData.Instance.BagGoods = new QYBagData.QBagGoods();
+        Until("UI_Login/Root/Panel/BtnLogin");
+        UIDriver.Click("UI_Notice/Root/Panel/BtnClose");
+        Click("UI_Login/Root/Panel/Anchor_Center/Login/Statement/BtnAgree");
+        Click("UI_Login/Root/Panel/BtnLogin");
+        Until("UI_LoginAccount/Root/Panel/InputAccount");
+        Assert.True(UIDriver.Type("UI_LoginAccount/Root/Panel/InputAccount", account));
+        Click("UI_LoginAccount/Root/Panel/BtnLogin");
+        Click("UI_Login/Root/Panel/BtnServer");
+        Until("UI_ServerList/Root/Panel/Grid/Server1");
+        Click("UI_ServerList/Root/Panel/Grid/Server1");
+        Until("Server 1");
+        Click("UI_Login/Root/Panel/BtnStartGame");
+        Until("UI_Map/Root/Panel/M_Anchor_TL/PlayerInfo");
+        Until(() => QYPlayerInfoData.Instance.PlayerInfo.public_info.name == account
+            && QYEquipmentData.Instance.EquippedEquipmentList.Count == 6
+            && QTaskDataNew.IsFunctionUnlock((int)FunctionId.EQUIPMENT_XiLian), "the bag and the functions");
+    }
+
+    /// <summary>What the HUD's equipment button (Btn_210003) does.</summary>
+    private static void OpenEquipment()
+    {
+        QTaskFunctionData.Instance.FunctionMethodById((int)FunctionId.EQUIPMENT_XiLian);
+        Until(Refine + "Top/Icon/Name");
+    }
+
+    private static string Lines(List<RefinedPropertyDto> lines)
+    {
+        return string.Join(",", lines.Select(l => l.property_id + ":" + l.quality));
+    }
+
+    [Fact]
+    public void Equipment_ShowsWornItems_RefineSavesTheNewRollWithLockedLines()
+    {
+        SignIn("hero1");
+        OpenEquipment();
+        Assert.Contains("Traveller's Sword", UIDriver.Describe());
+        // The second slot's item, its refine lines named from EquipmentRefineValueCfg.
+        Click("UI_EquipmentOperation/Player/Icon_1");
+        Until("Traveller's Helmet");
+        EquipmentDto helmet = QYEquipmentData.Instance.EquippedEquipmentList[1];
+        Assert.Equal(4, helmet.saved_refined_property.Count);
+        string first = QLanguage.GetLang(LangConfig.EQUIPMENTREFINEVALUE_NAME,
+            CfgManager.GetCfgByTypeAndQuality(helmet.saved_refined_property[0].property_id, helmet.saved_refined_property[0].quality).Id);
+        Assert.Contains(first, UIDriver.Describe());
+
+        // One locked line: the diamonds rise from 70001's 10 to 10 + 70003's 20.
+        Click(Refine + "Attrs/Grid/Attr1/Lock_0");
+        Assert.Equal("30", GameObject.Find("UI_EquipmentOperation").transform.Find("Refine/Right/RefineInfo/Cost/ZuanShiValue").GetComponent<UILabel>().text);
+        RefinedPropertyDto locked = helmet.saved_refined_property[0];
+        Click(Refine + "BtnRefine");
+        Until(Refine + "BtnSave");
+        helmet = QYEquipmentData.Instance.EquippedEquipmentList[1];
+        Assert.Equal(locked.property_id + ":" + locked.quality, Lines(helmet.unsaved_refined_property.GetRange(0, 1)));
+        string roll = Lines(helmet.unsaved_refined_property);
+        GameServer.ServerSettings start = StandInServer.Start();
+        Until(() => QYPlayerInfoData.Instance.Gold == start.StartGold - 1000 && QYPlayerInfoData.Instance.BlueDiamond == start.StartDiamond - 30, "the purse");
+
+        Click(Refine + "BtnSave");
+        Until(Refine + "BtnRefine");
+        Assert.Equal(roll, Lines(QYEquipmentData.Instance.EquippedEquipmentList[1].saved_refined_property));
+
+        // The saved lines are the server's: they come again with the next sign-in.
+        EngineHost.Reset();
+        FirstScene.Create();
+        SignIn("hero1");
+        Assert.Equal(roll, Lines(QYEquipmentData.Instance.EquippedEquipmentList[1].saved_refined_property));
+    }
+
+    [Fact]
+    public void Refine_IsRefusedWithItsPrompt_WhenGoldOrDiamondsAreShort()
+    {
+        SignIn("hero2");
+        OpenEquipment();
+
+        // Gold short: the buy-gold prompt, nothing rolled.
+        QYPlayerInfoData.Instance.Gold = 999;
+        Click(Refine + "BtnRefine");
+        Until(QLanguage.GetLangCustom("Golden_Not_Enough"));
+        Assert.Empty(QEquipmentData.Instance.EquippedEquipments[0].unsaved_refined_property);
+        QUIManager.Instance.RemoveUIByName("UI_CommonPopup");
+
+        // Diamonds short once three lines are locked (10 + 80 > 50): the recharge prompt.
+        QYPlayerInfoData.Instance.Gold = 3000;
+        QYPlayerInfoData.Instance.BlueDiamond = 50;
+        for (int i = 0; i < 3; i++)
+        {
+            Click(Refine + "Attrs/Grid/Attr" + (i + 1) + "/Lock_" + i);
+        }
+        Click(Refine + "BtnRefine");
+        Until(QLanguage.GetLangCustom("Common_Confirm_To_Purchase"));
+        Assert.Empty(QEquipmentData.Instance.EquippedEquipments[0].unsaved_refined_property);
+    }
+
+    [Fact]
+    public void Share_NoticeShowsTheRewardWaiting_ClaimPutsItInTheBagAndTheIconGoes()
+    {
+        SignIn("hero3");
+        QYPlayerInfoData info = QYPlayerInfoData.Instance;
+        Assert.True(info.IsShowShareIcon());
+        Assert.Equal((int)ProtoBuf.PlayerShareStateType.DIDNOT_SHARE, info.PlayerInfo.share_state_type);
+
+        info.RequestNoticeShareSuccess();
+        Until(() => info.PlayerInfo.share_state_type == (int)ProtoBuf.PlayerShareStateType.SHARED_NOT_PRIZE_YET, "shared");
+        Assert.True(info.IsShowShareIcon());
+
+        int reward = StandInServer.Start().ShareReward[0];
+        int before = QYBagData.Instance.GetGoodsCountInBag(reward);
+        info.RequestClaimShareReward();
+        Until(() => QYBagData.Instance.GetGoodsCountInBag(reward) == before + StandInServer.Start().ShareReward[1], "the reward in the bag");
+        Assert.False(info.IsShowShareIcon());
+    }
+
+    private const string Upgrade = "UI_SkillUpgrade/Root/Panel/Content/";
+
+    /// <summary>Opens a skill popup as its opener does: the skill is set before the popup's first frame.</summary>
+    private static void OpenSkillPopup(string ui, int skillId)
+    {
+        GameObject root = QUIManager.Instance.CreateUI(ui).objRoot;
+        if (ui == "UI_SkillUnLock")
+        {
+            root.GetComponent<QSkillUnLockUIController>().skillId = skillId;
+        }
+        else
+        {
+            root.GetComponent<QSkillLevelUpUIController>().skillId = skillId;
+        }
+        Frames();
+    }
+
+    [Fact]
+    public void Skills_OpenTheNextNode_LearnASkill_LevelItUp()
+    {
+        SignIn("hero4");
+        QSkillData skills = QSkillData.Instance;
+        Until(() => skills.SkillInfo != null && skills.SkillInfo.learned_skill_node_id == 0 && QYPlayerInfoData.Instance.Essence == 150, "the skills");
+
+        // What the SKILL_UPGRADE shortcut opens: node 1 for 100 essence and one Insight Shard.
+        QUIManager.Instance.CreateUI("UI_SkillUpgrade");
+        Frames();
+        Click(Upgrade + "BtnOpen");
+        Assert.False(GameObject.Find("UI_SkillUpgrade").transform.Find("Root/Panel/Content/BtnOpen").GetComponent<UIImageButton>().isEnabled);
+        Until(() => skills.SkillInfo.learned_skill_node_id == 1 && QYPlayerInfoData.Instance.Essence == 50
+            && QYBagData.Instance.GetGoodsCountInBag(201001) == 0, "node 1 open");
+
+        // Learning skill 1001 and levelling it to 1002 take a Skill Scroll each.
+        OpenSkillPopup("UI_SkillUnLock", 1001);
+        Click("UI_SkillUnLock/Root/Panel/BtnlevelUp");
+        Until(() => skills.SkillInfo.learned_skills.Contains(1001) && QYBagData.Instance.GetGoodsCountInBag(201002) == 1, "learned");
+        OpenSkillPopup("UI_SkillLevelUp", 1001);
+        Click("UI_SkillLevelUp/Root/Panel/BtnlevelUp");
+        Until(() => skills.SkillInfo.learned_skills.Contains(1002) && !skills.SkillInfo.learned_skills.Contains(1001), "levelled up");
+        Assert.Equal(QSkillData.StatusType.MaxLevel, skills.GetSkillStatus(skills.GetSkillStruct(1002)));
+    }
+
+    [Fact]
+    public void Skills_AreRefusedWithTheirTips_WhenEssenceMaterialsOrLevelAreShortOrAtMax_OrTheItemIsMissing()
+    {
+        SignIn("hero5");
+        QSkillData skills = QSkillData.Instance;
+        Until(() => skills.SkillInfo != null && QYPlayerInfoData.Instance.Essence == 150, "the skills");
+        QUIManager.Instance.CreateUI("UI_SkillUpgrade");
+        Frames();
+
+        // Essence short: the buy-essence prompt.
+        QYPlayerInfoData.Instance.Essence = 99;
+        Click(Upgrade + "BtnOpen");
+        Until(QLanguage.GetLangCustom("QUICK_BUY_Essence"));
+        QUIManager.Instance.RemoveUIByName("UI_CommonPopup");
+        QYPlayerInfoData.Instance.Essence = 150;
+
+        // Materials short, level too low (node 3 needs level 10), all nodes open: their tips.
+        QYBagData.QBagGoods bag = QYBagData.Instance.BagGoods;
+        QYBagData.Instance.BagGoods = new QYBagData.QBagGoods();
+        Click(Upgrade + "BtnOpen");
+        Until(QLanguage.GetLangCustom("Skill_Open_Next_Node_Fail_Material"));
+        QUIManager.Instance.RemoveUIByName("UI_CommonGoodsTips");
+        skills.SkillInfo.learned_skill_node_id = 2;
+        Click(Upgrade + "BtnOpen");
+        Until(QLanguage.GetLangCustom("Skill_Open_Next_Node_Fail_Level"));
+        skills.SkillInfo.learned_skill_node_id = 3;
+        Click(Upgrade + "BtnOpen");
+        Until(QLanguage.GetLangCustom("Skill_Open_Next_Node_Fail_Max"));
+        Assert.True(GameObject.Find("UI_SkillUpgrade").transform.Find("Root/Panel/Content/BtnOpen").GetComponent<UIImageButton>().isEnabled);
+
+        // Learning without the Skill Scroll: the buy-gold prompt, nothing sent.
+        skills.SkillInfo.learned_skill_node_id = 1;
+        OpenSkillPopup("UI_SkillUnLock", 1001);
+        Click("UI_SkillUnLock/Root/Panel/BtnlevelUp");
+        Until(QLanguage.GetLangCustom("Golden_Not_Enough"));
+        QYBagData.Instance.BagGoods = bag;
+        Assert.Empty(skills.SkillInfo.learned_skills);
+    }
+
+    [Fact]
+    public void Profile_AnotherPlayersBasicInfo_ComesFromTheServer()
+    {
+        SignIn("hero7");
+        int other = QYPlayerInfoData.Instance.PlayerId;
+        EngineHost.Reset();
+        FirstScene.Create();
+        SignIn("hero6");
+
+        // What a click on a player's name in the chat, or the friend list, asks for.
+        QYPlayerInfoData.Instance.RequestGetOtherPlayerBasicInfo(other, true);
+        Until("UI_Interactive");
+        Until("hero7");
+        Assert.Contains("Lv.1", UIDriver.Describe());
+    }
+
+    [Fact]
+    public void Profile_SwitchTalent_WearFashion_EquipWingMountAndAssistPet_BuyFashionRefusals()
+    {
+        SignIn("hero8");
+        QYPlayerInfoData info = QYPlayerInfoData.Instance;
+        Assert.Equal((int)ProtoBuf.PlayerTalentType.PlayerTalentType_Type1, info.Talent);
+        info.RequestChangeTalentType(info.Talent);
+        Until(QLanguage.GetLangCustom("ChangeTalentSuccess"));
+        Assert.Equal((int)ProtoBuf.PlayerTalentType.PlayerTalentType_Type2, info.Talent);
+
+        // The fashion, wing, mount and assist pet the role holds (settings: start_fashion, ...); the wing and the
+        // mount are read off the bag's reply, as the wardrobe (not in this program) would.
+        ItemBagDto held = null;
+        QMessageService.Message_Handler onBag = msg => held = ((GetBagResponse)msg.Msg).bag;
+        QMessageService.Instance.RegisterMsg(QDataMsgId.GET_BAG, onBag);
+        QYBagData.Instance.RequestGetBag();
+        Until(() => held != null, "the bag");
+        QMessageService.Instance.UnregisterMsg(QDataMsgId.GET_BAG, onBag);
+        FashionDto clothes = QYBagData.Instance.BagGoods.FashionList[0];
+        info.RequestEquipFashion(clothes.fashion_id, true);
+        Until(() => info.PlayerInfo.fashion_clothes_id == clothes.fashion_id, "fashion worn");
+        info.RequestEquipFashion(clothes.fashion_id, false);
+        Until(() => info.PlayerInfo.fashion_clothes_id == 0, "fashion taken off");
+
+        int wing = held.wing[0].id;
+        info.RequestEquipWing(wing);
+        Until(() => info.PlayerInfo.equip_wing_id == wing && info.PlayerInfo.public_info.wing_cfg == 800001, "wing");
+        int mount = held.mount[0].id;
+        info.RequestEquipMount(mount, true);
+        Until(() => info.PlayerInfo.equip_mount_id == mount && info.PlayerInfo.public_info.mount_cfg_id == 1100001, "mount");
+        int pet = QYBagData.Instance.BagGoods.AuxiliaryPetList[0].id;
+        info.RequestEquipAuxiliaryPet(pet);
+        Until(() => info.PlayerInfo.auxiliary_pet_id == pet && info.PlayerInfo.public_info.auxiliary_pet_cfg == 700001, "assist pet");
+
+        // Buying: the server's refusals show their tips (FashionPriceCfg 1-5), a purchase lands in the bag.
+        foreach (var buy in new[] { (1000002, 3, "Buy_Fashion_Diamond_Not_Enough"), (1000002, 2, "Buy_Fashion_Glamour_Not_Enough"),
+            (1000003, 4, "Buy_Fashion_Not_Match"), (1000004, 5, "Buy_Fashion_Level_Too_Low"), (1000002, 1, "Buy_Fashion_Successful") })
+        {
+            info.RequestBuyFashion(buy.Item1, buy.Item2);
+            Until(QLanguage.GetLangCustom(buy.Item3));
+            QUIManager.Instance.RemoveUIByName("UI_CommonTipsAuto");
+        }
+        Until(() => QYBagData.Instance.BagGoods.FashionList.Exists(f => f.fashion_cfg == 1000002), "the bought fashion");
+    }
+}
