@@ -120,7 +120,8 @@ namespace GameServer
                 case QMessageTable.LEVELUP_PET_SPIRIT:
                     {
                         // The spirit gains 10 potential and the food pet's extra qualification; the
-                        // food pet is gone (its spirit back in the bag), and the new pet list follows.
+                        // food pet is gone (its spirit back in the bag): the new pet list goes first,
+                        // as a change push comes before its reply.
                         LevelUpPetSpiritRequest req = (LevelUpPetSpiritRequest)request;
                         PetDto food = FindPet(s, req.cost_pet_id);
                         PetSpiritDto spirit = Bag(s).pet_spirit.Find(x => x.id == req.pet_sprit_id);
@@ -135,10 +136,10 @@ namespace GameServer
                             food.pet_spirit.is_equipped = false;
                         }
                         Pets(s).Remove(food);
-                        Send(s, id, new LevelUpPetSpiritResponse { add_potential = add });
                         GetPetListResponse list = new GetPetListResponse { list_type = PetListType.ALL };
                         list.pet.AddRange(Pets(s));
                         Send(s, QMessageTable.GET_PET_LIST, list);
+                        Send(s, id, new LevelUpPetSpiritResponse { add_potential = add });
                         return true;
                     }
 
