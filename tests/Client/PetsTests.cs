@@ -276,6 +276,7 @@ public class PetsTests : IDisposable
         ConfirmPopup(Lang("Pet_Confirm_Cost_Total_Qulification"));
         Until(Upgrade + "/Left/Potential  \"10/" + spiritCfg.MaxPotential);
         Until(() => QYPetData.Instance.PetList.Count == 3, "the food pet is gone");
+        Until(() => Text(Upgrade + "/Right/Top/Count/Label") == "0", "no food pet left to feed");
 
         Click(Upgrade + "/BtnClose");
         Click(Spirit + "/Left/Info/Btns/BtnUnequip");
