@@ -130,17 +130,21 @@ namespace GameServer
             }
             s.Player.blue_diamond -= cost;
             explorationReward.Remove(s.Player.public_info.id);
+            PlayerChangeDto change = new PlayerChangeDto { new_blue_diamond = s.Player.blue_diamond };
             foreach (ItemDto item in reward.drop)
             {
                 if (item.cfg_id == 3)
                 {
                     s.Player.gold += item.count * multiple;
+                    change.new_gold = s.Player.gold;
                 }
                 else
                 {
                     AddMaterial(s, item.cfg_id, item.count * multiple);
+                    change.new_material.Add(new MaterialDto { config_id = item.cfg_id, count = item.count * multiple });
                 }
             }
+            Send(s, QMessageTable.PLAYER_CHANGE_PUSH, new PlayerChangePush { msg_id = QMessageTable.CLAIM_EXPLORATION_REWARD, change = change });
         }
 
         /// <summary>

@@ -23,7 +23,7 @@ namespace GameServer
         public int IdleTimeout = 30;
         public int StartMap = 16;
         public int StartTask = 1;
-        public int ExplorationSeconds = 10;
+        public int ExplorationSeconds = 2;
         public int ExplorationDrop = 200001;
         public int StartEssence;
         /// <summary>share_reward MATERIAL COUNT: what claiming the share reward puts in the bag.</summary>

@@ -74,8 +74,32 @@ public static class UIDriver
         return (button != null && !button.isEnabled) || (image != null && !image.isEnabled) || (collider != null && !collider.enabled);
     }
 
-    /// <summary>The active object at Root/Child/..., or null.</summary>
-    public static GameObject Resolve(string path) { return GameObject.Find("/" + path.Trim().Trim('/')); }
+    /// <summary>The active object at Root/Child/..., or null. Where siblings share a name (copies of a
+    /// template), the first whose subtree holds the rest of the path is taken.</summary>
+    public static GameObject Resolve(string path)
+    {
+        string[] parts = path.Trim().Trim('/').Split('/');
+        foreach (GameObject root in EngineHost.Roots())
+        {
+            if (root.name != parts[0] || !root.activeSelf) continue;
+            Transform t = Resolve(root.transform, parts, 1);
+            if (t != null) return t.gameObject;
+        }
+        return null;
+    }
+
+    static Transform Resolve(Transform t, string[] parts, int index)
+    {
+        if (index == parts.Length) return t;
+        for (int i = 0; i < t.childCount; i++)
+        {
+            Transform c = t.GetChild(i);
+            if (c.name != parts[index] || !c.gameObject.activeSelf) continue;
+            Transform found = Resolve(c, parts, index + 1);
+            if (found != null) return found;
+        }
+        return null;
+    }
 
     /// <summary>A press, release and click on the object, as NGUI sends them. False if no active object is there
     /// or it is blocked (a disabled button or collider).</summary>

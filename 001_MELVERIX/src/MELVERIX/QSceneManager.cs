@@ -112,7 +112,8 @@ namespace MELVERIX
             QUIManager.Instance.RemoveAllUI();
             if (null != currentSceneRoot)
             {
-                Object.Destroy(currentSceneRoot.gameObject);
+                // Gone before the new scene's scripts wake, as a level load does it.
+                Object.DestroyImmediate(currentSceneRoot.gameObject);
                 currentSceneRoot = null;
             }
             currentSceneType = request.sceneType;
@@ -149,6 +150,7 @@ namespace MELVERIX
                     {
                         currentSceneRoot.gameObject.AddComponent<QMapController>();
                     }
+                    QEventCenter.Instance.SendEvent(QEventType.EVENT_MAP_POST_ENTER_SCENE, null);
                     break;
                 default:
                     currentSceneRoot = new GameObject("Scene_" + request.sceneType).transform;
