@@ -24,7 +24,17 @@ namespace GameServer
         public int StartMap = 16;
         public int StartTask = 1;
         public int StartEssence;
+        /// <summary>share_reward MATERIAL COUNT: what claiming the share reward puts in the bag.</summary>
+        public int[] ShareReward = new int[2];
+        /// <summary>start_equipment CFG...: the equipment a new role wears, slot 1 on; start_gold, start_diamond: its purse.</summary>
+        public int[] StartEquipment = new int[0];
+        public int StartGold;
+        public int StartDiamond;
+        /// <summary>start_material CFG COUNT (one line each): materials in a new role's bag.</summary>
+        public List<int[]> StartMaterials = new List<int[]>();
         public List<string> Accounts = new List<string>();
+        public List<int[]> StartPets = new List<int[]>();
+        public List<int> StartPetSpirits = new List<int>();
 
         public static ServerSettings Load(string path)
         {
@@ -49,6 +59,13 @@ namespace GameServer
                     case "start_task": s.StartTask = int.Parse(value); break;
                     case "start_essence": s.StartEssence = int.Parse(value); break;
                     case "account": s.Accounts.Add(value); break;
+                    case "start_pet": s.StartPets.Add(Array.ConvertAll(value.Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries), int.Parse)); break;
+                    case "start_pet_spirit": s.StartPetSpirits.Add(int.Parse(value)); break;
+                    case "start_equipment": s.StartEquipment = Array.ConvertAll(value.Split(' ', StringSplitOptions.RemoveEmptyEntries), int.Parse); break;
+                    case "start_gold": s.StartGold = int.Parse(value); break;
+                    case "start_diamond": s.StartDiamond = int.Parse(value); break;
+                    case "start_material": s.StartMaterials.Add(Array.ConvertAll(value.Split(' ', StringSplitOptions.RemoveEmptyEntries), int.Parse)); break;
+                    case "share_reward": s.ShareReward = Array.ConvertAll(value.Split(' ', StringSplitOptions.RemoveEmptyEntries), int.Parse); break;
                     default: throw new InvalidDataException("settings: unknown key " + kv[0]);
                 }
             }
@@ -249,6 +266,7 @@ namespace GameServer
             }
             lock (state)
             {
+                LeaveScene(s, 0);
                 sessions.Remove(s);
             }
             s.Client.Close();
@@ -371,6 +389,7 @@ namespace GameServer
                                 scene_id = settings.StartMap,
                                 essence = settings.StartEssence,
                             };
+                            NewCharacter(players[role.id]);
                             rsp.result = CreatePlayerResult.succ;
                             rsp.player_id = role.id;
                         }
@@ -392,12 +411,7 @@ namespace GameServer
 
                 case QMessageTable.ENTER_SCENE:
                     {
-                        EnterSceneRequest req = (EnterSceneRequest)request;
-                        if (s.Player != null)
-                        {
-                            s.Player.scene_id = req.scene_id;
-                        }
-                        Send(s, id, new EnterSceneResponse());
+                        Send(s, id, EnterScene(s, (EnterSceneRequest)request));
                         return;
                     }
 
