@@ -26,7 +26,7 @@ namespace GameServer
         {
             if (id == QMessageTable.GET_TASK_INFO)
             {
-                // Asked for on entering the game, before the role is known: the line's start.
+                // With no role in the game yet, the line's start.
                 Send(s, id, new GetTaskInfoResponse { task = new TaskInfoDto { cfg_id = s.Player != null ? TaskOf(s) : settings.StartTask } });
                 return true;
             }
@@ -36,7 +36,6 @@ namespace GameServer
             }
             switch (id)
             {
-
                 case QMessageTable.COMPLETE_TASK:
                     Send(s, id, new CompleteTaskResponse { task_info = new TaskInfoDto { cfg_id = CompleteTask(s, ((CompleteTaskRequest)request).next_task_id) } });
                     return true;
