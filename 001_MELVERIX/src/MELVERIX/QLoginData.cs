@@ -340,11 +340,11 @@ namespace MELVERIX
             QEventCenter.Instance.RegisterEvent(QEventType.PLAYER_INFO_CHANGE, this.PlayerInfoChange_Handler);
             QFriendData.Instance.RequestGetFriendInfo();
             QTaskDataNew.Instance.RequestGetTaskInfo();
-            QNewbieGuideData.Instance.Request_GetNewGuides();
             QYPlayerInfoData.Instance.RequestGetPlayerInfo();
             QYPetData.Instance.RequestGetPetList();
             QYBagData.Instance.RequestGetBag();
             QSkillData.Instance.RequestGetSkillInfo();
+            QNewbieGuideData.Instance.Request_GetNewGuides();
         }
 
         private void PlayerInfoChange_Handler(object param)
