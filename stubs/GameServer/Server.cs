@@ -36,6 +36,7 @@ namespace GameServer
         /// <summary>start_material CFG COUNT (one line each): materials in a new role's bag.</summary>
         public List<int[]> StartMaterials = new List<int[]>();
         public int StartPhysicalPower = 0;
+        public int RealPvpMatches = 0;
         /// <summary>start_fashion, start_wing, start_mount, start_assist_pet CFG...: what a new role holds of each.</summary>
         public int[] StartFashions = new int[0];
         public int[] StartWings = new int[0];
@@ -72,6 +73,7 @@ namespace GameServer
                     case "start_recharged": s.StartRecharged = int.Parse(value); break;
                     case "start_essence": s.StartEssence = int.Parse(value); break;
                     case "start_physical_power": s.StartPhysicalPower = int.Parse(value); break;
+                    case "real_pvp_matches": s.RealPvpMatches = int.Parse(value); break;
                     case "account": s.Accounts.Add(value); break;
                     case "start_pet": s.StartPets.Add(Array.ConvertAll(value.Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries), int.Parse)); break;
                     case "start_pet_spirit": s.StartPetSpirits.Add(int.Parse(value)); break;
