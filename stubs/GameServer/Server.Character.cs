@@ -19,7 +19,6 @@ namespace GameServer
         {
             player.gold = settings.StartGold;
             player.blue_diamond = settings.StartDiamond;
-            player.essence = settings.StartEssence;
             player.talent = (int)ProtoBuf.PlayerTalentType.PlayerTalentType_Type1;
             ItemBagDto bag = new ItemBagDto();
             bags[player.public_info.id] = bag;
@@ -100,18 +99,6 @@ namespace GameServer
         private bool TakeSkillItem(Session s, SkillLvUpCfg cfg)
         {
             return cfg.RequireItemId <= 0 || TakeMaterial(s, cfg.RequireItemId, cfg.RequireItemNum);
-        }
-
-        private static Account AccountOf(Dictionary<string, Account> accounts, int playerId)
-        {
-            foreach (Account a in accounts.Values)
-            {
-                if (a.Roles.Exists(r => r.id == playerId))
-                {
-                    return a;
-                }
-            }
-            return null;
         }
 
         /// <summary>Buys a fashion at a FashionPriceCfg price (diamonds and glamour) if the role may wear it (FashionCfg).</summary>
@@ -235,24 +222,6 @@ namespace GameServer
                             info.learned_skills.Remove(cur.Id);
                             info.learned_skills.Add(pay.Id);
                             Send(s, id, new LevelUpSkillResponse());
-                        }
-                        return true;
-                    }
-
-                case QMessageTable.GET_OTHER_PLAYER_INFO:
-                    {
-                        // Another role's basic info, from the roles the server keeps.
-                        GetOtherPlayerBasicInfoRequest req = (GetOtherPlayerBasicInfoRequest)request;
-                        PlayerDto other;
-                        if (players.TryGetValue(req.player_id, out other))
-                        {
-                            PublicPlayerInfo p = other.public_info;
-                            Send(s, id, new GetOtherPlayerBasicInfoResponse
-                            {
-                                player_id = p.id, name = p.name, level = p.level, profession = p.profession,
-                                clothes_id = other.fashion_clothes_id, guild_id = p.guild_id, guild_name = p.guild_name,
-                                is_online = sessions.Exists(x => x.Link == QMessageService.LINK_GAME && x.Player == other),
-                            });
                         }
                         return true;
                     }

@@ -23,13 +23,13 @@ namespace GameServer
         public int IdleTimeout = 30;
         public int StartMap = 16;
         public int StartTask = 1;
+        public int StartEssence;
         /// <summary>share_reward MATERIAL COUNT: what claiming the share reward puts in the bag.</summary>
         public int[] ShareReward = new int[2];
         /// <summary>start_equipment CFG...: the equipment a new role wears, slot 1 on; start_gold, start_diamond: its purse.</summary>
         public int[] StartEquipment = new int[0];
         public int StartGold;
         public int StartDiamond;
-        public int StartEssence;
         /// <summary>start_material CFG COUNT (one line each): materials in a new role's bag.</summary>
         public List<int[]> StartMaterials = new List<int[]>();
         /// <summary>start_fashion, start_wing, start_mount, start_assist_pet CFG...: what a new role holds of each.</summary>
@@ -38,6 +38,8 @@ namespace GameServer
         public int[] StartMounts = new int[0];
         public int[] StartAssistPets = new int[0];
         public List<string> Accounts = new List<string>();
+        public List<int[]> StartPets = new List<int[]>();
+        public List<int> StartPetSpirits = new List<int>();
 
         public static ServerSettings Load(string path)
         {
@@ -60,11 +62,13 @@ namespace GameServer
                     case "idle_timeout": s.IdleTimeout = int.Parse(value); break;
                     case "start_map": s.StartMap = int.Parse(value); break;
                     case "start_task": s.StartTask = int.Parse(value); break;
+                    case "start_essence": s.StartEssence = int.Parse(value); break;
                     case "account": s.Accounts.Add(value); break;
+                    case "start_pet": s.StartPets.Add(Array.ConvertAll(value.Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries), int.Parse)); break;
+                    case "start_pet_spirit": s.StartPetSpirits.Add(int.Parse(value)); break;
                     case "start_equipment": s.StartEquipment = Ints(value); break;
                     case "start_gold": s.StartGold = int.Parse(value); break;
                     case "start_diamond": s.StartDiamond = int.Parse(value); break;
-                    case "start_essence": s.StartEssence = int.Parse(value); break;
                     case "start_fashion": s.StartFashions = Ints(value); break;
                     case "start_wing": s.StartWings = Ints(value); break;
                     case "start_mount": s.StartMounts = Ints(value); break;
@@ -276,6 +280,7 @@ namespace GameServer
             }
             lock (state)
             {
+                LeaveScene(s, 0);
                 sessions.Remove(s);
             }
             s.Client.Close();
@@ -396,6 +401,7 @@ namespace GameServer
                             {
                                 public_info = new PublicPlayerInfo { id = role.id, name = role.name, profession = role.profession, level = role.level, transfer_info = new TransFormationDto() },
                                 scene_id = settings.StartMap,
+                                essence = settings.StartEssence,
                             };
                             NewCharacter(players[role.id]);
                             rsp.result = CreatePlayerResult.succ;
@@ -419,12 +425,7 @@ namespace GameServer
 
                 case QMessageTable.ENTER_SCENE:
                     {
-                        EnterSceneRequest req = (EnterSceneRequest)request;
-                        if (s.Player != null)
-                        {
-                            s.Player.scene_id = req.scene_id;
-                        }
-                        Send(s, id, new EnterSceneResponse());
+                        Send(s, id, EnterScene(s, (EnterSceneRequest)request));
                         return;
                     }
 

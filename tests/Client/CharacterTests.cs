@@ -117,7 +117,8 @@ public class CharacterTests : IDisposable
         helmet = QYEquipmentData.Instance.EquippedEquipmentList[1];
         Assert.Equal(locked.property_id + ":" + locked.quality, Lines(helmet.unsaved_refined_property.GetRange(0, 1)));
         string roll = Lines(helmet.unsaved_refined_property);
-        Until(() => QYPlayerInfoData.Instance.Gold == 3000 - 1000 && QYPlayerInfoData.Instance.BlueDiamond == 50 - 30, "the purse");
+        GameServer.ServerSettings start = StandInServer.Start();
+        Until(() => QYPlayerInfoData.Instance.Gold == start.StartGold - 1000 && QYPlayerInfoData.Instance.BlueDiamond == start.StartDiamond - 30, "the purse");
 
         Click(Refine + "BtnSave");
         Until(Refine + "BtnRefine");
@@ -145,6 +146,7 @@ public class CharacterTests : IDisposable
 
         // Diamonds short once three lines are locked (10 + 80 > 50): the recharge prompt.
         QYPlayerInfoData.Instance.Gold = 3000;
+        QYPlayerInfoData.Instance.BlueDiamond = 50;
         for (int i = 0; i < 3; i++)
         {
             Click(Refine + "Attrs/Grid/Attr" + (i + 1) + "/Lock_" + i);
@@ -195,14 +197,15 @@ public class CharacterTests : IDisposable
     {
         SignIn("hero4");
         QSkillData skills = QSkillData.Instance;
-        Until(() => skills.SkillInfo != null && skills.SkillInfo.learned_skill_node_id == 0 && QYPlayerInfoData.Instance.Essence == 150, "the skills");
+        int essence = StandInServer.Start().StartEssence;
+        Until(() => skills.SkillInfo != null && skills.SkillInfo.learned_skill_node_id == 0 && QYPlayerInfoData.Instance.Essence == essence, "the skills");
 
         // What the SKILL_UPGRADE shortcut opens: node 1 for 100 essence and one Insight Shard.
         QUIManager.Instance.CreateUI("UI_SkillUpgrade");
         Frames();
         Click(Upgrade + "BtnOpen");
         Assert.False(GameObject.Find("UI_SkillUpgrade").transform.Find("Root/Panel/Content/BtnOpen").GetComponent<UIImageButton>().isEnabled);
-        Until(() => skills.SkillInfo.learned_skill_node_id == 1 && QYPlayerInfoData.Instance.Essence == 50
+        Until(() => skills.SkillInfo.learned_skill_node_id == 1 && QYPlayerInfoData.Instance.Essence == essence - 100
             && QYBagData.Instance.GetGoodsCountInBag(201001) == 0, "node 1 open");
 
         // Learning skill 1001 and levelling it to 1002 take a Skill Scroll each.
@@ -220,7 +223,8 @@ public class CharacterTests : IDisposable
     {
         SignIn("hero5");
         QSkillData skills = QSkillData.Instance;
-        Until(() => skills.SkillInfo != null && QYPlayerInfoData.Instance.Essence == 150, "the skills");
+        int essence = StandInServer.Start().StartEssence;
+        Until(() => skills.SkillInfo != null && QYPlayerInfoData.Instance.Essence == essence, "the skills");
         QUIManager.Instance.CreateUI("UI_SkillUpgrade");
         Frames();
 
@@ -229,7 +233,7 @@ public class CharacterTests : IDisposable
         Click(Upgrade + "BtnOpen");
         Until(QLanguage.GetLangCustom("QUICK_BUY_Essence"));
         QUIManager.Instance.RemoveUIByName("UI_CommonPopup");
-        QYPlayerInfoData.Instance.Essence = 150;
+        QYPlayerInfoData.Instance.Essence = 100;
 
         // Materials short, level too low (node 3 needs level 10), all nodes open: their tips.
         QYBagData.QBagGoods bag = QYBagData.Instance.BagGoods;

@@ -220,6 +220,7 @@ namespace MELVERIX
         public const int CHANGE_PET_PLACE = 8158;
         public const int PET_QUICKLY_BUY = 8159;
         public const int RIDE_MOUNT_PUSH = 8160;
+        public const int PLAYER_CHANGE_PUSH = 8161; // what a request changed of the player: purse, stamina, goods, pets
         // The ids of the data classes' holder QDataMsgId, with its names and numbers.
         public const int GET_BAG = 7001;
         public const int GET_MY_TEAM = 7002;
@@ -276,6 +277,9 @@ namespace MELVERIX
         public const int GET_TIME_OPEN_ACTIVITY_STATE = 7055;
         public const int TIME_OPEN_ACTIVITY_STATE_PUSH = 7056;
         public const int CLAIM_CHAPTER_STAR_REWARD = 7057;
+        public const int PLAYER_MOVE_PUSH = 7110;
+        public const int OTHER_PLAYER_ENTER_SCENE_PUSH = 7111;
+        public const int OTHER_PLAYER_EXIT_SCENE_PUSH = 7112;
 
         private static readonly Dictionary<int, Type> requestTypes = new Dictionary<int, Type>();
         private static readonly Dictionary<int, Type> replyTypes = new Dictionary<int, Type>();
@@ -476,6 +480,7 @@ namespace MELVERIX
             Add(REFRESH_MYSTERY_SHOP, typeof(RefreshMysteryShopRequest), typeof(RefreshMysteryShopResponse));
             Add(OPEN_CAPSULE_TOYS, typeof(OpenCapsuleToysRequest), typeof(OpenCapsuleToysResponse));
             Add(GET_FREE_CAP_INFO, typeof(GetFreeCapsuleToysInfoRequest), typeof(GetFreeCapsuleToysInfoResponse));
+            Add(PLAYER_CHANGE_PUSH, null, typeof(PlayerChangePush));
             Add(GET_TASK_INFO, typeof(GetTaskInfoRequest), typeof(GetTaskInfoResponse));
             Add(START_TASK_COMBAT, typeof(ChallengeCombatRequest), typeof(ChallengeCombatResponse));
             Add(GET_MAGIC_LEVEL, typeof(GetMagicLevelRequest), typeof(GetMagicLevelResponse));
@@ -501,6 +506,9 @@ namespace MELVERIX
             Add(REPLACE_TEAM_PET, typeof(ReplaceTeamPetRequest), typeof(ReplaceTeamPetResponse));
             Add(GET_MONSTER_NIAN_STATE, typeof(GetMonsterNianStateRequest), typeof(GetMonsterNianStateResponse));
             Add(PLAYER_MOVE, typeof(PlayerMoveRequest), typeof(PlayerMoveResponse));
+            Add(PLAYER_MOVE_PUSH, null, typeof(PlayerMovePush));
+            Add(OTHER_PLAYER_ENTER_SCENE_PUSH, null, typeof(OtherPlayerEnterScenePush));
+            Add(OTHER_PLAYER_EXIT_SCENE_PUSH, null, typeof(OtherPlayerExitScenePush));
             Add(RIDE_MOUNT, typeof(RideMountRequest), typeof(RideMountResponse));
             Add(CHANGE_PLAYER_STATE, typeof(ChangePlayerStateRequest), typeof(ChangePlayerStateResponse));
             Add(WATCH_COMBAT, typeof(WatchCombatRequest), typeof(WatchCombatResponse));
