@@ -286,6 +286,19 @@ namespace GameServer
                         return true;
                     }
 
+                case QMessageTable.RIDE_MOUNT:
+                    {
+                        // Riding needs a mount equipped; the others in the scene see the role mount or get down.
+                        bool ride = ((RideMountRequest)request).is_ride && s.Player.equip_mount_id > 0;
+                        s.Player.public_info.is_ride_mount = ride;
+                        Send(s, id, new RideMountResponse());
+                        foreach (Session other in InScene(s))
+                        {
+                            Send(other, QMessageTable.RIDE_MOUNT_PUSH, new RideMountPush { player_id = s.Player.public_info.id, mount_cfg_id = s.Player.public_info.mount_cfg_id, is_ride = ride });
+                        }
+                        return true;
+                    }
+
                 case QMessageTable.EQUIP_AUXILIARY_PET:
                     {
                         AuxiliaryPetDto a = Bag(s).auxiliary_pet.Find(x => x.id == ((EquipAuxiliaryPetRequest)request).auxiliary_id);

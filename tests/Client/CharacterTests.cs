@@ -258,6 +258,55 @@ public class CharacterTests : IDisposable
         Assert.Empty(skills.SkillInfo.learned_skills);
     }
 
+    /// <summary>The bag as the server sends it (the client's bag keeps no wings or mounts).</summary>
+    private static ItemBagDto HeldBag()
+    {
+        ItemBagDto held = null;
+        QMessageService.Message_Handler onBag = msg => held = ((GetBagResponse)msg.Msg).bag;
+        QMessageService.Instance.RegisterMsg(QDataMsgId.GET_BAG, onBag);
+        QYBagData.Instance.RequestGetBag();
+        Until(() => held != null, "the bag");
+        QMessageService.Instance.UnregisterMsg(QDataMsgId.GET_BAG, onBag);
+        return held;
+    }
+
+    [Fact]
+    public void Profile_MountAndDismountOnTheMap_ThrottledAndRefusedWhereForbidden()
+    {
+        const string BtnMount = "UI_Map/Root/Panel/M_Anchor_BR/Root/BtnMount";
+        SignIn("hero9");
+        QYPlayerInfoData info = QYPlayerInfoData.Instance;
+        int mount = HeldBag().mount[0].id;
+        info.RequestEquipMount(mount, true);
+        Until(() => info.PlayerInfo.equip_mount_id == mount, "mount");
+
+        int replies = 0;
+        QMessageService.Message_Handler onRide = msg => replies++;
+        QMessageService.Instance.RegisterMsg(QDataMsgId.RIDE_MOUNT, onRide);
+        QYGlobalData global = QYGlobalData.Instance;
+        bool riding = global.ContainsMountState(QYGlobalData.MOUNT_STATE_TAKEOFFNOT_BATTLE);
+        Click(BtnMount);
+        Until(() => replies == 1, "the ride");
+        Assert.NotEqual(riding, global.ContainsMountState(QYGlobalData.MOUNT_STATE_TAKEOFFNOT_BATTLE));
+
+        // A second click within 2 s is refused with its tip.
+        Click(BtnMount);
+        Until(QLanguage.GetLangCustom("Common_OperationTooFrequently"));
+        EngineHost.Tick(2.1f);
+        Click(BtnMount);
+        Until(() => replies == 2, "the dismount");
+        Assert.Equal(riding, global.ContainsMountState(QYGlobalData.MOUNT_STATE_TAKEOFFNOT_BATTLE));
+
+        // Where the map forbids it, the tip and no request.
+        global.SetMountState(QYGlobalData.MOUNT_STATE_CANNOT_CHANGE);
+        EngineHost.Tick(2.1f);
+        Click(BtnMount);
+        Until(QLanguage.GetLangCustom("Mount_MapUnAllowed"));
+        Frames();
+        Assert.Equal(2, replies);
+        QMessageService.Instance.UnregisterMsg(QDataMsgId.RIDE_MOUNT, onRide);
+    }
+
     [Fact]
     public void Profile_AnotherPlayersBasicInfo_ComesFromTheServer()
     {
@@ -286,12 +335,7 @@ public class CharacterTests : IDisposable
 
         // The fashion, wing, mount and assist pet the role holds (settings: start_fashion, ...); the wing and the
         // mount are read off the bag's reply, as the wardrobe (not in this program) would.
-        ItemBagDto held = null;
-        QMessageService.Message_Handler onBag = msg => held = ((GetBagResponse)msg.Msg).bag;
-        QMessageService.Instance.RegisterMsg(QDataMsgId.GET_BAG, onBag);
-        QYBagData.Instance.RequestGetBag();
-        Until(() => held != null, "the bag");
-        QMessageService.Instance.UnregisterMsg(QDataMsgId.GET_BAG, onBag);
+        ItemBagDto held = HeldBag();
         FashionDto clothes = QYBagData.Instance.BagGoods.FashionList[0];
         info.RequestEquipFashion(clothes.fashion_id, true);
         Until(() => info.PlayerInfo.fashion_clothes_id == clothes.fashion_id, "fashion worn");

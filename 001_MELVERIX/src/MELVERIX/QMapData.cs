@@ -38,6 +38,7 @@ namespace MELVERIX
             QMessageService.Instance.RegisterMsg(QDataMsgId.PLAYER_MOVE_PUSH, PlayerMovePush_Handler);
             QMessageService.Instance.RegisterMsg(QDataMsgId.OTHER_PLAYER_ENTER_SCENE_PUSH, OtherPlayerEnterScenePush_Handler);
             QMessageService.Instance.RegisterMsg(QDataMsgId.OTHER_PLAYER_EXIT_SCENE_PUSH, OtherPlayerExitScenePush_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventId.SEND_MOUNT_CHANGESTATE_TOSERVER, SendMountChangeState_Handler);
         }
 
         protected override void UnregisterMsgHandler()
@@ -47,6 +48,13 @@ namespace MELVERIX
             QMessageService.Instance.UnregisterMsg(QDataMsgId.PLAYER_MOVE_PUSH, PlayerMovePush_Handler);
             QMessageService.Instance.UnregisterMsg(QDataMsgId.OTHER_PLAYER_ENTER_SCENE_PUSH, OtherPlayerEnterScenePush_Handler);
             QMessageService.Instance.UnregisterMsg(QDataMsgId.OTHER_PLAYER_EXIT_SCENE_PUSH, OtherPlayerExitScenePush_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventId.SEND_MOUNT_CHANGESTATE_TOSERVER, SendMountChangeState_Handler);
+        }
+
+        /// <summary>The HUD's mount button flipped the hero's state: the server hears whether it rides now.</summary>
+        private void SendMountChangeState_Handler(object param)
+        {
+            RequestRideMount(QYGlobalData.Instance.ContainsMountState(QYGlobalData.MOUNT_STATE_TAKEOFFNOT_BATTLE));
         }
 
         /// <summary>The reply of the map left behind is dropped, so the new map waits for its own.</summary>
