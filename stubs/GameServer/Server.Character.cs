@@ -226,6 +226,31 @@ namespace GameServer
                         return true;
                     }
 
+                case QMessageTable.QUERY_OTHER_PLAYER_INFO:
+                    {
+                        // Another role's profile: its worn equipment and skill node, unless it refuses to be looked at.
+                        PlayerDto other;
+                        if (players.TryGetValue(((QueryOtherPlayerInfoRequest)request).player_id, out other))
+                        {
+                            QueryOtherPlayerInfoResponse rsp = new QueryOtherPlayerInfoResponse { is_refused = other.refused_to_be_queried };
+                            if (!rsp.is_refused)
+                            {
+                                OtherPlayerInfoDto info = new OtherPlayerInfoDto { public_info = other.public_info, properties_dto = other.properties_dto, clothes_cfg_id = other.fashion_clothes_id };
+                                info.slot_info.AddRange(other.slot_info);
+                                ItemBagDto bag;
+                                if (bags.TryGetValue(other.public_info.id, out bag))
+                                {
+                                    info.equipment.AddRange(bag.equipment.FindAll(e => e.equipped));
+                                }
+                                SkillInfoDto skill;
+                                info.skill_node = skills.TryGetValue(other.public_info.id, out skill) ? skill.learned_skill_node_id : 0;
+                                rsp.other_player_info = info;
+                            }
+                            Send(s, id, rsp);
+                        }
+                        return true;
+                    }
+
                 case QMessageTable.CHANGE_TALENT:
                     s.Player.talent = ((ChangeTalentTypeRequest)request).new_talent_type;
                     Skills(s).talent_type = (TalentType)s.Player.talent;
