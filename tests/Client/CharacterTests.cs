@@ -157,6 +157,20 @@ public class CharacterTests : IDisposable
     }
 
     [Fact]
+    public void Refine_WithNothingWorn_TheScreenSaysSoAndALockIsRefused()
+    {
+        SignIn("hero10");
+        QYBagData.Instance.BagGoods = new QYBagData.QBagGoods();
+        QTaskFunctionData.Instance.FunctionMethodById((int)FunctionId.EQUIPMENT_XiLian);
+        Until(() => GameObject.Find("UI_EquipmentOperation") != null, "the screen");
+        Transform refine = GameObject.Find("UI_EquipmentOperation").transform.Find("Refine/Right");
+        Until(() => refine.Find("NoEquipment").gameObject.activeSelf, "no equipment");
+        Assert.False(refine.Find("RefineInfo").gameObject.activeSelf);
+        Assert.False(UIDriver.Click(Refine + "Attrs/Grid/Attr1/Lock_0"));
+        Assert.DoesNotContain(QLanguage.GetLangCustom("Equipment_Refine_Lock"), UIDriver.Describe());
+    }
+
+    [Fact]
     public void Share_NoticeShowsTheRewardWaiting_ClaimPutsItInTheBagAndTheIconGoes()
     {
         SignIn("hero3");
