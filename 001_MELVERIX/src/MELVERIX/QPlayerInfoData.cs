@@ -38,7 +38,8 @@ namespace MELVERIX
             QMessageService.Instance.SendLogicMsg(QDataMsgId.QUERY_OTHER_PLAYER_INFO, new QueryOtherPlayerInfoRequest { player_id = playerId });
         }
 
-        /// <summary>A refusing player yields a tip; otherwise the other player's screen opens.</summary>
+        /// <summary>A refusing player yields a tip; otherwise the other player's profile is kept (the screen that
+        /// shows it is not in this program: UI_OtherPlayerInfo is the friend list's card).</summary>
         private void QueryOtherPlayerInfoResponse_Handler(QProtoMessage msg)
         {
             QueryOtherPlayerInfoResponse response = (QueryOtherPlayerInfoResponse)msg.Msg;
@@ -48,7 +49,6 @@ namespace MELVERIX
                 return;
             }
             OtherPlayerInfo = response.other_player_info;
-            QUIManager.Instance.CreateUI("UI_OtherPlayerInfo");
         }
 
         public void RequestRefusedToBeQueriedByOthers(bool isRefused)
