@@ -161,6 +161,12 @@ public static class Program
             case "scene":
                 Console.WriteLine(DescribeScene());
                 break;
+            case "drag":
+                if (parts.Length < 3 || !UIDriver.Drag(parts[1], parts[2]))
+                {
+                    Console.WriteLine("not found: " + text.Substring(4).Trim());
+                }
+                break;
             case "wait":
                 double seconds;
                 if (parts.Length < 2 || !double.TryParse(parts[1], NumberStyles.Float, CultureInfo.InvariantCulture, out seconds))
@@ -173,7 +179,7 @@ public static class Program
                 }
                 break;
             default:
-                Console.WriteLine("commands: screen | scene | click PATH | type PATH TEXT | tap X Z | tap NAME | wait SECONDS | quit");
+                Console.WriteLine("commands: screen | scene | click PATH | drag FROM TO | type PATH TEXT | tap X Z | tap NAME | wait SECONDS | quit");
                 break;
         }
         return true;

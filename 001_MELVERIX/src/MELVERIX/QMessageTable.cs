@@ -221,6 +221,7 @@ namespace MELVERIX
         public const int PET_QUICKLY_BUY = 8159;
         public const int RIDE_MOUNT_PUSH = 8160;
         public const int PLAYER_CHANGE_PUSH = 8161; // what a request changed of the player: purse, stamina, goods, pets
+        public const int PET_GO_FRONT = 8171;
         // The ids of the data classes' holder QDataMsgId, with its names and numbers.
         public const int GET_BAG = 7001;
         public const int GET_MY_TEAM = 7002;
@@ -280,6 +281,8 @@ namespace MELVERIX
         public const int PLAYER_MOVE_PUSH = 7110;
         public const int OTHER_PLAYER_ENTER_SCENE_PUSH = 7111;
         public const int OTHER_PLAYER_EXIT_SCENE_PUSH = 7112;
+        public const int GET_OFFLINE_EXPLORATION_REWARD = 7113;
+        public const int GET_UNLOCKED_MAP_LIST = 7114;
 
         private static readonly Dictionary<int, Type> requestTypes = new Dictionary<int, Type>();
         private static readonly Dictionary<int, Type> replyTypes = new Dictionary<int, Type>();
@@ -489,6 +492,7 @@ namespace MELVERIX
             Add(GET_PET_DETAIL, typeof(GetPetDetailRequest), typeof(GetPetDetailResponse));
             Add(CHANGE_PET_PLACE, typeof(ChangePetPlaceRequest), typeof(ChangePetPlaceResponse));
             Add(PET_QUICKLY_BUY, typeof(QuicklyBuyRequest), typeof(QuicklyBuyResponse));
+            Add(PET_GO_FRONT, typeof(PetGoFrontRequest), typeof(PetGoFrontResponse));
             Add(RIDE_MOUNT_PUSH, null, typeof(RideMountPush));
             Add(GET_BAG, typeof(GetBagRequest), typeof(GetBagResponse));
             Add(GET_MY_TEAM, typeof(GetMyTeamRequest), typeof(GetMyTeamResponse));
@@ -534,6 +538,8 @@ namespace MELVERIX
             Add(START_MAP_EXPLORATION, typeof(StartMapExplorationRequest), typeof(StartMapExplorationResponse));
             Add(CANCEL_MAP_EXPLORATION, typeof(CancelMapExplorationRequest), typeof(CancelMapExplorationResponse));
             Add(CLAIM_EXPLORATION_REWARD, typeof(ClaimOfflineExplorationRewardRequest), typeof(ClaimOfflineExplorationRewardResponse));
+            Add(GET_OFFLINE_EXPLORATION_REWARD, typeof(GetOfflineExplorationRewardRequest), typeof(GetOfflineExplorationRewardResponse));
+            Add(GET_UNLOCKED_MAP_LIST, typeof(GetUnlockedMapListRequest), typeof(GetUnlockedMapListResponse));
             Add(GET_COLLECTION_NPC_LIST, typeof(GetCollectionNpcListRequest), typeof(GetCollectionNpcListResponse));
             Add(GET_FALLEN_WELFARE_BOX, typeof(GetFallenWelfareBoxRequest), typeof(GetFallenWelfareBoxResponse));
             Add(GET_FALLEN_WELFARE_EXP, typeof(GetFallenWelfareExpRequest), typeof(GetFallenWelfareExpResponse));
