@@ -19,7 +19,6 @@ namespace GameServer
         {
             player.gold = settings.StartGold;
             player.blue_diamond = settings.StartDiamond;
-            player.essence = settings.StartEssence;
             player.talent = (int)ProtoBuf.PlayerTalentType.PlayerTalentType_Type1;
             ItemBagDto bag = new ItemBagDto();
             bags[player.public_info.id] = bag;
@@ -100,18 +99,6 @@ namespace GameServer
         private bool TakeSkillItem(Session s, SkillLvUpCfg cfg)
         {
             return cfg.RequireItemId <= 0 || TakeMaterial(s, cfg.RequireItemId, cfg.RequireItemNum);
-        }
-
-        private static Account AccountOf(Dictionary<string, Account> accounts, int playerId)
-        {
-            foreach (Account a in accounts.Values)
-            {
-                if (a.Roles.Exists(r => r.id == playerId))
-                {
-                    return a;
-                }
-            }
-            return null;
         }
 
         /// <summary>Buys a fashion at a FashionPriceCfg price (diamonds and glamour) if the role may wear it (FashionCfg).</summary>
@@ -239,20 +226,27 @@ namespace GameServer
                         return true;
                     }
 
-                case QMessageTable.GET_OTHER_PLAYER_INFO:
+                case QMessageTable.QUERY_OTHER_PLAYER_INFO:
                     {
-                        // Another role's basic info, from the roles the server keeps.
-                        GetOtherPlayerBasicInfoRequest req = (GetOtherPlayerBasicInfoRequest)request;
+                        // Another role's profile: its worn equipment and skill node, unless it refuses to be looked at.
                         PlayerDto other;
-                        if (players.TryGetValue(req.player_id, out other))
+                        if (players.TryGetValue(((QueryOtherPlayerInfoRequest)request).player_id, out other))
                         {
-                            PublicPlayerInfo p = other.public_info;
-                            Send(s, id, new GetOtherPlayerBasicInfoResponse
+                            QueryOtherPlayerInfoResponse rsp = new QueryOtherPlayerInfoResponse { is_refused = other.refused_to_be_queried };
+                            if (!rsp.is_refused)
                             {
-                                player_id = p.id, name = p.name, level = p.level, profession = p.profession,
-                                clothes_id = other.fashion_clothes_id, guild_id = p.guild_id, guild_name = p.guild_name,
-                                is_online = sessions.Exists(x => x.Link == QMessageService.LINK_GAME && x.Player == other),
-                            });
+                                OtherPlayerInfoDto info = new OtherPlayerInfoDto { public_info = other.public_info, properties_dto = other.properties_dto, clothes_cfg_id = other.fashion_clothes_id };
+                                info.slot_info.AddRange(other.slot_info);
+                                ItemBagDto bag;
+                                if (bags.TryGetValue(other.public_info.id, out bag))
+                                {
+                                    info.equipment.AddRange(bag.equipment.FindAll(e => e.equipped));
+                                }
+                                SkillInfoDto skill;
+                                info.skill_node = skills.TryGetValue(other.public_info.id, out skill) ? skill.learned_skill_node_id : 0;
+                                rsp.other_player_info = info;
+                            }
+                            Send(s, id, rsp);
                         }
                         return true;
                     }
@@ -313,6 +307,19 @@ namespace GameServer
                             s.Player.public_info.mount_cfg_id = req.is_equip ? m.cfg_id : 0;
                             s.Player.public_info.is_ride_mount &= req.is_equip;
                             Send(s, id, new EquipMountResponse { mount_id = s.Player.equip_mount_id, mount_cfg_id = s.Player.public_info.mount_cfg_id });
+                        }
+                        return true;
+                    }
+
+                case QMessageTable.RIDE_MOUNT:
+                    {
+                        // Riding needs a mount equipped; the others in the scene see the role mount or get down.
+                        bool ride = ((RideMountRequest)request).is_ride && s.Player.equip_mount_id > 0;
+                        s.Player.public_info.is_ride_mount = ride;
+                        Send(s, id, new RideMountResponse());
+                        foreach (Session other in InScene(s))
+                        {
+                            Send(other, QMessageTable.RIDE_MOUNT_PUSH, new RideMountPush { player_id = s.Player.public_info.id, mount_cfg_id = s.Player.public_info.mount_cfg_id, is_ride = ride });
                         }
                         return true;
                     }

@@ -157,6 +157,20 @@ public class CharacterTests : IDisposable
     }
 
     [Fact]
+    public void Refine_WithNothingWorn_TheScreenSaysSoAndALockIsRefused()
+    {
+        SignIn("hero10");
+        QYBagData.Instance.BagGoods = new QYBagData.QBagGoods();
+        QTaskFunctionData.Instance.FunctionMethodById((int)FunctionId.EQUIPMENT_XiLian);
+        Until(() => GameObject.Find("UI_EquipmentOperation") != null, "the screen");
+        Transform refine = GameObject.Find("UI_EquipmentOperation").transform.Find("Refine/Right");
+        Until(() => refine.Find("NoEquipment").gameObject.activeSelf, "no equipment");
+        Assert.False(refine.Find("RefineInfo").gameObject.activeSelf);
+        Assert.False(UIDriver.Click(Refine + "Attrs/Grid/Attr1/Lock_0"));
+        Assert.DoesNotContain(QLanguage.GetLangCustom("Equipment_Refine_Lock"), UIDriver.Describe());
+    }
+
+    [Fact]
     public void Share_NoticeShowsTheRewardWaiting_ClaimPutsItInTheBagAndTheIconGoes()
     {
         SignIn("hero3");
@@ -197,14 +211,15 @@ public class CharacterTests : IDisposable
     {
         SignIn("hero4");
         QSkillData skills = QSkillData.Instance;
-        Until(() => skills.SkillInfo != null && skills.SkillInfo.learned_skill_node_id == 0 && QYPlayerInfoData.Instance.Essence == 150, "the skills");
+        int essence = StandInServer.Start().StartEssence;
+        Until(() => skills.SkillInfo != null && skills.SkillInfo.learned_skill_node_id == 0 && QYPlayerInfoData.Instance.Essence == essence, "the skills");
 
         // What the SKILL_UPGRADE shortcut opens: node 1 for 100 essence and one Insight Shard.
         QUIManager.Instance.CreateUI("UI_SkillUpgrade");
         Frames();
         Click(Upgrade + "BtnOpen");
         Assert.False(GameObject.Find("UI_SkillUpgrade").transform.Find("Root/Panel/Content/BtnOpen").GetComponent<UIImageButton>().isEnabled);
-        Until(() => skills.SkillInfo.learned_skill_node_id == 1 && QYPlayerInfoData.Instance.Essence == 50
+        Until(() => skills.SkillInfo.learned_skill_node_id == 1 && QYPlayerInfoData.Instance.Essence == essence - 100
             && QYBagData.Instance.GetGoodsCountInBag(201001) == 0, "node 1 open");
 
         // Learning skill 1001 and levelling it to 1002 take a Skill Scroll each.
@@ -222,7 +237,8 @@ public class CharacterTests : IDisposable
     {
         SignIn("hero5");
         QSkillData skills = QSkillData.Instance;
-        Until(() => skills.SkillInfo != null && QYPlayerInfoData.Instance.Essence == 150, "the skills");
+        int essence = StandInServer.Start().StartEssence;
+        Until(() => skills.SkillInfo != null && QYPlayerInfoData.Instance.Essence == essence, "the skills");
         QUIManager.Instance.CreateUI("UI_SkillUpgrade");
         Frames();
 
@@ -231,7 +247,7 @@ public class CharacterTests : IDisposable
         Click(Upgrade + "BtnOpen");
         Until(QLanguage.GetLangCustom("QUICK_BUY_Essence"));
         QUIManager.Instance.RemoveUIByName("UI_CommonPopup");
-        QYPlayerInfoData.Instance.Essence = 150;
+        QYPlayerInfoData.Instance.Essence = 100;
 
         // Materials short, level too low (node 3 needs level 10), all nodes open: their tips.
         QYBagData.QBagGoods bag = QYBagData.Instance.BagGoods;
@@ -256,6 +272,55 @@ public class CharacterTests : IDisposable
         Assert.Empty(skills.SkillInfo.learned_skills);
     }
 
+    /// <summary>The bag as the server sends it (the client's bag keeps no wings or mounts).</summary>
+    private static ItemBagDto HeldBag()
+    {
+        ItemBagDto held = null;
+        QMessageService.Message_Handler onBag = msg => held = ((GetBagResponse)msg.Msg).bag;
+        QMessageService.Instance.RegisterMsg(QDataMsgId.GET_BAG, onBag);
+        QYBagData.Instance.RequestGetBag();
+        Until(() => held != null, "the bag");
+        QMessageService.Instance.UnregisterMsg(QDataMsgId.GET_BAG, onBag);
+        return held;
+    }
+
+    [Fact]
+    public void Profile_MountAndDismountOnTheMap_ThrottledAndRefusedWhereForbidden()
+    {
+        const string BtnMount = "UI_Map/Root/Panel/M_Anchor_BR/Root/BtnMount";
+        SignIn("hero9");
+        QYPlayerInfoData info = QYPlayerInfoData.Instance;
+        int mount = HeldBag().mount[0].id;
+        info.RequestEquipMount(mount, true);
+        Until(() => info.PlayerInfo.equip_mount_id == mount, "mount");
+
+        int replies = 0;
+        QMessageService.Message_Handler onRide = msg => replies++;
+        QMessageService.Instance.RegisterMsg(QDataMsgId.RIDE_MOUNT, onRide);
+        QYGlobalData global = QYGlobalData.Instance;
+        bool riding = global.ContainsMountState(QYGlobalData.MOUNT_STATE_TAKEOFFNOT_BATTLE);
+        Click(BtnMount);
+        Until(() => replies == 1, "the ride");
+        Assert.NotEqual(riding, global.ContainsMountState(QYGlobalData.MOUNT_STATE_TAKEOFFNOT_BATTLE));
+
+        // A second click within 2 s is refused with its tip.
+        Click(BtnMount);
+        Until(QLanguage.GetLangCustom("Common_OperationTooFrequently"));
+        EngineHost.Tick(2.1f);
+        Click(BtnMount);
+        Until(() => replies == 2, "the dismount");
+        Assert.Equal(riding, global.ContainsMountState(QYGlobalData.MOUNT_STATE_TAKEOFFNOT_BATTLE));
+
+        // Where the map forbids it, the tip and no request.
+        global.SetMountState(QYGlobalData.MOUNT_STATE_CANNOT_CHANGE);
+        EngineHost.Tick(2.1f);
+        Click(BtnMount);
+        Until(QLanguage.GetLangCustom("Mount_MapUnAllowed"));
+        Frames();
+        Assert.Equal(2, replies);
+        QMessageService.Instance.UnregisterMsg(QDataMsgId.RIDE_MOUNT, onRide);
+    }
+
     [Fact]
     public void Profile_AnotherPlayersBasicInfo_ComesFromTheServer()
     {
@@ -270,6 +335,11 @@ public class CharacterTests : IDisposable
         Until("UI_Interactive");
         Until("hero7");
         Assert.Contains("Lv.1", UIDriver.Describe());
+
+        // The menu's "Profile": the other role's worn equipment comes (its screen is not in this program).
+        QPlayerInfoData.Instance.RequestQueryOtherPlayerInfo(other);
+        Until(() => QPlayerInfoData.Instance.OtherPlayerInfo != null && QPlayerInfoData.Instance.OtherPlayerInfo.public_info.name == "hero7", "the profile");
+        Assert.Equal(6, QPlayerInfoData.Instance.OtherPlayerInfo.equipment.Count);
     }
 
     [Fact]
@@ -284,12 +354,7 @@ public class CharacterTests : IDisposable
 
         // The fashion, wing, mount and assist pet the role holds (settings: start_fashion, ...); the wing and the
         // mount are read off the bag's reply, as the wardrobe (not in this program) would.
-        ItemBagDto held = null;
-        QMessageService.Message_Handler onBag = msg => held = ((GetBagResponse)msg.Msg).bag;
-        QMessageService.Instance.RegisterMsg(QDataMsgId.GET_BAG, onBag);
-        QYBagData.Instance.RequestGetBag();
-        Until(() => held != null, "the bag");
-        QMessageService.Instance.UnregisterMsg(QDataMsgId.GET_BAG, onBag);
+        ItemBagDto held = HeldBag();
         FashionDto clothes = QYBagData.Instance.BagGoods.FashionList[0];
         info.RequestEquipFashion(clothes.fashion_id, true);
         Until(() => info.PlayerInfo.fashion_clothes_id == clothes.fashion_id, "fashion worn");
