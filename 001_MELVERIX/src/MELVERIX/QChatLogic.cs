@@ -28,20 +28,20 @@ namespace MELVERIX
 			public const ProtoBuf.ChannelType CHANNEL_SYSTEM = ProtoBuf.ChannelType.CHANNEL_SYSTEM;
 		}
 
-		/// <summary>Output filters (ChatChannelMaskCfg ids 1 to QChatFilter.NumberOfFilterType).</summary>
+		/// <summary>Output filters (ChatChannelMaskCfg ids 1 to QChatFilter.NumberOfFilterType), as QChatFilter.FilterType numbers them.</summary>
 		public static class FilterType
 		{
-			public const int Mix = 1;
-			public const int World = 2;
-			public const int Guild = 3;
-			public const int Team = 4;
-			public const int Private = 5;
-			public const int Friend = 6;
-			public const int Map = 7;
-			public const int System = 8;
-			public const int ChatPop = 9;
-			public const int WorldPrivate = 10;
-			public const int Speaker = 11;
+			public const int Mix = (int)QChatFilter.FilterType.Mix;
+			public const int World = (int)QChatFilter.FilterType.World;
+			public const int Guild = (int)QChatFilter.FilterType.Guild;
+			public const int Team = (int)QChatFilter.FilterType.Team;
+			public const int Private = (int)QChatFilter.FilterType.Private;
+			public const int Friend = (int)QChatFilter.FilterType.Friend;
+			public const int Map = (int)QChatFilter.FilterType.Map;
+			public const int System = (int)QChatFilter.FilterType.Sys;
+			public const int ChatPop = (int)QChatFilter.FilterType.BattlePop;
+			public const int WorldPrivate = (int)QChatFilter.FilterType.WildPop;
+			public const int Speaker = (int)QChatFilter.FilterType.Speaker;
 		}
 
 		/// <summary>A message a player sent (not one the client made).</summary>
