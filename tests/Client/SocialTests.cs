@@ -117,6 +117,28 @@ public class SocialTests : IClassFixture<SocialSession>
     }
 
     [Fact]
+    public void Chat_TabShowsTheChannelsItIsSetTo()
+    {
+        Click("UI_Map/Root/Panel/M_Anchor_BL/ChatFlex/BG");
+        Until(Chat + "Input");
+        Run(0.2f);
+        Click("UI_Chat/Root/Panel/Group_Channel/F_" + (int)ChatType.CHAT_TYPE_MAP);
+        Send("a map line");
+        Until("\"a map line\"");
+        Run(1.1f);
+        Click("UI_Chat/Root/Panel/Group_Channel/F_" + (int)ChatType.CHAT_TYPE_WORLD);
+        Run(1.1f);
+        Assert.DoesNotContain("ChatScroll/Txt_Chat/ChatItemPerfab(Clone)/LabelPerfab(Clone)  \"a map line\"", UIDriver.Describe());
+        // The world tab (Toggle_2) shows the map channel (Toggle_3) too.
+        Click(Chat + "Button_Setting");
+        Until("UI_ChatSettingWin/Root/Panel/Group_Selection/Toggle_3");
+        Click("UI_ChatSettingWin/Root/Panel/Group_Channel/Toggle_2");
+        Click("UI_ChatSettingWin/Root/Panel/Group_Selection/Toggle_3");
+        Click("UI_ChatSettingWin/Root/MaskBG");
+        Until("ChatScroll/Txt_Chat/ChatItemPerfab(Clone)/LabelPerfab(Clone)  \"a map line\"");
+    }
+
+    [Fact]
     public void Chat_SendChecks()
     {
         QChatLogic chat = QChatService.Instance.localControl;
