@@ -248,6 +248,35 @@ namespace GameServer
             return order;
         }
 
+        /// <summary>
+        /// Whether the chat link other hears a line the session's player sent: the sender always; a private, friend or
+        /// team line the players it names; a map line the players in the sender's scene; a guild line the guild's members;
+        /// any other line everyone.
+        /// </summary>
+        private static bool Hears(Session sender, Session other, SendChatRequest req)
+        {
+            if (other == sender || sender.Player == null)
+            {
+                return true;
+            }
+            if (other.Player == null)
+            {
+                return false;
+            }
+            switch (req.channel)
+            {
+                case ChannelType.CHANNEL_PRIVATE:
+                case ChannelType.CHANNEL_FRIEND:
+                case ChannelType.CHANNEL_TEAM:
+                    return req.player_id.Contains(other.Player.public_info.id);
+                case ChannelType.CHANNEL_MAP:
+                    return other.Player.scene_id == sender.Player.scene_id;
+                case ChannelType.CHANNEL_GUILD:
+                    return req.guild_id > 0 && other.Player.public_info.guild_id == req.guild_id;
+            }
+            return true;
+        }
+
         private static List<int> List(Dictionary<int, List<int>> lists, int player)
         {
             List<int> list;

@@ -466,7 +466,7 @@ namespace GameServer
                         }
                         foreach (Session other in sessions)
                         {
-                            if (other.Link == QMessageService.LINK_CHAT)
+                            if (other.Link == QMessageService.LINK_CHAT && Hears(s, other, req))
                             {
                                 Send(other, QMessageTable.RECEIVE_CHAT_PUSH, new ReceiveChatPush { chat = chat });
                             }
