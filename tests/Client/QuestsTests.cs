@@ -18,6 +18,10 @@ public class QuestsTests : IDisposable
     {
         StandInServer.Start();
         EngineHost.Reset();
+        // As in a new process: no guide left running (its overlay is gone) and no totem data an
+        // earlier test changed on the client.
+        QNewbieGuideData.Destroy();
+        QTotemData.Destroy();
         FirstScene.Create();
     }
 
@@ -75,16 +79,112 @@ public class QuestsTests : IDisposable
     private const string Tracker = "UI_Map/Root/Panel/M_Anchor_TL/Normal/Dummy_Navigation/TaskTips/Grid/item(Clone)";
 
     [Fact]
-    public void Quest_TrackerShowsTheCurrentQuest_AModeWithoutMainQuestsRefusesTheTap()
+    public void Quest_AModeWithoutMainQuestsRefusesTheTap_TheCurrentTaskIsNotCompletedAgain()
     {
         ToMap();
         string screen = Until(Tracker);
-        Assert.Contains(QLanguage.GetLang(LangConfig.TASK_NAME, QTaskDataNew.Instance.TaskId), screen);
+        QTaskDataNew task = QTaskDataNew.Instance;
+        Assert.Contains(QLanguage.GetLang(LangConfig.TASK_NAME, task.TaskId), screen);
+        int replies = 0;
+        QMessageService.Message_Handler count = msg => replies++;
+        QMessageService.Instance.RegisterMsg(QMessageTable.COMPLETE_TASK, count);
+        try
+        {
+            QGameModeManager.Instance.ChangeGameMode(QGameMode.EXPLORE_MODE, false);
+            Click(Tracker);
+            Until(QLanguage.GetLangCustom("GameMode_Forbidden"));
+            QGameModeManager.Instance.ChangeGameMode(QGameMode.FREE_MODE, false);
 
-        QGameModeManager.Instance.ChangeGameMode(QGameMode.EXPLORE_MODE, false);
+            // Completing the task that is current again is not sent.
+            task.RequestCompleteTask(task.TaskId);
+            Frames(20);
+            Assert.Equal(0, replies);
+        }
+        finally
+        {
+            QGameModeManager.Instance.ChangeGameMode(QGameMode.FREE_MODE, false);
+            QMessageService.Instance.UnregisterMsg(QMessageTable.COMPLETE_TASK, count);
+        }
+    }
+
+    [Fact]
+    public void Quest_TappingTheTrackerCompletesTheQuest_ShowsItsRewards_TrackerMovesOn()
+    {
+        ToMap();
+        Until(Tracker);
+        QTaskDataNew task = QTaskDataNew.Instance;
+        int next = task.NextTaskId;
+        int gold = QYPlayerInfoData.Instance.Gold;
         Click(Tracker);
-        Until(QLanguage.GetLangCustom("GameMode_Forbidden"));
-        QGameModeManager.Instance.ChangeGameMode(QGameMode.FREE_MODE, false);
+        Until("UI_TaskReward/Root/Panel/RewardList/Gold  \"100\"");
+        Until("UI_TaskReward/Root/Panel/BtnExit  button \"");
+        Assert.Equal(next, task.TaskId);
+        Assert.Equal(gold + 100, QYPlayerInfoData.Instance.Gold);
+        Click("UI_TaskReward/Root/Panel/BtnExit");
+        Until(QLanguage.GetLang(LangConfig.TASK_NAME, next));
+    }
+
+    private const string GuideMask = "UI_NewbieGuide/Root/Mask";
+
+    /// <summary>Finishes the guide step on screen, if any, by tapping its overlay.</summary>
+    private static void FinishShownGuide()
+    {
+        Frames(3);
+        if (QNewbieGuideData.Instance.GetCurrentGuide() != null)
+        {
+            Click(GuideMask);
+            Frames(3);
+        }
+    }
+
+    [Fact]
+    public void Guide_ShowsWhenItsScreenOpens_FinishedItStaysAwayAfterSignIn()
+    {
+        ToMap();
+        FinishShownGuide();
+        QCommon.OpenSceneTotem();
+        string screen = Until(GuideMask);
+        Assert.Contains(QLanguage.GetLang(LangConfig.NEWBIEGUIDEDETAIL_DIALOGUE, 1001), screen);
+        Click(GuideMask);
+        Frames(3);
+        Assert.Null(QNewbieGuideData.Instance.GetCurrentGuide());
+
+        // Signed in again, the finished guide does not show when its screen opens.
+        EngineHost.Reset();
+        QNewbieGuideData.Destroy();
+        FirstScene.Create();
+        ToMap();
+        FinishShownGuide();
+        QCommon.OpenSceneTotem();
+        Until(Totem + "Anchor_Bottom/InfoGroup/Label_Cost_V");
+        Frames(10);
+        Assert.DoesNotContain(GuideMask, UIDriver.Describe());
+    }
+
+    [Fact]
+    public void Guide_MiscSwitchOff_NoGuideStarts()
+    {
+        MiscCfg off = CfgManager.GetConfigById<MiscCfg>(500001);
+        ToMap();
+        FinishShownGuide();
+        off.Para1 = "1";
+        try
+        {
+            QNewbieGuideData.Destroy();
+            QNewbieGuideData.Instance.Request_GetNewGuides();
+            Frames(10);
+            QNewbieGuideData.Instance.ForceCheckGuide();
+            QCommon.OpenSceneTotem();
+            Until(Totem + "Anchor_Bottom/InfoGroup/Label_Cost_V");
+            Frames(10);
+            Assert.Null(QNewbieGuideData.Instance.GetCurrentGuide());
+            Assert.DoesNotContain(GuideMask, UIDriver.Describe());
+        }
+        finally
+        {
+            off.Para1 = "0";
+            QNewbieGuideData.Destroy();
+        }
     }
 
     /// <summary>The totem scene, as the HUD's totem button (SCENE_TOTEM) opens it, with its loops loaded.</summary>

@@ -420,7 +420,8 @@ namespace MELVERIX
         PURCHASE_GIFT_BAG = 210082,
         // Function ids the screens name that the list above lacks; each has an id of its own
         // (210101 on), as several of them share switches with the ids above. The equipment
-        // operations are the list's own equipment functions under the names the screens use.
+        // operations are the list's own equipment functions under the names the screens use;
+        // WELFARE (the shop hub) and RECHARGE_BONUS are SHOP_MAIN and RECHARGEBONUS.
         ACTIVITY = 210101,
         ACTIVITY_PREVIEW = 210102,
         ACTIVITY_SUMMARY2 = 210103,
@@ -468,7 +469,7 @@ namespace MELVERIX
         PurchaseGiftBag = 210145,
         RANK = 210146,
         RECHARGE = 210147,
-        RECHARGE_BONUS = 210148,
+        RECHARGE_BONUS = RECHARGEBONUS,
         RECOURCEBACK = 210149,
         RED_PACKET_RAIN = 210150,
         REFINE = EQUIPMENT_CuiLian,
@@ -485,7 +486,7 @@ namespace MELVERIX
         SYSTEM = 210162,
         TASK = 210163,
         TRADE_STATION = 210164,
-        WELFARE = 210165,
+        WELFARE = SHOP_MAIN,
         YAO_LE_YAO = 210166,
         YEAR_MONSTER_NIAN = 210167,
     }
