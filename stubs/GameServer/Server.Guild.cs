@@ -24,15 +24,20 @@ namespace GameServer
             public Dictionary<int, GuildPosition> Members = new Dictionary<int, GuildPosition>();
             public Dictionary<int, int> JoinTime = new Dictionary<int, int>();
             public List<GuildApplyMemberDto> Applicants = new List<GuildApplyMemberDto>();
+            public List<GuildEventDto> Events = new List<GuildEventDto>();
+            public bool Dismissing;
         }
 
         /// <summary>The diamonds a founding costs (MiscCfg 230001) and how long a pending guild waits for its backers (230020).</summary>
         private const int GuildCreatePrice = 200;
         private const int GuildRespondSeconds = 86400;
+        /// <summary>How long a president must be away before a vice president may impeach (MiscCfg 230019).</summary>
+        private const int ImpeachOfflineSeconds = 259200;
         /// <summary>Members a guild of level 1 takes (GuildLevelCfg 1).</summary>
         private const int GuildMemberLimit = 3;
 
         private readonly Dictionary<int, Guild> guilds = new Dictionary<int, Guild>();
+        private readonly Dictionary<int, int> lastSeen = new Dictionary<int, int>();
         private int nextGuildId = 1;
 
         /// <summary>Answers the requests of this part (under the state lock); false for any other id.</summary>
@@ -43,6 +48,7 @@ namespace GameServer
                 return false;
             }
             PublicPlayerInfo me = s.Player.public_info;
+            lastSeen[me.id] = Now();
             Guild mine;
             guilds.TryGetValue(me.guild_id, out mine);
             switch (id)
@@ -257,8 +263,7 @@ namespace GameServer
                     {
                         if (mine != null && mine.Members.ContainsKey(me.id) && mine.Members[me.id] != GuildPosition.GUILD_POSITION_PRESIDENT)
                         {
-                            mine.Members.Remove(me.id);
-                            SetGuildStatus(me.id, 0, GuildStatus.GUILD_STATUS_NO_GUILD);
+                            RemoveMember(mine, me.id, false, me.name);
                         }
                         Send(s, id, new QuitGuildResponse());
                         return true;
@@ -274,8 +279,189 @@ namespace GameServer
                         Send(s, id, new ChangeGuildManifestoResponse());
                         return true;
                     }
+
+                case QMessageTable.CHANGE_POSITION:
+                    {
+                        ChangePositionRequest req = (ChangePositionRequest)request;
+                        PlayerDto other;
+                        if (mine != null && mine.Members.ContainsKey(req.player_id) && players.TryGetValue(req.player_id, out other)
+                            && mine.Members[me.id] < mine.Members[req.player_id])
+                        {
+                            if (req.positon == GuildPosition.GUILD_POSITION_PRESIDENT)
+                            {
+                                // Handing the presidency over: the president becomes a member.
+                                SetPosition(mine, me.id, GuildPosition.GUILD_POSITION_MEMBER);
+                            }
+                            SetPosition(mine, req.player_id, req.positon);
+                            AddEvent(mine, new GuildEventDto
+                            {
+                                event_type = GuildEventType.MEMBER_CHANGE_POSITION,
+                                change_position = new GuildChangePositionDto { operater_name = me.name, changed_player_name = other.public_info.name, new_position = req.positon, changed_player_id = req.player_id },
+                            });
+                        }
+                        Send(s, id, new ChangePositionResponse());
+                        return true;
+                    }
+
+                case QMessageTable.KICK_GUILD_MEMBER:
+                    {
+                        KickOutGuildMemberRequest req = (KickOutGuildMemberRequest)request;
+                        PlayerDto other;
+                        if (mine != null && mine.Members.ContainsKey(req.player_id) && players.TryGetValue(req.player_id, out other)
+                            && mine.Members[me.id] < mine.Members[req.player_id])
+                        {
+                            RemoveMember(mine, req.player_id, true, me.name);
+                        }
+                        Send(s, id, new KickOutGuildMemberResponse());
+                        return true;
+                    }
+
+                case QMessageTable.IMPEACH_PRESIDENT:
+                    {
+                        if (mine != null && mine.Members[me.id] == GuildPosition.GUILD_POSITION_VICE_PRESIDENT)
+                        {
+                            foreach (KeyValuePair<int, GuildPosition> m in new List<KeyValuePair<int, GuildPosition>>(mine.Members))
+                            {
+                                if (m.Value == GuildPosition.GUILD_POSITION_PRESIDENT && !Online(m.Key) && Now() - LastSeen(m.Key) >= ImpeachOfflineSeconds)
+                                {
+                                    SetPosition(mine, m.Key, GuildPosition.GUILD_POSITION_MEMBER);
+                                    SetPosition(mine, me.id, GuildPosition.GUILD_POSITION_PRESIDENT);
+                                }
+                            }
+                        }
+                        Send(s, id, new ImpeachPresidentResponse());
+                        return true;
+                    }
+
+                case QMessageTable.DISMISS_GUILD:
+                    {
+                        DismissGuildRequest req = (DismissGuildRequest)request;
+                        if (mine != null && mine.Members[me.id] == GuildPosition.GUILD_POSITION_PRESIDENT)
+                        {
+                            if (req.toStatus == GuildStatus.GUILD_STATUS_BREAK_FINISHED && mine.Dismissing)
+                            {
+                                // The countdown is over and the president confirms: the guild is gone.
+                                foreach (int member in new List<int>(mine.Members.Keys))
+                                {
+                                    mine.Members.Remove(member);
+                                    SetGuildStatus(member, 0, GuildStatus.GUILD_STATUS_NO_GUILD);
+                                }
+                                guilds.Remove(mine.Id);
+                            }
+                            else
+                            {
+                                mine.Dismissing = true;
+                                mine.CreateTime = Now();
+                                foreach (int member in mine.Members.Keys)
+                                {
+                                    SetGuildStatus(member, mine.Id, GuildStatus.GUILD_STATUS_BREAK_UP);
+                                }
+                            }
+                        }
+                        Send(s, id, new DismissGuildResponse());
+                        return true;
+                    }
+
+                case QMessageTable.CANCEL_DISMISS_GUILD:
+                    {
+                        if (mine != null && mine.Dismissing && mine.Members[me.id] == GuildPosition.GUILD_POSITION_PRESIDENT)
+                        {
+                            mine.Dismissing = false;
+                            foreach (int member in mine.Members.Keys)
+                            {
+                                SetGuildStatus(member, mine.Id, GuildStatus.GUILD_STATUS_FINISHED);
+                            }
+                        }
+                        Send(s, id, new CancelDismissGuildResponse());
+                        return true;
+                    }
+
+                case QMessageTable.GET_GUILD_EVENT:
+                    {
+                        GetGuildEventResponse rsp = new GetGuildEventResponse();
+                        if (mine != null)
+                        {
+                            rsp.guild_event.AddRange(mine.Events);
+                        }
+                        Send(s, id, rsp);
+                        return true;
+                    }
+
+                case QMessageTable.RENAME_GUILD:
+                    {
+                        RenameGuildRequest req = (RenameGuildRequest)request;
+                        RenameGuildResponse rsp = new RenameGuildResponse();
+                        // The results the client tells: 1 renamed, 2 the name is taken, 4 not the president's to do.
+                        rsp.result = mine == null || mine.Members[me.id] != GuildPosition.GUILD_POSITION_PRESIDENT ? 4 : FindGuild(req.new_name) != null ? 2 : 1;
+                        if (rsp.result != 1)
+                        {
+                            Send(s, id, rsp);
+                            return true;
+                        }
+                        mine.Name = req.new_name;
+                        Send(s, id, rsp);
+                        foreach (int member in mine.Members.Keys)
+                        {
+                            players[member].public_info.guild_name = mine.Name;
+                            foreach (Session other in sessions)
+                            {
+                                if (other.Link == QMessageService.LINK_GAME && other.Player == players[member])
+                                {
+                                    Send(other, QMessageTable.GUILD_RENAME_PUSH, new RenameGuildPush { guild_id = mine.Id, guild_new_name = mine.Name });
+                                }
+                            }
+                        }
+                        return true;
+                    }
             }
             return false;
+        }
+
+        private void SetPosition(Guild g, int playerId, GuildPosition position)
+        {
+            g.Members[playerId] = position;
+            players[playerId].public_info.guild_position = (int)position;
+        }
+
+        private void RemoveMember(Guild g, int playerId, bool kicked, string operater)
+        {
+            g.Members.Remove(playerId);
+            players[playerId].public_info.guild_name = "";
+            AddEvent(g, new GuildEventDto
+            {
+                event_type = GuildEventType.MEMBER_QUITE,
+                member_quit = new GuildMemberQuitDto { be_kicked = kicked, quiter_id = playerId, quiter_name = players[playerId].public_info.name, operater_name = operater },
+            });
+            SetGuildStatus(playerId, 0, GuildStatus.GUILD_STATUS_NO_GUILD);
+        }
+
+        /// <summary>Keeps the event for the log and pushes it to the members in the game.</summary>
+        private void AddEvent(Guild g, GuildEventDto e)
+        {
+            e.time = Now();
+            g.Events.Insert(0, e);
+            foreach (int member in g.Members.Keys)
+            {
+                foreach (Session other in sessions)
+                {
+                    if (other.Link == QMessageService.LINK_GAME && other.Player != null && other.Player.public_info.id == member)
+                    {
+                        Send(other, QMessageTable.GUILD_EVENT_PUSH, new GuildEventPush { guild_event = e });
+                    }
+                }
+            }
+        }
+
+        private bool Online(int playerId)
+        {
+            return sessions.Exists(x => x.Link == QMessageService.LINK_GAME && x.Player != null && x.Player.public_info.id == playerId);
+        }
+
+        /// <summary>When the player was last in the game (the last guild request, else the joining).</summary>
+        private int LastSeen(int playerId)
+        {
+            int seen;
+            return lastSeen.TryGetValue(playerId, out seen) ? seen : 0;
         }
 
         private Guild FindGuild(string name)
@@ -294,6 +480,10 @@ namespace GameServer
         {
             g.Members[playerId] = position;
             g.JoinTime[playerId] = Now();
+            if (position != GuildPosition.GUILD_POSITION_PRESIDENT)
+            {
+                AddEvent(g, new GuildEventDto { event_type = GuildEventType.NEW_MEMBER_JOIN, member_join = new GuildMemberJoinDto { new_member = MemberBasic(g, playerId) } });
+            }
             PlayerDto p;
             if (players.TryGetValue(playerId, out p))
             {
@@ -354,7 +544,7 @@ namespace GameServer
         private GuildMemberBasicDto MemberBasic(Guild g, int playerId)
         {
             PlayerDto p = players[playerId];
-            bool online = sessions.Exists(x => x.Link == QMessageService.LINK_GAME && x.Player == p);
+            bool online = Online(playerId);
             return new GuildMemberBasicDto
             {
                 player_id = playerId,
@@ -363,6 +553,7 @@ namespace GameServer
                 name = p.public_info.name,
                 position = g.Members[playerId],
                 online = online,
+                offline_time = LastSeen(playerId),
             };
         }
 

@@ -51,18 +51,27 @@ public class GuildTests : IDisposable
         }
     }
 
+    /// <summary>The tip shown goes (as it does after its seconds), and the screen below wakes.</summary>
+    private static void CloseTip()
+    {
+        QUIManager.Instance.RemoveUIByName("UI_CommonTipsAutoFly");
+    }
+
+    /// <summary>A click, then the frames a user's next input comes after (closed screens go at a frame's end).</summary>
     private static void Click(string path)
     {
         Assert.True(UIDriver.Click(path), path + "\n" + UIDriver.Describe());
+        Run(0.1f);
     }
 
     /// <summary>A new session of the account, from the first scene to the map's HUD.</summary>
     private static void SignIn(string account)
     {
         EngineHost.Reset();
-        // A new process would start without the last session's pet data, whose handler of the
-        // player's data change takes the event for another one.
+        // Each Player is a process of its own: no data of the last session's role (the pet
+        // data's handler of the player's data change would also take the event for another one).
         QPetData.Destroy();
+        QGuildData.Destroy();
         FirstScene.Create();
         Until("UI_Login/Root/Panel/BtnLogin");
         UIDriver.Click("UI_Notice/Root/Panel/BtnClose");
@@ -79,20 +88,25 @@ public class GuildTests : IDisposable
         Until("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017");
     }
 
-    /// <summary>The path of the grid's row whose label shows the text (the stand-in's guilds are shared by the tests).</summary>
-    private static string Row(string grid, string label, string text)
+    /// <summary>The path ("grid/N/") of the grid's row that shows the text (the stand-in's guilds are shared by the tests).</summary>
+    private static string Row(string grid, string text)
     {
-        string line = "/" + label + "  \"" + text + "\"";
-        string screen = Until(line);
-        foreach (string l in screen.Split('\n'))
+        Stopwatch clock = Stopwatch.StartNew();
+        while (clock.Elapsed.TotalSeconds < 20)
         {
-            int at = l.IndexOf(grid);
-            if (at >= 0 && l.Contains(line))
+            foreach (string l in UIDriver.Describe().Split('\n'))
             {
-                return l.Substring(at, l.IndexOf(line) - at + 1);
+                int at = l.IndexOf(grid);
+                if (at >= 0 && l.Contains("\"" + text + "\""))
+                {
+                    string rest = l.Substring(at + grid.Length);
+                    return grid + rest.Substring(0, rest.IndexOfAny(new[] { '/', ' ' })) + "/";
+                }
             }
+            EngineHost.Tick(1f / 30f);
+            Thread.Sleep(5);
         }
-        Assert.Fail(text + " in no row of " + grid);
+        Assert.Fail(text + " in no row of " + grid + "\n" + UIDriver.Describe());
         return null;
     }
 
@@ -119,12 +133,12 @@ public class GuildTests : IDisposable
         Until("UI_GuildCreateTips/Root/Panel/Sprite_Item/BtnOK");
         Click("UI_GuildCreateTips/Root/Panel/Sprite_Item/BtnOK");
         // The pending guild shows on the backing tab, 0 of 1 backers.
-        string row = Row(Create + "Page_2/ScrollView/Grid/", "Guild_Name", guild);
+        string row = Row(Create + "Page_2/ScrollView/Grid/", guild);
         Assert.Contains(row + "Guild_Count  \"0/1\"", UIDriver.Describe());
 
         SignIn(backer);
         OpenNoGuildPanel("Button_Prepare");
-        Click(Row(Create + "Page_2/ScrollView/Grid/", "Guild_Name", guild) + "BtnAdd");
+        Click(Row(Create + "Page_2/ScrollView/Grid/", guild) + "BtnAdd");
         Until("UI_CommonPopup/Root/Panel/Btns/Btn_2");
         Click("UI_CommonPopup/Root/Panel/Btns/Btn_2");
         // Backed: the guild is founded and its main screen opens with its name.
@@ -151,7 +165,7 @@ public class GuildTests : IDisposable
 
         SignIn("guildapplicant");
         OpenNoGuildPanel("Button_Apply");
-        string row = Row(Create + "Page_1/ScrollView/Grid/", "Guild_Name", "Joiners");
+        string row = Row(Create + "Page_1/ScrollView/Grid/", "Joiners");
         Click(row + "BtnAdd");
         Until("UI_CommonPopup/Root/Panel/Btns/Btn_2");
         Click("UI_CommonPopup/Root/Panel/Btns/Btn_2");
@@ -165,12 +179,62 @@ public class GuildTests : IDisposable
         string apply = Main + "GuildManager/GuildDynamic/GuildMemberApplyInfo/ScrollView/Grid/0/";
         Until(apply + "name  \"guildapplicant\"");
         Click(apply + "Agree");
-        Run(1f);
 
-        SignIn("guildapplicant");
+        // The guild, opened again, counts the new member.
+        Click(Main + "GuildManager/Button_Close");
         Click("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017");
-        string screen = Until(Main + "GuildManager/GuildInfo/GuildName  \"Lv1 Joiners\"");
-        Assert.Contains(Main + "GuildManager/GuildInfo/GuildInfo/GuildCount  \"3/3\"", screen);
+        Until(Main + "GuildManager/GuildInfo/GuildInfo/GuildCount  \"3/3\"");
+    }
+
+    [Fact]
+    public void Members_PositionManifestoRenameAndTheirRefusals()
+    {
+        Found("guildhead", "guildvice", "Heads");
+
+        SignIn("guildhead");
+        Click("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017");
+        Until(Main + "GuildManager/GuildInfo/ButtonGuildMember");
+        Click(Main + "GuildManager/GuildInfo/ButtonGuildMember");
+        string members = Main + "GuildManager/GuildMemberInfo/MemberObject/ScrollView/Grid/";
+        string vice = Row(members, "guildvice");
+        Click(vice.TrimEnd('/'));
+        Until("UI_GuildMemberTips/Root/Panel/Button_ChangePosition");
+        Click("UI_GuildMemberTips/Root/Panel/Button_ChangePosition");
+        // A member may be made vice president or elite by the president, not president from here.
+        string tips = Until("UI_GuildChangePositionTips/Root/Panel/Button_VicePresident  button");
+        Assert.Contains("UI_GuildChangePositionTips/Root/Panel/Button_President  button (disabled)", tips);
+        Click("UI_GuildChangePositionTips/Root/Panel/Button_VicePresident");
+        Until(vice.TrimEnd('/') + "  button \"guildvice\" \"" + QLanguage.GetLangCustom("Guild_PositionHead_2") + "\"");
+
+        // The president may not quit.
+        Click(members + "0/Player_Online");
+        Click("UI_CommonPopup/Root/Panel/Btns/Btn_2");
+        Assert.Contains(QLanguage.GetLangCustom("Guild_QuitGuild_Master"), UIDriver.Describe());
+        CloseTip();
+
+        Assert.True(UIDriver.Type(Main + "GuildManager/GuildInfo/GuildMainfesto", "Together"));
+        Click(Main + "GuildManager/GuildInfo/GuildMainfesto/ButtonChangeMainfesto");
+
+        // Renaming: an empty name is refused, a new one renames the guild.
+        Click(Main + "GuildManager/GuildInfo/ButtonRename");
+        Click("UI_GuildName/Root/Panel/ButtonOK");
+        Assert.Contains(QLanguage.GetLangCustom("Rename_Guild_null"), UIDriver.Describe());
+        CloseTip();
+        Assert.True(UIDriver.Type("UI_GuildName/Root/Panel/Input", "Chiefs"));
+        Click("UI_GuildName/Root/Panel/ButtonOK");
+        Click("UI_CommonPopup/Root/Panel/Btns/Btn_2");
+        string screen = Until(Main + "GuildManager/GuildInfo/GuildName  \"Lv1 Chiefs\"");
+        Assert.Contains(Main + "GuildManager/GuildInfo/GuildMainfesto  input \"Together\"", screen);
+
+        // The vice president may not impeach a president who was here a moment ago.
+        SignIn("guildvice");
+        Click("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017");
+        Until(Main + "GuildManager/GuildInfo/ButtonGuildMember");
+        Click(Main + "GuildManager/GuildInfo/ButtonGuildMember");
+        Click(Row(members, "guildhead").TrimEnd('/'));
+        Until("UI_GuildMemberTips/Root/Panel/Button_KickOutMaster");
+        Click("UI_GuildMemberTips/Root/Panel/Button_KickOutMaster");
+        Assert.Contains(QLanguage.GetLangCustom("GuildKickOutMasterFail"), UIDriver.Describe());
     }
 
     [Fact]
@@ -195,7 +259,7 @@ public class GuildTests : IDisposable
             string screen = UIDriver.Describe();
             Assert.Contains(QLanguage.GetLangCustom(refused[i, 1]).Replace("%1", "7").Replace("%2", "15"), screen);
             Assert.DoesNotContain("UI_GuildCreateTips", screen);
-            QUIManager.Instance.RemoveUIByName("UI_CommonTipsAutoFly");
+            CloseTip();
         }
 
         // Fewer diamonds than the founding costs (MiscCfg 230001): the recharge prompt instead.
