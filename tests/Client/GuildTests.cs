@@ -226,6 +226,13 @@ public class GuildTests : IDisposable
         string screen = Until(Main + "GuildManager/GuildInfo/GuildName  \"Lv1 Chiefs\"");
         Assert.Contains(Main + "GuildManager/GuildInfo/GuildMainfesto  input \"Together\"", screen);
 
+        // Disbanding starts its countdown, which the president may cancel.
+        Click(Main + "GuildManager/GuildInfo/ButtonGuildBuild");
+        Click(Main + "GuildManager/GuildBuildInfo/Bottom/ButtonBreak");
+        Until(Main + "GuildManager/GuildBuildInfo/Bottom/ButtonCancleBreak  button");
+        Click(Main + "GuildManager/GuildBuildInfo/Bottom/ButtonCancleBreak");
+        Until(Main + "GuildManager/GuildBuildInfo/Bottom/ButtonBreak  button");
+
         // The vice president may not impeach a president who was here a moment ago.
         SignIn("guildvice");
         Click("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017");
@@ -235,6 +242,23 @@ public class GuildTests : IDisposable
         Until("UI_GuildMemberTips/Root/Panel/Button_KickOutMaster");
         Click("UI_GuildMemberTips/Root/Panel/Button_KickOutMaster");
         Assert.Contains(QLanguage.GetLangCustom("GuildKickOutMasterFail"), UIDriver.Describe());
+    }
+
+    [Fact]
+    public void Development_LevelAndScienceAreRefusedWithoutBuildDegreeOrGuildGold()
+    {
+        Found("guilddev", "guilddevmember", "Builders");
+        SignIn("guilddev");
+        Click("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017");
+        Until(Main + "GuildManager/GuildInfo/ButtonGuildBuild");
+        Click(Main + "GuildManager/GuildInfo/ButtonGuildBuild");
+        string build = Main + "GuildManager/GuildBuildInfo/";
+        Until(build + "Top/ProgressBar/Label_GuildProgress  \"0/1000\"");
+        Click(build + "Top/ButtonLv");
+        Assert.Contains(QLanguage.GetLangCustom("Guild_LevelUp_Fail"), UIDriver.Describe());
+        CloseTip();
+        Click(build + "Middle/Science01/Button");
+        Assert.Contains(QLanguage.GetLangCustom("Guild_Science_Gold_Not"), UIDriver.Describe());
     }
 
     [Fact]
