@@ -19,6 +19,57 @@ namespace GameServer
         /// <summary>Per player id, per promotion (RechargeActivityCfg id).</summary>
         private readonly Dictionary<int, Dictionary<int, RechargeState>> recharges = new Dictionary<int, Dictionary<int, RechargeState>>();
 
+        /// <summary>The player id the market's lines come from: no role's (theirs start at 10001), never 0 (a player's own id before its info arrives).</summary>
+        private const int MarketSellerId = 1;
+
+        /// <summary>The market's lots by id, made from the settings' market_lot lines on first use; sold lots go.</summary>
+        private Dictionary<int, TradeItemDto> market;
+        /// <summary>The chat session of each player id, for the outbid push.</summary>
+        private Dictionary<int, Session> bidders = new Dictionary<int, Session>();
+
+        private Dictionary<int, TradeItemDto> Market()
+        {
+            if (market == null)
+            {
+                market = new Dictionary<int, TradeItemDto>();
+                foreach (int[] lot in settings.MarketLots)
+                {
+                    TradeItemDto item = new TradeItemDto { id = market.Count + 1, cfg_id = lot[0], amount = lot[1], unit_price = lot[2], publish_time = Now() };
+                    if (lot.Length > 3 && lot[3] > 0)
+                    {
+                        // An auction: the price is the opening bid, the lot goes to the best bid when it ends.
+                        item.auction_hour = lot[3];
+                        item.status = TradeItemStatus.Auctioning;
+                        item.maxPrice = lot[1] * lot[2];
+                        item.end_time = item.publish_time + lot[3] * 3600;
+                    }
+                    market[item.id] = item;
+                }
+            }
+            return market;
+        }
+
+        /// <summary>
+        /// A chat link that has just signed in gets the market's lines: each lot on sale, linked
+        /// (CHAT_HYPERLINK_TRADE) on its name, as its seller's broadcast on the world channel.
+        /// </summary>
+        private void SendMarketLines(Session s)
+        {
+            foreach (TradeItemDto item in Market().Values)
+            {
+                string name = QCommon.GetGoodsNameByCfgId(item.cfg_id);
+                string msg = item.auction_hour > 0 ? string.Format("{0} x{1} at auction, bids from {2} diamonds", name, item.amount, item.maxPrice)
+                    : string.Format("{0} x{1} for sale at {2} diamonds", name, item.amount, item.amount * item.unit_price);
+                ChatDto chat = new ChatDto { channel = ChannelType.World, msg = msg, player_id = MarketSellerId, player_name = settings.MarketSeller };
+                chat.hyper_link.Add(new ChatHyperlinkDto { hyperlink_type = ChatHyperlinkType.CHAT_HYPERLINK_TRADE, start_index = msg.IndexOf(name), length = name.Length, trade_item_id = item.id });
+                Send(s, QMessageTable.RECEIVE_CHAT_PUSH, new ReceiveChatPush { chat = chat });
+            }
+            if (s.Player != null)
+            {
+                bidders[s.Player.public_info.id] = s;
+            }
+        }
+
         /// <summary>Answers the requests of this part (under the state lock); false for any other id.</summary>
         private bool HandleShop(Session s, int id, object request)
         {
@@ -60,6 +111,28 @@ namespace GameServer
                         Send(s, id, new AskRechargeActivityIsOpenResponse { is_open = cfg != null && IsOpen(cfg) });
                         return true;
                     }
+                case QMessageTable.GET_CHAT_HYPER_LINK_INFO:
+                    {
+                        GetChatHyperLinkInfoRequest req = (GetChatHyperLinkInfoRequest)request;
+                        if (req.trade_item_id <= 0)
+                        {
+                            return false;
+                        }
+                        TradeItemDto item;
+                        Market().TryGetValue(req.trade_item_id, out item);
+                        Send(s, id, new GetChatHyperLinkInfoResponse
+                        {
+                            result = item != null ? GetChatHyperLinkInfoResponse.Result.GetChatHyperLinkInfoResult_Ok : GetChatHyperLinkInfoResponse.Result.GetChatHyperLinkInfoResult_Failure,
+                            trade_item = item,
+                        });
+                        return true;
+                    }
+                case QMessageTable.BUY_TRADE_ITEM:
+                    BuyTradeItem(s, (BuyTradeItemRequest)request);
+                    return true;
+                case QMessageTable.AUCTION_TRADE_ITEM:
+                    AuctionTradeItem(s, (AuctionTradeItemRequest)request);
+                    return true;
                 case QMessageTable.CLAIM_RECHARGE_ACTIVITY_REWARD:
                     ClaimRechargeReward(s, (ClaimRechargeActivityRewardRequest)request);
                     return true;
@@ -116,6 +189,85 @@ namespace GameServer
             }
             Send(s, QMessageTable.PLAYER_CHANGE_PUSH, new PlayerChangePush { msg_id = QMessageTable.QUICKLY_BUY, change = change });
             Send(s, QMessageTable.QUICKLY_BUY, new QuicklyBuyResponse { buy_type = req.buy_type, new_value = newValue });
+        }
+
+        /// <summary>A lot on sale (no auction) is bought whole for amount × unit price: the diamonds are taken, the goods go to the bag.</summary>
+        private void BuyTradeItem(Session s, BuyTradeItemRequest req)
+        {
+            TradeItemDto item;
+            PlayerChangeDto change = new PlayerChangeDto();
+            BuyTradeItemResponse rsp = new BuyTradeItemResponse();
+            if (!Market().TryGetValue(req.item_id, out item) || item.auction_hour > 0)
+            {
+                rsp.result = BuyTradeItemResponse.Result.Invalid;
+            }
+            else if (!Pay(s, item.amount * item.unit_price, change))
+            {
+                rsp.result = BuyTradeItemResponse.Result.NotEnoughStones;
+            }
+            else
+            {
+                market.Remove(item.id);
+                AddMaterial(s, item.cfg_id, item.amount);
+                change.new_material.Add(new MaterialDto { config_id = item.cfg_id, count = item.amount });
+                Send(s, QMessageTable.PLAYER_CHANGE_PUSH, new PlayerChangePush { msg_id = QMessageTable.BUY_TRADE_ITEM, change = change });
+                rsp.result = BuyTradeItemResponse.Result.Success;
+            }
+            Send(s, QMessageTable.BUY_TRADE_ITEM, rsp);
+        }
+
+        /// <summary>
+        /// A bid on an auction lot: the first at least the opening price, a later one at least 10%
+        /// over the best. The bid is held (taken from the purse); the bidder it beats gets their
+        /// diamonds back and the outbid push on their chat link.
+        /// </summary>
+        private void AuctionTradeItem(Session s, AuctionTradeItemRequest req)
+        {
+            TradeItemDto item;
+            AuctionTradeItemResponse rsp = new AuctionTradeItemResponse();
+            PlayerChangeDto change = new PlayerChangeDto();
+            if (!Market().TryGetValue(req.trade_id, out item) || item.auction_hour <= 0)
+            {
+                rsp.result = (int)AuctionTradeItemResponse.Result.NOT_AUCTION;
+            }
+            else if (Now() >= item.end_time)
+            {
+                rsp.result = (int)AuctionTradeItemResponse.Result.FINISHED;
+            }
+            else if (req.money < (int)Math.Ceiling(item.maxPrice * (item.maxPlayerId == 0 ? 1f : 1.1f)) || item.maxPlayerId == s.Player.public_info.id)
+            {
+                rsp.result = (int)AuctionTradeItemResponse.Result.ILLEGAL_PRICE;
+            }
+            else if (!Pay(s, req.money, change))
+            {
+                rsp.result = (int)AuctionTradeItemResponse.Result.FAILED;
+            }
+            else
+            {
+                PlayerDto outbid;
+                if (item.maxPlayerId != 0 && players.TryGetValue(item.maxPlayerId, out outbid))
+                {
+                    outbid.blue_diamond += item.maxPrice;
+                    Session chat;
+                    if (bidders.TryGetValue(outbid.public_info.id, out chat))
+                    {
+                        Send(chat, QMessageTable.AUCTION_TRADE_ITEM_FAIL_PUSH, new AuctionTradeItemFailPush { item = item });
+                    }
+                    foreach (Session other in sessions)
+                    {
+                        if (other.Link == QMessageService.LINK_GAME && other.Player == outbid)
+                        {
+                            Send(other, QMessageTable.PLAYER_CHANGE_PUSH, new PlayerChangePush { msg_id = QMessageTable.AUCTION_TRADE_ITEM_FAIL_PUSH, change = new PlayerChangeDto { new_blue_diamond = outbid.blue_diamond, new_red_diamond = outbid.red_diamond } });
+                        }
+                    }
+                }
+                item.maxPlayerId = s.Player.public_info.id;
+                item.maxPrice = req.money;
+                Send(s, QMessageTable.PLAYER_CHANGE_PUSH, new PlayerChangePush { msg_id = QMessageTable.AUCTION_TRADE_ITEM, change = change });
+                rsp.result = (int)AuctionTradeItemResponse.Result.OK;
+            }
+            rsp.item = item;
+            Send(s, QMessageTable.AUCTION_TRADE_ITEM, rsp);
         }
 
         /// <summary>The recharge promotions (RechargeActivityCfg rows of type Recharege_Bonus) open now.</summary>

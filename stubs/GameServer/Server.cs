@@ -31,6 +31,9 @@ namespace GameServer
         public int StartGold;
         public int StartDiamond;
         public int StartRecharged;
+        /// <summary>market_lot CFG COUNT UNIT_PRICE [AUCTION_HOURS] (one line each): the market's lots, market_seller their seller.</summary>
+        public List<int[]> MarketLots = new List<int[]>();
+        public string MarketSeller = "Market";
         /// <summary>start_material CFG COUNT (one line each): materials in a new role's bag.</summary>
         public List<int[]> StartMaterials = new List<int[]>();
         public List<string> Accounts = new List<string>();
@@ -59,6 +62,8 @@ namespace GameServer
                     case "start_map": s.StartMap = int.Parse(value); break;
                     case "start_task": s.StartTask = int.Parse(value); break;
                     case "start_recharged": s.StartRecharged = int.Parse(value); break;
+                    case "market_lot": s.MarketLots.Add(Array.ConvertAll(value.Split(' ', StringSplitOptions.RemoveEmptyEntries), int.Parse)); break;
+                    case "market_seller": s.MarketSeller = value; break;
                     case "start_essence": s.StartEssence = int.Parse(value); break;
                     case "account": s.Accounts.Add(value); break;
                     case "start_pet": s.StartPets.Add(Array.ConvertAll(value.Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries), int.Parse)); break;
@@ -441,6 +446,7 @@ namespace GameServer
                             }
                         }
                         Send(s, id, new LoginChatServerResponse { result = s.Player != null ? LoginChatServerResponse.Result.OK : LoginChatServerResponse.Result.ID_NOT_MATCH });
+                        SendMarketLines(s);
                         return;
                     }
 

@@ -74,8 +74,30 @@ public static class UIDriver
         return (button != null && !button.isEnabled) || (image != null && !image.isEnabled) || (collider != null && !collider.enabled);
     }
 
-    /// <summary>The active object at Root/Child/..., or null.</summary>
-    public static GameObject Resolve(string path) { return GameObject.Find("/" + path.Trim().Trim('/')); }
+    /// <summary>The active object at Root/Child/..., or null. A name ending in [n] is the n-th (from 0) of the
+    /// active children of that name, in the order the screen lists them (such as the lines of a chat).</summary>
+    public static GameObject Resolve(string path)
+    {
+        path = path.Trim().Trim('/');
+        if (!path.Contains("[")) return GameObject.Find("/" + path);
+        string[] names = path.Split('/');
+        GameObject root = GameObject.Find("/" + names[0]);
+        Transform t = root != null ? root.transform : null;
+        for (int i = 1; i < names.Length && t != null; i++)
+        {
+            string name = names[i];
+            int n = 0, open = name.LastIndexOf('[');
+            if (open > 0 && name.EndsWith("]") && int.TryParse(name.Substring(open + 1, name.Length - open - 2), out n)) name = name.Substring(0, open);
+            Transform next = null;
+            for (int c = 0; c < t.childCount && next == null; c++)
+            {
+                Transform child = t.GetChild(c);
+                if (child.name == name && child.gameObject.activeSelf && n-- == 0) next = child;
+            }
+            t = next;
+        }
+        return t != null ? t.gameObject : null;
+    }
 
     /// <summary>A press, release and click on the object, as NGUI sends them. False if no active object is there
     /// or it is blocked (a disabled button or collider).</summary>

@@ -194,4 +194,82 @@ public class ShopTests : IDisposable
         Until(Lang("RechargeActivity_ActivityClosed"));
         Assert.Null(QUIManager.Instance.GetUIByName("UI_Recharge"));
     }
+
+    private const string ChatLines = "UI_Map/Root/Panel/M_Anchor_BL/ChatFlex/Panel/Container/";
+    private const string Bid = "UI_AuctionTips/Root/Panel/";
+
+    /// <summary>The link (the goods' name) of the market's chat line that holds the text.</summary>
+    private static string MarketLink(string text)
+    {
+        Until(text);
+        for (int line = 0; ; line++)
+        {
+            GameObject item = UIDriver.Resolve(ChatLines + "ChatItemPerfab(Clone)[" + line + "]");
+            Assert.NotNull(item);
+            if (Array.Exists(item.GetComponentsInChildren<UILabel>(), l => l.text.Contains(text)))
+            {
+                return ChatLines + "ChatItemPerfab(Clone)[" + line + "]/LabelPerfab(Clone)[3]";
+            }
+        }
+    }
+
+    [Fact]
+    public void Trade_LinkedLotIsBoughtAndAuctionLotBidOn()
+    {
+        SignIn("shoptrader");
+        QYPlayerInfoData player = QYPlayerInfoData.Instance;
+        int diamonds = player.BlueDiamond;
+
+        // The market's lot on sale (2 keys at 40): its link opens the buy dialog.
+        Click(MarketLink(" x2 for sale at 80"));
+        Until("UI_CommonBuyTradeItem/Root/Panel/Cost/Label  \"80\"");
+        Click("UI_CommonBuyTradeItem/Root/Panel/BtnBuy");
+        Until(() => QYBagData.Instance.GetGoodsCountInBag(QGuardianData.MAP_GUARDIAN_NORMAL_COMMON_KEY) == 2, "the lot in the bag");
+        Assert.Equal(diamonds - 80, player.BlueDiamond);
+
+        // The auction lot (5 keys, opening at 100): its link opens the bid dialog at the opening price.
+        Click(MarketLink(" x5 at auction"));
+        Until(Bid + "Content/Self/Diamond/Num  \"100\"");
+        Click(Bid + "Auction");
+        Until(Lang("Trade_Bid_Success"));
+        Until(() => player.BlueDiamond == diamonds - 180, "the bid held");
+    }
+
+    [Fact]
+    public void Trade_BidBelowTheMinimumIsRaisedAndPastTheBalanceGoesToRecharge()
+    {
+        SignIn("shopbidder");
+        Click(MarketLink(" x5 at auction"));
+        Until(Bid + "Content/Self/CustomBid");
+        TradeItemDtoBest(out int best, out bool anyBid);
+        int least = (int)Math.Ceiling(best * (anyBid ? 1.1f : 1f));
+
+        // A typed bid under the least allowed is raised to it, with the tip.
+        Assert.True(UIDriver.Type(Bid + "Content/Self/CustomBid", (least - 1).ToString()));
+        string screen = Until(Lang("Trade_Bid_Fail"));
+        Assert.Contains(Bid + "Content/Self/Diamond/Num  \"" + least + "\"", screen);
+
+        // A bid past the balance: the recharge prompt, no bid is sent.
+        Assert.True(UIDriver.Type(Bid + "Content/Self/CustomBid", (QYPlayerInfoData.Instance.BlueDiamond + 1).ToString()));
+        Click(Bid + "Auction");
+        Until(Lang("Common_Confirm_To_Purchase"));
+        Assert.NotNull(QUIManager.Instance.GetUIByName("UI_AuctionTips"));
+
+        // A lot priced past the balance (1000 diamonds): the same prompt from the buy dialog.
+        QUIManager.Instance.RemoveUIByName("UI_CommonPopup");
+        QUIManager.Instance.RemoveUIByName("UI_AuctionTips");
+        Click(MarketLink(" x1 for sale at 1000"));
+        Until("UI_CommonBuyTradeItem/Root/Panel/BtnBuy");
+        Click("UI_CommonBuyTradeItem/Root/Panel/BtnBuy");
+        Until(Lang("Common_Confirm_To_Purchase"));
+        Assert.NotNull(QUIManager.Instance.GetUIByName("UI_CommonBuyTradeItem"));
+    }
+
+    /// <summary>The auction lot's best bid as the bid dialog shows it (another test may have bid).</summary>
+    private static void TradeItemDtoBest(out int best, out bool anyBid)
+    {
+        string text = UIDriver.Resolve(Bid + "Content/Now/Diamond/Num").GetComponent<UILabel>().text;
+        best = int.Parse(text);
+        anyBid = UIDriver.Resolve(Bid + "Content/Now/Auction").GetComponent<UISprite>().spriteName == "yiyouchujia";
+    }
 }

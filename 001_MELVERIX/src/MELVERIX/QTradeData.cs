@@ -23,8 +23,21 @@ namespace MELVERIX
 
         protected override void DoInit() { }
         public override void Cleanup() { TradeItemDic.Clear(); }
-        protected override void RegisterMsgHandler() { }
-        protected override void UnregisterMsgHandler() { }
+        protected override void RegisterMsgHandler()
+        {
+            QMessageService.Instance.RegisterMsg(QDataMsgId.AUCTION_TRADE_ITEM, AuctionTradeItemResponse_Handler);
+        }
+
+        protected override void UnregisterMsgHandler()
+        {
+            QMessageService.Instance.UnregisterMsg(QDataMsgId.AUCTION_TRADE_ITEM, AuctionTradeItemResponse_Handler);
+        }
+
+        /// <summary>The bid's result goes to the bid dialog (QCommonBidTradeItemUIController) as an event.</summary>
+        private void AuctionTradeItemResponse_Handler(QProtoMessage msg)
+        {
+            QEventCenter.Instance.SendEvent(EGameEvent.eGameEvent_TradeItem_Bid_Result, msg.Msg);
+        }
 
         /// <summary>Items sold by auction carry an auction time.</summary>
         public static bool IsPresiousTradeItem(TradeItemDto item)
