@@ -258,6 +258,7 @@ public class ShopTests : IDisposable
         // A lot priced past the balance (1000 diamonds): the same prompt from the buy dialog.
         QUIManager.Instance.RemoveUIByName("UI_CommonPopup");
         QUIManager.Instance.RemoveUIByName("UI_AuctionTips");
+        Until(() => UIDriver.Resolve("UI_CommonPopup") == null && UIDriver.Resolve("UI_AuctionTips") == null, "the dialogs closed");
         Click(MarketLink(" x1 for sale at 1000"));
         Until("UI_CommonBuyTradeItem/Root/Panel/BtnBuy");
         Click("UI_CommonBuyTradeItem/Root/Panel/BtnBuy");
@@ -271,5 +272,70 @@ public class ShopTests : IDisposable
         string text = UIDriver.Resolve(Bid + "Content/Now/Diamond/Num").GetComponent<UILabel>().text;
         best = int.Parse(text);
         anyBid = UIDriver.Resolve(Bid + "Content/Now/Auction").GetComponent<UISprite>().spriteName == "yiyouchujia";
+    }
+
+    [Fact]
+    public void QuickBuy_GuardianKeysUpToTheDailyLimit()
+    {
+        SignIn("shopkeys");
+        QYPlayerInfoData player = QYPlayerInfoData.Instance;
+        VipCfg vip = CfgManager.GetConfigById<VipCfg>(player.VipLevel + 1);
+        int key = QGuardianData.MAP_GUARDIAN_NORMAL_COMMON_KEY;
+        int diamonds = player.BlueDiamond;
+
+        // What the guardian's get-key screen does on its buy button.
+        for (int n = 1; n <= vip.KeyBuyLimit; n++)
+        {
+            QCommon.CheckBuyType((int)BuyType.GuardianItem);
+            Until(PopupOk);
+            Click(PopupOk);
+            Until(() => QYBagData.Instance.GetGoodsCountInBag(key) == n && player.DailyBuyMagicKeyCount == n, "key " + n);
+            diamonds -= CfgManager.GetConfigById<QuickBuyCfg>(n).GuardKey;
+            Assert.Equal(diamonds, player.BlueDiamond);
+        }
+        QCommon.CheckBuyType((int)BuyType.GuardianItem);
+        Until(Lang("QUICK_BUY_MAX").Replace("%1", Lang("Common_Magic_key")));
+    }
+
+    [Fact]
+    public void BuyAndSellDialogs_CountAndBalanceAreChecked()
+    {
+        SignIn("shopdialogs");
+        int diamonds = QYPlayerInfoData.Instance.BlueDiamond;
+        const string Buy = "UI_CommonBuyGoods/Root/Panel/";
+        int bought = 0;
+        QUIManager.Instance.CreateCommonBuyGoodsUI(QGuardianData.MAP_GUARDIAN_NORMAL_COMMON_KEY, CostType.Cost_RedDiamond, 3, diamonds / 2, n => bought = n);
+        Until(Buy + "BtnBuy");
+
+        // A count of 0 is refused; a typed count past the most is brought down to it.
+        Assert.True(UIDriver.Type(Buy + "Count/Input", "0"));
+        Click(Buy + "BtnBuy");
+        Until(Lang("Trade_Sell_Count_Error"));
+        Assert.True(UIDriver.Type(Buy + "Count/Input", "9"));
+        Assert.Contains(Buy + "Count/Input  input \"3\"", UIDriver.Describe());
+        // Three at half the balance each: the recharge prompt; two is paid for.
+        Click(Buy + "BtnBuy");
+        Until(Lang("Common_Confirm_To_Purchase"));
+        Assert.Equal(0, bought);
+        QUIManager.Instance.RemoveUIByName("UI_CommonPopup");
+        Until(() => UIDriver.Resolve("UI_CommonPopup") == null, "the prompt closed");
+        Assert.True(UIDriver.Type(Buy + "Count/Input", "2"));
+        Click(Buy + "BtnBuy");
+        Assert.Equal(2, bought);
+
+        const string Sell = "UI_CommonSellGoods/Root/Panel/";
+        int sold = 0;
+        QUIManager.Instance.CreateUI("UI_CommonSellGoods").objRoot.GetComponent<QCommonSellGoodsUIController>()
+            .SetParam(QGuardianData.MAP_GUARDIAN_NORMAL_COMMON_KEY, (int)CostType.Cost_Gold, 5, 10, n => sold = n);
+        Until(Sell + "BtnSell");
+        Assert.True(UIDriver.Type(Sell + "Count/Input", "0"));
+        Click(Sell + "BtnSell");
+        Until(Lang("Trade_Sell_Count_Error"));
+        Assert.Null(QUIManager.Instance.GetUIByName("UI_CommonPopup"));
+        Assert.True(UIDriver.Type(Sell + "Count/Input", "2"));
+        Click(Sell + "BtnSell");
+        Until(PopupOk);
+        Click(PopupOk);
+        Assert.Equal(2, sold);
     }
 }
