@@ -344,6 +344,7 @@ namespace MELVERIX
             QYPetData.Instance.RequestGetPetList();
             QYBagData.Instance.RequestGetBag();
             QSkillData.Instance.RequestGetSkillInfo();
+            QNewbieGuideData.Instance.Request_GetNewGuides();
         }
 
         private void PlayerInfoChange_Handler(object param)
