@@ -33,6 +33,9 @@ namespace GameServer
         public int StartGold;
         public int StartDiamond;
         public int StartRecharged;
+        /// <summary>market_lot CFG COUNT UNIT_PRICE [AUCTION_HOURS] (one line each): the market's lots, market_seller their seller.</summary>
+        public List<int[]> MarketLots = new List<int[]>();
+        public string MarketSeller = "Market";
         /// <summary>start_material CFG COUNT (one line each): materials in a new role's bag.</summary>
         public List<int[]> StartMaterials = new List<int[]>();
         public int StartPhysicalPower = 0;
@@ -71,6 +74,8 @@ namespace GameServer
                     case "exploration_seconds": s.ExplorationSeconds = int.Parse(value); break;
                     case "exploration_drop": s.ExplorationDrop = int.Parse(value); break;
                     case "start_recharged": s.StartRecharged = int.Parse(value); break;
+                    case "market_lot": s.MarketLots.Add(Array.ConvertAll(value.Split(' ', StringSplitOptions.RemoveEmptyEntries), int.Parse)); break;
+                    case "market_seller": s.MarketSeller = value; break;
                     case "start_essence": s.StartEssence = int.Parse(value); break;
                     case "start_physical_power": s.StartPhysicalPower = int.Parse(value); break;
                     case "real_pvp_matches": s.RealPvpMatches = int.Parse(value); break;
@@ -463,6 +468,7 @@ namespace GameServer
                             }
                         }
                         Send(s, id, new LoginChatServerResponse { result = s.Player != null ? LoginChatServerResponse.Result.OK : LoginChatServerResponse.Result.ID_NOT_MATCH });
+                        SendMarketLines(s);
                         return;
                     }
 
