@@ -221,6 +221,15 @@ public class CharacterTests : IDisposable
         Assert.False(GameObject.Find("UI_SkillUpgrade").transform.Find("Root/Panel/Content/BtnOpen").GetComponent<UIImageButton>().isEnabled);
         Until(() => skills.SkillInfo.learned_skill_node_id == 1 && QYPlayerInfoData.Instance.Essence == essence - 100
             && QYBagData.Instance.GetGoodsCountInBag(201001) == 0, "node 1 open");
+        // The progress bar (5 s) and the effect (1.2 s) end: the button comes back and the panel closes.
+        UIImageButton open = GameObject.Find("UI_SkillUpgrade").transform.Find("Root/Panel/Content/BtnOpen").GetComponent<UIImageButton>();
+        Assert.False(open.isEnabled);
+        for (int i = 0; i < 8; i++)
+        {
+            EngineHost.Tick(1f);
+        }
+        Assert.True(open.isEnabled);
+        Assert.Null(QUIManager.Instance.GetUIByName("UI_SkillUpgrade"));
 
         // Learning skill 1001 and levelling it to 1002 take a Skill Scroll each.
         OpenSkillPopup("UI_SkillUnLock", 1001);
