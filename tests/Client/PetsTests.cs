@@ -27,16 +27,6 @@ public class PetsTests : IDisposable
 
     public void Dispose()
     {
-        SignOut();
-    }
-
-    /// <summary>Back to the login, as a change of account does (the links close), and the scene's objects go.</summary>
-    private static void SignOut()
-    {
-        if (QGameManager.Instance != null && QGameManager.Instance.GameState == QGameState.IN_GAME)
-        {
-            QGameManager.Instance.ForceToLoginSceneDirectly();
-        }
         EngineHost.Reset();
     }
 
@@ -148,7 +138,7 @@ public class PetsTests : IDisposable
         Click(Tips + "/Center/Input/BtnChangeName");
         Until(() => Text(PetInfo + "/Right/List/Grid/3/Name") == "Ember7", "renamed on the list");
 
-        SignOut();
+        EngineHost.Reset();
         FirstScene.Create();
         SignIn("petname");
         OpenPets();
