@@ -130,8 +130,8 @@ namespace ProtoBuf
     [global::ProtoBuf.ProtoEnum(Name=@"CHALLENGE_OK", Value=0)]
     CHALLENGE_OK = 0,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"MONSTER_IS_COMBAT", Value=20)]
-    MONSTER_IS_COMBAT = 20,
+    [global::ProtoBuf.ProtoEnum(Name=@"MONSTER_IS_COMBAT", Value=4)]
+    MONSTER_IS_COMBAT = 4,
 
     [global::ProtoBuf.ProtoEnum(Name=@"GUARDIAN_OFFLINE", Value=21)]
     GUARDIAN_OFFLINE = 21,

@@ -1,4 +1,5 @@
 // Stand-in for the game's server: its answers for quests, the newbie guide, the map guardian, rare monsters, the totem.
+using System;
 using System.Collections.Generic;
 using MELVERIX;
 using ProtoBuf;
@@ -19,6 +20,16 @@ namespace GameServer
         /// <summary>The newbie guides (NewbieGuideCfg ids) each player has finished.</summary>
         private readonly Dictionary<int, HashSet<int>> guidesDone = new Dictionary<int, HashSet<int>>();
         private readonly Dictionary<int, Totem> totems = new Dictionary<int, Totem>();
+
+        /// <summary>A rare monster out on its map (RareMonsterCfg id): the refresh it came with and the fight on it.</summary>
+        private class RareMonster
+        {
+            public int Refresh;
+            public int Fighter;
+            public Fight Fight;
+        }
+
+        private readonly Dictionary<int, RareMonster> rareMonsters = new Dictionary<int, RareMonster>();
         private readonly System.Random chance = new System.Random();
 
         /// <summary>Answers the requests of this part (under the state lock); false for any other id.</summary>
@@ -70,6 +81,10 @@ namespace GameServer
                     Send(s, id, new CompleteNewbieGuideResponse());
                     return true;
 
+                case QMessageTable.CHALLENGE_RARE_MONSTER:
+                    Send(s, id, ChallengeRareMonster(s, (ChallengeCombatRequest)request));
+                    return true;
+
                 case QMessageTable.GET_MAGIC_LEVEL:
                     Send(s, id, new GetMagicLevelResponse { level = MagicLevel(s) });
                     return true;
@@ -79,6 +94,144 @@ namespace GameServer
                     return true;
             }
             return false;
+        }
+
+        /// <summary>
+        /// The refresh (RareMonsterTimeCfg of MiscCfg 720003's group) a monster now out came with, in
+        /// server seconds, and when it goes: after MiscCfg 220016's seconds, if that row is there,
+        /// else at the next refresh.
+        /// </summary>
+        private static int LastRareRefresh(out int expiration)
+        {
+            int group = int.Parse(CfgManager.GetConfigById<MiscCfg>(720003, true).Para3);
+            DateTime now = DateTime.Now;
+            DateTime last = DateTime.MinValue;
+            DateTime next = DateTime.MaxValue;
+            foreach (CfgBase row in CfgManager.GetConfig<RareMonsterTimeCfg>())
+            {
+                RareMonsterTimeCfg cfg = (RareMonsterTimeCfg)row;
+                if (cfg.Group != group)
+                {
+                    continue;
+                }
+                DateTime today = now.Date.AddHours(cfg.RefreshTime / 100).AddMinutes(cfg.RefreshTime % 100);
+                DateTime past = today <= now ? today : today.AddDays(-1);
+                DateTime coming = today > now ? today : today.AddDays(1);
+                if (past > last) last = past;
+                if (coming < next) next = coming;
+            }
+            MiscCfg survive = CfgManager.GetConfigById<MiscCfg>(220016, true);
+            DateTime end = survive != null ? last.AddSeconds(int.Parse(survive.Para1)) : next;
+            expiration = (int)(end.ToUniversalTime() - new DateTime(1970, 1, 1)).TotalSeconds;
+            return (int)(last.ToUniversalTime() - new DateTime(1970, 1, 1)).TotalSeconds;
+        }
+
+        /// <summary>
+        /// The rare monsters out on a map: those of the last refresh whose StartId (RareMonsterCfg id)
+        /// lies on it (StartId / 1000), while they live and no one has beaten them; one is fighting
+        /// while its fight goes on.
+        /// </summary>
+        private List<RareMonsterDto> RareMonstersOf(int map)
+        {
+            List<RareMonsterDto> list = new List<RareMonsterDto>();
+            int expiration;
+            int refresh = LastRareRefresh(out expiration);
+            if (expiration <= Now())
+            {
+                return list;
+            }
+            foreach (CfgBase row in CfgManager.GetConfig<RareMonsterTimeCfg>())
+            {
+                RareMonsterTimeCfg cfg = (RareMonsterTimeCfg)row;
+                RareMonster monster = RareMonsterOf(cfg.StartId, refresh);
+                if (cfg.StartId / 1000 == map && monster != null && !list.Exists(m => m.cfg_id == cfg.StartId)
+                    && (monster.Fight == null || !monster.Fight.Over || !monster.Fight.Win))
+                {
+                    bool fighting = monster.Fight != null && !monster.Fight.Over;
+                    list.Add(new RareMonsterDto { cfg_id = cfg.StartId, state = (int)(fighting ? MonsterState.LM_STATE_COMBAT : MonsterState.LM_STATE_NONE), expiration_time = expiration });
+                }
+            }
+            return list;
+        }
+
+        /// <summary>The monster of the refresh, if it came with it (its RareMonsterCfg row is there).</summary>
+        private RareMonster RareMonsterOf(int cfgId, int refresh)
+        {
+            if (CfgManager.GetConfigById<RareMonsterCfg>(cfgId, true) == null)
+            {
+                return null;
+            }
+            RareMonster monster;
+            if (!rareMonsters.TryGetValue(cfgId, out monster) || monster.Refresh != refresh)
+            {
+                monster = new RareMonster { Refresh = refresh };
+                rareMonsters[cfgId] = monster;
+            }
+            return monster;
+        }
+
+        /// <summary>
+        /// The enter-scene reply lists the scene's rare monsters, and the maps with monsters out
+        /// (their count).
+        /// </summary>
+        private void AddRareMonsters(Session s, EnterSceneResponse rsp)
+        {
+            if (s.Player == null)
+            {
+                return;
+            }
+            rsp.rare_monster.AddRange(RareMonstersOf(s.Player.scene_id));
+            Dictionary<int, int> counts = new Dictionary<int, int>();
+            foreach (CfgBase row in CfgManager.GetConfig<MapCfg>())
+            {
+                int count = RareMonstersOf(row.Id).Count;
+                if (count > 0)
+                {
+                    rsp.monster_count.Add(new RareMonsterCountDto { cfg_id = row.Id, rare_count = count });
+                }
+            }
+        }
+
+        /// <summary>
+        /// A challenge of a rare monster out on the player's map: one another player fights is
+        /// refused (MONSTER_IS_COMBAT); else the fight starts and the scene's players see it fighting.
+        /// </summary>
+        private ChallengeCombatResponse ChallengeRareMonster(Session s, ChallengeCombatRequest req)
+        {
+            ChallengeCombatResponse rsp = new ChallengeCombatResponse { combat_type = CombatType.COMBAT_RARE_MONSTER, combat_cfg_id = req.challenge_cfg_id };
+            RareMonsterDto dto = RareMonstersOf(s.Player.scene_id).Find(m => m.cfg_id == req.challenge_cfg_id);
+            if (dto == null)
+            {
+                rsp.fail_type = CombatChallengeFailType.COMBAT_SYSTEM_BUSY;
+                return rsp;
+            }
+            int expiration;
+            RareMonster monster = RareMonsterOf(dto.cfg_id, LastRareRefresh(out expiration));
+            if (dto.state == (int)MonsterState.LM_STATE_COMBAT && monster.Fighter != PlayerId(s))
+            {
+                rsp.fail_type = CombatChallengeFailType.MONSTER_IS_COMBAT;
+                return rsp;
+            }
+            RareMonsterCfg cfg = CfgManager.GetConfigById<RareMonsterCfg>(dto.cfg_id, true);
+            Fight fight = new Fight { Type = CombatType.COMBAT_RARE_MONSTER, Me = 0, Enemy = ENEMY_POSITION };
+            fight.MaxHp = 1000 + 100 * PlayerLevel(s);
+            fight.Hp[fight.Me] = fight.MaxHp;
+            fight.Hp[fight.Enemy] = fight.MaxHp;
+            fights[PlayerId(s)] = fight;
+            monster.Fighter = PlayerId(s);
+            monster.Fight = fight;
+            CombatDto combat = new CombatDto { host_team = new CombatTeamDto(), guest_team = new CombatTeamDto(), my_position = fight.Me };
+            PublicPlayerInfo me = s.Player.public_info;
+            combat.host_team.combater.Add(new CombaterDto { type = (int)CombaterType.PLAYER, profession_id = me.profession, player_id = me.id, config_id = me.profession, position_id = fight.Me, hp = fight.MaxHp, max_hp = fight.MaxHp, speed = 100, name = me.name });
+            combat.guest_team.combater.Add(new CombaterDto { type = (int)CombaterType.COMBATER_TYPE_MONSTER, config_id = cfg.MonsterDescId, position_id = fight.Enemy, hp = fight.MaxHp, max_hp = fight.MaxHp, speed = 80 });
+            rsp.fail_type = CombatChallengeFailType.CHALLENGE_OK;
+            rsp.combat = combat;
+            rsp.combat_stage_count = 1;
+            foreach (Session other in InScene(s))
+            {
+                Send(other, QMessageTable.CHANGE_RARE_MONSTER_STATE_PUSH, new ChangeRareMonsterStatePush { rare_monster_id = dto.cfg_id, new_state = MonsterState.LM_STATE_COMBAT });
+            }
+            return rsp;
         }
 
         /// <summary>Tells the player what a reply changed (the client keeps it and tells its screens).</summary>

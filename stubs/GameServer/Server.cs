@@ -437,7 +437,9 @@ namespace GameServer
 
                 case QMessageTable.ENTER_SCENE:
                     {
-                        Send(s, id, EnterScene(s, (EnterSceneRequest)request));
+                        EnterSceneResponse scene = EnterScene(s, (EnterSceneRequest)request);
+                        AddRareMonsters(s, scene);
+                        Send(s, id, scene);
                         return;
                     }
 

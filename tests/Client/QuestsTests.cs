@@ -25,6 +25,15 @@ public class QuestsTests : IDisposable
         FirstScene.Create();
     }
 
+    /// <summary>Signs the account in again, as a new process would.</summary>
+    private static void SignInAgain(string account)
+    {
+        EngineHost.Reset();
+        QNewbieGuideData.Destroy();
+        FirstScene.Create();
+        ToMap(account);
+    }
+
     public void Dispose()
     {
         EngineHost.Reset();
@@ -59,14 +68,14 @@ public class QuestsTests : IDisposable
     }
 
     /// <summary>Signs the quest account in, through the login screens, to the map's HUD.</summary>
-    private static void ToMap()
+    private static void ToMap(string account = Account)
     {
         Until("UI_Login/Root/Panel/BtnLogin");
         UIDriver.Click("UI_Notice/Root/Panel/BtnClose");
         Click("UI_Login/Root/Panel/Anchor_Center/Login/Statement/BtnAgree");
         Click("UI_Login/Root/Panel/BtnLogin");
         Until("UI_LoginAccount/Root/Panel/InputAccount");
-        Assert.True(UIDriver.Type("UI_LoginAccount/Root/Panel/InputAccount", Account));
+        Assert.True(UIDriver.Type("UI_LoginAccount/Root/Panel/InputAccount", account));
         Click("UI_LoginAccount/Root/Panel/BtnLogin");
         Click("UI_Login/Root/Panel/BtnServer");
         Until("UI_ServerList/Root/Panel/Grid/Server1");
@@ -246,5 +255,110 @@ public class QuestsTests : IDisposable
         data.curLayerOpenCount[0] = QTotemData.LOOP_NODE_NUM;
         Click(Upgrade);
         Until(QLanguage.GetLangCustom("Open_Skill_Totem_All_Opened"));
+    }
+
+    /// <summary>The rare monster on the map (RareMonsterCfg 16001 comes with every refresh of the start map).</summary>
+    private static QActorController RareMonster()
+    {
+        Stopwatch clock = Stopwatch.StartNew();
+        QActorController found = null;
+        while (found == null && clock.Elapsed.TotalSeconds < 10)
+        {
+            Frames(1);
+            foreach (GameObject root in EngineHost.Roots())
+            {
+                foreach (QActorController a in root.GetComponentsInChildren<QActorController>())
+                {
+                    if (a.ActorType == QActorType.RAREMONSTER) found = a;
+                }
+            }
+        }
+        Assert.NotNull(found);
+        // The map takes taps a moment after it is entered (GameConfig.EnterSceneDelay).
+        Frames(150);
+        return found;
+    }
+
+    private static void Tap(QActorController actor)
+    {
+        EngineHost.Tap(new Vector3(actor.transform.position.x, actor.transform.position.z, 0));
+        Frames(2);
+    }
+
+    /// <summary>Challenges the monster and waits for the stand-in's answer.</summary>
+    private static ProtoBuf.CombatChallengeFailType Challenge(int monster)
+    {
+        ProtoBuf.CombatChallengeFailType? answer = null;
+        QMessageService.Message_Handler seen = msg => answer = ((ProtoBuf.ChallengeCombatResponse)msg.Msg).fail_type;
+        QMessageService.Instance.RegisterMsg(QMessageTable.CHALLENGE_RARE_MONSTER, seen);
+        try
+        {
+            QRefreshMonsterData.Instance.RequestChallengeRareMonster(monster);
+            Stopwatch clock = Stopwatch.StartNew();
+            while (answer == null && clock.Elapsed.TotalSeconds < 10) Frames(1);
+        }
+        finally
+        {
+            QMessageService.Instance.UnregisterMsg(QMessageTable.CHALLENGE_RARE_MONSTER, seen);
+        }
+        Assert.NotNull(answer);
+        return answer.Value;
+    }
+
+    /// <summary>The signed-in role gives up its fight, so the monster is free for the other tests.</summary>
+    private static void GiveUp()
+    {
+        QMessageService.Instance.SendLogicMsg(QMessageTable.SURRENDER, new ProtoBuf.SurrenderRequest());
+        Frames(10);
+    }
+
+    [Fact]
+    public void RareMonster_TappedItIsWalkedTo_AChallengeStartsTheFight()
+    {
+        ToMap("rarefighter");
+        QActorController monster = RareMonster();
+        Assert.Equal(QActorHeadInfo.ActorState.RARE_MONSTER_FREE, monster.HeadInfo.getActorState());
+        Tap(monster);
+        Assert.Equal(QActorType.RAREMONSTER, QDialogData.Instance.TargetActorType);
+        Assert.Equal(monster.ID, QDialogData.Instance.TargetNpcId);
+        try
+        {
+            Assert.Equal(ProtoBuf.CombatChallengeFailType.CHALLENGE_OK, Challenge(monster.ID));
+            Assert.Equal(ProtoBuf.CombatType.COMBAT_RARE_MONSTER, QYGlobalData.Instance.CombatInfo.combatType);
+            Assert.NotNull(QYGlobalData.Instance.CombatInfo.combatDto);
+        }
+        finally
+        {
+            GiveUp();
+        }
+    }
+
+    [Fact]
+    public void RareMonster_OneSomeoneFights_ShowsIsFighting()
+    {
+        ToMap("rarerival");
+        Assert.Equal(ProtoBuf.CombatChallengeFailType.CHALLENGE_OK, Challenge(RareMonster().ID));
+        try
+        {
+            SignInAgain("rarewatcher");
+            QActorController monster = RareMonster();
+            Assert.Equal(QActorHeadInfo.ActorState.RARE_MONSTER_BATTLE, monster.HeadInfo.getActorState());
+            string fighting = QLanguage.GetLangCustom("Is_fighting");
+
+            // Tapped, it is not walked to: its tip.
+            QDialogData.Instance.SetTargetNpcInfo(0, 0, 0);
+            Tap(monster);
+            Until(fighting);
+            Assert.Equal(QActorType.NPC, QDialogData.Instance.TargetActorType);
+
+            // Challenged, the stand-in refuses: the same tip.
+            Assert.Equal(ProtoBuf.CombatChallengeFailType.MONSTER_IS_COMBAT, Challenge(monster.ID));
+            Until(fighting);
+        }
+        finally
+        {
+            SignInAgain("rarerival");
+            GiveUp();
+        }
     }
 }

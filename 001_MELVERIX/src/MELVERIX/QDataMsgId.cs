@@ -29,6 +29,7 @@ namespace MELVERIX
         public const int OTHER_PLAYER_EXIT_SCENE_PUSH = QMessageTable.OTHER_PLAYER_EXIT_SCENE_PUSH;
         public const int GET_OFFLINE_EXPLORATION_REWARD = QMessageTable.GET_OFFLINE_EXPLORATION_REWARD;
         public const int GET_UNLOCKED_MAP_LIST = QMessageTable.GET_UNLOCKED_MAP_LIST;
+        public const int CHANGE_RARE_MONSTER_STATE_PUSH = QMessageTable.CHANGE_RARE_MONSTER_STATE_PUSH;
         public const int RIDE_MOUNT = QMessageTable.RIDE_MOUNT;
         public const int CHANGE_PLAYER_STATE = QMessageTable.CHANGE_PLAYER_STATE;
         public const int WATCH_COMBAT = QMessageTable.WATCH_COMBAT;

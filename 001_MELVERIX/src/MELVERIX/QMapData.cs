@@ -39,6 +39,7 @@ namespace MELVERIX
             QMessageService.Instance.RegisterMsg(QDataMsgId.PLAYER_MOVE_PUSH, PlayerMovePush_Handler);
             QMessageService.Instance.RegisterMsg(QDataMsgId.OTHER_PLAYER_ENTER_SCENE_PUSH, OtherPlayerEnterScenePush_Handler);
             QMessageService.Instance.RegisterMsg(QDataMsgId.OTHER_PLAYER_EXIT_SCENE_PUSH, OtherPlayerExitScenePush_Handler);
+            QMessageService.Instance.RegisterMsg(QDataMsgId.CHANGE_RARE_MONSTER_STATE_PUSH, ChangeRareMonsterStatePush_Handler);
         }
 
         protected override void UnregisterMsgHandler()
@@ -49,6 +50,7 @@ namespace MELVERIX
             QMessageService.Instance.UnregisterMsg(QDataMsgId.PLAYER_MOVE_PUSH, PlayerMovePush_Handler);
             QMessageService.Instance.UnregisterMsg(QDataMsgId.OTHER_PLAYER_ENTER_SCENE_PUSH, OtherPlayerEnterScenePush_Handler);
             QMessageService.Instance.UnregisterMsg(QDataMsgId.OTHER_PLAYER_EXIT_SCENE_PUSH, OtherPlayerExitScenePush_Handler);
+            QMessageService.Instance.UnregisterMsg(QDataMsgId.CHANGE_RARE_MONSTER_STATE_PUSH, ChangeRareMonsterStatePush_Handler);
         }
 
         /// <summary>The reply of the map left behind is dropped, so the new map waits for its own.</summary>
@@ -97,6 +99,12 @@ namespace MELVERIX
         private void OtherPlayerExitScenePush_Handler(QProtoMessage msg)
         {
             QEventCenter.Instance.SendEvent((int)QEventId.OTHER_PLAYER_LEAVE, ((OtherPlayerExitScenePush)msg.Msg).player_id);
+        }
+
+        /// <summary>A rare monster of the scene is fought, free again or gone.</summary>
+        private void ChangeRareMonsterStatePush_Handler(QProtoMessage msg)
+        {
+            QEventCenter.Instance.SendEvent((int)QEventId.MAP_CHANGE_MONSTER_STATE_PUSH, msg.Msg);
         }
 
         public void RequestRoleMove(Vector3 position, bool isAuto)

@@ -283,6 +283,7 @@ namespace MELVERIX
         public const int OTHER_PLAYER_EXIT_SCENE_PUSH = 7112;
         public const int GET_OFFLINE_EXPLORATION_REWARD = 7113;
         public const int GET_UNLOCKED_MAP_LIST = 7114;
+        public const int CHANGE_RARE_MONSTER_STATE_PUSH = 7120;
 
         private static readonly Dictionary<int, Type> requestTypes = new Dictionary<int, Type>();
         private static readonly Dictionary<int, Type> replyTypes = new Dictionary<int, Type>();
@@ -513,6 +514,7 @@ namespace MELVERIX
             Add(PLAYER_MOVE_PUSH, null, typeof(PlayerMovePush));
             Add(OTHER_PLAYER_ENTER_SCENE_PUSH, null, typeof(OtherPlayerEnterScenePush));
             Add(OTHER_PLAYER_EXIT_SCENE_PUSH, null, typeof(OtherPlayerExitScenePush));
+            Add(CHANGE_RARE_MONSTER_STATE_PUSH, null, typeof(ChangeRareMonsterStatePush));
             Add(RIDE_MOUNT, typeof(RideMountRequest), typeof(RideMountResponse));
             Add(CHANGE_PLAYER_STATE, typeof(ChangePlayerStateRequest), typeof(ChangePlayerStateResponse));
             Add(WATCH_COMBAT, typeof(WatchCombatRequest), typeof(WatchCombatResponse));
