@@ -40,6 +40,7 @@ namespace MELVERIX
             QMessageService.Instance.RegisterMsg(QDataMsgId.OTHER_PLAYER_ENTER_SCENE_PUSH, OtherPlayerEnterScenePush_Handler);
             QMessageService.Instance.RegisterMsg(QDataMsgId.OTHER_PLAYER_EXIT_SCENE_PUSH, OtherPlayerExitScenePush_Handler);
             QEventCenter.Instance.RegisterEvent(QEventId.SEND_MOUNT_CHANGESTATE_TOSERVER, SendMountChangeState_Handler);
+            QMessageService.Instance.RegisterMsg(QDataMsgId.CHANGE_RARE_MONSTER_STATE_PUSH, ChangeRareMonsterStatePush_Handler);
         }
 
         protected override void UnregisterMsgHandler()
@@ -51,6 +52,7 @@ namespace MELVERIX
             QMessageService.Instance.UnregisterMsg(QDataMsgId.OTHER_PLAYER_ENTER_SCENE_PUSH, OtherPlayerEnterScenePush_Handler);
             QMessageService.Instance.UnregisterMsg(QDataMsgId.OTHER_PLAYER_EXIT_SCENE_PUSH, OtherPlayerExitScenePush_Handler);
             QEventCenter.Instance.UnregisterEvent(QEventId.SEND_MOUNT_CHANGESTATE_TOSERVER, SendMountChangeState_Handler);
+            QMessageService.Instance.UnregisterMsg(QDataMsgId.CHANGE_RARE_MONSTER_STATE_PUSH, ChangeRareMonsterStatePush_Handler);
         }
 
         /// <summary>The HUD's mount button flipped the hero's state: the server hears whether it rides now.</summary>
@@ -105,6 +107,12 @@ namespace MELVERIX
         private void OtherPlayerExitScenePush_Handler(QProtoMessage msg)
         {
             QEventCenter.Instance.SendEvent((int)QEventId.OTHER_PLAYER_LEAVE, ((OtherPlayerExitScenePush)msg.Msg).player_id);
+        }
+
+        /// <summary>A rare monster of the scene is fought, free again or gone.</summary>
+        private void ChangeRareMonsterStatePush_Handler(QProtoMessage msg)
+        {
+            QEventCenter.Instance.SendEvent((int)QEventId.MAP_CHANGE_MONSTER_STATE_PUSH, msg.Msg);
         }
 
         public void RequestRoleMove(Vector3 position, bool isAuto)
