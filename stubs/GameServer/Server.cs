@@ -23,9 +23,28 @@ namespace GameServer
         public int IdleTimeout = 30;
         public int StartMap = 16;
         public int StartTask = 1;
+        public int ExplorationSeconds = 10;
+        public int ExplorationDrop = 200001;
+        public int StartEssence;
+        /// <summary>share_reward MATERIAL COUNT: what claiming the share reward puts in the bag.</summary>
+        public int[] ShareReward = new int[2];
+        /// <summary>start_equipment CFG...: the equipment a new role wears, slot 1 on; start_gold, start_diamond: its purse.</summary>
+        public int[] StartEquipment = new int[0];
         public int StartGold;
         public int StartDiamond;
+        public int StartRecharged;
+        /// <summary>start_material CFG COUNT (one line each): materials in a new role's bag.</summary>
+        public List<int[]> StartMaterials = new List<int[]>();
+        public int StartPhysicalPower = 0;
+        /// <summary>start_fashion, start_wing, start_mount, start_assist_pet CFG...: what a new role holds of each.</summary>
+        public int[] StartFashions = new int[0];
+        public int[] StartWings = new int[0];
+        public int[] StartMounts = new int[0];
+        public int[] StartAssistPets = new int[0];
         public List<string> Accounts = new List<string>();
+        public List<int[]> StartPets = new List<int[]>();
+        public List<int> StartPetSpirits = new List<int>();
+        public List<string[]> Marriages = new List<string[]>();
 
         public static ServerSettings Load(string path)
         {
@@ -48,13 +67,33 @@ namespace GameServer
                     case "idle_timeout": s.IdleTimeout = int.Parse(value); break;
                     case "start_map": s.StartMap = int.Parse(value); break;
                     case "start_task": s.StartTask = int.Parse(value); break;
+                    case "exploration_seconds": s.ExplorationSeconds = int.Parse(value); break;
+                    case "exploration_drop": s.ExplorationDrop = int.Parse(value); break;
+                    case "start_recharged": s.StartRecharged = int.Parse(value); break;
+                    case "start_essence": s.StartEssence = int.Parse(value); break;
+                    case "start_physical_power": s.StartPhysicalPower = int.Parse(value); break;
+                    case "account": s.Accounts.Add(value); break;
+                    case "start_pet": s.StartPets.Add(Array.ConvertAll(value.Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries), int.Parse)); break;
+                    case "start_pet_spirit": s.StartPetSpirits.Add(int.Parse(value)); break;
+                    case "start_equipment": s.StartEquipment = Ints(value); break;
                     case "start_gold": s.StartGold = int.Parse(value); break;
                     case "start_diamond": s.StartDiamond = int.Parse(value); break;
-                    case "account": s.Accounts.Add(value); break;
+                    case "start_fashion": s.StartFashions = Ints(value); break;
+                    case "start_wing": s.StartWings = Ints(value); break;
+                    case "start_mount": s.StartMounts = Ints(value); break;
+                    case "start_assist_pet": s.StartAssistPets = Ints(value); break;
+                    case "start_material": s.StartMaterials.Add(Ints(value)); break;
+                    case "share_reward": s.ShareReward = Ints(value); break;
+                    case "marriage": s.Marriages.Add(value.Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries)); break;
                     default: throw new InvalidDataException("settings: unknown key " + kv[0]);
                 }
             }
             return s;
+        }
+
+        private static int[] Ints(string value)
+        {
+            return Array.ConvertAll(value.Split(' ', StringSplitOptions.RemoveEmptyEntries), int.Parse);
         }
     }
 
@@ -372,9 +411,10 @@ namespace GameServer
                             {
                                 public_info = new PublicPlayerInfo { id = role.id, name = role.name, profession = role.profession, level = role.level, transfer_info = new TransFormationDto() },
                                 scene_id = settings.StartMap,
-                                gold = settings.StartGold,
-                                red_diamond = settings.StartDiamond,
+                                essence = settings.StartEssence,
+                                physical_power = settings.StartPhysicalPower,
                             };
+                            NewCharacter(players[role.id]);
                             rsp.result = CreatePlayerResult.succ;
                             rsp.player_id = role.id;
                         }
@@ -391,6 +431,7 @@ namespace GameServer
                         EnterGameRequest req = (EnterGameRequest)request;
                         s.Player = s.Account != null && s.Account.Roles.Exists(p => p.id == req.player_id) ? players[req.player_id] : null;
                         Send(s, id, new EnterGameResponse { result = s.Player != null ? EnterGameResponse.Result.Success : EnterGameResponse.Result.Failure, open_time = Now() });
+                        EnteredWedding(s);
                         return;
                     }
 
@@ -402,10 +443,6 @@ namespace GameServer
 
                 case QMessageTable.GET_PLAYER_INFO:
                     Send(s, id, new GetPlayerInfoResponse { player = s.Player });
-                    return;
-
-                case QMessageTable.GET_TASK_INFO:
-                    Send(s, id, new GetTaskInfoResponse { task = new TaskInfoDto { cfg_id = settings.StartTask } });
                     return;
 
                 case QMessageTable.GET_SERVER_TIME:

@@ -23,7 +23,7 @@ namespace MELVERIX
         public const int COMBAT_RESULT_CLOSED = QEventType.EVENT_COMBAT_RESULT_CLOSED;
         public const int CREATE_GUILD = QEventType.EVENT_GUILD_CREATE_SUCCESS;
         public const int CREATE_TEAM = QEventType.EVENT_CREATE_TEAM;
-        public const int ChangeBlueDiamond = QEventType.EVENT_CHANGE_BLUE_DIAMOND;
+        public const int ChangeBlueDiamond = QEventType.EVENT_UI_REFRESH_DIAMOND_SHOW;
         public const int ChatLinkHandle = QEventType.EVENT_CHAT_LINK_HANDLE;
         public const int DEFRIENDEVENT = QEventType.EVENT_DEFRIENDEVENT;
         public const int ENABLE_HEADINFO = QEventType.EVENT_ENABLE_HEADINFO;
@@ -95,7 +95,7 @@ namespace MELVERIX
         public const int OnRoleAutoMoveEnd = QEventType.EVENT_LOGIC_PLAYER_AUTO_MOVE_END_DEST;
         public const int OnSevenGoalInfoGet = QEventType.EVENT_SEVENGOAL_INIT_SUCCESS;
         public const int OpenPPChannel = QEventType.EVENT_LOGIC_CHAT_OPEN_PRIVATE_CHANNEL;
-        public const int PLAYER_AUTO_MOVE_END = QEventType.EVENT_LOGIC_PLAYER_AUTO_MOVE_END;
+        public const int PLAYER_AUTO_MOVE_END = QEventType.EVENT_FIND_PATH_HAS_ARRIVED;
         public const int PLAYER_GUILD_LIST_INFO_UPDATE = QEventType.EVENT_GUILD_PREPARE_SUCCESS;
         public const int PLAYER_GUILD_MASTER_UPDATE = QEventType.EVENT_GUILD_INFO_UPDATE;
         public const int PLAYER_GUILD_MEMBER_INFO_UPDATE = QEventType.EVENT_GUILD_MEMBER_UPDATE;
@@ -155,7 +155,7 @@ namespace MELVERIX
         public const int UPDATE_GUILD_EVENT_LIST = QEventType.EVENT_GUILD_EVENT_UPDATE;
         public const int UPDATE_GUILD_LIST = QEventType.EVENT_GUILD_LIST_SUCCESS;
         public const int UPDATE_GUILD_SHOP = QEventType.EVENT_GUILD_SHOP_INFO;
-        public const int UPDATE_MAP_MAINTASKUI = QEventType.EVENT_UPDATE_MAP_MAINTASKUI;
+        public const int UPDATE_MAP_MAINTASKUI = QEventType.EVENT_TASK_TIPS_UPDATE_INFO;
         public const int UPDATE_PREPARE_GUILD_UI = QEventType.EVENT_GUILD_PREPARE_LIST_SUCCESS;
         public const int UPDATE_QUALITY = QEventType.CORE_CHANGE_QUALITY;
         public const int UPDATE_RESPOND_GUILD = QEventType.EVENT_GUILD_CREATE_SUCCESS;
@@ -189,23 +189,23 @@ namespace MELVERIX
         public const int ADD_STAR_SKILLBOOK_RESPONSE = QEventType.EVENT_PET_UPSTAR_SKILLBOOK_SUCCESS;
         public const int Activiy_TimeChange_Check_TimeOut = QEventType.CORE_RECHARGE_ACTIVITY_CUTDOWN;
         public const int BLACK_REMOVE_OK = QEventType.EVENT_UI_FRIEND_REMOVE_BLACK;
-        public const int BLACK_SELECT_TYPE_BT = QEventType.EVENT_BLACK_SELECT_TYPE_BT;
+        public const int BLACK_SELECT_TYPE_BT = QEventType.EVENT_UI_FRIEND_UPDATE_BLACKLIST;
         public const int COMPOSE_PET_CLICKED = QEventType.EVENT_COMPOSE_PET_CLICKED;
-        public const int DECOMPOSE_PET_SPIRIT_RESPONSE = QEventType.EVENT_PET_SPIRIT_DECOMPOSE;
-        public const int DataReady_TimeToShowExtraIcons = QEventType.EVENT_DATA_READY_TIME_TO_SHOW_EXTRA_ICONS;
+        public const int DECOMPOSE_PET_SPIRIT_RESPONSE = QEventType.EVENT_PET_UPDATE_SPIRIT_INFO;
+        public const int DataReady_TimeToShowExtraIcons = QEventType.EVENT_UI_GET_OPEN_RECHARGE_ACTIVITIES;
         public const int EQUIP_PET_SPIRIT_RESPONSE = QEventType.EVENT_PET_EQUIP_SPIRIT_SUCCESS;
         public const int EQUIP_SKILLBOOK_RESPONSE = QEventType.EVENT_PET_EQUIP_SKILLBOOK;
         public const int EVOLVE_PET_RESPONSE = QEventType.EVENT_PET_EVOLUTION_RESULT;
         public const int FRIEND_ADD_BLACK_OK = QEventType.EVENT_UI_FRIEND_ADD_BLACK;
         public const int FRIEND_ADD_OK = QEventType.EVENT_UI_FRIEND_ADD_FRIEND;
         public const int FRIEND_REMOVE_OK = QEventType.EVENT_UI_FRIEND_REMOVE_FRIEND;
-        public const int FRIEND_SELECT_TYPE_BT = QEventType.EVENT_FRIEND_SELECT_TYPE_BT;
+        public const int FRIEND_SELECT_TYPE_BT = QEventType.EVENT_UI_FRIEND_UPDATE_FRIENDLIST;
         public const int GET_RECHARGE_RANK_INFO = QEventType.EVENT_UI_RECHARGEBONUS_SHOW_RANK_LIST;
         public const int GOT_VIPReward_FROM_SERVER = QEventType.EVENT_UI_VIP_UPDATE_REWARD_RESPONSE;
         public const int JOYSTICK_REFRESH_PLAYER_POTENTIAL_VALUE = QEventType.EVENT_JOYSTICK_REFRESH_PLAYER_POTENTIAL_VALUE;
         public const int LEVELUP_PET_SPIRIT_RESPONSE = QEventType.EVENT_PET_LEVELUP_SPIRIT;
-        public const int MAN_SELECT_TYPE_BT = QEventType.EVENT_MAN_SELECT_TYPE_BT;
-        public const int NEAR_SELECT_TYPE_BT = QEventType.EVENT_NEAR_SELECT_TYPE_BT;
+        public const int MAN_SELECT_TYPE_BT = QEventType.EVENT_UI_FRIEND_SEARCH;
+        public const int NEAR_SELECT_TYPE_BT = QEventType.EVENT_UI_FRIEND_UPDATE_NEAR_LIST;
         public const int OPEN_ACHIEVEMENT_PROMPTS_VIEW = QEventType.EVENT_OPEN_ACHIEVEMENT_PROMPTS_VIEW;
         public const int PET_BUY_GRID_RESPONSE = QEventType.EVENT_PET_BUY_GRID_RESPONSE;
         public const int PET_CHANGPLACE = QEventType.EVENT_PET_CHANGPLACE;
@@ -216,8 +216,8 @@ namespace MELVERIX
         public const int PET_SOUL_EXCHANGE_RESPONSE = QEventType.EVENT_PET_EXCHANGE_SOUL;
         public const int PET_TARGET_ITEM_REFRESH = QEventType.EVENT_UPDATE_PET_TARGET;
         public const int PET_TARGET_REWARD_CLAIMED = QEventType.EVENT_UPDATE_CLAIM_PET_TARGET_REWARD;
-        public const int PLAYER_BASE_DATA_CHANGED = QEventType.EVENT_UI_PLAYER_DATA_CHANGE;
-        public const int QUERY_REPRESENTFUND_OPEN_STATE = QEventType.EVENT_QUERY_REPRESENTFUND_OPEN_STATE;
+        public const int PLAYER_BASE_DATA_CHANGED = QEventType.EVENT_PLAYER_CHANGE;
+        public const int QUERY_REPRESENTFUND_OPEN_STATE = QEventType.EVENT_UI_RECHARGEBONUS_VERIFY_ACTIVITY;
         public const int REMIND_REFRESH_SPECPAGEPANEL_COMPONENITEM = QEventType.EVENT_REMIND_REFRESH_SPECPAGEPANEL_COMPONENITEM;
         public const int REMIND_REFRESH_SPECPAGEPANEL_COMPONENITEM_FRAMING = QEventType.EVENT_REMIND_REFRESH_SPECPAGEPANEL_COMPONENITEM_FRAMING;
         public const int REMIND_UPDATE = QEventType.EVENT_REMIND_UPDATE;
@@ -233,10 +233,10 @@ namespace MELVERIX
         public const int UPDATE_PET_INFO = QEventType.EVENT_PET_UPDATE_INFO;
         public const int UPDATE_PET_NAME_INFO = QEventType.EVENT_PET_CHANGE_NAME;
         public const int UPDATE_SELECTED_DEPOSIT_UN_DEPOSIT_PET = QEventType.EVENT_DEPOSITPET_UPDATESELECTEDPET;
-        public const int UPDATE_SELECTED_PET = QEventType.EVENT_PET_UPDATE_PET_LIST;
+        public const int UPDATE_SELECTED_PET = QEventType.EVENT_PET_INIT_PET_LIST;
         public const int UP_STAR_SKILL_BOOK_INFO_CHANGED = QEventType.EVENT_PET_UPDATE_UPSTAR_SKILLBOOK_LIST;
-        public const int WeekRechage_Enter = QEventType.EVENT_WEEK_RECHAGE_ENTER;
-        public const int WeekyRecharge_CliamBtn_CliamSucceed = QEventType.EVENT_WEEKY_RECHARGE_CLIAM_BTN_CLIAM_SUCCEED;
+        public const int WeekRechage_Enter = QEventType.EVENT_UI_GET_RECHARGE_ACTIVITY_INFO;
+        public const int WeekyRecharge_CliamBtn_CliamSucceed = QEventType.EVENT_UI_RECHARGE_CLAIM_REWARD;
     }
 
     public static class QEventDefine
@@ -264,10 +264,10 @@ namespace MELVERIX
         public const int ShowShopPanel = QEventType.EVENT_MARKET_UPDATE_TAB;
         public const int TOTEM_ACTION_FINISH = QEventType.EVENT_UI_TOTEM_NODE_ACTION_FINISHED;
         public const int TOTEM_ANIM_FINISH = QEventType.EVENT_UI_TOTEM_NODE_ANIM_FINISHED;
-        public const int TOTEM_IND_FILTERED = QEventType.EVENT_UI_TOTEM_UPDATE_NODE;
+        public const int TOTEM_IND_FILTERED = QEventType.EVENT_UI_TOTEM_UPDATE_UI;
         public const int TOTEM_LOOP_LEFT = QEventType.EVENT_UI_TOTEM_LOOP_LEFT;
         public const int TOTEM_LOOP_RIGHT = QEventType.EVENT_UI_TOTEM_LOOP_RIGHT;
-        public const int TOTEM_UPDATE = QEventType.EVENT_UI_TOTEM_UPDATE_UI;
+        public const int TOTEM_UPDATE = QEventType.EVENT_UI_TOTEM_UPDATE_NODE;
         public const int TOTEM_UPDATE_STATUS = QEventType.EVENT_UI_TOTEM_UPDATE_LAYER_STATE;
         public const int UpdateFreeOpenCap = QEventType.EVENT_EGGSHOP_OPENEGG_UPDATE_FREE_CHANCE;
     }
@@ -326,7 +326,7 @@ namespace MELVERIX
         public const int PET_PROCECTION_STATUS = QEventType.EVENT_PET_UPDATE_LOCK;
         public const int PokedexChange = QEventType.EVENT_POKEDEX_PET_UI_UPDATE;
         public const int SORT_PET = QEventType.EVENT_SORT_PET;
-        public const int ShowPetInfo = QEventType.EVENT_SHOW_PET_INFO;
+        public const int ShowPetInfo = QEventType.EVENT_PET_UPDATE_INFO;
         public const int UpdatePetList = QEventType.EVENT_PET_INIT_PET_LIST;
         public const int eEvent_CheckRefreshTask = QEventType.EVENT_E_EVENT_CHECK_REFRESH_TASK;
         public const int eEvent_MainTaskTarget_RefreshTaskState = QEventType.EVENT_TASK_UPDATE_INFO;
@@ -394,7 +394,7 @@ namespace MELVERIX
     {
         public const int EternalTowerInfo = QEventType.EVENT_ETERNAL_TOWER_RESULT;
         public const int FloatingText = QEventType.EVENT_FLOATING_TEXT;
-        public const int OnPlayerDataChange = QEventType.EVENT_UI_PLAYER_DATA_CHANGE;
+        public const int OnPlayerDataChange = QEventType.EVENT_PLAYER_CHANGE;
         public const int RareMonsterCombatEnded = QEventType.EVENT_RARE_MONSTER_COMBAT_ENDED;
         public const int UpdateRareTimerUi = QEventType.EVENT_UPDATE_UI_RARE_MONSTER_STATE;
     }
@@ -436,7 +436,7 @@ namespace MELVERIX
     {
         public const int QLimitedTimeRebate_ActivityVerified = QEventType.EVENT_UI_RECHARGEBONUS_VERIFY_ACTIVITY;
         public const int QLimitedTimeRebate_ClaimReward = QEventType.EVENT_UI_RECHARGE_CLAIM_REWARD;
-        public const int QRechargeActivity_GetLimitActivity = QEventType.EVENT_UI_GET_OPEN_RECHARGE_ACTIVITIES;
+        public const int QRechargeActivity_GetLimitActivity = QEventType.EVENT_UI_GET_RECHARGE_ACTIVITY_INFO;
     }
 
     public static class emEventType
