@@ -262,7 +262,7 @@ public class GuildTests : IDisposable
     }
 
     [Fact]
-    public void Found_RefusesANameOutsideTheRulesTooFewDiamondsAndAMember()
+    public void Found_RefusesANameOutsideTheRulesTooFewDiamondsAMemberAndLateOrPoorBacking()
     {
         SignIn("guildrules");
         OpenNoGuildPanel("Button_Create");
@@ -306,5 +306,22 @@ public class GuildTests : IDisposable
         Click(Create + "Page_3/Button_Create");
         Assert.Contains(QLanguage.GetLangCustom("Guild_ResponseFail"), UIDriver.Describe());
         Assert.DoesNotContain("UI_GuildCreateTips", UIDriver.Describe());
+        CloseTip();
+
+        // Backing it: too little gold opens the buy-gold prompt; once its time is over it is refused.
+        SignIn("guildrulesbacker");
+        OpenNoGuildPanel("Button_Prepare");
+        string row = Row(Create + "Page_2/ScrollView/Grid/", "Rules");
+        QYPlayerInfoData.Instance.PlayerInfo.gold = 100;
+        Click(row + "BtnAdd");
+        Assert.Contains(QLanguage.GetLangCustom("Golden_Not_Enough"), UIDriver.Describe());
+        QUIManager.Instance.RemoveUIByName("UI_CommonPopup");
+        Run(0.1f);
+        QYPlayerInfoData.Instance.PlayerInfo.gold = 100000;
+        GameObject.Find("UI_GuildCreate").transform.Find("Root/Panel/" + row.Substring(Create.Length) + "Guild_Time")
+            .GetComponent<QCountDownLabelController>().timeCount = 0;
+        Click(row + "BtnAdd");
+        Assert.Contains(QLanguage.GetLangCustom("GuildResponseTimeNotEnough"), UIDriver.Describe());
+        Assert.DoesNotContain("UI_CommonPopup", UIDriver.Describe());
     }
 }
