@@ -26,6 +26,12 @@ namespace GameServer
             public List<GuildApplyMemberDto> Applicants = new List<GuildApplyMemberDto>();
             public List<GuildEventDto> Events = new List<GuildEventDto>();
             public bool Dismissing;
+            public int Gold;
+            /// <summary>Each member's contribution (to spend), all they ever gave, the guild gold they brought, and the day (days since 1970) they blessed with which blessing.</summary>
+            public Dictionary<int, int> Contribution = new Dictionary<int, int>();
+            public Dictionary<int, int> TotalContribution = new Dictionary<int, int>();
+            public Dictionary<int, int> GuildGold = new Dictionary<int, int>();
+            public Dictionary<int, KeyValuePair<int, int>> Blessed = new Dictionary<int, KeyValuePair<int, int>>();
         }
 
         /// <summary>The diamonds a founding costs (MiscCfg 230001) and how long a pending guild waits for its backers (230020).</summary>
@@ -415,6 +421,40 @@ namespace GameServer
                         }
                         return true;
                     }
+
+                case QMessageTable.BLESS_GUILD:
+                    {
+                        // GuildBlessingCfg: a blessing a day, paid in gold (CurrencyType 3) or diamonds; it gives the member contribution and the guild gold.
+                        BlessGuildRequest req = (BlessGuildRequest)request;
+                        GuildBlessingCfg cfg = CfgManager.GetConfigById<GuildBlessingCfg>(req.bless_type, true);
+                        PlayerChangeDto change = new PlayerChangeDto { new_gold = s.Player.gold, new_blue_diamond = s.Player.blue_diamond, new_red_diamond = s.Player.red_diamond };
+                        if (mine == null || cfg == null || BlessingToday(mine, me.id) > 0)
+                        {
+                            return true;
+                        }
+                        if (cfg.CurrencyType == 3)
+                        {
+                            if (s.Player.gold < cfg.CurrencyCount)
+                            {
+                                return true;
+                            }
+                            s.Player.gold -= cfg.CurrencyCount;
+                            change.new_gold = s.Player.gold;
+                        }
+                        else if (!Pay(s, cfg.CurrencyCount, change))
+                        {
+                            return true;
+                        }
+                        mine.Blessed[me.id] = new KeyValuePair<int, int>(Now() / 86400, cfg.Id);
+                        Add(mine.Contribution, me.id, cfg.ContributionReward);
+                        Add(mine.TotalContribution, me.id, cfg.ContributionReward);
+                        Add(mine.GuildGold, me.id, cfg.GuildGoldReward);
+                        mine.Gold += cfg.GuildGoldReward;
+                        change.add_guild_contribute = cfg.ContributionReward;
+                        Send(s, QMessageTable.PLAYER_CHANGE_PUSH, new PlayerChangePush { msg_id = id, change = change });
+                        Send(s, id, new BlessGuildResponse());
+                        return true;
+                    }
             }
             return false;
         }
@@ -464,6 +504,26 @@ namespace GameServer
         {
             int seen;
             return lastSeen.TryGetValue(playerId, out seen) ? seen : 0;
+        }
+
+        /// <summary>The blessing the member gave today (0: none yet).</summary>
+        private static int BlessingToday(Guild g, int playerId)
+        {
+            KeyValuePair<int, int> b;
+            return g.Blessed.TryGetValue(playerId, out b) && b.Key == Now() / 86400 ? b.Value : 0;
+        }
+
+        private static void Add(Dictionary<int, int> counts, int playerId, int n)
+        {
+            int had;
+            counts.TryGetValue(playerId, out had);
+            counts[playerId] = had + n;
+        }
+
+        private static int Count(Dictionary<int, int> counts, int playerId)
+        {
+            int n;
+            return counts.TryGetValue(playerId, out n) ? n : 0;
         }
 
         private Guild FindGuild(string name)
@@ -556,6 +616,9 @@ namespace GameServer
                 position = g.Members[playerId],
                 online = online,
                 offline_time = LastSeen(playerId),
+                contribution = Count(g.Contribution, playerId),
+                total_contribution = Count(g.TotalContribution, playerId),
+                total_guild_gold = Count(g.GuildGold, playerId),
             };
         }
 
@@ -567,10 +630,11 @@ namespace GameServer
                 guild_status = g.Founded ? GuildStatus.GUILD_STATUS_FINISHED : GuildStatus.GUILD_STATUS_CREATED,
                 update_status_time = g.CreateTime,
                 can_rename = true,
+                guild_gold = g.Gold,
             };
             if (g.Members.ContainsKey(playerId))
             {
-                dto.my_guild_info = new GuildMemberDto { member_basic_info = MemberBasic(g, playerId), join_time = g.JoinTime[playerId] };
+                dto.my_guild_info = new GuildMemberDto { member_basic_info = MemberBasic(g, playerId), join_time = g.JoinTime[playerId], blessing_cfg_id = BlessingToday(g, playerId) };
             }
             return dto;
         }

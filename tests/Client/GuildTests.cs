@@ -245,7 +245,7 @@ public class GuildTests : IDisposable
     }
 
     [Fact]
-    public void Development_LevelAndScienceAreRefusedWithoutBuildDegreeOrGuildGold()
+    public void Development_LevelAndScienceRefusedBlessingOnceADay()
     {
         Found("guilddev", "guilddevmember", "Builders");
         SignIn("guilddev");
@@ -259,6 +259,21 @@ public class GuildTests : IDisposable
         CloseTip();
         Click(build + "Middle/Science01/Button");
         Assert.Contains(QLanguage.GetLangCustom("Guild_Science_Gold_Not"), UIDriver.Describe());
+        CloseTip();
+
+        // Blessing (GuildBlessingCfg): too little gold, too few diamonds, then one blessing, and no second today.
+        Click(Main + "GuildManager/GuildInfo/ButtonGuildBless");
+        string bless = Main + "GuildManager/GuildBlessInfo/";
+        Click(bless + "ButtonBless_2");
+        Assert.Contains(QLanguage.GetLangCustom("Golden_Not_Enough"), UIDriver.Describe());
+        Click("UI_CommonPopup/Root/Panel/Btns/Btn_1");
+        Click(bless + "ButtonBless_4");
+        Assert.Contains(QLanguage.GetLangCustom("Common_Confirm_To_Purchase"), UIDriver.Describe());
+        Click("UI_CommonPopup/Root/Panel/Btns/Btn_1");
+        Click(bless + "ButtonBless_1");
+        string screen = Until(QLanguage.GetLangCustom("Guild_Bless_Success").Replace("%1", "10").Replace("%2", "10000"));
+        Assert.Contains(bless + "ButtonBless_3  button (disabled)", screen);
+        Assert.Contains(bless + "Img_Box/Sprite/Label  \"" + QLanguage.GetLangCustom("Guild_Bless_Fail") + "\"", screen);
     }
 
     [Fact]
