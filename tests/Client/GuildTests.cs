@@ -245,7 +245,7 @@ public class GuildTests : IDisposable
     }
 
     [Fact]
-    public void Development_LevelAndScienceAreRefusedWithoutBuildDegreeOrGuildGold()
+    public void Development_LevelAndScienceRefusedBlessingOnceADay()
     {
         Found("guilddev", "guilddevmember", "Builders");
         SignIn("guilddev");
@@ -259,10 +259,25 @@ public class GuildTests : IDisposable
         CloseTip();
         Click(build + "Middle/Science01/Button");
         Assert.Contains(QLanguage.GetLangCustom("Guild_Science_Gold_Not"), UIDriver.Describe());
+        CloseTip();
+
+        // Blessing (GuildBlessingCfg): too little gold, too few diamonds, then one blessing, and no second today.
+        Click(Main + "GuildManager/GuildInfo/ButtonGuildBless");
+        string bless = Main + "GuildManager/GuildBlessInfo/";
+        Click(bless + "ButtonBless_2");
+        Assert.Contains(QLanguage.GetLangCustom("Golden_Not_Enough"), UIDriver.Describe());
+        Click("UI_CommonPopup/Root/Panel/Btns/Btn_1");
+        Click(bless + "ButtonBless_4");
+        Assert.Contains(QLanguage.GetLangCustom("Common_Confirm_To_Purchase"), UIDriver.Describe());
+        Click("UI_CommonPopup/Root/Panel/Btns/Btn_1");
+        Click(bless + "ButtonBless_1");
+        string screen = Until(QLanguage.GetLangCustom("Guild_Bless_Success").Replace("%1", "10").Replace("%2", "10000"));
+        Assert.Contains(bless + "ButtonBless_3  button (disabled)", screen);
+        Assert.Contains(bless + "Img_Box/Sprite/Label  \"" + QLanguage.GetLangCustom("Guild_Bless_Fail") + "\"", screen);
     }
 
     [Fact]
-    public void Found_RefusesANameOutsideTheRulesTooFewDiamondsAndAMember()
+    public void Found_RefusesANameOutsideTheRulesTooFewDiamondsAMemberAndLateOrPoorBacking()
     {
         SignIn("guildrules");
         OpenNoGuildPanel("Button_Create");
@@ -306,5 +321,22 @@ public class GuildTests : IDisposable
         Click(Create + "Page_3/Button_Create");
         Assert.Contains(QLanguage.GetLangCustom("Guild_ResponseFail"), UIDriver.Describe());
         Assert.DoesNotContain("UI_GuildCreateTips", UIDriver.Describe());
+        CloseTip();
+
+        // Backing it: too little gold opens the buy-gold prompt; once its time is over it is refused.
+        SignIn("guildrulesbacker");
+        OpenNoGuildPanel("Button_Prepare");
+        string row = Row(Create + "Page_2/ScrollView/Grid/", "Rules");
+        QYPlayerInfoData.Instance.PlayerInfo.gold = 100;
+        Click(row + "BtnAdd");
+        Assert.Contains(QLanguage.GetLangCustom("Golden_Not_Enough"), UIDriver.Describe());
+        QUIManager.Instance.RemoveUIByName("UI_CommonPopup");
+        Run(0.1f);
+        QYPlayerInfoData.Instance.PlayerInfo.gold = 100000;
+        GameObject.Find("UI_GuildCreate").transform.Find("Root/Panel/" + row.Substring(Create.Length) + "Guild_Time")
+            .GetComponent<QCountDownLabelController>().timeCount = 0;
+        Click(row + "BtnAdd");
+        Assert.Contains(QLanguage.GetLangCustom("GuildResponseTimeNotEnough"), UIDriver.Describe());
+        Assert.DoesNotContain("UI_CommonPopup", UIDriver.Describe());
     }
 }
