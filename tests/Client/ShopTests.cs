@@ -45,8 +45,10 @@ public class ShopTests : IDisposable
         return UIDriver.Describe();
     }
 
+    /// <summary>Clicks once the object is there (a screen may be hidden for a moment, as while a scene loads).</summary>
     private static void Click(string path)
     {
+        Until(() => UIDriver.Resolve(path) != null, path);
         Assert.True(UIDriver.Click(path), path + "\n" + UIDriver.Describe());
     }
 
