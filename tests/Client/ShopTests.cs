@@ -337,4 +337,36 @@ public class ShopTests : IDisposable
         Click(PopupOk);
         Assert.Equal(2, sold);
     }
+
+    [Fact]
+    public void Shop_HubOpensFromTheHudWithTheSecretShopCountdown()
+    {
+        SignIn("shophub");
+        Click("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210040");
+        string screen = Until("UI_ShopMain/Root/Panel/BtnSecretShop  button \"");
+        // The secret shop's next refresh (MiscCfg 900021/900022, seconds of the day), as hh:mm:ss.
+        Assert.Matches("BtnSecretShop  button \"\\d\\d:\\d\\d:\\d\\d\"", screen);
+        // The secret shop has no screen of its own in the first commit; it is not open for a new role.
+        Click("UI_ShopMain/Root/Panel/BtnSecretShop");
+        Until(Lang("NO_Open").Replace("%1", QLanguage.GetLang(LangConfig.MISC_DESC, 210026)));
+    }
+
+    [Fact]
+    public void Shop_MysteryItemIsRefusedWithAFullBag()
+    {
+        SignIn("shophub");
+        QShopData shop = QShopData.Instance;
+        shop.CreateInternalData();
+        QYBagData bag = QYBagData.Instance;
+        for (int i = 0; bag.BagGoods.MaterialList.Count < QYBagData.BAG_CAPACITY; i++)
+        {
+            bag.BagGoods.MaterialList.Add(new ProtoBuf.MaterialDto { id = -1 - i, config_id = 201000 + i, count = 1 });
+        }
+        bag.UpdateBagFullState();
+        shop.internalData.RequestBuyMysteryItem(1);
+        Until(Lang("Bag_FullOperationDesc"));
+        bag.BagGoods.MaterialList.Clear();
+        bag.UpdateBagFullState();
+        shop.DestroyInternalData();
+    }
 }
