@@ -82,6 +82,9 @@ namespace GameServer
                 case QMessageTable.QUICKLY_BUY:
                     QuicklyBuy(s, (QuicklyBuyRequest)request);
                     return true;
+                case QMessageTable.RESET_CHALLENGE_COUNT:
+                    BuyChapterTries(s, (ResetChallengeCountRequest)request);
+                    return true;
                 case QMessageTable.GET_OPEN_RECHARGE_ACTIVITIES:
                     {
                         GetOpenRechargeActivitiesResponse rsp = new GetOpenRechargeActivitiesResponse();
@@ -396,6 +399,35 @@ namespace GameServer
                 rsp.result = ClaimRechargeActivityRewardResponse.RESULT.Succeed;
             }
             Send(s, QMessageTable.CLAIM_RECHARGE_ACTIVITY_REWARD, rsp);
+        }
+
+        /// <summary>
+        /// Tries of a chapter level bought with diamonds (the quick-buy dialog of chapter select):
+        /// the n-th purchase of the level costs QuickBuyCfg row n's price and adds its tries, within
+        /// the VIP level's limit (normal or hard levels).
+        /// </summary>
+        private void BuyChapterTries(Session s, ResetChallengeCountRequest req)
+        {
+            LevelDto level = null;
+            foreach (ChapterDto chapter in Chapters(s))
+            {
+                level = level ?? chapter.easy_level.Find(l => l.cfg_id == req.level_cfg_id) ?? chapter.hard_level.Find(l => l.cfg_id == req.level_cfg_id);
+            }
+            ChapterLevelCfg cfg = CfgManager.GetConfigById<ChapterLevelCfg>(req.level_cfg_id, true);
+            VipCfg vip = CfgManager.GetConfigById<VipCfg>(s.Player.vip_level + 1);
+            bool hard = cfg != null && cfg.IsHard >= 1;
+            PlayerChangeDto change = new PlayerChangeDto();
+            QuickBuyCfg row = level != null ? QuickBuyRow(level.buy_count + 1) : null;
+            if (level == null || level.buy_count >= (hard ? vip.HardLevelBuyLimit : vip.NormalLevelBuyLimit)
+                || !Pay(s, hard ? row.HardLevelPrice : row.NormalLevelPrice, change))
+            {
+                Refuse(s, QMessageTable.RESET_CHALLENGE_COUNT, "chapter tries: past the daily limit or the balance");
+                return;
+            }
+            level.buy_count++;
+            level.challenge_count_left += hard ? row.HardLevelNum : row.NormalLevelNum;
+            Send(s, QMessageTable.PLAYER_CHANGE_PUSH, new PlayerChangePush { msg_id = QMessageTable.RESET_CHALLENGE_COUNT, change = change });
+            Send(s, QMessageTable.RESET_CHALLENGE_COUNT, new ResetChallengeCountResponse { level_cfg_id = level.cfg_id, buy_count = level.buy_count });
         }
 
         private static QuickBuyCfg QuickBuyRow(int n)

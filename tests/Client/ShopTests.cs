@@ -369,4 +369,21 @@ public class ShopTests : IDisposable
         bag.UpdateBagFullState();
         shop.DestroyInternalData();
     }
+
+    [Fact]
+    public void QuickBuy_ChapterTriesOfALevelWithADailyLimit()
+    {
+        SignIn("shopchapter");
+        QSelectLevelData chapters = QSelectLevelData.Instance;
+        chapters.RequestGetChapterList();
+        Until(() => chapters.ChapterList.Count > 0, "the chapters");
+        // Level 10102 has a daily limit (ChapterLevelCfg); chapter select offers the purchase when its tries are out.
+        ProtoBuf.LevelDto level = chapters.ChapterList[0].easy_level.Find(l => l.cfg_id == 10102);
+        int diamonds = QYPlayerInfoData.Instance.BlueDiamond;
+        QCommon.CreateBuyChapterBattleCount(level);
+        Until(PopupOk);
+        Click(PopupOk);
+        Until(() => level.buy_count == 1, "the purchase");
+        Assert.Equal(diamonds - CfgManager.GetConfigById<QuickBuyCfg>(1).NormalLevelPrice, QYPlayerInfoData.Instance.BlueDiamond);
+    }
 }
