@@ -25,7 +25,7 @@ namespace GameServer
         /// <summary>The market's lots by id, made from the settings' market_lot lines on first use; sold lots go.</summary>
         private Dictionary<int, TradeItemDto> market;
         /// <summary>The chat session of each player id, for the outbid push.</summary>
-        private Dictionary<int, Session> bidders = new Dictionary<int, Session>();
+        private readonly Dictionary<int, Session> bidders = new Dictionary<int, Session>();
 
         private Dictionary<int, TradeItemDto> Market()
         {
@@ -37,7 +37,7 @@ namespace GameServer
                     TradeItemDto item = new TradeItemDto { id = market.Count + 1, cfg_id = lot[0], amount = lot[1], unit_price = lot[2], publish_time = Now() };
                     if (lot.Length > 3 && lot[3] > 0)
                     {
-                        // An auction: the price is the opening bid, the lot goes to the best bid when it ends.
+                        // An auction: the lot's price is the opening bid; bids are taken for its hours.
                         item.auction_hour = lot[3];
                         item.status = TradeItemStatus.Auctioning;
                         item.maxPrice = lot[1] * lot[2];
