@@ -75,29 +75,37 @@ public static class UIDriver
         return (button != null && !button.isEnabled) || (image != null && !image.isEnabled) || (collider != null && !collider.enabled);
     }
 
-    /// <summary>The active object at Root/Child/..., or null. A name ending in [n] is the n-th (from 0) of the
-    /// active children of that name, in the order the screen lists them (such as the lines of a chat).</summary>
+    /// <summary>The active object at Root/Child/..., or null. Where siblings share a name (copies of a
+    /// template), the first whose subtree holds the rest of the path is taken; a name ending in [n] is the n-th
+    /// (from 0) of the active children of that name, in the order the screen lists them (such as the lines of a chat).</summary>
     public static GameObject Resolve(string path)
     {
-        path = path.Trim().Trim('/');
-        if (!path.Contains("[")) return GameObject.Find("/" + path);
-        string[] names = path.Split('/');
-        GameObject root = GameObject.Find("/" + names[0]);
-        Transform t = root != null ? root.transform : null;
-        for (int i = 1; i < names.Length && t != null; i++)
+        string[] parts = path.Trim().Trim('/').Split('/');
+        foreach (GameObject root in EngineHost.Roots())
         {
-            string name = names[i];
-            int n = 0, open = name.LastIndexOf('[');
-            if (open > 0 && name.EndsWith("]") && int.TryParse(name.Substring(open + 1, name.Length - open - 2), out n)) name = name.Substring(0, open);
-            Transform next = null;
-            for (int c = 0; c < t.childCount && next == null; c++)
-            {
-                Transform child = t.GetChild(c);
-                if (child.name == name && child.gameObject.activeSelf && n-- == 0) next = child;
-            }
-            t = next;
+            if (root.name != parts[0] || !root.activeSelf) continue;
+            Transform t = Resolve(root.transform, parts, 1);
+            if (t != null) return t.gameObject;
         }
-        return t != null ? t.gameObject : null;
+        return null;
+    }
+
+    static Transform Resolve(Transform t, string[] parts, int index)
+    {
+        if (index == parts.Length) return t;
+        string name = parts[index];
+        int n = -1, open = name.LastIndexOf('[');
+        if (open > 0 && name.EndsWith("]") && int.TryParse(name.Substring(open + 1, name.Length - open - 2), out n)) name = name.Substring(0, open);
+        else n = -1;
+        for (int i = 0; i < t.childCount; i++)
+        {
+            Transform c = t.GetChild(i);
+            if (c.name != name || !c.gameObject.activeSelf) continue;
+            if (n > 0) { n--; continue; }
+            Transform found = Resolve(c, parts, index + 1);
+            if (found != null || n == 0) return found;
+        }
+        return null;
     }
 
     /// <summary>A press, release and click on the object, as NGUI sends them. False if no active object is there
