@@ -44,6 +44,8 @@ namespace GameServer
 
         private readonly Dictionary<int, Guild> guilds = new Dictionary<int, Guild>();
         private readonly Dictionary<int, int> lastSeen = new Dictionary<int, int>();
+        /// <summary>The guilds each player has been invited to.</summary>
+        private readonly Dictionary<int, List<int>> invites = new Dictionary<int, List<int>>();
         private int nextGuildId = 1;
 
         /// <summary>Answers the requests of this part (under the state lock); false for any other id.</summary>
@@ -453,6 +455,49 @@ namespace GameServer
                         change.add_guild_contribute = cfg.ContributionReward;
                         Send(s, QMessageTable.PLAYER_CHANGE_PUSH, new PlayerChangePush { msg_id = id, change = change });
                         Send(s, id, new BlessGuildResponse());
+                        return true;
+                    }
+
+                case QMessageTable.INVITE_JOIN_GUILD:
+                    {
+                        InviteJoinGuildRequest req = (InviteJoinGuildRequest)request;
+                        PlayerDto invitee;
+                        if (mine != null && players.TryGetValue(req.invitee_id, out invitee) && invitee.public_info.guild_id <= 0)
+                        {
+                            if (!invites.ContainsKey(req.invitee_id))
+                            {
+                                invites[req.invitee_id] = new List<int>();
+                            }
+                            invites[req.invitee_id].Add(mine.Id);
+                            foreach (Session other in sessions)
+                            {
+                                if (other.Link == QMessageService.LINK_GAME && other.Player == invitee)
+                                {
+                                    Send(other, QMessageTable.INVITED_JOIN_GUILD, new InviteJoinGuildPush { inviter_name = me.name, guild_id = mine.Id, guild_name = mine.Name });
+                                }
+                            }
+                        }
+                        Send(s, id, new InviteJoinGuildResponse());
+                        return true;
+                    }
+
+                case QMessageTable.AGREE_INVITE_JOIN_GUILD:
+                    {
+                        AgreeInviteJoinGuildRequest req = (AgreeInviteJoinGuildRequest)request;
+                        AgreeInviteJoinGuildResponse rsp = new AgreeInviteJoinGuildResponse();
+                        Guild g;
+                        List<int> mineInvites;
+                        if (me.guild_id > 0 || !invites.TryGetValue(me.id, out mineInvites) || !mineInvites.Contains(req.guild_id)
+                            || !guilds.TryGetValue(req.guild_id, out g) || g.Members.Count >= GuildMemberLimit)
+                        {
+                            rsp.result = AgreeInviteJoinGuildResult.AgreeInviteJoinGuildResult_Failed_AlreadyInGuild;
+                            Send(s, id, rsp);
+                            return true;
+                        }
+                        invites.Remove(me.id);
+                        rsp.result = AgreeInviteJoinGuildResult.AgreeInviteJoinGuildResult_Success;
+                        Send(s, id, rsp);
+                        AddMember(g, me.id, GuildPosition.GUILD_POSITION_MEMBER);
                         return true;
                     }
             }
