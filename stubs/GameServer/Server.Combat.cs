@@ -32,6 +32,40 @@ namespace GameServer
 
         private readonly Dictionary<int, Fight> fights = new Dictionary<int, Fight>();
         private readonly Dictionary<int, List<ChapterDto>> chapters = new Dictionary<int, List<ChapterDto>>();
+        private readonly Dictionary<int, RealPvpInfoDto> realPvp = new Dictionary<int, RealPvpInfoDto>();
+        /// <summary>Players waiting for a real-time PVP match, in the order they asked.</summary>
+        private readonly List<Session> realPvpQueue = new List<Session>();
+
+        /// <summary>Duels asked for and not yet answered: the asked player's id to the askers' ids.</summary>
+        private readonly Dictionary<int, List<int>> duelsAsked = new Dictionary<int, List<int>>();
+
+        private RealPvpInfoDto RealPvp(Session s)
+        {
+            RealPvpInfoDto info;
+            if (!realPvp.TryGetValue(PlayerId(s), out info))
+            {
+                info = new RealPvpInfoDto { is_in_front = true, left_match_count = settings.RealPvpMatches };
+                realPvp[PlayerId(s)] = info;
+            }
+            return info;
+        }
+
+        /// <summary>Tells each queued player how many are matched; two make a match, which spends a try of each.</summary>
+        private void PushRealPvpMatch()
+        {
+            realPvpQueue.RemoveAll(q => !sessions.Contains(q));
+            bool matched = realPvpQueue.Count >= 2;
+            List<Session> told = matched ? realPvpQueue.GetRange(0, 2) : new List<Session>(realPvpQueue);
+            foreach (Session q in told)
+            {
+                if (matched)
+                {
+                    RealPvp(q).left_match_count--;
+                    realPvpQueue.Remove(q);
+                }
+                Send(q, QMessageTable.REAL_PVP_MATCH_PUSH, new RealPvpMatchPush { matched_count = told.Count, is_match_success = matched });
+            }
+        }
 
         private static int PlayerId(Session s)
         {
@@ -112,6 +146,76 @@ namespace GameServer
                     Send(s, id, new GetPhysicalPowerInfoResponse { physical_power = s.Player.physical_power, last_update_time = Now() });
                     return true;
 
+                case QMessageTable.COMPARE_NOTES:
+                    {
+                        CompareNotesRequest req = (CompareNotesRequest)request;
+                        Send(s, id, new CompareNotesResponse());
+                        Session target = GameSession(req.to_player_id);
+                        if (target != null && target != s)
+                        {
+                            List<int> askers;
+                            if (!duelsAsked.TryGetValue(req.to_player_id, out askers)) duelsAsked[req.to_player_id] = askers = new List<int>();
+                            if (!askers.Contains(PlayerId(s))) askers.Add(PlayerId(s));
+                            PublicPlayerInfo me = s.Player.public_info;
+                            Send(target, QMessageTable.COMPARE_NOTES_PUSH, new CompareNotesPush
+                            {
+                                player = new CompareNotesPlayerDto { id = me.id, detail_profession = me.profession * 10000 + 1, level = me.level, name = me.name, map_id = s.Player.scene_id },
+                            });
+                        }
+                        return true;
+                    }
+
+                case QMessageTable.REPLY_TO_COMPARE_NOTES:
+                    {
+                        ReplyToCompareNotesRequest req = (ReplyToCompareNotesRequest)request;
+                        List<int> askers;
+                        Session asker = GameSession(req.player_id);
+                        bool asked = duelsAsked.TryGetValue(PlayerId(s), out askers) && askers.Remove(req.player_id);
+                        Send(s, id, new ReplyToCompareNotesResponse
+                        {
+                            result = !asked ? ReplyToCompareNotesResponse.Result.OPPOSITE_TO_START : asker == null ? ReplyToCompareNotesResponse.Result.PLAYER_IS_OFFLINE : ReplyToCompareNotesResponse.Result.OK,
+                        });
+                        if (asked && asker != null && req.agreed)
+                        {
+                            // The answer goes back to the one who asked.
+                            Send(asker, QMessageTable.REPLY_TO_COMPARE_NOTES_PUSH, new SyncCompareNotesResultPush());
+                        }
+                        return true;
+                    }
+
+                case QMessageTable.GET_REAL_PVP_STATE:
+                    Send(s, id, new GetRealPvpStateResponse { is_opened = true });
+                    return true;
+
+                case QMessageTable.GET_REAL_PVP_INFO:
+                    Send(s, id, new GetRealPvpInfoResponse { info = RealPvp(s) });
+                    return true;
+
+                case QMessageTable.CHANGE_REAL_PVP_PET:
+                    RealPvp(s).pet_id = ((ChangeRealPvpPetRequest)request).pet_id;
+                    Send(s, id, new ChangeRealPvpPetResponse());
+                    return true;
+
+                case QMessageTable.SWAP_REAL_PVP_POS:
+                    RealPvp(s).is_in_front = !RealPvp(s).is_in_front;
+                    Send(s, id, new SwapRealPvpPosResponse());
+                    return true;
+
+                case QMessageTable.START_REAL_PVP_MATCH:
+                    Send(s, id, new StartRealPvpMatchResponse());
+                    if (RealPvp(s).left_match_count > 0 && !realPvpQueue.Contains(s))
+                    {
+                        realPvpQueue.Add(s);
+                        PushRealPvpMatch();
+                    }
+                    return true;
+
+                case QMessageTable.CANCEL_REAL_PVP_MATCH:
+                    realPvpQueue.Remove(s);
+                    Send(s, id, new CancelRealPvpMatchResponse());
+                    PushRealPvpMatch();
+                    return true;
+
                 case QMessageTable.GET_CHAPTER_LIST:
                     {
                         GetChapterListResponse rsp = new GetChapterListResponse();
@@ -162,8 +266,9 @@ namespace GameServer
                 case QMessageTable.USE_SKILL:
                     {
                         UseSkillRequest req = (UseSkillRequest)request;
-                        Send(s, id, new UseSkillResponse { skill_id = req.skill_id });
-                        if (fight == null || fight.Over || fight.LastStriker == fight.Me)
+                        bool refused = fight == null || fight.Over || fight.LastStriker == fight.Me;
+                        Send(s, id, new UseSkillResponse { result = refused ? 1 : 0, skill_id = req.skill_id });
+                        if (refused)
                         {
                             return true;
                         }
@@ -333,7 +438,9 @@ namespace GameServer
             rsp.combat_type = fight.Type;
             if (fight.Type == CombatType.COMBAT_CHAPTER_LEVEL)
             {
-                rsp.chapter_level_combat_result = new ChapterLevelCombatResultDto { is_win = fight.Win, star = fight.Win ? Stars(fight) : 0 };
+                // A won hard stage has its reward cards: the drop pack of the same id.
+                int drop = fight.Win && fight.Hard && CfgManager.GetConfigById<ChapterLevelDroppackCfg>(fight.LevelCfgId, true) != null ? fight.LevelCfgId : 0;
+                rsp.chapter_level_combat_result = new ChapterLevelCombatResultDto { is_win = fight.Win, star = fight.Win ? Stars(fight) : 0, drop_cfg_id = drop };
             }
             else
             {

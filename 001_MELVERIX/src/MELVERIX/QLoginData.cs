@@ -326,9 +326,9 @@ namespace MELVERIX
         }
 
         /// <summary>
-        /// In the game: the chat link, the server clock, the task (whose reply sets the functions the
-        /// map's HUD shows, so it is asked first), the player, the pets, the bag and the skills; the map
-        /// follows once the player's data has arrived.
+        /// In the game: the chat link, the server clock, real-time PVP's state, the task (whose reply
+        /// sets the functions the map's HUD shows, so it is asked first), the player, the pets, the bag
+        /// and the skills; the map follows once the player's data has arrived.
         /// </summary>
         public void EnterGame()
         {
@@ -337,6 +337,7 @@ namespace MELVERIX
             QChatService.Instance.Init();
             QMessageService.Instance.ConnectChatServer(this.SelectedServer.ip, this.SelectedServer.chatPort);
             QYGlobalData.Instance.RequestGetServerTime();
+            QRealPVPData.Instance.RequestGetRealPvpState();
             QEventCenter.Instance.RegisterEvent(QEventType.PLAYER_INFO_CHANGE, this.PlayerInfoChange_Handler);
             QFriendData.Instance.RequestGetFriendInfo();
             QTaskDataNew.Instance.RequestGetTaskInfo();
