@@ -829,16 +829,18 @@ namespace MELVERIX
             QMessageService.Instance.SendLogicMsg(MsgID.eGetPlayerInfo, req);
         }
         /// <summary>
-        /// A change the server made to the player (its purse, stamina, goods, pets): the player's
-        /// and the pets' data take it, then the listeners of either player-change event get the push.
+        /// A change the server made to the player (its purse, stamina, goods, pets). The listeners of
+        /// PlayerChange get the push first, while the player still holds the balances before it (the
+        /// drop lists count the gains against them); then the player's and the pets' data take it and
+        /// the screens that show the player's data hear of it.
         /// </summary>
         private void PlayerChangePush_Handler(QProtoMessage msg)
         {
             PlayerChangePush push = (PlayerChangePush)msg.Msg;
+            QEventCenter.Instance.SendEvent(QEventDefine.PlayerChange, push);
             UpdateData(push.change);
             QYPetData.Instance.UpdateData(push.change);
             QEventCenter.Instance.SendEvent(QEventType.EVENT_UI_PLAYER_DATA_CHANGE, push);
-            QEventCenter.Instance.SendEvent(QEventDefine.PlayerChange, push);
         }
 
         private void GetPlayerInfoResponse_Handler(QProtoMessage msg)
