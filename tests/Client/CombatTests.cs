@@ -72,6 +72,12 @@ public class CombatTests : IDisposable
 
     private static void ToMap(string account)
     {
+        ToMapFrom(account, Stages);
+    }
+
+    /// <summary>Signs the account in and starts the game, until the text shows.</summary>
+    private static void ToMapFrom(string account, string shown)
+    {
         Until("UI_Login/Root/Panel/BtnLogin");
         UIDriver.Click("UI_Notice/Root/Panel/BtnClose");
         Click("UI_Login/Root/Panel/Anchor_Center/Login/Statement/BtnAgree");
@@ -84,7 +90,7 @@ public class CombatTests : IDisposable
         Click("UI_ServerList/Root/Panel/Grid/Server1");
         Until("Server 1");
         Click("UI_Login/Root/Panel/BtnStartGame");
-        Until(Stages);
+        Until(shown);
     }
 
     private static string Tip(string key)
@@ -245,5 +251,40 @@ public class CombatTests : IDisposable
         QCommonData.Instance.RequestCompareNotes(10001);
         Until(Tip("CompareNotes_TooOften"));
         Assert.False(QCommonData.Instance.AddHasRequestedPlayer(10001));
+    }
+
+    [Fact]
+    public void FirstBattle_NewAccountPlaysItReplaysAndGoesOnToItsRole()
+    {
+        // The first battle is on (MiscCfg 800001 Para2 1) and the device's saved quality is low.
+        MiscCfg on = CfgManager.GetConfigById<MiscCfg>(800001);
+        string para2 = on.Para2;
+        on.Para2 = "1";
+        PlayerPrefs.SetInt("gfx_quality", 4);
+        try
+        {
+            ToMapFrom("fighter6", "UI_FirstCombat/Root/Panel/Anchor_BL/BtnReplay");
+            Assert.NotNull(QYGlobalData.Instance.firstCombat);
+            Assert.Equal("2_PVP_ZhanChang_05_1", QFirstCombat.combatFileName);
+            Assert.Equal(QSceneManager.SCENE_BATTLE, QSceneManager.Instance.GetCurrentSceneType());
+            // Its script casts the player's skill on the enemy: the round plays on the fighters.
+            Until(() => QFightController.Instance != null && QFightController.Instance.GetActor(6).Hp == 0, "the script's skill");
+
+            // Replayed: the same script from its start, on a new fight scene.
+            Click("UI_FirstCombat/Root/Panel/Anchor_BL/BtnReplay");
+            Until(() => QFightController.Instance != null && QFightController.Instance.GetActor(6) != null && QFightController.Instance.GetActor(6).Hp == 300, "replay");
+            Assert.Equal("2_PVP_ZhanChang_05_1", QFirstCombat.combatFileName);
+
+            // Its closing cutscene over, the account goes on to its role (one named after it) on the map.
+            Until(Stages);
+            Assert.Null(QYGlobalData.Instance.firstCombat);
+            Assert.Equal("fighter6", QYPlayerInfoData.Instance.Name);
+        }
+        finally
+        {
+            on.Para2 = para2;
+            PlayerPrefs.DeleteKey("gfx_quality");
+            QFirstCombat.DestroyInstance();
+        }
     }
 }

@@ -11,6 +11,8 @@ namespace MELVERIX
     /// ends it; in the auto mode (QYGlobalData.IsHosting) it picks the player's skill on the main
     /// target when the player may act. The fight's control screen is not part of this program, so a
     /// fight starts in the auto mode.
+    /// The scripted first battle (QYGlobalData.firstCombat) is played by its script instead: its
+    /// screen opens, the script's tasks run each frame and its rounds play on the fighters.
     /// </summary>
     public class QFightController : MonoBehaviour
     {
@@ -32,10 +34,14 @@ namespace MELVERIX
             QEventCenter.Instance.RegisterEvent(EEvent.Fight_SkillTitle, SelectSkill_Handler);
             QEventCenter.Instance.RegisterEvent(EEvent.Fight_NextSelectSkill, SelectSkill_Handler);
             QEventCenter.Instance.RegisterEvent(EEvent.Fight_StartRoundHandle, StartRound_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventType.EVENT_FIRST_COMBAT_ROUND_START, StartRound_Handler);
             QFirstCombat firstCombat = QYGlobalData.Instance.firstCombat;
             if (firstCombat != null)
             {
+                // The scripted first battle: its screen, then the script's scheduler.
                 firstCombat.SetFightController(this);
+                QUIManager.Instance.CreateUI("UI_FirstCombat");
+                QEventCenter.Instance.SendEvent(QEventType.EVENT_FIRST_COMBAT_START, null);
                 return;
             }
             QYGlobalData.Instance.IsHosting = true;
@@ -45,6 +51,11 @@ namespace MELVERIX
 
         void Update()
         {
+            QFirstCombat firstCombat = QYGlobalData.Instance.firstCombat;
+            if (firstCombat != null && firstCombat.UpdateCombat)
+            {
+                firstCombat.Update(Time.deltaTime);
+            }
             QFightData fightData = QFightData.Instance;
             fightData.Update();
             // The fight's clock: when its countdown has run out the client's time is over.
@@ -59,6 +70,7 @@ namespace MELVERIX
             QEventCenter.Instance.UnregisterEvent(EEvent.Fight_SkillTitle, SelectSkill_Handler);
             QEventCenter.Instance.UnregisterEvent(EEvent.Fight_NextSelectSkill, SelectSkill_Handler);
             QEventCenter.Instance.UnregisterEvent(EEvent.Fight_StartRoundHandle, StartRound_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventType.EVENT_FIRST_COMBAT_ROUND_START, StartRound_Handler);
             if (Instance == this)
             {
                 Instance = null;
@@ -115,7 +127,7 @@ namespace MELVERIX
                 actor.Hp = Mathf.Max(0, actor.Hp - target.damage);
                 if (target.kill_ok) actor.ActorState = QFightActorController.ActorStateType.ACTOR_DEAD;
             }
-            foreach (CombaterInfo info in round.combaterInfoList)
+            foreach (CombaterInfo info in round.combaterInfoList ?? new List<CombaterInfo>())
             {
                 QFightActorController actor = GetActor(info.position);
                 if (actor != null) actor.Hp = info.hp;

@@ -70,10 +70,9 @@ namespace MELVERIX
 			}
 
 			// The file name is read again after DestroyInstance, which works because it is static.
-			// combatFileName already carries the ConfigId suffix, so StartCombat appends a second
-			// one.
+			// combatFileName already carries the ConfigId suffix, so the new instance runs it as it is.
 			QFirstCombat.DestroyInstance();
-			QFirstCombat.StartCombat(QFirstCombat.combatFileName);
+			QFirstCombat.GetInstance();
 		}
 
 		private void Update()

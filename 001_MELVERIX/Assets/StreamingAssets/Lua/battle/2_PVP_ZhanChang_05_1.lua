@@ -30,6 +30,9 @@ function FirstCombat.Attack()
     c:CreateSkillTarget(6, false, false, false, 300)
 end
 
+-- The battle pauses and its closing cutscene plays; when it is over QFirstCombat enters the game.
 function FirstCombat.End()
-    combat():SetType(4)
+    local c = combat()
+    c:SetType(7)
+    c:PlayCutscene("first_combat_end.lua")
 end
