@@ -23,7 +23,7 @@ namespace GameServer
         public int IdleTimeout = 30;
         public int StartMap = 16;
         public int StartTask = 1;
-        public int ExplorationSeconds = 10;
+        public int ExplorationSeconds = 2;
         public int ExplorationDrop = 200001;
         public int StartEssence;
         /// <summary>share_reward MATERIAL COUNT: what claiming the share reward puts in the bag.</summary>
@@ -33,9 +33,13 @@ namespace GameServer
         public int StartGold;
         public int StartDiamond;
         public int StartRecharged;
+        /// <summary>market_lot CFG COUNT UNIT_PRICE [AUCTION_HOURS] (one line each): the market's lots, market_seller their seller.</summary>
+        public List<int[]> MarketLots = new List<int[]>();
+        public string MarketSeller = "Market";
         /// <summary>start_material CFG COUNT (one line each): materials in a new role's bag.</summary>
         public List<int[]> StartMaterials = new List<int[]>();
         public int StartPhysicalPower = 0;
+        public int RealPvpMatches = 0;
         /// <summary>start_fashion, start_wing, start_mount, start_assist_pet CFG...: what a new role holds of each.</summary>
         public int[] StartFashions = new int[0];
         public int[] StartWings = new int[0];
@@ -70,8 +74,11 @@ namespace GameServer
                     case "exploration_seconds": s.ExplorationSeconds = int.Parse(value); break;
                     case "exploration_drop": s.ExplorationDrop = int.Parse(value); break;
                     case "start_recharged": s.StartRecharged = int.Parse(value); break;
+                    case "market_lot": s.MarketLots.Add(Array.ConvertAll(value.Split(' ', StringSplitOptions.RemoveEmptyEntries), int.Parse)); break;
+                    case "market_seller": s.MarketSeller = value; break;
                     case "start_essence": s.StartEssence = int.Parse(value); break;
                     case "start_physical_power": s.StartPhysicalPower = int.Parse(value); break;
+                    case "real_pvp_matches": s.RealPvpMatches = int.Parse(value); break;
                     case "account": s.Accounts.Add(value); break;
                     case "start_pet": s.StartPets.Add(Array.ConvertAll(value.Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries), int.Parse)); break;
                     case "start_pet_spirit": s.StartPetSpirits.Add(int.Parse(value)); break;
@@ -463,6 +470,7 @@ namespace GameServer
                             }
                         }
                         Send(s, id, new LoginChatServerResponse { result = s.Player != null ? LoginChatServerResponse.Result.OK : LoginChatServerResponse.Result.ID_NOT_MATCH });
+                        SendMarketLines(s);
                         return;
                     }
 
@@ -487,7 +495,7 @@ namespace GameServer
                         }
                         foreach (Session other in sessions)
                         {
-                            if (other.Link == QMessageService.LINK_CHAT)
+                            if (other.Link == QMessageService.LINK_CHAT && Hears(s, other, req))
                             {
                                 Send(other, QMessageTable.RECEIVE_CHAT_PUSH, new ReceiveChatPush { chat = chat });
                             }

@@ -75,8 +75,38 @@ public static class UIDriver
         return (button != null && !button.isEnabled) || (image != null && !image.isEnabled) || (collider != null && !collider.enabled);
     }
 
-    /// <summary>The active object at Root/Child/..., or null.</summary>
-    public static GameObject Resolve(string path) { return GameObject.Find("/" + path.Trim().Trim('/')); }
+    /// <summary>The active object at Root/Child/..., or null. Where siblings share a name (copies of a
+    /// template), the first whose subtree holds the rest of the path is taken; a name ending in [n] is the n-th
+    /// (from 0) of the active children of that name, in the order the screen lists them (such as the lines of a chat).</summary>
+    public static GameObject Resolve(string path)
+    {
+        string[] parts = path.Trim().Trim('/').Split('/');
+        foreach (GameObject root in EngineHost.Roots())
+        {
+            if (root.name != parts[0] || !root.activeSelf) continue;
+            Transform t = Resolve(root.transform, parts, 1);
+            if (t != null) return t.gameObject;
+        }
+        return null;
+    }
+
+    static Transform Resolve(Transform t, string[] parts, int index)
+    {
+        if (index == parts.Length) return t;
+        string name = parts[index];
+        int n = -1, open = name.LastIndexOf('[');
+        if (open > 0 && name.EndsWith("]") && int.TryParse(name.Substring(open + 1, name.Length - open - 2), out n)) name = name.Substring(0, open);
+        else n = -1;
+        for (int i = 0; i < t.childCount; i++)
+        {
+            Transform c = t.GetChild(i);
+            if (c.name != name || !c.gameObject.activeSelf) continue;
+            if (n > 0) { n--; continue; }
+            Transform found = Resolve(c, parts, index + 1);
+            if (found != null || n == 0) return found;
+        }
+        return null;
+    }
 
     /// <summary>A press, release and click on the object, as NGUI sends them. False if no active object is there
     /// or it is blocked (a disabled button or collider).</summary>
