@@ -32,6 +32,9 @@ namespace GameServer
             public Dictionary<int, int> TotalContribution = new Dictionary<int, int>();
             public Dictionary<int, int> GuildGold = new Dictionary<int, int>();
             public Dictionary<int, KeyValuePair<int, int>> Blessed = new Dictionary<int, KeyValuePair<int, int>>();
+            /// <summary>The guild's science levels and each member's own (index: ScienceType 1 valor, 2 wit, 3 justice).</summary>
+            public int[] Science = new int[4];
+            public Dictionary<int, int[]> MemberScience = new Dictionary<int, int[]>();
         }
 
         /// <summary>The diamonds a founding costs (MiscCfg 230001) and how long a pending guild waits for its backers (230020).</summary>
@@ -455,6 +458,11 @@ namespace GameServer
                         change.add_guild_contribute = cfg.ContributionReward;
                         Send(s, QMessageTable.PLAYER_CHANGE_PUSH, new PlayerChangePush { msg_id = id, change = change });
                         Send(s, id, new BlessGuildResponse());
+                        AddEvent(mine, new GuildEventDto
+                        {
+                            event_type = GuildEventType.MEMBER_BLESSING,
+                            member_blessing = new GuildMemberBlessingDto { name = me.name, blessing_type = cfg.Id, add_guild_gold = cfg.GuildGoldReward },
+                        });
                         return true;
                     }
 
@@ -498,6 +506,52 @@ namespace GameServer
                         rsp.result = AgreeInviteJoinGuildResult.AgreeInviteJoinGuildResult_Success;
                         Send(s, id, rsp);
                         AddMember(g, me.id, GuildPosition.GUILD_POSITION_MEMBER);
+                        return true;
+                    }
+
+                case QMessageTable.LEVEL_UP_GUILD_SCIENCE:
+                    {
+                        // GuildScienceCfg (1000 x type + the level it rises from) gives the guild gold it costs; GuildLevelCfg its limit.
+                        LevelUpGuildScienceRequest req = (LevelUpGuildScienceRequest)request;
+                        int type = (int)req.science_type;
+                        if (mine != null && type >= 1 && type <= 3 && req.next_level == mine.Science[type] + 1
+                            && CfgManager.GetConfigById<GuildPermissionCfg>((int)mine.Members[me.id]).ScienceLvlUp > 0
+                            && req.next_level <= CfgManager.GetConfigById<GuildLevelCfg>(mine.Level).ScienceLimit)
+                        {
+                            GuildScienceCfg cfg = CfgManager.GetConfigById<GuildScienceCfg>(type * 1000 + mine.Science[type], true);
+                            if (cfg != null && mine.Gold >= cfg.SpendGuildGold)
+                            {
+                                mine.Gold -= cfg.SpendGuildGold;
+                                mine.Science[type] = req.next_level;
+                                AddEvent(mine, new GuildEventDto
+                                {
+                                    event_type = GuildEventType.SCIENCE_LEVEL_UP,
+                                    science_level_up = new GuildScienceLevelUpDto { science_type = req.science_type, new_level = req.next_level, guild_gold = mine.Gold, operater_name = me.name },
+                                });
+                            }
+                        }
+                        Send(s, id, new LevelUpGuildScienceResponse());
+                        return true;
+                    }
+
+                case QMessageTable.LEVEL_UP_MEMBER_SCIENCE:
+                    {
+                        // A member's own science rises up to the guild's, for the contribution GuildScienceCfg names.
+                        LevelUpMemberScienceRequest req = (LevelUpMemberScienceRequest)request;
+                        int type = (int)req.science_type;
+                        if (mine == null || type < 1 || type > 3)
+                        {
+                            return true;
+                        }
+                        int[] own = MemberScience(mine, me.id);
+                        GuildScienceCfg cfg = CfgManager.GetConfigById<GuildScienceCfg>(type * 1000 + own[type], true);
+                        if (req.next_level == own[type] + 1 && req.next_level <= mine.Science[type] && cfg != null
+                            && Count(mine.Contribution, me.id) >= cfg.SpendContribution)
+                        {
+                            Add(mine.Contribution, me.id, -cfg.SpendContribution);
+                            own[type] = req.next_level;
+                            Send(s, id, new LevelUpMemberScienceResponse { science_type = req.science_type, new_level = own[type], contribution = Count(mine.Contribution, me.id) });
+                        }
                         return true;
                     }
             }
@@ -549,6 +603,17 @@ namespace GameServer
         {
             int seen;
             return lastSeen.TryGetValue(playerId, out seen) ? seen : 0;
+        }
+
+        private static int[] MemberScience(Guild g, int playerId)
+        {
+            int[] own;
+            if (!g.MemberScience.TryGetValue(playerId, out own))
+            {
+                own = new int[4];
+                g.MemberScience[playerId] = own;
+            }
+            return own;
         }
 
         /// <summary>The blessing the member gave today (0: none yet).</summary>
@@ -676,10 +741,22 @@ namespace GameServer
                 update_status_time = g.CreateTime,
                 can_rename = true,
                 guild_gold = g.Gold,
+                courage_tree_level = g.Science[1],
+                wisdom_tree_level = g.Science[2],
+                justice_tree_level = g.Science[3],
             };
             if (g.Members.ContainsKey(playerId))
             {
-                dto.my_guild_info = new GuildMemberDto { member_basic_info = MemberBasic(g, playerId), join_time = g.JoinTime[playerId], blessing_cfg_id = BlessingToday(g, playerId) };
+                int[] own = MemberScience(g, playerId);
+                dto.my_guild_info = new GuildMemberDto
+                {
+                    member_basic_info = MemberBasic(g, playerId),
+                    join_time = g.JoinTime[playerId],
+                    blessing_cfg_id = BlessingToday(g, playerId),
+                    courage_tree_level = own[1],
+                    wisdom_tree_level = own[2],
+                    justice_tree_level = own[3],
+                };
             }
             return dto;
         }

@@ -245,7 +245,7 @@ public class GuildTests : IDisposable
     }
 
     [Fact]
-    public void Development_LevelAndScienceRefusedBlessingOnceADay()
+    public void Development_RefusalsThenABlessingRaisesTheGuildScience()
     {
         Found("guilddev", "guilddevmember", "Builders");
         SignIn("guilddev");
@@ -270,10 +270,17 @@ public class GuildTests : IDisposable
         Click(bless + "ButtonBless_4");
         Assert.Contains(QLanguage.GetLangCustom("Common_Confirm_To_Purchase"), UIDriver.Describe());
         Click("UI_CommonPopup/Root/Panel/Btns/Btn_1");
-        Click(bless + "ButtonBless_1");
-        string screen = Until(QLanguage.GetLangCustom("Guild_Bless_Success").Replace("%1", "10").Replace("%2", "10000"));
-        Assert.Contains(bless + "ButtonBless_3  button (disabled)", screen);
+        Click(bless + "ButtonBless_3");
+        string screen = Until(QLanguage.GetLangCustom("Guild_Bless_Success").Replace("%1", "100").Replace("%2", "80000"));
+        Assert.Contains(bless + "ButtonBless_1  button (disabled)", screen);
         Assert.Contains(bless + "Img_Box/Sprite/Label  \"" + QLanguage.GetLangCustom("Guild_Bless_Fail") + "\"", screen);
+        CloseTip();
+
+        // The blessing's guild gold raises the guild's valor science.
+        Click(Main + "GuildManager/GuildInfo/ButtonGuildBuild");
+        Until(Main + "GuildManager/GuildInfo/GuildInfo/GuildGold  \"80000\"");
+        Click(build + "Middle/Science01/Button");
+        Until(build + "Middle/Science01/level  \"Lv.1\"");
     }
 
     [Fact]
