@@ -51,6 +51,19 @@ namespace GameServer
         private readonly Dictionary<int, List<int>> invites = new Dictionary<int, List<int>>();
         private int nextGuildId = 1;
 
+        /// <summary>A member's guild task of the week: its GuildTaskCfg id, progress and star, the tasks done this week.</summary>
+        private class GuildTask
+        {
+            public int Week;
+            public int CfgId;
+            public int Progress;
+            public int Star = 1;
+            public GuildTaskStatus Status = GuildTaskStatus.UNFINISHED_GUILD_TASK;
+            public int FinishedCount;
+        }
+
+        private readonly Dictionary<int, GuildTask> guildTasks = new Dictionary<int, GuildTask>();
+
         /// <summary>Answers the requests of this part (under the state lock); false for any other id.</summary>
         private bool HandleGuild(Session s, int id, object request)
         {
@@ -170,6 +183,20 @@ namespace GameServer
                             rsp.guild = GuildInfo(g, me.id);
                         }
                         Send(s, id, rsp);
+                        return true;
+                    }
+
+                case QMessageTable.GET_GUILD_TASK_INFO:
+                    {
+                        GuildTask task = GuildTaskOf(me.id);
+                        Send(s, id, new GetGuildTaskInfoResponse
+                        {
+                            guild_task_id = task.CfgId,
+                            guild_status = task.Status,
+                            guild_star = task.Star,
+                            weekly_finished_count = task.FinishedCount,
+                            task_progress = task.Progress,
+                        });
                         return true;
                     }
 
@@ -603,6 +630,20 @@ namespace GameServer
         {
             int seen;
             return lastSeen.TryGetValue(playerId, out seen) ? seen : 0;
+        }
+
+        /// <summary>The member's task of this week: a new week deals one of GuildTaskCfg's tasks (by the week and the player).</summary>
+        private GuildTask GuildTaskOf(int playerId)
+        {
+            int week = Now() / (7 * 86400);
+            GuildTask task;
+            if (!guildTasks.TryGetValue(playerId, out task) || task.Week != week)
+            {
+                IList<CfgBase> cfgs = CfgManager.GetConfig<GuildTaskCfg>();
+                task = new GuildTask { Week = week, CfgId = cfgs[(week + playerId) % cfgs.Count].Id };
+                guildTasks[playerId] = task;
+            }
+            return task;
         }
 
         private static int[] MemberScience(Guild g, int playerId)

@@ -284,6 +284,24 @@ public class GuildTests : IDisposable
     }
 
     [Fact]
+    public void Task_AMembersSignInGetsTheWeeksGuildTaskOnTheHud()
+    {
+        Found("guildtasker", "guildtaskmember", "Taskers");
+        SignIn("guildtasker");
+        // The quest tracker asks for the week's task: one of GuildTaskCfg's, not yet done.
+        Stopwatch clock = Stopwatch.StartNew();
+        while (QGuildData.Instance.taskId == 0 && clock.Elapsed.TotalSeconds < 10)
+        {
+            Run(0.1f);
+        }
+        Assert.NotNull(CfgManager.GetConfigById<GuildTaskCfg>(QGuildData.Instance.taskId, true));
+        Assert.Equal(GuildTaskStatus.UNFINISHED_GUILD_TASK, QGuildData.Instance.guildTaskStatus);
+        // Below the level its table asks (MiscCfg 900055) the quest tracker shows no guild line.
+        Assert.True(QYPlayerInfoData.Instance.Level < int.Parse(CfgManager.GetConfigById<MiscCfg>(900055).Para1));
+        Assert.DoesNotContain(QLanguage.GetLangCustom("TaskTips_GuildInfo"), UIDriver.Describe());
+    }
+
+    [Fact]
     public void Found_RefusesANameOutsideTheRulesTooFewDiamondsAMemberAndLateOrPoorBacking()
     {
         SignIn("guildrules");
