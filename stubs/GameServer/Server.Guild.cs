@@ -44,6 +44,8 @@ namespace GameServer
         private const int ImpeachOfflineSeconds = 259200;
         /// <summary>Members a guild of level 1 takes (GuildLevelCfg 1).</summary>
         private const int GuildMemberLimit = 3;
+        /// <summary>The guild's map, where its campfire burns (the HUD's go-to-camp button walks there, QMapUIController.cs:3142).</summary>
+        private const int GuildCampfireMapId = 400;
 
         private readonly Dictionary<int, Guild> guilds = new Dictionary<int, Guild>();
         private readonly Dictionary<int, int> lastSeen = new Dictionary<int, int>();
@@ -188,6 +190,8 @@ namespace GameServer
 
                 case QMessageTable.GET_GUILD_TASK_INFO:
                     {
+                        // The quest tracker asks as the map's HUD starts: the HUD is told of a lit campfire.
+                        CampfireLit(s);
                         GuildTask task = GuildTaskOf(me.id);
                         Send(s, id, new GetGuildTaskInfoResponse
                         {
@@ -197,6 +201,26 @@ namespace GameServer
                             weekly_finished_count = task.FinishedCount,
                             task_progress = task.Progress,
                         });
+                        return true;
+                    }
+
+                case QMessageTable.GET_CAMPFIRE_INFO:
+                    Send(s, id, new GetCampfireInfoResponse { is_daily_open = settings.GuildCampfireLevel > 0, left_time = 86400 - Now() % 86400, level = settings.GuildCampfireLevel });
+                    return true;
+
+                case QMessageTable.GET_FALLEN_WELFARE_EXP:
+                    {
+                        // The campfire's exp, a share a call (MiscCfg 860000 + level, Para1), while the member sits by it on the guild map.
+                        GetFallenWelfareExpResponse rsp = new GetFallenWelfareExpResponse();
+                        MiscCfg cfg = CfgManager.GetConfigById<MiscCfg>(860000 + settings.GuildCampfireLevel, true);
+                        if (mine != null && cfg != null && s.Player.scene_id == GuildCampfireMapId)
+                        {
+                            int exp = int.Parse(cfg.Para1);
+                            s.Player.xp += exp;
+                            rsp.drop.Add(new FallenWelfareDropDto { typeid = (int)QAttributeType.CFG_ID_EXP, num = exp, everynum = exp });
+                            SendPlayerChange(s, id, new PlayerChangeDto { new_exp = s.Player.xp, new_expSpecified = true });
+                        }
+                        Send(s, id, rsp);
                         return true;
                     }
 
@@ -630,6 +654,25 @@ namespace GameServer
         {
             int seen;
             return lastSeen.TryGetValue(playerId, out seen) ? seen : 0;
+        }
+
+        /// <summary>A member entering the guild map is told of a lit campfire (the client then asks its state and sits by it).</summary>
+        private void CampfireOnEnter(Session s)
+        {
+            if (s.Player != null && s.Player.scene_id == GuildCampfireMapId)
+            {
+                CampfireLit(s);
+            }
+        }
+
+        /// <summary>Tells a guild member that its guild's campfire is lit.</summary>
+        private void CampfireLit(Session s)
+        {
+            if (s.Player != null && s.Player.public_info.guild_id > 0 && settings.GuildCampfireLevel > 0
+                && guilds.ContainsKey(s.Player.public_info.guild_id) && guilds[s.Player.public_info.guild_id].Founded)
+            {
+                Send(s, QMessageTable.GUILD_CAMPFIRE_PUSH, new GuildCampfirePush { event_type = 1, level = settings.GuildCampfireLevel });
+            }
         }
 
         /// <summary>The member's task of this week: a new week deals one of GuildTaskCfg's tasks (by the week and the player).</summary>

@@ -40,6 +40,8 @@ namespace GameServer
         public List<int[]> StartMaterials = new List<int[]>();
         public int StartPhysicalPower = 0;
         public int RealPvpMatches = 0;
+        /// <summary>The level of every guild's campfire today (0: none is lit).</summary>
+        public int GuildCampfireLevel = 0;
         /// <summary>start_fashion, start_wing, start_mount, start_assist_pet CFG...: what a new role holds of each.</summary>
         public int[] StartFashions = new int[0];
         public int[] StartWings = new int[0];
@@ -79,6 +81,7 @@ namespace GameServer
                     case "start_essence": s.StartEssence = int.Parse(value); break;
                     case "start_physical_power": s.StartPhysicalPower = int.Parse(value); break;
                     case "real_pvp_matches": s.RealPvpMatches = int.Parse(value); break;
+                    case "guild_campfire_level": s.GuildCampfireLevel = int.Parse(value); break;
                     case "account": s.Accounts.Add(value); break;
                     case "start_pet": s.StartPets.Add(Array.ConvertAll(value.Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries), int.Parse)); break;
                     case "start_pet_spirit": s.StartPetSpirits.Add(int.Parse(value)); break;
@@ -447,6 +450,7 @@ namespace GameServer
                         EnterSceneResponse scene = EnterScene(s, (EnterSceneRequest)request);
                         AddRareMonsters(s, scene);
                         Send(s, id, scene);
+                        CampfireOnEnter(s);
                         return;
                     }
 

@@ -302,6 +302,27 @@ public class GuildTests : IDisposable
     }
 
     [Fact]
+    public void Campfire_TheHudsButtonWalksToTheGuildMapAndItsFireGivesExpOverTime()
+    {
+        Found("guildcamper", "guildcampmember", "Campers");
+        SignIn("guildcamper");
+        // The stand-in's campfire is lit (settings guild_campfire_level): the HUD shows its button; alone, it walks to the guild map.
+        Until("UI_Map/Root/Panel/M_Anchor_BL/BtnGoFire  button");
+        Click("UI_Map/Root/Panel/M_Anchor_BL/BtnGoFire");
+        Until("Info/MapName  \"" + QLanguage.GetLang("__Map_Name__", 400) + "\"");
+        Assert.True(QGuildData.Instance.isOpenCampFire);
+        // Every AutoGainExpCfg period by the fire brings its share (MiscCfg 860001).
+        int exp = QYPlayerInfoData.Instance.Exp;
+        int share = int.Parse(CfgManager.GetConfigById<MiscCfg>(860001).Para1);
+        Stopwatch clock = Stopwatch.StartNew();
+        while (QYPlayerInfoData.Instance.Exp < exp + share && clock.Elapsed.TotalSeconds < 10)
+        {
+            Run(0.2f);
+        }
+        Assert.Equal(exp + share, QYPlayerInfoData.Instance.Exp);
+    }
+
+    [Fact]
     public void Found_RefusesANameOutsideTheRulesTooFewDiamondsAMemberAndLateOrPoorBacking()
     {
         SignIn("guildrules");

@@ -127,7 +127,7 @@ namespace MELVERIX
         public const int SET_AUTO_GAIN_EXP_PARAM = QEventType.EVENT_SET_AUTO_GAIN_EXP_PARAM;
         public const int SHOW_AUTO_GAIN_EXP_ICON = QEventType.EVENT_SHOW_AUTO_GAIN_EXP_ICON;
         public const int SHOW_BIGEXPRESSION = QEventType.EVENT_SHOW_BIG_EXPRESSION;
-        public const int SHOW_CAMPFIRE_REMIND = QEventType.EVENT_SHOW_CAMPFIRE_REMIND;
+        public const int SHOW_CAMPFIRE_REMIND = QEventType.EVENT_GUILD_CAMP_OPEN_REMIND;
         public const int SHOW_OTHER_PLAYER = QEventType.CORE_MAP_SHOW_OTHER_CHARACTER;
         public const int START_AUTOTREASURE = QEventType.EVENT_MAP_AUTO_TREASURE_MAP_START;
         public const int START_MAP_AUTOEXPLORING = QEventType.EVENT_MAP_EXPLORATION_START;
@@ -151,7 +151,7 @@ namespace MELVERIX
         public const int UI_UPDATE_COUNTTASK_PROGRESS = QEventType.EVENT_TASK_UPDATE_COUNT_TASK;
         public const int UNLOCK_MAP = QEventType.EVENT_MAP_UNLOCK;
         public const int UPDATE_BUILD_GIRD = QEventType.EVENT_UI_NEW_FUNCTION_UNLOCK_EFFECT;
-        public const int UPDATE_CAMP_FIRE_STATE = QEventType.EVENT_FALLENWELFARE_GET_EXP_RECORD;
+        public const int UPDATE_CAMP_FIRE_STATE = QEventType.EVENT_GUILD_CAMP_OPEN_REMIND;
         public const int UPDATE_GUILD_EVENT_LIST = QEventType.EVENT_GUILD_EVENT_UPDATE;
         public const int UPDATE_GUILD_LIST = QEventType.EVENT_GUILD_LIST_SUCCESS;
         public const int UPDATE_GUILD_SHOP = QEventType.EVENT_GUILD_SHOP_INFO;
