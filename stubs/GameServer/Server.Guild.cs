@@ -34,6 +34,10 @@ namespace GameServer
             public Dictionary<int, KeyValuePair<int, int>> Blessed = new Dictionary<int, KeyValuePair<int, int>>();
             /// <summary>The guild's science levels and each member's own (index: ScienceType 1 valor, 2 wit, 3 justice).</summary>
             public int[] Science = new int[4];
+            /// <summary>The guild's build degree (donations raise it) and each member's: the week (since 1970) and what it gave that week.</summary>
+            public int BuildDegree;
+            public Dictionary<int, int> TotalBuildDegree = new Dictionary<int, int>();
+            public Dictionary<int, KeyValuePair<int, int>> WeeklyContribution = new Dictionary<int, KeyValuePair<int, int>>();
             public Dictionary<int, int[]> MemberScience = new Dictionary<int, int[]>();
         }
 
@@ -201,6 +205,35 @@ namespace GameServer
                             weekly_finished_count = task.FinishedCount,
                             task_progress = task.Progress,
                         });
+                        return true;
+                    }
+
+                case QMessageTable.CONTRIBUTE_TO_GUILD:
+                    {
+                        // GuildDonationCfg: the items a donation takes, the contribution and build degree it brings.
+                        ContributeToGuildRequest req = (ContributeToGuildRequest)request;
+                        GuildDonationCfg cfg = CfgManager.GetConfigById<GuildDonationCfg>(req.id, true);
+                        if (mine == null || cfg == null || !TakeMaterial(s, cfg.Id, cfg.ItemNum))
+                        {
+                            return true;
+                        }
+                        Add(mine.Contribution, me.id, cfg.ContributionReward);
+                        Add(mine.TotalContribution, me.id, cfg.ContributionReward);
+                        Add(mine.TotalBuildDegree, me.id, cfg.BuildDegreeReward);
+                        mine.WeeklyContribution[me.id] = new KeyValuePair<int, int>(Now() / (7 * 86400), WeeklyContribution(mine, me.id) + cfg.ContributionReward);
+                        mine.BuildDegree += cfg.BuildDegreeReward;
+                        PlayerChangeDto change = new PlayerChangeDto();
+                        MaterialDto left = Bag(s).material.Find(x => x.config_id == cfg.Id);
+                        if (left != null)
+                        {
+                            change.new_material.Add(left);
+                        }
+                        else
+                        {
+                            change.removed_item.Add(new RemovedItemDto { cfg_id = cfg.Id });
+                        }
+                        SendPlayerChange(s, id, change);
+                        Send(s, id, new ContributeToGuildResponse());
                         return true;
                     }
 
@@ -700,6 +733,13 @@ namespace GameServer
             return own;
         }
 
+        /// <summary>The contribution the member gave by donations this week.</summary>
+        private static int WeeklyContribution(Guild g, int playerId)
+        {
+            KeyValuePair<int, int> w;
+            return g.WeeklyContribution.TryGetValue(playerId, out w) && w.Key == Now() / (7 * 86400) ? w.Value : 0;
+        }
+
         /// <summary>The blessing the member gave today (0: none yet).</summary>
         private static int BlessingToday(Guild g, int playerId)
         {
@@ -813,6 +853,7 @@ namespace GameServer
                 contribution = Count(g.Contribution, playerId),
                 total_contribution = Count(g.TotalContribution, playerId),
                 total_guild_gold = Count(g.GuildGold, playerId),
+                total_guild_build_degree = Count(g.TotalBuildDegree, playerId),
             };
         }
 
@@ -828,6 +869,7 @@ namespace GameServer
                 courage_tree_level = g.Science[1],
                 wisdom_tree_level = g.Science[2],
                 justice_tree_level = g.Science[3],
+                build_degree = g.BuildDegree,
             };
             if (g.Members.ContainsKey(playerId))
             {
@@ -837,6 +879,7 @@ namespace GameServer
                     member_basic_info = MemberBasic(g, playerId),
                     join_time = g.JoinTime[playerId],
                     blessing_cfg_id = BlessingToday(g, playerId),
+                    weekly_contribution = WeeklyContribution(g, playerId),
                     courage_tree_level = own[1],
                     wisdom_tree_level = own[2],
                     justice_tree_level = own[3],

@@ -323,6 +323,26 @@ public class GuildTests : IDisposable
     }
 
     [Fact]
+    public void Donation_TooFewItemsRefusedThenADonationBringsContribution()
+    {
+        Found("guilddonor", "guilddonormember", "Donors");
+        SignIn("guilddonor");
+        Click("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017");
+        Until(Main + "GuildManager/GuildInfo/ButtonGuildDonation");
+        Click(Main + "GuildManager/GuildInfo/ButtonGuildDonation");
+        string grid = Main + "GuildManager/GuildDonationInfo/ScrollView/Grid/";
+        // GuildDonationCfg row 0 asks 2 of material 201001 (a new role holds 1), row 1 one of 201002 (it holds 2).
+        Until(grid + "0/Item_Count  \"1\"");
+        Click(grid + "0/ButtonDonation");
+        Assert.Contains(QLanguage.GetLangCustom("Guild_Donation_Fail"), UIDriver.Describe());
+        CloseTip();
+        Click(grid + "1/ButtonDonation");
+        Until(QLanguage.GetLangCustom("Guild_Donation_Success").Replace("%1", "10").Replace("%2", "20"));
+        Assert.Equal(10, QGuildData.Instance.myselfDto.weekly_contribution);
+        Assert.Equal(1, QYBagData.Instance.GetGoodsCountInBag(201002));
+    }
+
+    [Fact]
     public void Found_RefusesANameOutsideTheRulesTooFewDiamondsAMemberAndLateOrPoorBacking()
     {
         SignIn("guildrules");
