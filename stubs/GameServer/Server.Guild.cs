@@ -38,6 +38,8 @@ namespace GameServer
             public int BuildDegree;
             public Dictionary<int, int> TotalBuildDegree = new Dictionary<int, int>();
             public Dictionary<int, KeyValuePair<int, int>> WeeklyContribution = new Dictionary<int, KeyValuePair<int, int>>();
+            /// <summary>What each member bought in the guild shop: the day (since 1970) and the count of each GuildShopCfg id that day.</summary>
+            public Dictionary<int, KeyValuePair<int, Dictionary<int, int>>> ShopBought = new Dictionary<int, KeyValuePair<int, Dictionary<int, int>>>();
             public Dictionary<int, int[]> MemberScience = new Dictionary<int, int[]>();
         }
 
@@ -234,6 +236,45 @@ namespace GameServer
                         }
                         SendPlayerChange(s, id, change);
                         Send(s, id, new ContributeToGuildResponse());
+                        return true;
+                    }
+
+                case QMessageTable.GET_GUILD_SHOP_INFO:
+                    {
+                        GetGuildShopInfoResponse rsp = new GetGuildShopInfoResponse();
+                        if (mine != null)
+                        {
+                            foreach (KeyValuePair<int, int> b in ShopBoughtToday(mine, me.id))
+                            {
+                                rsp.guild_shop_item.Add(new GuildShopItemDto { cfg_id = b.Key, had_buy_num = b.Value });
+                            }
+                        }
+                        Send(s, id, rsp);
+                        return true;
+                    }
+
+                case QMessageTable.BUY_GUILD_SHOP_ITEM:
+                    {
+                        // GuildShopCfg: bought for contribution, up to its daily count.
+                        BuyGuildShopItemRequest req = (BuyGuildShopItemRequest)request;
+                        GuildShopCfg cfg = CfgManager.GetConfigById<GuildShopCfg>(req.shop_item_id, true);
+                        if (mine == null || cfg == null || req.shop_item_num <= 0)
+                        {
+                            return true;
+                        }
+                        Dictionary<int, int> bought = ShopBoughtToday(mine, me.id);
+                        int cost = cfg.SpendContribution * req.shop_item_num;
+                        if (Count(bought, cfg.Id) + req.shop_item_num > cfg.DailyBuyCountLimit || Count(mine.Contribution, me.id) < cost)
+                        {
+                            return true;
+                        }
+                        Add(bought, cfg.Id, req.shop_item_num);
+                        Add(mine.Contribution, me.id, -cost);
+                        AddMaterial(s, cfg.ItemId, req.shop_item_num);
+                        PlayerChangeDto change = new PlayerChangeDto();
+                        change.new_material.Add(Bag(s).material.Find(x => x.config_id == cfg.ItemId));
+                        SendPlayerChange(s, id, change);
+                        Send(s, id, new BuyGuildShopItemResponse());
                         return true;
                     }
 
@@ -731,6 +772,18 @@ namespace GameServer
                 g.MemberScience[playerId] = own;
             }
             return own;
+        }
+
+        /// <summary>The member's guild shop buys of today (a new day starts them again).</summary>
+        private static Dictionary<int, int> ShopBoughtToday(Guild g, int playerId)
+        {
+            KeyValuePair<int, Dictionary<int, int>> b;
+            if (!g.ShopBought.TryGetValue(playerId, out b) || b.Key != Now() / 86400)
+            {
+                b = new KeyValuePair<int, Dictionary<int, int>>(Now() / 86400, new Dictionary<int, int>());
+                g.ShopBought[playerId] = b;
+            }
+            return b.Value;
         }
 
         /// <summary>The contribution the member gave by donations this week.</summary>

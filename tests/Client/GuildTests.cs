@@ -343,6 +343,37 @@ public class GuildTests : IDisposable
     }
 
     [Fact]
+    public void Shop_BuysForContributionThenRefusesTheDailyLimitAndTooLittleContribution()
+    {
+        Found("guildbuyer", "guildbuyermember", "Buyers");
+        SignIn("guildbuyer");
+        Click("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017");
+        Until(Main + "GuildManager/GuildInfo/ButtonGuildDonation");
+        // A donation (GuildDonationCfg 201002) brings the 10 contribution that shop item 1 costs.
+        Click(Main + "GuildManager/GuildInfo/ButtonGuildDonation");
+        Until(Main + "GuildManager/GuildDonationInfo/ScrollView/Grid/1/ButtonDonation");
+        Click(Main + "GuildManager/GuildDonationInfo/ScrollView/Grid/1/ButtonDonation");
+        Until(QLanguage.GetLangCustom("Guild_Donation_Success").Replace("%1", "10").Replace("%2", "20"));
+        CloseTip();
+        Click(Main + "GuildManager/GuildInfo/ButtonGuildShop");
+        string shop = Main + "GuildManager/GuildShopInfo/ScrollView/Grid/";
+        Until(shop + "1/ItemBg/ButtonBuy");
+        Click(shop + "0/ItemBg/ButtonBuy");
+        Stopwatch clock = Stopwatch.StartNew();
+        while (QGuildData.Instance.myselfDto.member_basic_info.contribution > 0 && clock.Elapsed.TotalSeconds < 10)
+        {
+            Run(0.1f);
+        }
+        Assert.Equal(0, QGuildData.Instance.myselfDto.member_basic_info.contribution);
+        Assert.Equal(2, QYBagData.Instance.GetGoodsCountInBag(201002));
+        Click(shop + "0/ItemBg/ButtonBuy");
+        Assert.Contains(QLanguage.GetLangCustom("Guild_Shop_Count_Limit"), UIDriver.Describe());
+        CloseTip();
+        Click(shop + "1/ItemBg/ButtonBuy");
+        Assert.Contains(QLanguage.GetLangCustom("Guild_Contributain_Less"), UIDriver.Describe());
+    }
+
+    [Fact]
     public void Found_RefusesANameOutsideTheRulesTooFewDiamondsAMemberAndLateOrPoorBacking()
     {
         SignIn("guildrules");
