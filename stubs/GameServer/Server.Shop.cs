@@ -350,7 +350,7 @@ namespace GameServer
             return items;
         }
 
-        /// <summary>The player's recharge toward a promotion; a new role starts at the settings' start_recharged (recharging stays unpaid).</summary>
+        /// <summary>The player's recharge toward a promotion; a new role starts at StartRecharged (0: recharging stays unpaid).</summary>
         private RechargeState Recharge(Session s, int activity)
         {
             Dictionary<int, RechargeState> mine;

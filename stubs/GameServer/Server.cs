@@ -32,6 +32,8 @@ namespace GameServer
         public int[] StartEquipment = new int[0];
         public int StartGold;
         public int StartDiamond;
+        /// <summary>What a new role has recharged toward a recharge promotion: 0, as recharging stays unpaid; no setting
+        /// gives it, only a test's own call.</summary>
         public int StartRecharged;
         /// <summary>market_lot CFG COUNT UNIT_PRICE [AUCTION_HOURS] (one line each): the market's lots, market_seller their seller.</summary>
         public List<int[]> MarketLots = new List<int[]>();
@@ -73,7 +75,6 @@ namespace GameServer
                     case "start_task": s.StartTask = int.Parse(value); break;
                     case "exploration_seconds": s.ExplorationSeconds = int.Parse(value); break;
                     case "exploration_drop": s.ExplorationDrop = int.Parse(value); break;
-                    case "start_recharged": s.StartRecharged = int.Parse(value); break;
                     case "market_lot": s.MarketLots.Add(Array.ConvertAll(value.Split(' ', StringSplitOptions.RemoveEmptyEntries), int.Parse)); break;
                     case "market_seller": s.MarketSeller = value; break;
                     case "start_essence": s.StartEssence = int.Parse(value); break;

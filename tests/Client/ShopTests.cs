@@ -138,11 +138,13 @@ public class ShopTests : IDisposable
     [Fact]
     public void RechargeBonus_ReachedTierIsClaimedIntoTheBag()
     {
+        // Recharging stays unpaid: the test's own call gives the role what it has recharged.
+        StandInServer.Start().StartRecharged = 100;
         SignIn("shoprecharge");
         Until(RechargeBonus);
         Click(RechargeBonus);
         // The stand-in's open promotion with the tiers of its RechargeRewardCfg group; the role has
-        // recharged start_recharged (100): the 60 tier is reached, the 300 one is not.
+        // recharged 100: the 60 tier is reached, the 300 one is not.
         string claim = Tier(1001);
         string screen = Until(Lang("Recharge_CumulativeRecharge").Replace("%1", "100"));
         Assert.Contains(Tier(1002) + "  button (disabled)", screen);
@@ -160,6 +162,7 @@ public class ShopTests : IDisposable
     [Fact]
     public void RechargeBonus_RefusalsShowTheirTips()
     {
+        StandInServer.Start().StartRecharged = 100;
         SignIn("shoprefused");
         Until(RechargeBonus);
         Click(RechargeBonus);
