@@ -114,6 +114,8 @@ public class CombatTests : IDisposable
 
         // The result's rows show one by one; then OK takes the player back.
         Until("UI_Result/Root/Panel/Common/BtnOK  button \"");
+        // The stage's experience shows on the result.
+        Assert.Contains("UI_Result/Root/Panel/Win/Basic/Exp  \"" + CfgManager.GetConfigById<ChapterLevelCfg>(10101, true).BasicExp + "\"", UIDriver.Describe());
         Click("UI_Result/Root/Panel/Common/BtnOK");
         // Back on the stages: the stars are the chapter's, the stamina is spent, the next stage is open.
         Until("\"3/9\"");
