@@ -2,13 +2,12 @@
 // would against the server stand-in: each test signs in with an account of its own.
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.Linq;
-using System.Threading;
 using MELVERIX;
 using ProtoBuf;
 using UnityEngine;
 using Xunit;
+using static Play;
 
 [Collection("network")]
 public class CharacterTests : IDisposable
@@ -17,31 +16,12 @@ public class CharacterTests : IDisposable
 
     public CharacterTests()
     {
-        StandInServer.Start();
-        EngineHost.Reset();
-        FirstScene.Create();
+        StartGame();
     }
 
     public void Dispose()
     {
         EngineHost.Reset();
-    }
-
-    /// <summary>Runs frames in real time until the condition holds, at most 20 s.</summary>
-    private static void Until(Func<bool> done, string what)
-    {
-        Stopwatch clock = Stopwatch.StartNew();
-        while (!done() && clock.Elapsed.TotalSeconds < 20)
-        {
-            EngineHost.Tick(1f / 30f);
-            Thread.Sleep(5);
-        }
-        Assert.True(done(), what + "\n" + UIDriver.Describe());
-    }
-
-    private static void Until(string text)
-    {
-        Until(() => UIDriver.Describe().Contains(text), text);
     }
 
     /// <summary>A few frames: a window's Start runs on the frame after it opens, before the user can touch it.</summary>
@@ -53,29 +33,12 @@ public class CharacterTests : IDisposable
         }
     }
 
-    private static void Click(string path)
-    {
-        Assert.True(UIDriver.Click(path), path + "\n" + UIDriver.Describe());
-    }
-
     /// <summary>The README's sign-in, to the map's HUD with the task's function buttons.</summary>
     private static void SignIn(string account)
     {
         // The data classes outlive a scene: the last test's bag must not pass for this one's.
         QYBagData.Instance.BagGoods = new QYBagData.QBagGoods();
-        Until("UI_Login/Root/Panel/BtnLogin");
-        UIDriver.Click("UI_Notice/Root/Panel/BtnClose");
-        Click("UI_Login/Root/Panel/Anchor_Center/Login/Statement/BtnAgree");
-        Click("UI_Login/Root/Panel/BtnLogin");
-        Until("UI_LoginAccount/Root/Panel/InputAccount");
-        Assert.True(UIDriver.Type("UI_LoginAccount/Root/Panel/InputAccount", account));
-        Click("UI_LoginAccount/Root/Panel/BtnLogin");
-        Click("UI_Login/Root/Panel/BtnServer");
-        Until("UI_ServerList/Root/Panel/Grid/Server1");
-        Click("UI_ServerList/Root/Panel/Grid/Server1");
-        Until("Server 1");
-        Click("UI_Login/Root/Panel/BtnStartGame");
-        Until("UI_Map/Root/Panel/M_Anchor_TL/PlayerInfo");
+        ToMap(account);
         Until(() => QYPlayerInfoData.Instance.PlayerInfo.public_info.name == account
             && QYEquipmentData.Instance.EquippedEquipmentList.Count == 6
             && QTaskDataNew.IsFunctionUnlock((int)FunctionId.EQUIPMENT_XiLian), "the bag and the functions");

@@ -4,7 +4,6 @@
 // second player is a plain socket client of the stand-in speaking the client's framing.
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Net.Sockets;
 using System.Threading;
@@ -12,6 +11,7 @@ using MELVERIX;
 using ProtoBuf;
 using UnityEngine;
 using Xunit;
+using static Play;
 
 [Collection("network")]
 public class MapTests : IDisposable
@@ -22,9 +22,7 @@ public class MapTests : IDisposable
 
     public MapTests()
     {
-        StandInServer.Start();
-        EngineHost.Reset();
-        FirstScene.Create();
+        StartGame();
     }
 
     public void Dispose()
@@ -32,61 +30,10 @@ public class MapTests : IDisposable
         EngineHost.Reset();
     }
 
-    /// <summary>Runs frames in real time until the condition holds, at most 20 s.</summary>
-    private static void Until(Func<bool> done, string what)
-    {
-        Stopwatch clock = Stopwatch.StartNew();
-        while (!done() && clock.Elapsed.TotalSeconds < 20)
-        {
-            EngineHost.Tick(1f / 30f);
-            Thread.Sleep(5);
-        }
-        Assert.True(done(), what + "\n" + UIDriver.Describe());
-    }
-
-    private static string Until(string text)
-    {
-        Until(() => UIDriver.Describe().Contains(text), text);
-        return UIDriver.Describe();
-    }
-
-    /// <summary>Runs frames in real time for the given seconds.</summary>
-    private static void Run(float seconds)
-    {
-        Stopwatch clock = Stopwatch.StartNew();
-        while (clock.Elapsed.TotalSeconds < seconds)
-        {
-            EngineHost.Tick(1f / 30f);
-            Thread.Sleep(5);
-        }
-    }
-
-    private static void Click(string path)
-    {
-        Assert.True(UIDriver.Click(path), path + "\n" + UIDriver.Describe());
-    }
-
-    private static string Lang(string key)
-    {
-        return QLanguage.GetLangCustom(key);
-    }
-
     /// <summary>The README's sign-in, up to the map's HUD, then the wait before the map takes taps.</summary>
     private static QMapController SignIn(string account)
     {
-        Until("UI_Login/Root/Panel/BtnLogin");
-        UIDriver.Click("UI_Notice/Root/Panel/BtnClose");
-        Click("UI_Login/Root/Panel/Anchor_Center/Login/Statement/BtnAgree");
-        Click("UI_Login/Root/Panel/BtnLogin");
-        Until("UI_LoginAccount/Root/Panel/InputAccount");
-        Assert.True(UIDriver.Type("UI_LoginAccount/Root/Panel/InputAccount", account));
-        Click("UI_LoginAccount/Root/Panel/BtnLogin");
-        Click("UI_Login/Root/Panel/BtnServer");
-        Until("UI_ServerList/Root/Panel/Grid/Server1");
-        Click("UI_ServerList/Root/Panel/Grid/Server1");
-        Until("Server 1");
-        Click("UI_Login/Root/Panel/BtnStartGame");
-        Until(Hud + "M_Anchor_TL/PlayerInfo");
+        ToMap(account);
         Run(GameConfig.EnterSceneDelay3 + 0.2f);
         return QYGlobalData.Instance.CurrentMap;
     }

@@ -1,12 +1,12 @@
 // Pets, pet spirit and formation, run as a new user would against the server stand-in: each job from
 // the pet screen (the HUD's pet function), then the checks its inputs rest on.
 using System;
-using System.Diagnostics;
 using System.Threading;
 using MELVERIX;
 using ProtoBuf;
 using UnityEngine;
 using Xunit;
+using static Play;
 
 [Collection("network")]
 public class PetsTests : IDisposable
@@ -20,36 +20,12 @@ public class PetsTests : IDisposable
 
     public PetsTests()
     {
-        StandInServer.Start();
-        EngineHost.Reset();
-        FirstScene.Create();
+        StartGame();
     }
 
     public void Dispose()
     {
         EngineHost.Reset();
-    }
-
-    /// <summary>Runs frames in real time until the condition holds, at most 20 s.</summary>
-    private static void Until(Func<bool> condition, string what)
-    {
-        Stopwatch clock = Stopwatch.StartNew();
-        while (!condition() && clock.Elapsed.TotalSeconds < 20)
-        {
-            EngineHost.Tick(1f / 30f);
-            Thread.Sleep(5);
-        }
-        Assert.True(condition(), what + "\n" + UIDriver.Describe());
-    }
-
-    private static void Until(string text)
-    {
-        Until(() => UIDriver.Describe().Contains(text), text);
-    }
-
-    private static void Click(string path)
-    {
-        Assert.True(UIDriver.Click(path), path + "\n" + UIDriver.Describe());
     }
 
     /// <summary>OK on the popup showing the text, a moment after it shows (as a user reads it first).</summary>
@@ -61,11 +37,6 @@ public class PetsTests : IDisposable
             EngineHost.Tick(1f / 30f);
         }
         Click(PopupOK);
-    }
-
-    private static string Lang(string key)
-    {
-        return QLanguage.GetLangCustom(key);
     }
 
     private static string Text(string path)
@@ -83,19 +54,7 @@ public class PetsTests : IDisposable
     /// <summary>Signs in (a new account gets a role named after it) and waits for the map and the role's pets.</summary>
     private static void SignIn(string account)
     {
-        ToLoginScreen();
-        UIDriver.Click("UI_Notice/Root/Panel/BtnClose");
-        Click("UI_Login/Root/Panel/Anchor_Center/Login/Statement/BtnAgree");
-        Click("UI_Login/Root/Panel/BtnLogin");
-        Until("UI_LoginAccount/Root/Panel/InputAccount");
-        Assert.True(UIDriver.Type("UI_LoginAccount/Root/Panel/InputAccount", account));
-        Click("UI_LoginAccount/Root/Panel/BtnLogin");
-        Click("UI_Login/Root/Panel/BtnServer");
-        Until("UI_ServerList/Root/Panel/Grid/Server1");
-        Click("UI_ServerList/Root/Panel/Grid/Server1");
-        Until("Server 1");
-        Click("UI_Login/Root/Panel/BtnStartGame");
-        Until("UI_Map/Root/Panel/M_Anchor_TL/PlayerInfo");
+        ToMap(account);
         Until(() => QYPetData.Instance.PetList != null && QTaskDataNew.IsFunctionUnlock((int)FunctionId.PET), "pets and functions");
     }
 

@@ -6,6 +6,7 @@ using System.Threading;
 using MELVERIX;
 using UnityEngine;
 using Xunit;
+using static Play;
 
 [Collection("network")]
 public class QuestsTests : IDisposable
@@ -39,20 +40,6 @@ public class QuestsTests : IDisposable
         EngineHost.Reset();
     }
 
-    /// <summary>Runs frames in real time until the screen shows the text, at most 20 s.</summary>
-    private static string Until(string text)
-    {
-        Stopwatch clock = Stopwatch.StartNew();
-        string screen = UIDriver.Describe();
-        while (!screen.Contains(text) && clock.Elapsed.TotalSeconds < 20)
-        {
-            Frames(1);
-            screen = UIDriver.Describe();
-        }
-        Assert.Contains(text, screen);
-        return screen;
-    }
-
     private static void Frames(int count)
     {
         for (int i = 0; i < count; i++)
@@ -62,35 +49,12 @@ public class QuestsTests : IDisposable
         }
     }
 
-    private static void Click(string path)
-    {
-        Assert.True(UIDriver.Click(path), path + "\n" + UIDriver.Describe());
-    }
-
-    /// <summary>Signs the quest account in, through the login screens, to the map's HUD.</summary>
-    private static void ToMap(string account = Account)
-    {
-        Until("UI_Login/Root/Panel/BtnLogin");
-        UIDriver.Click("UI_Notice/Root/Panel/BtnClose");
-        Click("UI_Login/Root/Panel/Anchor_Center/Login/Statement/BtnAgree");
-        Click("UI_Login/Root/Panel/BtnLogin");
-        Until("UI_LoginAccount/Root/Panel/InputAccount");
-        Assert.True(UIDriver.Type("UI_LoginAccount/Root/Panel/InputAccount", account));
-        Click("UI_LoginAccount/Root/Panel/BtnLogin");
-        Click("UI_Login/Root/Panel/BtnServer");
-        Until("UI_ServerList/Root/Panel/Grid/Server1");
-        Click("UI_ServerList/Root/Panel/Grid/Server1");
-        Until("Server 1");
-        Click("UI_Login/Root/Panel/BtnStartGame");
-        Until("UI_Map/Root/Panel/M_Anchor_TL/PlayerInfo");
-    }
-
     private const string Tracker = "UI_Map/Root/Panel/M_Anchor_TL/Normal/Dummy_Navigation/TaskTips/Grid/item(Clone)";
 
     [Fact]
     public void Quest_AModeWithoutMainQuestsRefusesTheTap_TheCurrentTaskIsNotCompletedAgain()
     {
-        ToMap();
+        ToMap(Account);
         string screen = Until(Tracker);
         QTaskDataNew task = QTaskDataNew.Instance;
         Assert.Contains(QLanguage.GetLang(LangConfig.TASK_NAME, task.TaskId), screen);
@@ -119,7 +83,7 @@ public class QuestsTests : IDisposable
     [Fact]
     public void Quest_TappingTheTrackerCompletesTheQuest_ShowsItsRewards_TrackerMovesOn()
     {
-        ToMap();
+        ToMap(Account);
         Until(Tracker);
         QTaskDataNew task = QTaskDataNew.Instance;
         int next = task.NextTaskId;
@@ -149,7 +113,7 @@ public class QuestsTests : IDisposable
     [Fact]
     public void Guide_ShowsWhenItsScreenOpens_FinishedItStaysAwayAfterSignIn()
     {
-        ToMap();
+        ToMap(Account);
         FinishShownGuide();
         QCommon.OpenSceneTotem();
         string screen = Until(GuideMask);
@@ -162,7 +126,7 @@ public class QuestsTests : IDisposable
         EngineHost.Reset();
         QNewbieGuideData.Destroy();
         FirstScene.Create();
-        ToMap();
+        ToMap(Account);
         FinishShownGuide();
         QCommon.OpenSceneTotem();
         Until(Totem + "Anchor_Bottom/InfoGroup/Label_Cost_V");
@@ -174,7 +138,7 @@ public class QuestsTests : IDisposable
     public void Guide_MiscSwitchOff_NoGuideStarts()
     {
         MiscCfg off = CfgManager.GetConfigById<MiscCfg>(500001);
-        ToMap();
+        ToMap(Account);
         FinishShownGuide();
         off.Para1 = "1";
         try
@@ -199,7 +163,7 @@ public class QuestsTests : IDisposable
     /// <summary>The totem scene, as the HUD's totem button (SCENE_TOTEM) opens it, with its loops loaded.</summary>
     private static void ToTotem()
     {
-        ToMap();
+        ToMap(Account);
         QCommon.OpenSceneTotem();
         Until(Totem + "Anchor_Bottom/InfoGroup/Label_Cost_V");
     }

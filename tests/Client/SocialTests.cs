@@ -6,6 +6,7 @@ using System.Threading;
 using MELVERIX;
 using UnityEngine;
 using Xunit;
+using static Play;
 
 /// <summary>
 /// The game these tests share: bride and social2 sign in (their roles then exist), then groom, married to bride in
@@ -15,15 +16,11 @@ public class SocialSession : IDisposable
 {
     public SocialSession()
     {
-        StandInServer.Start();
-        EngineHost.Reset();
-        FirstScene.Create();
+        StartGame();
         SocialTests.EnterMap("bride");
-        EngineHost.Reset();
-        FirstScene.Create();
+        StartGame();
         SocialTests.EnterMap("social2");
-        EngineHost.Reset();
-        FirstScene.Create();
+        StartGame();
         SocialTests.EnterMap("groom");
     }
 
@@ -46,20 +43,7 @@ public class SocialTests : IClassFixture<SocialSession>
         Run(3.5f);
     }
 
-    /// <summary>Runs frames in real time until the screen shows the text, at most 20 s.</summary>
-    private static string Until(string text)
-    {
-        Stopwatch clock = Stopwatch.StartNew();
-        string screen = UIDriver.Describe();
-        while (!screen.Contains(text) && clock.Elapsed.TotalSeconds < 20)
-        {
-            Run(1f / 30f);
-            screen = UIDriver.Describe();
-        }
-        Assert.True(screen.Contains(text), "not on screen: " + text + "\n" + screen);
-        return screen;
-    }
-
+    /// <summary>Runs frames for the given seconds of game time (not the real time of Play.Run).</summary>
     private static void Run(float seconds)
     {
         for (float t = 0; t < seconds; t += 1f / 30f)
@@ -69,26 +53,12 @@ public class SocialTests : IClassFixture<SocialSession>
         }
     }
 
-    private static void Click(string path)
-    {
-        Assert.True(UIDriver.Click(path), path + "\n" + UIDriver.Describe());
-    }
-
     /// <summary>The start's sign-in with the account, up to the map's HUD.</summary>
     internal static void EnterMap(string account)
     {
         Until("UI_Login/Root/Panel/BtnLogin");
-        UIDriver.Click("UI_Notice/Root/Panel/BtnClose");
-        Click("UI_Login/Root/Panel/Anchor_Center/Login/Statement/BtnAgree");
-        Click("UI_Login/Root/Panel/BtnLogin");
-        Until("UI_LoginAccount/Root/Panel/InputAccount");
-        Assert.True(UIDriver.Type("UI_LoginAccount/Root/Panel/InputAccount", account));
-        Click("UI_LoginAccount/Root/Panel/BtnLogin");
-        Click("UI_Login/Root/Panel/BtnServer");
-        Until("UI_ServerList/Root/Panel/Grid/Server1");
-        Click("UI_ServerList/Root/Panel/Grid/Server1");
-        Until("Server 1");
-        Click("UI_Login/Root/Panel/BtnStartGame");
+        Login(account);
+        PickServerAndStart();
         Until("UI_Map/Root/Panel/M_Anchor_BL/ChatFlex/BG");
         // The friend lists arrive with the game's other data.
         Stopwatch clock = Stopwatch.StartNew();

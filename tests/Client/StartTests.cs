@@ -1,11 +1,10 @@
 // The start and the login, run as a new user would: the first scene's objects, the frame loop,
 // clicks and typing on the screen, against the server stand-in.
 using System;
-using System.Diagnostics;
-using System.Threading;
 using MELVERIX;
 using UnityEngine;
 using Xunit;
+using static Play;
 
 [Collection("network")]
 public class StartTests : IDisposable
@@ -14,8 +13,7 @@ public class StartTests : IDisposable
 
     public StartTests()
     {
-        EngineHost.Reset();
-        FirstScene.Create();
+        StartGame();
     }
 
     public void Dispose()
@@ -23,50 +21,10 @@ public class StartTests : IDisposable
         EngineHost.Reset();
     }
 
-    /// <summary>Runs frames in real time until the screen shows the text, at most 20 s.</summary>
-    private static string Until(string text)
-    {
-        Stopwatch clock = Stopwatch.StartNew();
-        string screen = UIDriver.Describe();
-        while (!screen.Contains(text) && clock.Elapsed.TotalSeconds < 20)
-        {
-            EngineHost.Tick(1f / 30f);
-            Thread.Sleep(5);
-            screen = UIDriver.Describe();
-        }
-        Assert.Contains(text, screen);
-        return screen;
-    }
-
-    private static void Click(string path)
-    {
-        Assert.True(UIDriver.Click(path), path + "\n" + UIDriver.Describe());
-    }
-
     /// <summary>Splash, loader, then the login screen with its buttons.</summary>
     private static void ToLoginScreen()
     {
         Until("UI_Login/Root/Panel/BtnLogin");
-    }
-
-    private static void SignIn(string account)
-    {
-        // The notice opens once a session, over the login screen.
-        UIDriver.Click("UI_Notice/Root/Panel/BtnClose");
-        Click("UI_Login/Root/Panel/Anchor_Center/Login/Statement/BtnAgree");
-        Click("UI_Login/Root/Panel/BtnLogin");
-        Until("UI_LoginAccount/Root/Panel/InputAccount");
-        Assert.True(UIDriver.Type("UI_LoginAccount/Root/Panel/InputAccount", account));
-        Click("UI_LoginAccount/Root/Panel/BtnLogin");
-    }
-
-    private static void PickServerAndStart()
-    {
-        Click("UI_Login/Root/Panel/BtnServer");
-        Until("UI_ServerList/Root/Panel/Grid/Server1");
-        Click("UI_ServerList/Root/Panel/Grid/Server1");
-        Until("Server 1");
-        Click("UI_Login/Root/Panel/BtnStartGame");
     }
 
     [Fact]
@@ -81,7 +39,7 @@ public class StartTests : IDisposable
     public void EmptyAccountName_ShowsTipAndKeepsDialog()
     {
         ToLoginScreen();
-        SignIn("");
+        Login("");
         string screen = Until(QLanguage.GetLangCustom("Login_UserNameNull"));
         Assert.Contains("UI_LoginAccount", screen);
     }
@@ -90,7 +48,7 @@ public class StartTests : IDisposable
     public void KnownAccount_EntersMap()
     {
         ToLoginScreen();
-        SignIn(this.account);
+        Login(this.account);
         PickServerAndStart();
         // No role yet: role select makes one named after the account, and the map's HUD opens.
         Until("UI_Map/Root/Panel/M_Anchor_TL/PlayerInfo");
@@ -105,7 +63,7 @@ public class StartTests : IDisposable
     public void UnknownAccount_IsRefused()
     {
         ToLoginScreen();
-        SignIn("nobody-" + Guid.NewGuid().ToString("N"));
+        Login("nobody-" + Guid.NewGuid().ToString("N"));
         PickServerAndStart();
         Until(QLanguage.GetLangCustom("Login_Failed"));
         Assert.False(QLoginData.Instance.IsValidUserId());
