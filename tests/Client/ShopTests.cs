@@ -8,6 +8,7 @@ using System.Threading;
 using MELVERIX;
 using UnityEngine;
 using Xunit;
+using static Play;
 
 [Collection("network")]
 public class ShopTests : IDisposable
@@ -17,9 +18,7 @@ public class ShopTests : IDisposable
 
     public ShopTests()
     {
-        StandInServer.Start();
-        EngineHost.Reset();
-        FirstScene.Create();
+        StartGame();
     }
 
     public void Dispose()
@@ -68,11 +67,6 @@ public class ShopTests : IDisposable
         Until("Server 1");
         Click("UI_Login/Root/Panel/BtnStartGame");
         Until(PhysicalBuy);
-    }
-
-    private static string Lang(string key)
-    {
-        return QLanguage.GetLangCustom(key);
     }
 
     [Fact]
