@@ -256,6 +256,29 @@ public class CombatTests : IDisposable
     }
 
     [Fact]
+    public void Duel_TheAskedPlayerAcceptsFromItsPopup_TheAnswerGoesBackToTheAsker()
+    {
+        ToMap("fighter7");
+        using (MapTests.Watcher other = new MapTests.Watcher("fighter8"))
+        {
+            // Asked by another player: the popup names the asker; OK sends the answer, which the stand-in pushes back.
+            other.Send(QMessageTable.COMPARE_NOTES, new CompareNotesRequest { to_player_id = QYPlayerInfoData.Instance.PlayerId });
+            Until("fighter8 (Lv. 1, Blade)");
+            Click("UI_CommonPopup/Root/Panel/Btns/Btn_2");
+            other.Wait<SyncCompareNotesResultPush>(p => true);
+            Assert.Null(QUIManager.Instance.GetUIByName("UI_CommonPopup"));
+
+            // Asking: the other player is pushed the request; its yes comes back and lifts the wait before asking again.
+            QCommonData.Instance.RequestCompareNotes(other.PlayerId);
+            other.Wait<CompareNotesPush>(p => p.player.id == QYPlayerInfoData.Instance.PlayerId);
+            other.Send(QMessageTable.REPLY_TO_COMPARE_NOTES, new ReplyToCompareNotesRequest { player_id = QYPlayerInfoData.Instance.PlayerId, agreed = true });
+            other.Wait<ReplyToCompareNotesResponse>(r => r.result == ReplyToCompareNotesResponse.Result.OK);
+            Run(1);
+            Assert.True(QCommonData.Instance.AddHasRequestedPlayer(other.PlayerId));
+        }
+    }
+
+    [Fact]
     public void FirstBattle_NewAccountPlaysItReplaysAndGoesOnToItsRole()
     {
         // The first battle is on (MiscCfg 800001 Para2 1) and the device's saved quality is low.

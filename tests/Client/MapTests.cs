@@ -270,7 +270,7 @@ public class MapTests : IDisposable
     /// Another player on the stand-in: signed in on the login and game links as the client does it,
     /// a role named after the account, entered into the start map. It keeps what is pushed to it.
     /// </summary>
-    private sealed class Watcher : IDisposable
+    internal sealed class Watcher : IDisposable
     {
         private readonly TcpClient game;
         private readonly List<object> received = new List<object>();
