@@ -44,12 +44,27 @@ namespace GameServer
         private const int ImpeachOfflineSeconds = 259200;
         /// <summary>Members a guild of level 1 takes (GuildLevelCfg 1).</summary>
         private const int GuildMemberLimit = 3;
+        /// <summary>The guild's map, where its campfire burns (the HUD's go-to-camp button walks there, QMapUIController.cs:3142).</summary>
+        private const int GuildCampfireMapId = 400;
 
         private readonly Dictionary<int, Guild> guilds = new Dictionary<int, Guild>();
         private readonly Dictionary<int, int> lastSeen = new Dictionary<int, int>();
         /// <summary>The guilds each player has been invited to.</summary>
         private readonly Dictionary<int, List<int>> invites = new Dictionary<int, List<int>>();
         private int nextGuildId = 1;
+
+        /// <summary>A member's guild task of the week: its GuildTaskCfg id, progress and star, the tasks done this week.</summary>
+        private class GuildTask
+        {
+            public int Week;
+            public int CfgId;
+            public int Progress;
+            public int Star = 1;
+            public GuildTaskStatus Status = GuildTaskStatus.UNFINISHED_GUILD_TASK;
+            public int FinishedCount;
+        }
+
+        private readonly Dictionary<int, GuildTask> guildTasks = new Dictionary<int, GuildTask>();
 
         /// <summary>Answers the requests of this part (under the state lock); false for any other id.</summary>
         private bool HandleGuild(Session s, int id, object request)
@@ -168,6 +183,42 @@ namespace GameServer
                         if (guilds.TryGetValue(req.guild_id, out g))
                         {
                             rsp.guild = GuildInfo(g, me.id);
+                        }
+                        Send(s, id, rsp);
+                        return true;
+                    }
+
+                case QMessageTable.GET_GUILD_TASK_INFO:
+                    {
+                        // The quest tracker asks as the map's HUD starts: the HUD is told of a lit campfire.
+                        CampfireLit(s);
+                        GuildTask task = GuildTaskOf(me.id);
+                        Send(s, id, new GetGuildTaskInfoResponse
+                        {
+                            guild_task_id = task.CfgId,
+                            guild_status = task.Status,
+                            guild_star = task.Star,
+                            weekly_finished_count = task.FinishedCount,
+                            task_progress = task.Progress,
+                        });
+                        return true;
+                    }
+
+                case QMessageTable.GET_CAMPFIRE_INFO:
+                    Send(s, id, new GetCampfireInfoResponse { is_daily_open = settings.GuildCampfireLevel > 0, left_time = 86400 - Now() % 86400, level = settings.GuildCampfireLevel });
+                    return true;
+
+                case QMessageTable.GET_FALLEN_WELFARE_EXP:
+                    {
+                        // The campfire's exp, a share a call (MiscCfg 860000 + level, Para1), while the member sits by it on the guild map.
+                        GetFallenWelfareExpResponse rsp = new GetFallenWelfareExpResponse();
+                        MiscCfg cfg = CfgManager.GetConfigById<MiscCfg>(860000 + settings.GuildCampfireLevel, true);
+                        if (mine != null && cfg != null && s.Player.scene_id == GuildCampfireMapId)
+                        {
+                            int exp = int.Parse(cfg.Para1);
+                            s.Player.xp += exp;
+                            rsp.drop.Add(new FallenWelfareDropDto { typeid = (int)QAttributeType.CFG_ID_EXP, num = exp, everynum = exp });
+                            SendPlayerChange(s, id, new PlayerChangeDto { new_exp = s.Player.xp, new_expSpecified = true });
                         }
                         Send(s, id, rsp);
                         return true;
@@ -603,6 +654,39 @@ namespace GameServer
         {
             int seen;
             return lastSeen.TryGetValue(playerId, out seen) ? seen : 0;
+        }
+
+        /// <summary>A member entering the guild map is told of a lit campfire (the client then asks its state and sits by it).</summary>
+        private void CampfireOnEnter(Session s)
+        {
+            if (s.Player != null && s.Player.scene_id == GuildCampfireMapId)
+            {
+                CampfireLit(s);
+            }
+        }
+
+        /// <summary>Tells a guild member that its guild's campfire is lit.</summary>
+        private void CampfireLit(Session s)
+        {
+            if (s.Player != null && s.Player.public_info.guild_id > 0 && settings.GuildCampfireLevel > 0
+                && guilds.ContainsKey(s.Player.public_info.guild_id) && guilds[s.Player.public_info.guild_id].Founded)
+            {
+                Send(s, QMessageTable.GUILD_CAMPFIRE_PUSH, new GuildCampfirePush { event_type = 1, level = settings.GuildCampfireLevel });
+            }
+        }
+
+        /// <summary>The member's task of this week: a new week deals one of GuildTaskCfg's tasks (by the week and the player).</summary>
+        private GuildTask GuildTaskOf(int playerId)
+        {
+            int week = Now() / (7 * 86400);
+            GuildTask task;
+            if (!guildTasks.TryGetValue(playerId, out task) || task.Week != week)
+            {
+                IList<CfgBase> cfgs = CfgManager.GetConfig<GuildTaskCfg>();
+                task = new GuildTask { Week = week, CfgId = cfgs[(week + playerId) % cfgs.Count].Id };
+                guildTasks[playerId] = task;
+            }
+            return task;
         }
 
         private static int[] MemberScience(Guild g, int playerId)
