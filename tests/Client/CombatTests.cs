@@ -1,12 +1,11 @@
 // Combat as a new user meets it: the chapter stages from the map's HUD, a battle to its result and
 // back, and the checks the stage screen and the fight make, against the server stand-in.
 using System;
-using System.Diagnostics;
-using System.Threading;
 using MELVERIX;
 using ProtoBuf;
 using UnityEngine;
 using Xunit;
+using static Play;
 
 [Collection("network")]
 public class CombatTests : IDisposable
@@ -18,9 +17,7 @@ public class CombatTests : IDisposable
 
     public CombatTests()
     {
-        StandInServer.Start();
-        EngineHost.Reset();
-        FirstScene.Create();
+        StartGame();
     }
 
     public void Dispose()
@@ -28,74 +25,33 @@ public class CombatTests : IDisposable
         EngineHost.Reset();
     }
 
-    /// <summary>Runs frames in real time until the condition holds, at most 20 s.</summary>
-    private static void Until(Func<bool> done, string what)
-    {
-        Stopwatch clock = Stopwatch.StartNew();
-        while (!done() && clock.Elapsed.TotalSeconds < 20)
-        {
-            EngineHost.Tick(1f / 30f);
-            Thread.Sleep(5);
-        }
-        Assert.True(done(), what + "\n" + UIDriver.Describe());
-    }
-
-    private static string Until(string text)
-    {
-        Until(() => UIDriver.Describe().Contains(text), text);
-        return UIDriver.Describe();
-    }
-
-    /// <summary>Lets the game run for a while (replies come, nothing is expected).</summary>
-    private static void Run(float seconds)
-    {
-        Stopwatch clock = Stopwatch.StartNew();
-        while (clock.Elapsed.TotalSeconds < seconds)
-        {
-            EngineHost.Tick(1f / 30f);
-            Thread.Sleep(5);
-        }
-    }
-
-    private static void Click(string path)
-    {
-        Assert.True(UIDriver.Click(path), path + "\n" + UIDriver.Describe());
-    }
-
     /// <summary>Signs the account in, to the map, and opens the chapter stages from the HUD.</summary>
     private static void OpenStages(string account)
     {
-        ToMap(account);
+        SignIn(account);
         Click(Stages);
-        Until(QLanguage.GetLangCustom("__ChapterLevel_Name__10101"));
+        Until(Lang("__ChapterLevel_Name__10101"));
     }
 
-    private static void ToMap(string account)
+    /// <summary>The README's sign-in, to the map's HUD with its function buttons (the stages button shows).</summary>
+    private static void SignIn(string account)
     {
-        ToMapFrom(account, Stages);
+        ToMap(account);
+        Until(Stages);
     }
 
     /// <summary>Signs the account in and starts the game, until the text shows.</summary>
     private static void ToMapFrom(string account, string shown)
     {
         Until("UI_Login/Root/Panel/BtnLogin");
-        UIDriver.Click("UI_Notice/Root/Panel/BtnClose");
-        Click("UI_Login/Root/Panel/Anchor_Center/Login/Statement/BtnAgree");
-        Click("UI_Login/Root/Panel/BtnLogin");
-        Until("UI_LoginAccount/Root/Panel/InputAccount");
-        Assert.True(UIDriver.Type("UI_LoginAccount/Root/Panel/InputAccount", account));
-        Click("UI_LoginAccount/Root/Panel/BtnLogin");
-        Click("UI_Login/Root/Panel/BtnServer");
-        Until("UI_ServerList/Root/Panel/Grid/Server1");
-        Click("UI_ServerList/Root/Panel/Grid/Server1");
-        Until("Server 1");
-        Click("UI_Login/Root/Panel/BtnStartGame");
+        Login(account);
+        PickServerAndStart();
         Until(shown);
     }
 
     private static string Tip(string key)
     {
-        return "UI_CommonTipsAutoFly/Root/Panel/Content  \"" + QLanguage.GetLangCustom(key) + "\"";
+        return "UI_CommonTipsAutoFly/Root/Panel/Content  \"" + Lang(key) + "\"";
     }
 
     [Fact]
@@ -193,7 +149,7 @@ public class CombatTests : IDisposable
         Click(Level + "0");
         QYPlayerInfoData.Instance.PhysicalPower = 5;
         Click(Fight);
-        Until(() => UIDriver.Describe().Contains("UI_CommonPopup") || UIDriver.Describe().Contains(QLanguage.GetLangCustom("QUICK_BUY_MAX")), "buy-stamina prompt");
+        Until(() => UIDriver.Describe().Contains("UI_CommonPopup") || UIDriver.Describe().Contains(Lang("QUICK_BUY_MAX")), "buy-stamina prompt");
         Run(0.5f);
         Assert.Equal(QSceneManager.SCENE_SELECT_LEVEL, QSceneManager.Instance.GetCurrentSceneType());
     }
@@ -201,7 +157,7 @@ public class CombatTests : IDisposable
     [Fact]
     public void RealPvp_MatchStartsAndCancels_NoMatchesLeftIsRefused()
     {
-        ToMap("fighter4");
+        SignIn("fighter4");
         // The role has no pets yet (the pet list the pets part fetches).
         QYPetData.Instance.PetList = new System.Collections.Generic.List<PetDto>();
         Click("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210038");
@@ -239,7 +195,7 @@ public class CombatTests : IDisposable
     [Fact]
     public void Duel_RefusedOnAMapWithoutDuels_AndAskingAgainTooSoon()
     {
-        ToMap("fighter5");
+        SignIn("fighter5");
         // The start map forbids duels (MapCfg CompareNotesMap 0).
         Assert.Equal(0, CfgManager.GetConfigById<MapCfg>(QYGlobalData.Instance.CurrentMapId).CompareNotesMap);
         QCommonData.Instance.LaunchCompareNotes(10001);
@@ -258,7 +214,7 @@ public class CombatTests : IDisposable
     [Fact]
     public void Duel_TheAskedPlayerAcceptsFromItsPopup_TheAnswerGoesBackToTheAsker()
     {
-        ToMap("fighter7");
+        SignIn("fighter7");
         using (MapTests.Watcher other = new MapTests.Watcher("fighter8"))
         {
             // Asked by another player: the popup names the asker; OK sends the answer, which the stand-in pushes back.
