@@ -17,6 +17,8 @@ namespace GameServer
 
         /// <summary>Each player's main task (TaskCfg id; 0 once the line is done).</summary>
         private readonly Dictionary<int, int> tasks = new Dictionary<int, int>();
+        /// <summary>Each player's last fight of a fight task (its Fight's LevelCfgId holds the TaskCfg id).</summary>
+        private readonly Dictionary<int, Fight> taskFights = new Dictionary<int, Fight>();
         /// <summary>The newbie guides (NewbieGuideCfg ids) each player has finished.</summary>
         private readonly Dictionary<int, HashSet<int>> guidesDone = new Dictionary<int, HashSet<int>>();
         private readonly Dictionary<int, Totem> totems = new Dictionary<int, Totem>();
@@ -52,12 +54,8 @@ namespace GameServer
                     return true;
 
                 case QMessageTable.START_TASK_COMBAT:
-                    {
-                        ChallengeCombatRequest req = (ChallengeCombatRequest)request;
-                        // The task's fight starts (the fight itself is the combat part's).
-                        Send(s, id, new ChallengeCombatResponse { combat_type = req.combat_type, combat_cfg_id = req.challenge_cfg_id, fail_type = CombatChallengeFailType.NONE });
-                        return true;
-                    }
+                    Send(s, id, StartTaskCombat(s, (ChallengeCombatRequest)request));
+                    return true;
 
                 case QMessageTable.GET_NEWBIE_GUIDE_INFO:
                     {
@@ -234,6 +232,35 @@ namespace GameServer
             return rsp;
         }
 
+        /// <summary>
+        /// The fight of the player's current task, when it is a fight task (else COMBAT_SYSTEM_BUSY):
+        /// the player against one enemy as strong as he is; the rounds are the combat part's.
+        /// </summary>
+        private ChallengeCombatResponse StartTaskCombat(Session s, ChallengeCombatRequest req)
+        {
+            ChallengeCombatResponse rsp = new ChallengeCombatResponse { combat_type = CombatType.COMBAT_TASK, combat_cfg_id = req.challenge_cfg_id };
+            TaskCfg cfg = CfgManager.GetConfigById<TaskCfg>(TaskOf(s), true);
+            if (cfg == null || cfg.Id != req.challenge_cfg_id || cfg.TaskType != (int)TaskType.TASK_COMBAT)
+            {
+                rsp.fail_type = CombatChallengeFailType.COMBAT_SYSTEM_BUSY;
+                return rsp;
+            }
+            Fight fight = new Fight { Type = CombatType.COMBAT_TASK, LevelCfgId = cfg.Id, Me = 0, Enemy = ENEMY_POSITION };
+            fight.MaxHp = 1000 + 100 * PlayerLevel(s);
+            fight.Hp[fight.Me] = fight.MaxHp;
+            fight.Hp[fight.Enemy] = fight.MaxHp;
+            fights[PlayerId(s)] = fight;
+            taskFights[PlayerId(s)] = fight;
+            CombatDto combat = new CombatDto { host_team = new CombatTeamDto(), guest_team = new CombatTeamDto(), my_position = fight.Me };
+            PublicPlayerInfo me = s.Player.public_info;
+            combat.host_team.combater.Add(new CombaterDto { type = (int)CombaterType.PLAYER, profession_id = me.profession, player_id = me.id, config_id = me.profession, position_id = fight.Me, hp = fight.MaxHp, max_hp = fight.MaxHp, speed = 100, name = me.name });
+            combat.guest_team.combater.Add(new CombaterDto { type = (int)CombaterType.COMBATER_TYPE_MONSTER, config_id = cfg.Id, position_id = fight.Enemy, hp = fight.MaxHp, max_hp = fight.MaxHp, speed = 80 });
+            rsp.fail_type = CombatChallengeFailType.CHALLENGE_OK;
+            rsp.combat = combat;
+            rsp.combat_stage_count = 1;
+            return rsp;
+        }
+
         /// <summary>Tells the player what a reply changed (the client keeps it and tells its screens).</summary>
         private void SendPlayerChange(Session s, int msgId, PlayerChangeDto change)
         {
@@ -270,7 +297,7 @@ namespace GameServer
 
         /// <summary>
         /// Completes the current task when the request names the task that follows it in TaskCfg
-        /// (else nothing changes): its rewards (RewardId "id,count;...": 1 exp, 2 essence, 3 gold)
+        /// and, for a fight task, its fight is won (else nothing changes): its rewards (RewardId "id,count;...": 1 exp, 2 essence, 3 gold)
         /// are paid and the next task becomes current. The current task comes back.
         /// </summary>
         private int CompleteTask(Session s, int next)
@@ -278,7 +305,9 @@ namespace GameServer
             TaskCfg cfg = CfgManager.GetConfigById<TaskCfg>(TaskOf(s), true);
             int cfgNext;
             int.TryParse(cfg != null ? cfg.NextTaskId : null, out cfgNext);
-            if (cfg == null || next != cfgNext)
+            Fight fight;
+            bool won = taskFights.TryGetValue(PlayerId(s), out fight) && cfg != null && fight.LevelCfgId == cfg.Id && fight.Over && fight.Win;
+            if (cfg == null || next != cfgNext || (cfg.TaskType == (int)TaskType.TASK_COMBAT && !won))
             {
                 return TaskOf(s);
             }

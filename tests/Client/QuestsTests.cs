@@ -133,6 +133,39 @@ public class QuestsTests : IDisposable
         Until(QLanguage.GetLang(LangConfig.TASK_NAME, next));
     }
 
+    [Fact]
+    public void Quest_FightTaskTapStartsTheBattle_TheWinCompletesIt_TrackerMovesOn()
+    {
+        ToMap("taskfighter");
+        Until(Tracker);
+        QTaskDataNew task = QTaskDataNew.Instance;
+        // Task 1 done, task 2 ("The first fight") is on the tracker.
+        Click(Tracker);
+        Until("UI_TaskReward/Root/Panel/BtnExit  button \"");
+        Click("UI_TaskReward/Root/Panel/BtnExit");
+        Until(QLanguage.GetLang(LangConfig.TASK_NAME, 2));
+        Assert.Equal(ProtoBuf.TaskType.TASK_COMBAT, task.m_TaskType);
+
+        // The tap starts the task's battle, which plays in the auto mode to its result.
+        Click(Tracker);
+        Until("UI_Result/Root/Panel/Common/BtnOK  button \"");
+        Assert.Equal(ProtoBuf.CombatType.COMBAT_TASK, QResultData.Instance.m_CombatType);
+        Assert.True(QResultData.Instance.IsWin);
+        Click("UI_Result/Root/Panel/Common/BtnOK");
+        Until(Tracker);
+
+        // Won, the task is done: its rewards show and the tracker moves to task 3.
+        int gold = QYPlayerInfoData.Instance.Gold;
+        FinishShownGuide();
+        Click(Tracker);
+        Until("UI_TaskReward/Root/Panel/RewardList/Gold  \"200\"");
+        Until("UI_TaskReward/Root/Panel/BtnExit  button \"");
+        Click("UI_TaskReward/Root/Panel/BtnExit");
+        Until(QLanguage.GetLang(LangConfig.TASK_NAME, 3));
+        Assert.Equal(3, task.TaskId);
+        Assert.Equal(gold + 200, QYPlayerInfoData.Instance.Gold);
+    }
+
     private const string GuideMask = "UI_NewbieGuide/Root/Mask";
 
     /// <summary>Finishes the guide step on screen, if any, by tapping its overlay.</summary>

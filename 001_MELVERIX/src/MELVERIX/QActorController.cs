@@ -195,6 +195,7 @@ namespace MELVERIX
                     if (IsPlayer)
                     {
                         QEventCenter.Instance.SendEvent((int)QEventId.ROLE_MOVE_END, ID);
+                        QEventCenter.Instance.SendEvent((int)QEventId.OnRoleAutoMoveEnd, ID);
                     }
                 }
             }

@@ -25,6 +25,7 @@ namespace MELVERIX
         {
             QEventCenter.Instance.RegisterEvent(QEventType.EVENT_TASK_DO_IT_NOW, TaskDoItNow_Handler);
             QEventCenter.Instance.RegisterEvent(QEventId.FindPathHasArrived, FindPathHasArrived_Handler);
+            QEventCenter.Instance.RegisterEvent(EGameEvent.eEvent_CheckRefreshTask, CheckRefreshTask_Handler);
             QMessageService.Instance.RegisterMsg(ServiceMessageId.CompleteTaskResponse, CompleteTaskResponse_Handler);
         }
 
@@ -72,6 +73,12 @@ namespace MELVERIX
                 QUIManager.Instance.CreateUI("UI_TaskReward");
             }
             task.RequestCompleteTask(task.NextTaskId);
+        }
+
+        /// <summary>The reward screen is closed (its reward taken): the current task is read again.</summary>
+        private void CheckRefreshTask_Handler(object param)
+        {
+            QTaskDataNew.Instance.RequestGetTaskInfo();
         }
 
         /// <summary>The server has paid the finished task's rewards: the reward screen shows them.</summary>
