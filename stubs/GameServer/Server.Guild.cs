@@ -34,6 +34,12 @@ namespace GameServer
             public Dictionary<int, KeyValuePair<int, int>> Blessed = new Dictionary<int, KeyValuePair<int, int>>();
             /// <summary>The guild's science levels and each member's own (index: ScienceType 1 valor, 2 wit, 3 justice).</summary>
             public int[] Science = new int[4];
+            /// <summary>The guild's build degree (donations raise it) and each member's: the week (since 1970) and what it gave that week.</summary>
+            public int BuildDegree;
+            public Dictionary<int, int> TotalBuildDegree = new Dictionary<int, int>();
+            public Dictionary<int, KeyValuePair<int, int>> WeeklyContribution = new Dictionary<int, KeyValuePair<int, int>>();
+            /// <summary>What each member bought in the guild shop: the day (since 1970) and the count of each GuildShopCfg id that day.</summary>
+            public Dictionary<int, KeyValuePair<int, Dictionary<int, int>>> ShopBought = new Dictionary<int, KeyValuePair<int, Dictionary<int, int>>>();
             public Dictionary<int, int[]> MemberScience = new Dictionary<int, int[]>();
         }
 
@@ -201,6 +207,74 @@ namespace GameServer
                             weekly_finished_count = task.FinishedCount,
                             task_progress = task.Progress,
                         });
+                        return true;
+                    }
+
+                case QMessageTable.CONTRIBUTE_TO_GUILD:
+                    {
+                        // GuildDonationCfg: the items a donation takes, the contribution and build degree it brings.
+                        ContributeToGuildRequest req = (ContributeToGuildRequest)request;
+                        GuildDonationCfg cfg = CfgManager.GetConfigById<GuildDonationCfg>(req.id, true);
+                        if (mine == null || cfg == null || !TakeMaterial(s, cfg.Id, cfg.ItemNum))
+                        {
+                            return true;
+                        }
+                        Add(mine.Contribution, me.id, cfg.ContributionReward);
+                        Add(mine.TotalContribution, me.id, cfg.ContributionReward);
+                        Add(mine.TotalBuildDegree, me.id, cfg.BuildDegreeReward);
+                        mine.WeeklyContribution[me.id] = new KeyValuePair<int, int>(Now() / (7 * 86400), WeeklyContribution(mine, me.id) + cfg.ContributionReward);
+                        mine.BuildDegree += cfg.BuildDegreeReward;
+                        PlayerChangeDto change = new PlayerChangeDto();
+                        MaterialDto left = Bag(s).material.Find(x => x.config_id == cfg.Id);
+                        if (left != null)
+                        {
+                            change.new_material.Add(left);
+                        }
+                        else
+                        {
+                            change.removed_item.Add(new RemovedItemDto { cfg_id = cfg.Id });
+                        }
+                        SendPlayerChange(s, id, change);
+                        Send(s, id, new ContributeToGuildResponse());
+                        return true;
+                    }
+
+                case QMessageTable.GET_GUILD_SHOP_INFO:
+                    {
+                        GetGuildShopInfoResponse rsp = new GetGuildShopInfoResponse();
+                        if (mine != null)
+                        {
+                            foreach (KeyValuePair<int, int> b in ShopBoughtToday(mine, me.id))
+                            {
+                                rsp.guild_shop_item.Add(new GuildShopItemDto { cfg_id = b.Key, had_buy_num = b.Value });
+                            }
+                        }
+                        Send(s, id, rsp);
+                        return true;
+                    }
+
+                case QMessageTable.BUY_GUILD_SHOP_ITEM:
+                    {
+                        // GuildShopCfg: bought for contribution, up to its daily count.
+                        BuyGuildShopItemRequest req = (BuyGuildShopItemRequest)request;
+                        GuildShopCfg cfg = CfgManager.GetConfigById<GuildShopCfg>(req.shop_item_id, true);
+                        if (mine == null || cfg == null || req.shop_item_num <= 0)
+                        {
+                            return true;
+                        }
+                        Dictionary<int, int> bought = ShopBoughtToday(mine, me.id);
+                        int cost = cfg.SpendContribution * req.shop_item_num;
+                        if (Count(bought, cfg.Id) + req.shop_item_num > cfg.DailyBuyCountLimit || Count(mine.Contribution, me.id) < cost)
+                        {
+                            return true;
+                        }
+                        Add(bought, cfg.Id, req.shop_item_num);
+                        Add(mine.Contribution, me.id, -cost);
+                        AddMaterial(s, cfg.ItemId, req.shop_item_num);
+                        PlayerChangeDto change = new PlayerChangeDto();
+                        change.new_material.Add(Bag(s).material.Find(x => x.config_id == cfg.ItemId));
+                        SendPlayerChange(s, id, change);
+                        Send(s, id, new BuyGuildShopItemResponse());
                         return true;
                     }
 
@@ -700,6 +774,25 @@ namespace GameServer
             return own;
         }
 
+        /// <summary>The member's guild shop buys of today (a new day starts them again).</summary>
+        private static Dictionary<int, int> ShopBoughtToday(Guild g, int playerId)
+        {
+            KeyValuePair<int, Dictionary<int, int>> b;
+            if (!g.ShopBought.TryGetValue(playerId, out b) || b.Key != Now() / 86400)
+            {
+                b = new KeyValuePair<int, Dictionary<int, int>>(Now() / 86400, new Dictionary<int, int>());
+                g.ShopBought[playerId] = b;
+            }
+            return b.Value;
+        }
+
+        /// <summary>The contribution the member gave by donations this week.</summary>
+        private static int WeeklyContribution(Guild g, int playerId)
+        {
+            KeyValuePair<int, int> w;
+            return g.WeeklyContribution.TryGetValue(playerId, out w) && w.Key == Now() / (7 * 86400) ? w.Value : 0;
+        }
+
         /// <summary>The blessing the member gave today (0: none yet).</summary>
         private static int BlessingToday(Guild g, int playerId)
         {
@@ -813,6 +906,7 @@ namespace GameServer
                 contribution = Count(g.Contribution, playerId),
                 total_contribution = Count(g.TotalContribution, playerId),
                 total_guild_gold = Count(g.GuildGold, playerId),
+                total_guild_build_degree = Count(g.TotalBuildDegree, playerId),
             };
         }
 
@@ -828,6 +922,7 @@ namespace GameServer
                 courage_tree_level = g.Science[1],
                 wisdom_tree_level = g.Science[2],
                 justice_tree_level = g.Science[3],
+                build_degree = g.BuildDegree,
             };
             if (g.Members.ContainsKey(playerId))
             {
@@ -837,6 +932,7 @@ namespace GameServer
                     member_basic_info = MemberBasic(g, playerId),
                     join_time = g.JoinTime[playerId],
                     blessing_cfg_id = BlessingToday(g, playerId),
+                    weekly_contribution = WeeklyContribution(g, playerId),
                     courage_tree_level = own[1],
                     wisdom_tree_level = own[2],
                     justice_tree_level = own[3],

@@ -323,6 +323,57 @@ public class GuildTests : IDisposable
     }
 
     [Fact]
+    public void Donation_TooFewItemsRefusedThenADonationBringsContribution()
+    {
+        Found("guilddonor", "guilddonormember", "Donors");
+        SignIn("guilddonor");
+        Click("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017");
+        Until(Main + "GuildManager/GuildInfo/ButtonGuildDonation");
+        Click(Main + "GuildManager/GuildInfo/ButtonGuildDonation");
+        string grid = Main + "GuildManager/GuildDonationInfo/ScrollView/Grid/";
+        // GuildDonationCfg row 0 asks 2 of material 201001 (a new role holds 1), row 1 one of 201002 (it holds 2).
+        Until(grid + "0/Item_Count  \"1\"");
+        Click(grid + "0/ButtonDonation");
+        Assert.Contains(QLanguage.GetLangCustom("Guild_Donation_Fail"), UIDriver.Describe());
+        CloseTip();
+        Click(grid + "1/ButtonDonation");
+        Until(QLanguage.GetLangCustom("Guild_Donation_Success").Replace("%1", "10").Replace("%2", "20"));
+        Assert.Equal(10, QGuildData.Instance.myselfDto.weekly_contribution);
+        Assert.Equal(1, QYBagData.Instance.GetGoodsCountInBag(201002));
+    }
+
+    [Fact]
+    public void Shop_BuysForContributionThenRefusesTheDailyLimitAndTooLittleContribution()
+    {
+        Found("guildbuyer", "guildbuyermember", "Buyers");
+        SignIn("guildbuyer");
+        Click("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017");
+        Until(Main + "GuildManager/GuildInfo/ButtonGuildDonation");
+        // A donation (GuildDonationCfg 201002) brings the 10 contribution that shop item 1 costs.
+        Click(Main + "GuildManager/GuildInfo/ButtonGuildDonation");
+        Until(Main + "GuildManager/GuildDonationInfo/ScrollView/Grid/1/ButtonDonation");
+        Click(Main + "GuildManager/GuildDonationInfo/ScrollView/Grid/1/ButtonDonation");
+        Until(QLanguage.GetLangCustom("Guild_Donation_Success").Replace("%1", "10").Replace("%2", "20"));
+        CloseTip();
+        Click(Main + "GuildManager/GuildInfo/ButtonGuildShop");
+        string shop = Main + "GuildManager/GuildShopInfo/ScrollView/Grid/";
+        Until(shop + "1/ItemBg/ButtonBuy");
+        Click(shop + "0/ItemBg/ButtonBuy");
+        Stopwatch clock = Stopwatch.StartNew();
+        while (QGuildData.Instance.myselfDto.member_basic_info.contribution > 0 && clock.Elapsed.TotalSeconds < 10)
+        {
+            Run(0.1f);
+        }
+        Assert.Equal(0, QGuildData.Instance.myselfDto.member_basic_info.contribution);
+        Assert.Equal(2, QYBagData.Instance.GetGoodsCountInBag(201002));
+        Click(shop + "0/ItemBg/ButtonBuy");
+        Assert.Contains(QLanguage.GetLangCustom("Guild_Shop_Count_Limit"), UIDriver.Describe());
+        CloseTip();
+        Click(shop + "1/ItemBg/ButtonBuy");
+        Assert.Contains(QLanguage.GetLangCustom("Guild_Contributain_Less"), UIDriver.Describe());
+    }
+
+    [Fact]
     public void Found_RefusesANameOutsideTheRulesTooFewDiamondsAMemberAndLateOrPoorBacking()
     {
         SignIn("guildrules");
