@@ -8,6 +8,7 @@ using System.Threading;
 using MELVERIX;
 using UnityEngine;
 using Xunit;
+using static Play;
 
 [Collection("network")]
 public class ShopTests : IDisposable
@@ -17,9 +18,7 @@ public class ShopTests : IDisposable
 
     public ShopTests()
     {
-        StandInServer.Start();
-        EngineHost.Reset();
-        FirstScene.Create();
+        StartGame();
     }
 
     public void Dispose()
@@ -68,11 +67,6 @@ public class ShopTests : IDisposable
         Until("Server 1");
         Click("UI_Login/Root/Panel/BtnStartGame");
         Until(PhysicalBuy);
-    }
-
-    private static string Lang(string key)
-    {
-        return QLanguage.GetLangCustom(key);
     }
 
     [Fact]
@@ -138,11 +132,13 @@ public class ShopTests : IDisposable
     [Fact]
     public void RechargeBonus_ReachedTierIsClaimedIntoTheBag()
     {
+        // Recharging stays unpaid: the test's own call gives the role what it has recharged.
+        StandInServer.Start().StartRecharged = 100;
         SignIn("shoprecharge");
         Until(RechargeBonus);
         Click(RechargeBonus);
         // The stand-in's open promotion with the tiers of its RechargeRewardCfg group; the role has
-        // recharged start_recharged (100): the 60 tier is reached, the 300 one is not.
+        // recharged 100: the 60 tier is reached, the 300 one is not.
         string claim = Tier(1001);
         string screen = Until(Lang("Recharge_CumulativeRecharge").Replace("%1", "100"));
         Assert.Contains(Tier(1002) + "  button (disabled)", screen);
@@ -160,6 +156,7 @@ public class ShopTests : IDisposable
     [Fact]
     public void RechargeBonus_RefusalsShowTheirTips()
     {
+        StandInServer.Start().StartRecharged = 100;
         SignIn("shoprefused");
         Until(RechargeBonus);
         Click(RechargeBonus);
