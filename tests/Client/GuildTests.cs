@@ -7,6 +7,7 @@ using MELVERIX;
 using ProtoBuf;
 using UnityEngine;
 using Xunit;
+using static Play;
 
 [Collection("network")]
 public class GuildTests : IDisposable
@@ -16,39 +17,12 @@ public class GuildTests : IDisposable
 
     public GuildTests()
     {
-        StandInServer.Start();
-        EngineHost.Reset();
+        StartGame();
     }
 
     public void Dispose()
     {
         EngineHost.Reset();
-    }
-
-    /// <summary>Runs frames in real time until the screen shows the text, at most 20 s.</summary>
-    private static string Until(string text)
-    {
-        Stopwatch clock = Stopwatch.StartNew();
-        string screen = UIDriver.Describe();
-        while (!screen.Contains(text) && clock.Elapsed.TotalSeconds < 20)
-        {
-            EngineHost.Tick(1f / 30f);
-            Thread.Sleep(5);
-            screen = UIDriver.Describe();
-        }
-        Assert.True(screen.Contains(text), text + " not on the screen:\n" + screen);
-        return screen;
-    }
-
-    /// <summary>Runs frames in real time for the seconds (a request's round trip).</summary>
-    private static void Run(float seconds)
-    {
-        Stopwatch clock = Stopwatch.StartNew();
-        while (clock.Elapsed.TotalSeconds < seconds)
-        {
-            EngineHost.Tick(1f / 30f);
-            Thread.Sleep(5);
-        }
     }
 
     /// <summary>The tip shown goes (as it does after its seconds), and the screen below wakes.</summary>
@@ -74,17 +48,8 @@ public class GuildTests : IDisposable
         QGuildData.Destroy();
         FirstScene.Create();
         Until("UI_Login/Root/Panel/BtnLogin");
-        UIDriver.Click("UI_Notice/Root/Panel/BtnClose");
-        UIDriver.Click("UI_Login/Root/Panel/Anchor_Center/Login/Statement/BtnAgree");
-        Click("UI_Login/Root/Panel/BtnLogin");
-        Until("UI_LoginAccount/Root/Panel/InputAccount");
-        Assert.True(UIDriver.Type("UI_LoginAccount/Root/Panel/InputAccount", account));
-        Click("UI_LoginAccount/Root/Panel/BtnLogin");
-        Click("UI_Login/Root/Panel/BtnServer");
-        Until("UI_ServerList/Root/Panel/Grid/Server1");
-        Click("UI_ServerList/Root/Panel/Grid/Server1");
-        Until("Server 1");
-        Click("UI_Login/Root/Panel/BtnStartGame");
+        Login(account);
+        PickServerAndStart();
         Until("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017");
     }
 
@@ -169,7 +134,7 @@ public class GuildTests : IDisposable
         Click(row + "BtnAdd");
         Until("UI_CommonPopup/Root/Panel/Btns/Btn_2");
         Click("UI_CommonPopup/Root/Panel/Btns/Btn_2");
-        Until(QLanguage.GetLangCustom("Guild_ApplySuccess"));
+        Until(Lang("Guild_ApplySuccess"));
 
         SignIn("guildpresident");
         Click("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017");
@@ -204,12 +169,12 @@ public class GuildTests : IDisposable
         string tips = Until("UI_GuildChangePositionTips/Root/Panel/Button_VicePresident  button");
         Assert.Contains("UI_GuildChangePositionTips/Root/Panel/Button_President  button (disabled)", tips);
         Click("UI_GuildChangePositionTips/Root/Panel/Button_VicePresident");
-        Until(vice.TrimEnd('/') + "  button \"guildvice\" \"" + QLanguage.GetLangCustom("Guild_PositionHead_2") + "\"");
+        Until(vice.TrimEnd('/') + "  button \"guildvice\" \"" + Lang("Guild_PositionHead_2") + "\"");
 
         // The president may not quit.
         Click(members + "0/Player_Online");
         Click("UI_CommonPopup/Root/Panel/Btns/Btn_2");
-        Assert.Contains(QLanguage.GetLangCustom("Guild_QuitGuild_Master"), UIDriver.Describe());
+        Assert.Contains(Lang("Guild_QuitGuild_Master"), UIDriver.Describe());
         CloseTip();
 
         Assert.True(UIDriver.Type(Main + "GuildManager/GuildInfo/GuildMainfesto", "Together"));
@@ -218,7 +183,7 @@ public class GuildTests : IDisposable
         // Renaming: an empty name is refused, a new one renames the guild.
         Click(Main + "GuildManager/GuildInfo/ButtonRename");
         Click("UI_GuildName/Root/Panel/ButtonOK");
-        Assert.Contains(QLanguage.GetLangCustom("Rename_Guild_null"), UIDriver.Describe());
+        Assert.Contains(Lang("Rename_Guild_null"), UIDriver.Describe());
         CloseTip();
         Assert.True(UIDriver.Type("UI_GuildName/Root/Panel/Input", "Chiefs"));
         Click("UI_GuildName/Root/Panel/ButtonOK");
@@ -241,7 +206,7 @@ public class GuildTests : IDisposable
         Click(Row(members, "guildhead").TrimEnd('/'));
         Until("UI_GuildMemberTips/Root/Panel/Button_KickOutMaster");
         Click("UI_GuildMemberTips/Root/Panel/Button_KickOutMaster");
-        Assert.Contains(QLanguage.GetLangCustom("GuildKickOutMasterFail"), UIDriver.Describe());
+        Assert.Contains(Lang("GuildKickOutMasterFail"), UIDriver.Describe());
     }
 
     [Fact]
@@ -255,25 +220,25 @@ public class GuildTests : IDisposable
         string build = Main + "GuildManager/GuildBuildInfo/";
         Until(build + "Top/ProgressBar/Label_GuildProgress  \"0/1000\"");
         Click(build + "Top/ButtonLv");
-        Assert.Contains(QLanguage.GetLangCustom("Guild_LevelUp_Fail"), UIDriver.Describe());
+        Assert.Contains(Lang("Guild_LevelUp_Fail"), UIDriver.Describe());
         CloseTip();
         Click(build + "Middle/Science01/Button");
-        Assert.Contains(QLanguage.GetLangCustom("Guild_Science_Gold_Not"), UIDriver.Describe());
+        Assert.Contains(Lang("Guild_Science_Gold_Not"), UIDriver.Describe());
         CloseTip();
 
         // Blessing (GuildBlessingCfg): too little gold, too few diamonds, then one blessing, and no second today.
         Click(Main + "GuildManager/GuildInfo/ButtonGuildBless");
         string bless = Main + "GuildManager/GuildBlessInfo/";
         Click(bless + "ButtonBless_2");
-        Assert.Contains(QLanguage.GetLangCustom("Golden_Not_Enough"), UIDriver.Describe());
+        Assert.Contains(Lang("Golden_Not_Enough"), UIDriver.Describe());
         Click("UI_CommonPopup/Root/Panel/Btns/Btn_1");
         Click(bless + "ButtonBless_4");
-        Assert.Contains(QLanguage.GetLangCustom("Common_Confirm_To_Purchase"), UIDriver.Describe());
+        Assert.Contains(Lang("Common_Confirm_To_Purchase"), UIDriver.Describe());
         Click("UI_CommonPopup/Root/Panel/Btns/Btn_1");
         Click(bless + "ButtonBless_3");
-        string screen = Until(QLanguage.GetLangCustom("Guild_Bless_Success").Replace("%1", "100").Replace("%2", "80000"));
+        string screen = Until(Lang("Guild_Bless_Success").Replace("%1", "100").Replace("%2", "80000"));
         Assert.Contains(bless + "ButtonBless_1  button (disabled)", screen);
-        Assert.Contains(bless + "Img_Box/Sprite/Label  \"" + QLanguage.GetLangCustom("Guild_Bless_Fail") + "\"", screen);
+        Assert.Contains(bless + "Img_Box/Sprite/Label  \"" + Lang("Guild_Bless_Fail") + "\"", screen);
         CloseTip();
 
         // The blessing's guild gold raises the guild's valor science.
@@ -298,7 +263,7 @@ public class GuildTests : IDisposable
         Assert.Equal(GuildTaskStatus.UNFINISHED_GUILD_TASK, QGuildData.Instance.guildTaskStatus);
         // Below the level its table asks (MiscCfg 900055) the quest tracker shows no guild line.
         Assert.True(QYPlayerInfoData.Instance.Level < int.Parse(CfgManager.GetConfigById<MiscCfg>(900055).Para1));
-        Assert.DoesNotContain(QLanguage.GetLangCustom("TaskTips_GuildInfo"), UIDriver.Describe());
+        Assert.DoesNotContain(Lang("TaskTips_GuildInfo"), UIDriver.Describe());
     }
 
     [Fact]
@@ -334,10 +299,10 @@ public class GuildTests : IDisposable
         // GuildDonationCfg row 0 asks 2 of material 201001 (a new role holds 1), row 1 one of 201002 (it holds 2).
         Until(grid + "0/Item_Count  \"1\"");
         Click(grid + "0/ButtonDonation");
-        Assert.Contains(QLanguage.GetLangCustom("Guild_Donation_Fail"), UIDriver.Describe());
+        Assert.Contains(Lang("Guild_Donation_Fail"), UIDriver.Describe());
         CloseTip();
         Click(grid + "1/ButtonDonation");
-        Until(QLanguage.GetLangCustom("Guild_Donation_Success").Replace("%1", "10").Replace("%2", "20"));
+        Until(Lang("Guild_Donation_Success").Replace("%1", "10").Replace("%2", "20"));
         Assert.Equal(10, QGuildData.Instance.myselfDto.weekly_contribution);
         Assert.Equal(1, QYBagData.Instance.GetGoodsCountInBag(201002));
     }
@@ -353,7 +318,7 @@ public class GuildTests : IDisposable
         Click(Main + "GuildManager/GuildInfo/ButtonGuildDonation");
         Until(Main + "GuildManager/GuildDonationInfo/ScrollView/Grid/1/ButtonDonation");
         Click(Main + "GuildManager/GuildDonationInfo/ScrollView/Grid/1/ButtonDonation");
-        Until(QLanguage.GetLangCustom("Guild_Donation_Success").Replace("%1", "10").Replace("%2", "20"));
+        Until(Lang("Guild_Donation_Success").Replace("%1", "10").Replace("%2", "20"));
         CloseTip();
         Click(Main + "GuildManager/GuildInfo/ButtonGuildShop");
         string shop = Main + "GuildManager/GuildShopInfo/ScrollView/Grid/";
@@ -367,10 +332,10 @@ public class GuildTests : IDisposable
         Assert.Equal(0, QGuildData.Instance.myselfDto.member_basic_info.contribution);
         Assert.Equal(2, QYBagData.Instance.GetGoodsCountInBag(201002));
         Click(shop + "0/ItemBg/ButtonBuy");
-        Assert.Contains(QLanguage.GetLangCustom("Guild_Shop_Count_Limit"), UIDriver.Describe());
+        Assert.Contains(Lang("Guild_Shop_Count_Limit"), UIDriver.Describe());
         CloseTip();
         Click(shop + "1/ItemBg/ButtonBuy");
-        Assert.Contains(QLanguage.GetLangCustom("Guild_Contributain_Less"), UIDriver.Describe());
+        Assert.Contains(Lang("Guild_Contributain_Less"), UIDriver.Describe());
     }
 
     [Fact]
@@ -393,7 +358,7 @@ public class GuildTests : IDisposable
             Assert.True(UIDriver.Type(Create + "Page_3/GuildNameInput", refused[i, 0]));
             Click(Create + "Page_3/Button_Create");
             string screen = UIDriver.Describe();
-            Assert.Contains(QLanguage.GetLangCustom(refused[i, 1]).Replace("%1", "7").Replace("%2", "15"), screen);
+            Assert.Contains(Lang(refused[i, 1]).Replace("%1", "7").Replace("%2", "15"), screen);
             Assert.DoesNotContain("UI_GuildCreateTips", screen);
             CloseTip();
         }
@@ -404,7 +369,7 @@ public class GuildTests : IDisposable
         QYPlayerInfoData.Instance.PlayerInfo.red_diamond = 199;
         Assert.True(UIDriver.Type(Create + "Page_3/GuildNameInput", "Rules"));
         Click(Create + "Page_3/Button_Create");
-        Assert.Contains(QLanguage.GetLangCustom("Common_Confirm_To_Purchase"), UIDriver.Describe());
+        Assert.Contains(Lang("Common_Confirm_To_Purchase"), UIDriver.Describe());
         Assert.DoesNotContain("UI_GuildCreateTips", UIDriver.Describe());
         QUIManager.Instance.RemoveUIByName("UI_CommonPopup");
 
@@ -413,10 +378,10 @@ public class GuildTests : IDisposable
         QYPlayerInfoData.Instance.PlayerInfo.red_diamond = red;
         Click(Create + "Page_3/Button_Create");
         Click("UI_GuildCreateTips/Root/Panel/Sprite_Item/BtnOK");
-        Until(QLanguage.GetLangCustom("Guild_Create_Success"));
+        Until(Lang("Guild_Create_Success"));
         Click(Create + "Tab_3");
         Click(Create + "Page_3/Button_Create");
-        Assert.Contains(QLanguage.GetLangCustom("Guild_ResponseFail"), UIDriver.Describe());
+        Assert.Contains(Lang("Guild_ResponseFail"), UIDriver.Describe());
         Assert.DoesNotContain("UI_GuildCreateTips", UIDriver.Describe());
         CloseTip();
 
@@ -426,14 +391,14 @@ public class GuildTests : IDisposable
         string row = Row(Create + "Page_2/ScrollView/Grid/", "Rules");
         QYPlayerInfoData.Instance.PlayerInfo.gold = 100;
         Click(row + "BtnAdd");
-        Assert.Contains(QLanguage.GetLangCustom("Golden_Not_Enough"), UIDriver.Describe());
+        Assert.Contains(Lang("Golden_Not_Enough"), UIDriver.Describe());
         QUIManager.Instance.RemoveUIByName("UI_CommonPopup");
         Run(0.1f);
         QYPlayerInfoData.Instance.PlayerInfo.gold = 100000;
         GameObject.Find("UI_GuildCreate").transform.Find("Root/Panel/" + row.Substring(Create.Length) + "Guild_Time")
             .GetComponent<QCountDownLabelController>().timeCount = 0;
         Click(row + "BtnAdd");
-        Assert.Contains(QLanguage.GetLangCustom("GuildResponseTimeNotEnough"), UIDriver.Describe());
+        Assert.Contains(Lang("GuildResponseTimeNotEnough"), UIDriver.Describe());
         Assert.DoesNotContain("UI_CommonPopup", UIDriver.Describe());
     }
 }
