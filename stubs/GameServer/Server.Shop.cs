@@ -186,6 +186,19 @@ namespace GameServer
                         newValue = n;
                         break;
                     }
+                case QuicklyBuyType.QUICKLY_BUY_GUILD_TOKEN:
+                    {
+                        int n = p.daily_buy_guild_war_token_count + 1;
+                        QuickBuyCfg cfg = QuickBuyRow(n);
+                        if (n > vip.TokenBuyLimit || !Pay(s, cfg.TokenPrice, change))
+                        {
+                            Refuse(s, QMessageTable.QUICKLY_BUY, "quick buy: past the daily limit or the balance");
+                            return;
+                        }
+                        p.daily_buy_guild_war_token_count = n;
+                        newValue = n;
+                        break;
+                    }
                 default:
                     Refuse(s, QMessageTable.QUICKLY_BUY, "quick buy: nothing of type " + req.buy_type + " is sold");
                     return;

@@ -401,4 +401,43 @@ public class GuildTests : IDisposable
         Assert.Contains(Lang("GuildResponseTimeNotEnough"), UIDriver.Describe());
         Assert.DoesNotContain("UI_CommonPopup", UIDriver.Describe());
     }
+
+    [Fact]
+    public void FightTokens_SoldOnlyWhilePreparingAndUpToTheDailyLimit()
+    {
+        SignIn("guildfighter");
+        const string buy = "UI_GuildFightBuyToken/Root/Panel/BtnBuy";
+        // The guild fight starts in state 1 (GuildFightInfo); tokens are sold in state 2.
+        QCommon.CheckBuyType((int)QuicklyBuyType.QUICKLY_BUY_GUILD_TOKEN);
+        Assert.Contains(Lang("Not_guildFight_Prepare"), UIDriver.Describe());
+        Assert.DoesNotContain("UI_GuildFightBuyToken", UIDriver.Describe());
+        CloseTip();
+        QGuildFightData.Instance.GuildFightState = 2;
+        try
+        {
+            // VipCfg row 1 (VIP 0) sells 2 a day; each is paid in diamonds (QuickBuyCfg TokenPrice).
+            for (int bought = 1; bought <= 2; bought++)
+            {
+                QCommon.CheckBuyType((int)QuicklyBuyType.QUICKLY_BUY_GUILD_TOKEN);
+                Until(buy);
+                Click(buy);
+                Stopwatch clock = Stopwatch.StartNew();
+                while (QYPlayerInfoData.Instance.DailyBuyGuildFightToken < bought && clock.Elapsed.TotalSeconds < 10)
+                {
+                    Run(0.1f);
+                }
+                Assert.Equal(bought, QYPlayerInfoData.Instance.DailyBuyGuildFightToken);
+                CloseTip();
+            }
+            Run(0.1f);
+            Assert.DoesNotContain("UI_GuildFightBuyToken", UIDriver.Describe());
+            QCommon.CheckBuyType((int)QuicklyBuyType.QUICKLY_BUY_GUILD_TOKEN);
+            Assert.Contains(Lang("QUICK_BUY_MAX").Replace("%1", Lang("Common_GuildFight_Token")), UIDriver.Describe());
+            Assert.DoesNotContain("UI_GuildFightBuyToken", UIDriver.Describe());
+        }
+        finally
+        {
+            QGuildFightData.Instance.GuildFightState = (int)MELVERIX.GuildFightInfo.GuildFightState.PREPARE_FOR_NORMAL_BATTLE;
+        }
+    }
 }
