@@ -1,4 +1,4 @@
-// Stand-in for the game's server: each player's bag, kept in memory, which the other parts fill and take from.
+// Stand-in for the game's server: each player's bag and purse, kept in memory, which the other parts fill and take from.
 using System.Collections.Generic;
 using MELVERIX;
 using ProtoBuf;
@@ -59,6 +59,26 @@ namespace GameServer
             PetSpiritDto spirit = new PetSpiritDto { id = nextItemId++, cfg_id = cfgId };
             Bag(s).pet_spirit.Add(spirit);
             return spirit;
+        }
+
+        /// <summary>Tells the player what a reply changed (the client keeps it and tells its screens).</summary>
+        private void SendPlayerChange(Session s, int msgId, PlayerChangeDto change)
+        {
+            Send(s, QMessageTable.PLAYER_CHANGE_PUSH, new PlayerChangePush { msg_id = msgId, change = change });
+        }
+
+        /// <summary>Takes price diamonds, blue ones first; false (nothing taken) when the player holds fewer.</summary>
+        private bool TakeDiamonds(Session s, int price)
+        {
+            PlayerDto p = s.Player;
+            if (p.blue_diamond + p.red_diamond < price)
+            {
+                return false;
+            }
+            int blue = System.Math.Min(p.blue_diamond, price);
+            p.blue_diamond -= blue;
+            p.red_diamond -= price - blue;
+            return true;
         }
 
         private bool HandleBag(Session s, int id, object request)

@@ -124,9 +124,7 @@ namespace GameServer
             {
                 return BuyFashionResult.GLAMOUR_NO_ENOUGH;
             }
-            int blue = Math.Min(price.DiamondCost, s.Player.blue_diamond);
-            s.Player.blue_diamond -= blue;
-            s.Player.red_diamond -= price.DiamondCost - blue;
+            TakeDiamonds(s, price.DiamondCost);
             Bag(s).fashion.Add(new FashionDto { fashion_id = nextItemId++, fashion_cfg = fashion.Id });
             return BuyFashionResult.BUY_FASHION_SUCCESS;
         }
@@ -153,12 +151,9 @@ namespace GameServer
                         int locks = req.locked.FindAll(x => x).Count;
                         int gold = MiscValue(70002);
                         int diamonds = MiscValue(70001) + (locks > 0 ? MiscValue(70002 + locks) : 0);
-                        if (e != null && s.Player.gold >= gold && s.Player.blue_diamond + s.Player.red_diamond >= diamonds)
+                        if (e != null && s.Player.gold >= gold && TakeDiamonds(s, diamonds))
                         {
                             s.Player.gold -= gold;
-                            int blue = Math.Min(diamonds, s.Player.blue_diamond);
-                            s.Player.blue_diamond -= blue;
-                            s.Player.red_diamond -= diamonds - blue;
                             e.unsaved_refined_property.Clear();
                             e.unsaved_refined_property.AddRange(RollRefine(e, req.locked));
                         }

@@ -99,9 +99,7 @@ namespace GameServer
                         }
                         else
                         {
-                            int blue = System.Math.Min(GuildCreatePrice, s.Player.blue_diamond);
-                            s.Player.blue_diamond -= blue;
-                            s.Player.red_diamond -= GuildCreatePrice - blue;
+                            TakeDiamonds(s, GuildCreatePrice);
                             Guild g = new Guild
                             {
                                 Id = nextGuildId++,
@@ -581,7 +579,7 @@ namespace GameServer
                         Add(mine.GuildGold, me.id, cfg.GuildGoldReward);
                         mine.Gold += cfg.GuildGoldReward;
                         change.add_guild_contribute = cfg.ContributionReward;
-                        Send(s, QMessageTable.PLAYER_CHANGE_PUSH, new PlayerChangePush { msg_id = id, change = change });
+                        SendPlayerChange(s, id, change);
                         Send(s, id, new BlessGuildResponse());
                         AddEvent(mine, new GuildEventDto
                         {

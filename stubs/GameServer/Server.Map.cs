@@ -144,7 +144,7 @@ namespace GameServer
                     change.new_material.Add(new MaterialDto { config_id = item.cfg_id, count = item.count * multiple });
                 }
             }
-            Send(s, QMessageTable.PLAYER_CHANGE_PUSH, new PlayerChangePush { msg_id = QMessageTable.CLAIM_EXPLORATION_REWARD, change = change });
+            SendPlayerChange(s, QMessageTable.CLAIM_EXPLORATION_REWARD, change);
         }
 
         /// <summary>

@@ -261,12 +261,6 @@ namespace GameServer
             return rsp;
         }
 
-        /// <summary>Tells the player what a reply changed (the client keeps it and tells its screens).</summary>
-        private void SendPlayerChange(Session s, int msgId, PlayerChangeDto change)
-        {
-            Send(s, QMessageTable.PLAYER_CHANGE_PUSH, new PlayerChangePush { msg_id = msgId, change = change });
-        }
-
         /// <summary>MagicLoopCfg id of a loop of a layer (both 0-based), as the client numbers them.</summary>
         private static int LoopId(int layer, int loop)
         {

@@ -203,7 +203,7 @@ namespace GameServer
                     Refuse(s, QMessageTable.QUICKLY_BUY, "quick buy: nothing of type " + req.buy_type + " is sold");
                     return;
             }
-            Send(s, QMessageTable.PLAYER_CHANGE_PUSH, new PlayerChangePush { msg_id = QMessageTable.QUICKLY_BUY, change = change });
+            SendPlayerChange(s, QMessageTable.QUICKLY_BUY, change);
             Send(s, QMessageTable.QUICKLY_BUY, new QuicklyBuyResponse { buy_type = req.buy_type, new_value = newValue });
         }
 
@@ -226,7 +226,7 @@ namespace GameServer
                 market.Remove(item.id);
                 AddMaterial(s, item.cfg_id, item.amount);
                 change.new_material.Add(new MaterialDto { config_id = item.cfg_id, count = item.amount });
-                Send(s, QMessageTable.PLAYER_CHANGE_PUSH, new PlayerChangePush { msg_id = QMessageTable.BUY_TRADE_ITEM, change = change });
+                SendPlayerChange(s, QMessageTable.BUY_TRADE_ITEM, change);
                 rsp.result = BuyTradeItemResponse.Result.Success;
             }
             Send(s, QMessageTable.BUY_TRADE_ITEM, rsp);
@@ -273,13 +273,13 @@ namespace GameServer
                     {
                         if (other.Link == QMessageService.LINK_GAME && other.Player == outbid)
                         {
-                            Send(other, QMessageTable.PLAYER_CHANGE_PUSH, new PlayerChangePush { msg_id = QMessageTable.AUCTION_TRADE_ITEM_FAIL_PUSH, change = new PlayerChangeDto { new_blue_diamond = outbid.blue_diamond, new_red_diamond = outbid.red_diamond } });
+                            SendPlayerChange(other, QMessageTable.AUCTION_TRADE_ITEM_FAIL_PUSH, new PlayerChangeDto { new_blue_diamond = outbid.blue_diamond, new_red_diamond = outbid.red_diamond });
                         }
                     }
                 }
                 item.maxPlayerId = s.Player.public_info.id;
                 item.maxPrice = req.money;
-                Send(s, QMessageTable.PLAYER_CHANGE_PUSH, new PlayerChangePush { msg_id = QMessageTable.AUCTION_TRADE_ITEM, change = change });
+                SendPlayerChange(s, QMessageTable.AUCTION_TRADE_ITEM, change);
                 rsp.result = (int)AuctionTradeItemResponse.Result.OK;
             }
             rsp.item = item;
@@ -408,7 +408,7 @@ namespace GameServer
                     AddMaterial(s, item.cfg_id, item.count);
                     change.new_material.Add(new MaterialDto { config_id = item.cfg_id, count = item.count });
                 }
-                Send(s, QMessageTable.PLAYER_CHANGE_PUSH, new PlayerChangePush { msg_id = QMessageTable.CLAIM_RECHARGE_ACTIVITY_REWARD, change = change });
+                SendPlayerChange(s, QMessageTable.CLAIM_RECHARGE_ACTIVITY_REWARD, change);
                 rsp.result = ClaimRechargeActivityRewardResponse.RESULT.Succeed;
             }
             Send(s, QMessageTable.CLAIM_RECHARGE_ACTIVITY_REWARD, rsp);
@@ -439,7 +439,7 @@ namespace GameServer
             }
             level.buy_count++;
             level.challenge_count_left += hard ? row.HardLevelNum : row.NormalLevelNum;
-            Send(s, QMessageTable.PLAYER_CHANGE_PUSH, new PlayerChangePush { msg_id = QMessageTable.RESET_CHALLENGE_COUNT, change = change });
+            SendPlayerChange(s, QMessageTable.RESET_CHALLENGE_COUNT, change);
             Send(s, QMessageTable.RESET_CHALLENGE_COUNT, new ResetChallengeCountResponse { level_cfg_id = level.cfg_id, buy_count = level.buy_count });
         }
 
@@ -451,16 +451,12 @@ namespace GameServer
         /// <summary>Takes price diamonds, blue ones first, and notes the new balances in change; false (nothing taken) when short.</summary>
         private bool Pay(Session s, int price, PlayerChangeDto change)
         {
-            PlayerDto p = s.Player;
-            if (p.blue_diamond + p.red_diamond < price)
+            if (!TakeDiamonds(s, price))
             {
                 return false;
             }
-            int blue = Math.Min(p.blue_diamond, price);
-            p.blue_diamond -= blue;
-            p.red_diamond -= price - blue;
-            change.new_blue_diamond = p.blue_diamond;
-            change.new_red_diamond = p.red_diamond;
+            change.new_blue_diamond = s.Player.blue_diamond;
+            change.new_red_diamond = s.Player.red_diamond;
             return true;
         }
 

@@ -77,7 +77,7 @@ namespace GameServer
                     case "start_task": s.StartTask = int.Parse(value); break;
                     case "exploration_seconds": s.ExplorationSeconds = int.Parse(value); break;
                     case "exploration_drop": s.ExplorationDrop = int.Parse(value); break;
-                    case "market_lot": s.MarketLots.Add(Array.ConvertAll(value.Split(' ', StringSplitOptions.RemoveEmptyEntries), int.Parse)); break;
+                    case "market_lot": s.MarketLots.Add(Ints(value)); break;
                     case "market_seller": s.MarketSeller = value; break;
                     case "start_essence": s.StartEssence = int.Parse(value); break;
                     case "start_physical_power": s.StartPhysicalPower = int.Parse(value); break;
