@@ -16,6 +16,13 @@ namespace LuaInterface
             return File.Exists(path) ? File.ReadAllBytes(path) : null;
         }
 
+        /// <summary>An engine object (a component, game object, transform) as userdata, nil once destroyed; without it the
+        /// object's bool conversion would take the push.</summary>
+        public static void Push(IntPtr L, UnityEngine.Object obj)
+        {
+            PushObject(L, obj != null ? obj : null);
+        }
+
         /// <summary>A Vector3 as the table {x =, y =, z =}.</summary>
         public static void Push(IntPtr L, Vector3 v)
         {

@@ -18,6 +18,8 @@ namespace MELVERIX
             string[] parts = luaFile.Split(':');
             LuaScriptMgr.Instance.DoFile(parts[0] + ".lua");
             tableName = parts.Length > 1 ? parts[1] : parts[0];
+            // The script's awake(controller), if it has one, gets the controller of this object.
+            CallLuaFunction("awake", GetComponent<QBaseController>());
         }
 
         /// <summary>

@@ -71,6 +71,7 @@ namespace MELVERIX
         private void GetTimeOpenActivityStateResponse_Handler(QProtoMessage msg)
         {
             openActivities = new HashSet<int>(((GetTimeOpenActivityStateResponse)msg.Msg).open_activity_type);
+            QEventCenter.Instance.SendEvent(QEventType.EVENT_GET_TIME_OPEN_ACTIVITY_STATE, msg.Msg);
         }
 
         private void TimeOpenActivityStatePush_Handler(QProtoMessage msg)
@@ -78,6 +79,7 @@ namespace MELVERIX
             TimeOpenActivityStatePush push = (TimeOpenActivityStatePush)msg.Msg;
             if (push.is_opened) openActivities.Add(push.activity_type);
             else openActivities.Remove(push.activity_type);
+            QEventCenter.Instance.SendEvent(QEventType.EVENT_PUSH_TIME_OPEN_ACTIVITY_STATE, push);
         }
 
         /// <summary>Experience handed out on entering the map comes with the welfare exp request.</summary>

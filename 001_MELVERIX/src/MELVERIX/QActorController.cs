@@ -207,6 +207,11 @@ namespace MELVERIX
             float distance = delta.magnitude;
             transform.position = (distance <= maxDistance || distance <= 0f) ? dest : transform.position + delta * (maxDistance / distance);
             IsMoved = true;
+            // The model turns to face its way, as the nav agent turns it.
+            if (null != transBase && (delta.x != 0f || delta.z != 0f))
+            {
+                transBase.rotation = Quaternion.LookRotation(new Vector3(delta.x, 0f, delta.z));
+            }
         }
 
         public void EnterState(FSMState state, bool force)

@@ -9,7 +9,7 @@ namespace MELVERIX
     /// makes with the scene's controller on it. A change is carried out on the next frame (like
     /// loading a level): the old scene root and every open window are destroyed, then the new root
     /// is made. Scene types: 1 login (QLoginScene), 2 role selection, 4 chapter levels (QSelectLevelController), 8 totem
-    /// (QTotemController), 1024 battle (QFightController and its fighters), 2048 map (QMapController; the guild map takes QGuildFightController).
+    /// (QTotemController), 1024 battle (QFightController and its fighters), 2048 map (QMapController; the guild-fight map takes QGuildFightController).
     /// ChangeScene(type, sceneName, mapId, true) is the scripted first battle: the root is named
     /// after the scene and QFirstCombat.StartCombat(sceneName) runs battle/&lt;sceneName&gt;_&lt;ConfigId&gt;.lua.
     /// </summary>
@@ -106,6 +106,12 @@ namespace MELVERIX
             {
                 QYGlobalData.Instance.CurrentMapId = request.mapId;
             }
+            else if (request.sceneType == SCENE_MAP && currentSceneType == SCENE_MAP && QYGlobalData.Instance.IsInGuildFightScene)
+            {
+                // The map scene asked from the guild fight's map (QGuildFightData.OutGuildFightScene, its exit) is the
+                // beginner's map, not the fight's again.
+                QYGlobalData.Instance.CurrentMapId = GameConfig.BeginnerMapId;
+            }
             QEventCenter.Instance.SendTimerHandlerEvent(QEventType.CORE_SCENE_LOAD, LoadScene, request, 0f, 1);
         }
 
@@ -152,7 +158,7 @@ namespace MELVERIX
                 case SCENE_MAP:
                     QMapData.Instance.RequestEnterScene(QYGlobalData.Instance.CurrentMapId, Vector3.zero);
                     currentSceneRoot = MakeMapRoot(request);
-                    if (QYGlobalData.Instance.CurrentMapId == GameConfig.GuildMapId)
+                    if (QYGlobalData.Instance.IsInGuildFightScene)
                     {
                         currentSceneRoot.gameObject.AddComponent<QGuildFightController>();
                     }
@@ -231,7 +237,31 @@ namespace MELVERIX
             ground.transform.parent = sceneRoot;
             ground.AddComponent<BoxCollider>().size = new Vector3(10000, 0, 10000);
             new GameObject("Player").transform.parent = root;
+            if (null != cfg && QYGlobalData.Instance.IsInGuildFightScene)
+            {
+                // The guild fight's gates, which QGuildFightController finds (their art is a blank placeholder):
+                // walls across the row of respawn points, the guest's camp at its first point (where the hero
+                // stands), the host's at its last; each Obstacle a trigger box, off until the fight's script
+                // (guild_fight.lua) switches it on.
+                Transform gates = new GameObject("Gates").transform;
+                gates.parent = root;
+                MakeGate(gates, "GuestGuild", 3);
+                MakeGate(gates, "HostGuild", 6 * (cfg.listRespawnId.Count - 1) - 3);
+            }
             return root;
+        }
+
+        private static void MakeGate(Transform gates, string name, float x)
+        {
+            Transform gate = new GameObject(name).transform;
+            gate.parent = gates;
+            Transform collider = new GameObject("Collider").transform;
+            collider.parent = gate;
+            GameObject obstacle = new GameObject("Obstacle");
+            obstacle.transform.parent = collider;
+            obstacle.transform.position = new Vector3(x, 0, 0);
+            obstacle.SetActive(false);
+            obstacle.AddComponent<QBoxTrigger>().Size = new Vector3(1, 4, 40);
         }
     }
 }
