@@ -68,6 +68,10 @@ namespace GameServer
             public int Star = 1;
             public GuildTaskStatus Status = GuildTaskStatus.UNFINISHED_GUILD_TASK;
             public int FinishedCount;
+            /// <summary>The refreshes paid this week, the combo rewards (GuildTaskComboRewardCfg ids) claimed, the task's last fight.</summary>
+            public int RefreshCount;
+            public List<int> Claimed = new List<int>();
+            public Fight Fight;
         }
 
         private readonly Dictionary<int, GuildTask> guildTasks = new Dictionary<int, GuildTask>();
@@ -197,14 +201,115 @@ namespace GameServer
                         // The quest tracker asks as the map's HUD starts: the HUD is told of a lit campfire.
                         CampfireLit(s);
                         GuildTask task = GuildTaskOf(me.id);
-                        Send(s, id, new GetGuildTaskInfoResponse
+                        GetGuildTaskInfoResponse rsp = new GetGuildTaskInfoResponse
                         {
                             guild_task_id = task.CfgId,
                             guild_status = task.Status,
                             guild_star = task.Star,
                             weekly_finished_count = task.FinishedCount,
+                            refresh_countdown = task.RefreshCount,
                             task_progress = task.Progress,
-                        });
+                        };
+                        rsp.guild_count_reward.AddRange(task.Claimed);
+                        Send(s, id, rsp);
+                        return true;
+                    }
+
+                case QMessageTable.CHALLENGE_COMBAT_GUILD_TASK:
+                    {
+                        // A fight task (GuildTaskCfg Type 3 or 4) not yet won: the member against one enemy as strong as he is; the rounds are the combat part's.
+                        ChallengeCombatRequest req = (ChallengeCombatRequest)request;
+                        GuildTask task = GuildTaskOf(me.id);
+                        GuildTaskCfg cfg = CfgManager.GetConfigById<GuildTaskCfg>(task.CfgId, true);
+                        ChallengeCombatResponse rsp = new ChallengeCombatResponse { combat_type = CombatType.COMBAT_GUILD_TASK, combat_cfg_id = req.challenge_cfg_id };
+                        if (mine == null || !mine.Founded || req.challenge_cfg_id != task.CfgId || (cfg.Type != 3 && cfg.Type != 4)
+                            || task.Status != GuildTaskStatus.UNFINISHED_GUILD_TASK)
+                        {
+                            rsp.fail_type = CombatChallengeFailType.COMBAT_SYSTEM_BUSY;
+                            Send(s, id, rsp);
+                            return true;
+                        }
+                        Fight fight = new Fight { Type = CombatType.COMBAT_GUILD_TASK, Me = 0, Enemy = ENEMY_POSITION };
+                        fight.MaxHp = 1000 + 100 * PlayerLevel(s);
+                        fight.Hp[fight.Me] = fight.MaxHp;
+                        fight.Hp[fight.Enemy] = fight.MaxHp;
+                        fights[me.id] = fight;
+                        task.Fight = fight;
+                        CombatDto combat = new CombatDto { host_team = new CombatTeamDto(), guest_team = new CombatTeamDto(), my_position = fight.Me };
+                        combat.host_team.combater.Add(new CombaterDto { type = (int)CombaterType.PLAYER, profession_id = me.profession, player_id = me.id, config_id = me.profession, position_id = fight.Me, hp = fight.MaxHp, max_hp = fight.MaxHp, speed = 100, name = me.name });
+                        combat.guest_team.combater.Add(new CombaterDto { type = (int)CombaterType.COMBATER_TYPE_MONSTER, config_id = cfg.Id, position_id = fight.Enemy, hp = fight.MaxHp, max_hp = fight.MaxHp, speed = 80 });
+                        rsp.fail_type = CombatChallengeFailType.CHALLENGE_OK;
+                        rsp.combat = combat;
+                        rsp.combat_stage_count = 1;
+                        Send(s, id, rsp);
+                        return true;
+                    }
+
+                case QMessageTable.REFRESH_GUILD_TASK:
+                    {
+                        // Another of GuildTaskCfg's tasks for gold: the refresh's row of GuildTaskRefreshCfg (the last row past its end); the star stays.
+                        GuildTask task = GuildTaskOf(me.id);
+                        IList<CfgBase> prices = CfgManager.GetConfig<GuildTaskRefreshCfg>();
+                        int price = ((GuildTaskRefreshCfg)prices[System.Math.Min(task.RefreshCount, prices.Count - 1)]).NeedGold;
+                        if (mine == null || !mine.Founded || task.Status == GuildTaskStatus.NO_GUILD_TASK || s.Player.gold < price)
+                        {
+                            return true;
+                        }
+                        s.Player.gold -= price;
+                        task.RefreshCount++;
+                        NextGuildTask(task);
+                        SendPlayerChange(s, id, new PlayerChangeDto { new_gold = s.Player.gold });
+                        Send(s, id, new RefreshGuildTaskResponse { guild_task_id = task.CfgId, guild_status = task.Status, start = task.Star });
+                        return true;
+                    }
+
+                case QMessageTable.GUILD_TASK_LEVEL_UP_STAR:
+                    {
+                        // One star more (up to GuildTaskStarCfg's last) for MiscCfg 230030's diamonds.
+                        LevelUpTaskStarRequest req = (LevelUpTaskStarRequest)request;
+                        GuildTask task = GuildTaskOf(me.id);
+                        PlayerChangeDto change = new PlayerChangeDto();
+                        if (mine == null || !mine.Founded || req.current_star != task.Star || task.Star >= CfgManager.GetConfig<GuildTaskStarCfg>().Count
+                            || task.Status != GuildTaskStatus.UNFINISHED_GUILD_TASK && task.Status != GuildTaskStatus.FINISHED_GUILD_TASK
+                            || !Pay(s, int.Parse(CfgManager.GetConfigById<MiscCfg>(230030).Para1), change))
+                        {
+                            return true;
+                        }
+                        task.Star++;
+                        SendPlayerChange(s, id, change);
+                        Send(s, id, new LevelUpTaskStarResponse { star = task.Star });
+                        return true;
+                    }
+
+                case QMessageTable.COMPLETE_GUILD_TASK:
+                    {
+                        // The task done (its fight won, its items or pets handed in, its gathering or talks over) gives GuildTaskCfg's
+                        // rewards times the star's multiples (GuildTaskStarCfg), and the next task of the week is dealt.
+                        CompleteGuildTaskRequest req = (CompleteGuildTaskRequest)request;
+                        GuildTask task = GuildTaskOf(me.id);
+                        GuildTaskCfg cfg = CfgManager.GetConfigById<GuildTaskCfg>(task.CfgId, true);
+                        if (mine == null || !mine.Founded || req.guild_task_id != task.CfgId || req.quick_complete || !GuildTaskDone(s, task, cfg, req.pet_ids))
+                        {
+                            return true;
+                        }
+                        GuildTaskStarCfg star = CfgManager.GetConfigById<GuildTaskStarCfg>(task.Star, true);
+                        PlayerChangeDto change = new PlayerChangeDto();
+                        GiveGuildTaskReward(s, cfg.Reward1, star.Multiple1, change);
+                        GiveGuildTaskReward(s, cfg.Reward2, star.Multiple2, change);
+                        if (star.StarReward > 0)
+                        {
+                            AddMaterial(s, star.StarReward, 1);
+                        }
+                        SendPlayerChange(s, id, change);
+                        task.FinishedCount++;
+                        task.Star = 1;
+                        NextGuildTask(task);
+                        IList<CfgBase> combos = CfgManager.GetConfig<GuildTaskComboRewardCfg>();
+                        if (task.FinishedCount >= ((GuildTaskComboRewardCfg)combos[combos.Count - 1]).ComboGoal)
+                        {
+                            task.Status = GuildTaskStatus.NO_GUILD_TASK;
+                        }
+                        Send(s, id, new CompleteGuildTaskResponse { guild_task_id = task.CfgId, guild_status = task.Status, star = task.Star });
                         return true;
                     }
 
@@ -747,7 +852,7 @@ namespace GameServer
             }
         }
 
-        /// <summary>The member's task of this week: a new week deals one of GuildTaskCfg's tasks (by the week and the player).</summary>
+        /// <summary>The member's task of this week: a new week deals one of GuildTaskCfg's tasks (by the week and the player); a won fight finishes it.</summary>
         private GuildTask GuildTaskOf(int playerId)
         {
             int week = Now() / (7 * 86400);
@@ -758,7 +863,71 @@ namespace GameServer
                 task = new GuildTask { Week = week, CfgId = cfgs[(week + playerId) % cfgs.Count].Id };
                 guildTasks[playerId] = task;
             }
+            if (task.Fight != null && task.Fight.Over && task.Fight.Win && task.Status == GuildTaskStatus.UNFINISHED_GUILD_TASK)
+            {
+                // The task's fight is won.
+                task.Status = GuildTaskStatus.FINISHED_GUILD_TASK;
+            }
             return task;
+        }
+
+        /// <summary>The task after this one in GuildTaskCfg (the first after the last), not begun.</summary>
+        private static void NextGuildTask(GuildTask task)
+        {
+            IList<CfgBase> cfgs = CfgManager.GetConfig<GuildTaskCfg>();
+            int at = 0;
+            while (at < cfgs.Count && cfgs[at].Id != task.CfgId)
+            {
+                at++;
+            }
+            task.CfgId = cfgs[(at + 1) % cfgs.Count].Id;
+            task.Status = GuildTaskStatus.UNFINISHED_GUILD_TASK;
+            task.Progress = 0;
+            task.Fight = null;
+        }
+
+        /// <summary>
+        /// Whether the task is done, by its type (GuildTaskCfg Para1, Para2): a fight (3, 4) won or talks (7) over; items (1: Para2 of material Para1)
+        /// or pets (2: Para2 pets of the cfg range Para1) handed in, which are taken; a gathering (6) over.
+        /// </summary>
+        private bool GuildTaskDone(Session s, GuildTask task, GuildTaskCfg cfg, List<int> petIds)
+        {
+            switch (cfg.Type)
+            {
+                case 1:
+                    return TakeMaterial(s, int.Parse(cfg.Para1), cfg.Para2);
+                case 2:
+                    {
+                        int[] range = System.Array.ConvertAll(cfg.Para1.Split(';'), int.Parse);
+                        List<PetDto> pets = Pets(s).FindAll(p => petIds.Contains(p.pet_id) && p.cfg_id >= range[0] && p.cfg_id <= range[range.Length - 1]);
+                        if (pets.Count < cfg.Para2)
+                        {
+                            return false;
+                        }
+                        pets.ForEach(p => Pets(s).Remove(p));
+                        return true;
+                    }
+                case 6:
+                    return task.Progress >= cfg.Para2;
+                default:
+                    return task.Status == GuildTaskStatus.FINISHED_GUILD_TASK;
+            }
+        }
+
+        /// <summary>A reward "id;count;id;count..." times the multiple: 3 gold, 1 exp, any other a material.</summary>
+        private void GiveGuildTaskReward(Session s, string reward, int multiple, PlayerChangeDto change)
+        {
+            string[] part = reward.Split(new[] { ';' }, System.StringSplitOptions.RemoveEmptyEntries);
+            for (int i = 0; i + 1 < part.Length; i += 2)
+            {
+                int count = int.Parse(part[i + 1]) * multiple;
+                switch (int.Parse(part[i]))
+                {
+                    case 1: s.Player.xp += count; change.new_exp = s.Player.xp; break;
+                    case 3: s.Player.gold += count; change.new_gold = s.Player.gold; break;
+                    default: AddMaterial(s, int.Parse(part[i]), count); break;
+                }
+            }
         }
 
         private static int[] MemberScience(Guild g, int playerId)

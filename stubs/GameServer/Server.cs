@@ -50,6 +50,8 @@ namespace GameServer
         public int[] StartMounts = new int[0];
         public int[] StartAssistPets = new int[0];
         public List<string> Accounts = new List<string>();
+        /// <summary>start_level ACCOUNT LEVEL: the level the account's new role starts at (else 1).</summary>
+        public Dictionary<string, int> StartLevels = new Dictionary<string, int>();
         public List<int[]> StartPets = new List<int[]>();
         public List<int> StartPetSpirits = new List<int>();
         public List<string[]> Marriages = new List<string[]>();
@@ -84,6 +86,7 @@ namespace GameServer
                     case "real_pvp_matches": s.RealPvpMatches = int.Parse(value); break;
                     case "guild_campfire_level": s.GuildCampfireLevel = int.Parse(value); break;
                     case "account": s.Accounts.Add(value); break;
+                    case "start_level": s.StartLevels[value.Split(' ')[0]] = Ints(value.Substring(value.IndexOf(' ')))[0]; break;
                     case "start_pet": s.StartPets.Add(Array.ConvertAll(value.Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries), int.Parse)); break;
                     case "start_pet_spirit": s.StartPetSpirits.Add(int.Parse(value)); break;
                     case "start_equipment": s.StartEquipment = Ints(value); break;
@@ -416,7 +419,7 @@ namespace GameServer
                         }
                         if (s.Account != null && !taken)
                         {
-                            PlayerInfo role = new PlayerInfo { id = nextPlayerId++, name = req.player_name, profession = req.profession_id, level = 1 };
+                            PlayerInfo role = new PlayerInfo { id = nextPlayerId++, name = req.player_name, profession = req.profession_id, level = settings.StartLevels.TryGetValue(s.Account.Name, out int startLevel) ? startLevel : 1 };
                             s.Account.Roles.Add(role);
                             players[role.id] = new PlayerDto
                             {

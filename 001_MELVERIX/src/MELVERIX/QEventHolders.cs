@@ -16,7 +16,7 @@ namespace MELVERIX
         public const int CHANGE_HEADERINFO_POSITION = QEventType.EVENT_LOGIC_PLAYER_CHANGE_HEADINFO_POSITION;
         public const int CHANGE_SCENE = QEventType.CORE_ENTER_SCENE_DELAY;
         public const int CHECK_ALL_PLAYER_COMBAT_EFFECTIVENESS = QEventType.EVENT_CHECK_ALL_PLAYER_COMBAT_EFFECTIVENESS;
-        public const int CLAIM_GUILD_REWARD = QEventType.EVENT_GUILD_TASK_COMPLETE;
+        public const int CLAIM_GUILD_REWARD = QEventType.EVENT_GUILD_TASK_BOX_REFRESH;
         public const int COLLECTION_NPC_CREATED = QEventType.EVENT_COLLECTION_NPC_LOAD_FINISH;
         public const int COLLECTION_NPC_REFRESH_NPC = QEventType.EVENT_COLLECTION_NPC_REFRESH;
         public const int COLLECTION_NPC_TEAM_GET_MONSTER_BOSS_DATA = QEventType.EVENT_COLLECTION_NPC_TEAM_GET_MONSTER_BOSS_DATA;
@@ -49,7 +49,7 @@ namespace MELVERIX
         public const int GUILD_PUSH_EVENT = QEventType.EVENT_GUILD_RECEIVE_EVENT;
         public const int GUILD_RED_PACKET_DISAPPEAR = QEventType.EVENT_UI_GET_RED_PACKET_DISAPPEAR;
         public const int GUILD_STATUS_CGANGE = QEventType.EVENT_GUILD_STATUS_CGANGE;
-        public const int GUILD_TASK_TIP_ANIMATION = QEventType.EVENT_GUILD_TASK_BOX_REFRESH;
+        public const int GUILD_TASK_TIP_ANIMATION = QEventType.EVENT_GUILD_TASK_COMPLETE;
         public const int GUILD_UPDATA_myselfInfo = QEventType.EVENT_GUILD_UPDATE_SELFINFO;
         public const int HIDE_AUTO_GAIN_EXP_DESC = QEventType.EVENT_HIDE_AUTO_GAIN_EXP_DESC;
         public const int HideMatchState = QEventType.EVENT_MAP_HIDE_MATCH_STATE;
@@ -255,7 +255,7 @@ namespace MELVERIX
         public const int QEvent_GuildTaskComplete = QEventType.EVENT_GUILD_TASK_COMPLETE;
         public const int QEvent_Handle_FX_Game = QEventType.EVENT_QEVENT_HANDLE_FX_GAME;
         public const int QEvent_UIGuildTask_RefreshBox = QEventType.EVENT_GUILD_TASK_BOX_REFRESH;
-        public const int QEvent_UIGuildTask_TaskChange = QEventType.EVENT_GUILD_TASK_STATE_CHANGE;
+        public const int QEvent_UIGuildTask_TaskChange = QEventType.EVENT_GUILD_TASK_REFRESH;
         public const int QEvent_UpdateAssistCount = QEventType.EVENT_GUARDIAN_UPDATE_ASSIST_COUNT;
         public const int QEvent_UpdateDailyRewardInfo = QEventType.EVENT_GUARDIAN_UPDATE_DAILY_REWARD;
         public const int QEvent_UpdateGuardianNum = QEventType.EVENT_QEVENT_UPDATE_GUARDIAN_NUM;
