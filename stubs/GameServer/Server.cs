@@ -44,6 +44,8 @@ namespace GameServer
         public int RealPvpMatches = 0;
         /// <summary>The level of every guild's campfire today (0: none is lit).</summary>
         public int GuildCampfireLevel = 0;
+        /// <summary>guild_red_packet MATERIAL (one line each): a red packet (MaterialCfg of type 22) each guild's president sends.</summary>
+        public List<int> GuildRedPackets = new List<int>();
         /// <summary>start_fashion, start_wing, start_mount, start_assist_pet CFG...: what a new role holds of each.</summary>
         public int[] StartFashions = new int[0];
         public int[] StartWings = new int[0];
@@ -83,6 +85,7 @@ namespace GameServer
                     case "start_physical_power": s.StartPhysicalPower = int.Parse(value); break;
                     case "real_pvp_matches": s.RealPvpMatches = int.Parse(value); break;
                     case "guild_campfire_level": s.GuildCampfireLevel = int.Parse(value); break;
+                    case "guild_red_packet": s.GuildRedPackets.Add(int.Parse(value)); break;
                     case "account": s.Accounts.Add(value); break;
                     case "start_pet": s.StartPets.Add(Array.ConvertAll(value.Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries), int.Parse)); break;
                     case "start_pet_spirit": s.StartPetSpirits.Add(int.Parse(value)); break;
@@ -452,6 +455,7 @@ namespace GameServer
                         AddRareMonsters(s, scene);
                         Send(s, id, scene);
                         CampfireOnEnter(s);
+                        AnnounceRedPackets(s);
                         return;
                     }
 
@@ -511,7 +515,7 @@ namespace GameServer
 
             if (HandleBag(s, id, request) || HandleMap(s, id, request) || HandleQuests(s, id, request)
                 || HandleCombat(s, id, request) || HandlePets(s, id, request) || HandleCharacter(s, id, request)
-                || HandleSocial(s, id, request) || HandleGuild(s, id, request) || HandleShop(s, id, request))
+                || HandleSocial(s, id, request) || HandleGuild(s, id, request) || HandleRedPacket(s, id, request) || HandleShop(s, id, request))
             {
                 return;
             }

@@ -78,6 +78,7 @@ namespace MELVERIX
         public const int GUILD_STATUS_UPDATE = QMessageTable.GUILD_STATUS_UPDATE;
         public const int MERGE_GUILD_PUSH = QMessageTable.MERGE_GUILD_PUSH;
         public const int CREATE_GUILD_REDPACKET_PUSH = QMessageTable.CREATE_GUILD_REDPACKET_PUSH;
+        public const int GET_RED_PACKET = QMessageTable.GET_RED_PACKET;
         public const int RENAME_GUILD = QMessageTable.RENAME_GUILD;
         public const int GUILD_RENAME_PUSH = QMessageTable.GUILD_RENAME_PUSH;
         public const int GET_CAMPFIRE_INFO = QMessageTable.GET_CAMPFIRE_INFO;

@@ -221,6 +221,7 @@ namespace MELVERIX
         public const int PET_QUICKLY_BUY = 8159;
         public const int RIDE_MOUNT_PUSH = 8160;
         public const int PLAYER_CHANGE_PUSH = 8161; // what a request changed of the player: purse, stamina, goods, pets
+        public const int GET_RED_PACKET = 8168;
         public const int PET_GO_FRONT = 8171;
         // The ids of the data classes' holder QDataMsgId, with its names and numbers.
         public const int GET_BAG = 7001;
@@ -385,6 +386,7 @@ namespace MELVERIX
             Add(GUILD_STATUS_UPDATE, null, typeof(GuildStatusPush));
             Add(MERGE_GUILD_PUSH, null, typeof(MergeGuildPush));
             Add(CREATE_GUILD_REDPACKET_PUSH, null, typeof(CreateGuildRedPacketPush));
+            Add(GET_RED_PACKET, typeof(GetRedPacketRequest), typeof(GetRedPacketResponse));
             Add(GUILD_RENAME_PUSH, null, typeof(RenameGuildPush));
             Add(GET_CAMPFIRE_INFO, typeof(GetCampfireInfoRequest), typeof(GetCampfireInfoResponse));
             Add(GUILD_CAMPFIRE_PUSH, null, typeof(GuildCampfirePush));
