@@ -30,7 +30,7 @@ namespace GameServer
         }
 
         /// <summary>On a member's entering a scene: the guild's packets (made when a member first comes after the founding)
-        /// still to grab, each announced once to the link, sent by the guild's president.</summary>
+        /// within their lifetime, each announced once to the link (grabbed or not), sent by the guild's president.</summary>
         private void AnnounceRedPackets(Session s)
         {
             Guild g;
