@@ -251,7 +251,7 @@ namespace GameServer
                         GuildTask task = GuildTaskOf(me.id);
                         IList<CfgBase> prices = CfgManager.GetConfig<GuildTaskRefreshCfg>();
                         int price = ((GuildTaskRefreshCfg)prices[System.Math.Min(task.RefreshCount, prices.Count - 1)]).NeedGold;
-                        if (mine == null || !mine.Founded || task.Status == GuildTaskStatus.NO_GUILD_TASK || s.Player.gold < price)
+                        if (mine == null || !mine.Founded || s.Player.gold < price)
                         {
                             return true;
                         }
@@ -281,14 +281,34 @@ namespace GameServer
                         return true;
                     }
 
+                case QMessageTable.RECEIVE_GUILD_COUNT_REWARD:
+                    {
+                        // A combo reward (GuildTaskComboRewardCfg) once the week's finished tasks reach its goal: what its chest holds (MaterialCfg Para3).
+                        ClaimTaskCountRewardRequest req = (ClaimTaskCountRewardRequest)request;
+                        GuildTask task = GuildTaskOf(me.id);
+                        GuildTaskComboRewardCfg cfg = CfgManager.GetConfigById<GuildTaskComboRewardCfg>(req.index, true);
+                        if (mine == null || cfg == null || task.FinishedCount < cfg.ComboGoal || task.Claimed.Contains(req.index))
+                        {
+                            return true;
+                        }
+                        task.Claimed.Add(req.index);
+                        PlayerChangeDto change = new PlayerChangeDto();
+                        GiveGuildTaskReward(s, CfgManager.GetConfigById<MaterialCfg>(cfg.Reward).Para3.Replace(',', ';'), 1, change);
+                        SendPlayerChange(s, id, change);
+                        Send(s, id, new ClaimTaskCountRewardResponse());
+                        return true;
+                    }
+
                 case QMessageTable.COMPLETE_GUILD_TASK:
                     {
                         // The task done (its fight won, its items or pets handed in, its gathering or talks over) gives GuildTaskCfg's
-                        // rewards times the star's multiples (GuildTaskStarCfg), and the next task of the week is dealt.
+                        // rewards times the star's multiples (GuildTaskStarCfg), and the next task of the week is dealt (up to the last combo goal).
                         CompleteGuildTaskRequest req = (CompleteGuildTaskRequest)request;
                         GuildTask task = GuildTaskOf(me.id);
                         GuildTaskCfg cfg = CfgManager.GetConfigById<GuildTaskCfg>(task.CfgId, true);
-                        if (mine == null || !mine.Founded || req.guild_task_id != task.CfgId || req.quick_complete || !GuildTaskDone(s, task, cfg, req.pet_ids))
+                        IList<CfgBase> combos = CfgManager.GetConfig<GuildTaskComboRewardCfg>();
+                        if (mine == null || !mine.Founded || req.guild_task_id != task.CfgId || req.quick_complete
+                            || task.FinishedCount >= ((GuildTaskComboRewardCfg)combos[combos.Count - 1]).ComboGoal || !GuildTaskDone(s, task, cfg, req.pet_ids))
                         {
                             return true;
                         }
@@ -304,11 +324,6 @@ namespace GameServer
                         task.FinishedCount++;
                         task.Star = 1;
                         NextGuildTask(task);
-                        IList<CfgBase> combos = CfgManager.GetConfig<GuildTaskComboRewardCfg>();
-                        if (task.FinishedCount >= ((GuildTaskComboRewardCfg)combos[combos.Count - 1]).ComboGoal)
-                        {
-                            task.Status = GuildTaskStatus.NO_GUILD_TASK;
-                        }
                         Send(s, id, new CompleteGuildTaskResponse { guild_task_id = task.CfgId, guild_status = task.Status, star = task.Star });
                         return true;
                     }

@@ -203,4 +203,42 @@ public class GuildTaskTests : IDisposable
         QYPlayerInfoData.Instance.PlayerInfo.blue_diamond = blue;
         QYPlayerInfoData.Instance.PlayerInfo.red_diamond = red;
     }
+
+    [Fact]
+    public void Combo_FiveTasksDoneThenTheChestOfGuildTaskComboRewardCfgIsClaimed()
+    {
+        Found("guildtaskcombo", "guildtaskcombohelper", "Combos");
+        SignIn("guildtaskcombo");
+        Wait(() => QGuildData.Instance.taskId > 0);
+        QGuildData data = QGuildData.Instance;
+        GuildTaskComboRewardCfg combo = CfgManager.GetConfigById<GuildTaskComboRewardCfg>(1);
+        for (int done = 1; done <= combo.ComboGoal; done++)
+        {
+            OpenTaskScreen();
+            Click(Task + "TaskRight/TaskTarget/BtnGo");
+            Until("UI_Result/Root/Panel/Common/BtnOK  button \"");
+            Click("UI_Result/Root/Panel/Common/BtnOK");
+            Until("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017");
+            OpenTaskScreen();
+            Until(Task + "TaskRight/TaskTarget/BtnComplete  button");
+            Click(Task + "TaskRight/TaskTarget/BtnComplete");
+            int n = done;
+            Wait(() => data.weekly_finishedTaskCount == n);
+            QUIManager.Instance.RemoveUIByName("UI_GuildTask");
+            Run(0.1f);
+        }
+
+        // The week's tasks are done; the first box opens its tips, whose Claim gives what its chest (MaterialCfg Para3) holds.
+        OpenTaskScreen();
+        Until(Task + "finalTask/Label  \"" + Lang("GuildTask_AllComplete") + "\"");
+        string[] gold = CfgManager.GetConfigById<MaterialCfg>(combo.Reward).Para3.Split(';')[0].Split(',');
+        Assert.Equal("3", gold[0]);
+        int before = QYPlayerInfoData.Instance.Gold;
+        Click(Task + "TaskLeft/Box/RewardItem1/1");
+        Until("UI_GuildTaskTips/Root/Panel/icon/3  button \"" + gold[1] + "\"");
+        Click("UI_GuildTaskTips/Root/Panel/BtnReceive");
+        Wait(() => data.hasClaimReward[0]);
+        Wait(() => QYPlayerInfoData.Instance.Gold == before + int.Parse(gold[1]));
+        Assert.DoesNotContain("UI_GuildTaskTips", UIDriver.Describe());
+    }
 }
