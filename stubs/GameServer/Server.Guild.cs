@@ -270,7 +270,6 @@ namespace GameServer
                         GuildTask task = GuildTaskOf(me.id);
                         PlayerChangeDto change = new PlayerChangeDto();
                         if (mine == null || !mine.Founded || req.current_star != task.Star || task.Star >= CfgManager.GetConfig<GuildTaskStarCfg>().Count
-                            || task.Status != GuildTaskStatus.UNFINISHED_GUILD_TASK && task.Status != GuildTaskStatus.FINISHED_GUILD_TASK
                             || !Pay(s, int.Parse(CfgManager.GetConfigById<MiscCfg>(230030).Para1), change))
                         {
                             return true;
@@ -287,7 +286,7 @@ namespace GameServer
                         ClaimTaskCountRewardRequest req = (ClaimTaskCountRewardRequest)request;
                         GuildTask task = GuildTaskOf(me.id);
                         GuildTaskComboRewardCfg cfg = CfgManager.GetConfigById<GuildTaskComboRewardCfg>(req.index, true);
-                        if (mine == null || cfg == null || task.FinishedCount < cfg.ComboGoal || task.Claimed.Contains(req.index))
+                        if (mine == null || !mine.Founded || cfg == null || task.FinishedCount < cfg.ComboGoal || task.Claimed.Contains(req.index))
                         {
                             return true;
                         }
