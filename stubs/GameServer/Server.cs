@@ -46,12 +46,16 @@ namespace GameServer
         public int GuildCampfireLevel = 0;
         /// <summary>guild_fight_open 1: the guild fight is open (TimeOpenActivityType.GUILDRIVALBATTLE).</summary>
         public bool GuildFightOpen;
+        /// <summary>guild_red_packet MATERIAL (one line each): a red packet (MaterialCfg of type 22) each guild's president sends.</summary>
+        public List<int> GuildRedPackets = new List<int>();
         /// <summary>start_fashion, start_wing, start_mount, start_assist_pet CFG...: what a new role holds of each.</summary>
         public int[] StartFashions = new int[0];
         public int[] StartWings = new int[0];
         public int[] StartMounts = new int[0];
         public int[] StartAssistPets = new int[0];
         public List<string> Accounts = new List<string>();
+        /// <summary>start_level ACCOUNT LEVEL: the level the account's new role starts at (else 1).</summary>
+        public Dictionary<string, int> StartLevels = new Dictionary<string, int>();
         public List<int[]> StartPets = new List<int[]>();
         public List<int> StartPetSpirits = new List<int>();
         public List<string[]> Marriages = new List<string[]>();
@@ -86,7 +90,9 @@ namespace GameServer
                     case "real_pvp_matches": s.RealPvpMatches = int.Parse(value); break;
                     case "guild_campfire_level": s.GuildCampfireLevel = int.Parse(value); break;
                     case "guild_fight_open": s.GuildFightOpen = int.Parse(value) != 0; break;
+                    case "guild_red_packet": s.GuildRedPackets.Add(int.Parse(value)); break;
                     case "account": s.Accounts.Add(value); break;
+                    case "start_level": s.StartLevels[value.Split(' ')[0]] = Ints(value.Substring(value.IndexOf(' ')))[0]; break;
                     case "start_pet": s.StartPets.Add(Array.ConvertAll(value.Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries), int.Parse)); break;
                     case "start_pet_spirit": s.StartPetSpirits.Add(int.Parse(value)); break;
                     case "start_equipment": s.StartEquipment = Ints(value); break;
@@ -419,7 +425,7 @@ namespace GameServer
                         }
                         if (s.Account != null && !taken)
                         {
-                            PlayerInfo role = new PlayerInfo { id = nextPlayerId++, name = req.player_name, profession = req.profession_id, level = 1 };
+                            PlayerInfo role = new PlayerInfo { id = nextPlayerId++, name = req.player_name, profession = req.profession_id, level = settings.StartLevels.TryGetValue(s.Account.Name, out int startLevel) ? startLevel : 1 };
                             s.Account.Roles.Add(role);
                             players[role.id] = new PlayerDto
                             {
@@ -455,6 +461,7 @@ namespace GameServer
                         AddRareMonsters(s, scene);
                         Send(s, id, scene);
                         CampfireOnEnter(s);
+                        AnnounceRedPackets(s);
                         return;
                     }
 
@@ -514,8 +521,8 @@ namespace GameServer
 
             if (HandleBag(s, id, request) || HandleMap(s, id, request) || HandleQuests(s, id, request)
                 || HandleCombat(s, id, request) || HandlePets(s, id, request) || HandleCharacter(s, id, request)
-                || HandleSocial(s, id, request) || HandleGuild(s, id, request) || HandleGuildFight(s, id, request)
-                || HandleShop(s, id, request))
+                || HandleSocial(s, id, request) || HandleGuild(s, id, request) || HandleRedPacket(s, id, request)
+                || HandleGuildFight(s, id, request) || HandleShop(s, id, request))
             {
                 return;
             }
