@@ -113,6 +113,17 @@ public class GuildFightTests : IDisposable
     }
 
     [Fact]
+    public void Enter_WhileClosed_TheMapSendsTheRoleOnToTheBeginnersMap()
+    {
+        settings.GuildFightOpen = false;
+        ToMap("gfclosed");
+        // The fight's map is entered first (its controller makes the guild fight's data, which takes the closed state).
+        Until(() => Map() is QGuildFightController, "on the guild fight's map");
+        Until(() => Map() != null && !(Map() is QGuildFightController) && Map().player != null && QYGlobalData.Instance.CurrentMapId == GameConfig.BeginnerMapId, "on the beginner's map");
+        Assert.False(QGuildFightData.Instance.IsOpen);
+    }
+
+    [Fact]
     public void Gates_ShutInTheirPhasesSayWhy()
     {
         Enter("gfwalker");
