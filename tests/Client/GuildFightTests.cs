@@ -51,15 +51,6 @@ public class GuildFightTests : IDisposable
         Run(0.1f);
     }
 
-    /// <summary>A new session of the account, from the first scene to the map's HUD.</summary>
-    private static void SignIn(string account)
-    {
-        EngineHost.Reset();
-        NewProcess();
-        FirstScene.Create();
-        ToMap(account);
-    }
-
     /// <summary>The README's sign-in of a new role, on the fight's map; then the wait before the map takes taps.</summary>
     private static QGuildFightController Enter(string account)
     {

@@ -32,49 +32,6 @@ public class GuildTaskTests : IDisposable
         Run(0.1f);
     }
 
-    /// <summary>A new session of the account (as a new Player process), from the first scene to the map's HUD.</summary>
-    private static void SignIn(string account)
-    {
-        EngineHost.Reset();
-        QPetData.Destroy();
-        QGuildData.Destroy();
-        FirstScene.Create();
-        Until("UI_Login/Root/Panel/BtnLogin");
-        Login(account);
-        PickServerAndStart();
-        Until("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017");
-    }
-
-    /// <summary>The founder founds a guild with one backer, who backs it: both are members.</summary>
-    private static void Found(string founder, string backer, string guild)
-    {
-        SignIn(founder);
-        Click("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017");
-        Until("UI_GuildMain/Root/Panel/NoGuildContain/Button_Create");
-        Click("UI_GuildMain/Root/Panel/NoGuildContain/Button_Create");
-        Until(Create + "Page_3/GuildNameInput");
-        Assert.True(UIDriver.Type(Create + "Page_3/GuildNameInput", guild));
-        for (int i = 0; i < 4; i++)
-        {
-            Click(Create + "Page_3/Sprite_PeopleCount/BtnLeft");
-        }
-        Click(Create + "Page_3/Button_Create");
-        Until("UI_GuildCreateTips/Root/Panel/Sprite_Item/BtnOK");
-        Click("UI_GuildCreateTips/Root/Panel/Sprite_Item/BtnOK");
-        Until("\"" + guild + "\"");
-
-        SignIn(backer);
-        Click("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017");
-        Until("UI_GuildMain/Root/Panel/NoGuildContain/Button_Prepare");
-        Click("UI_GuildMain/Root/Panel/NoGuildContain/Button_Prepare");
-        string line = Array.Find(Until("\"" + guild + "\"").Split('\n'), l => l.Contains(Create + "Page_2/ScrollView/Grid/") && l.Contains("\"" + guild + "\""));
-        string row = line.Trim().Substring(0, line.Trim().IndexOf(' '));
-        Click(row.Substring(0, row.LastIndexOf('/') + 1) + "BtnAdd");
-        Until("UI_CommonPopup/Root/Panel/Btns/Btn_2");
-        Click("UI_CommonPopup/Root/Panel/Btns/Btn_2");
-        Until("GuildName  \"Lv1 " + guild + "\"");
-    }
-
     /// <summary>Runs frames until the condition holds (at most 10 s).</summary>
     private static void Wait(Func<bool> done)
     {

@@ -38,76 +38,12 @@ public class GuildTests : IDisposable
         Run(0.1f);
     }
 
-    /// <summary>A new session of the account, from the first scene to the map's HUD.</summary>
-    private static void SignIn(string account)
-    {
-        EngineHost.Reset();
-        // Each Player is a process of its own: no data of the last session's role (the pet
-        // data's handler of the player's data change would also take the event for another one).
-        QPetData.Destroy();
-        QGuildData.Destroy();
-        FirstScene.Create();
-        Until("UI_Login/Root/Panel/BtnLogin");
-        Login(account);
-        PickServerAndStart();
-        Until("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017");
-    }
-
-    /// <summary>The path ("grid/N/") of the grid's row that shows the text (the stand-in's guilds are shared by the tests).</summary>
-    private static string Row(string grid, string text)
-    {
-        Stopwatch clock = Stopwatch.StartNew();
-        while (clock.Elapsed.TotalSeconds < 20)
-        {
-            foreach (string l in UIDriver.Describe().Split('\n'))
-            {
-                int at = l.IndexOf(grid);
-                if (at >= 0 && l.Contains("\"" + text + "\""))
-                {
-                    string rest = l.Substring(at + grid.Length);
-                    return grid + rest.Substring(0, rest.IndexOfAny(new[] { '/', ' ' })) + "/";
-                }
-            }
-            EngineHost.Tick(1f / 30f);
-            Thread.Sleep(5);
-        }
-        Assert.Fail(text + " in no row of " + grid + "\n" + UIDriver.Describe());
-        return null;
-    }
-
     /// <summary>The guild entry, then one of the no-guild panel's buttons.</summary>
     private static void OpenNoGuildPanel(string button)
     {
         Click("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017");
         Until(Main + "NoGuildContain/" + button);
         Click(Main + "NoGuildContain/" + button);
-    }
-
-    /// <summary>The founder founds the guild with one backer; the backer backs it, and both are its members.</summary>
-    private static void Found(string founder, string backer, string guild)
-    {
-        SignIn(founder);
-        OpenNoGuildPanel("Button_Create");
-        Until(Create + "Page_3/GuildNameInput");
-        Assert.True(UIDriver.Type(Create + "Page_3/GuildNameInput", guild));
-        for (int i = 0; i < 4; i++)
-        {
-            Click(Create + "Page_3/Sprite_PeopleCount/BtnLeft");
-        }
-        Click(Create + "Page_3/Button_Create");
-        Until("UI_GuildCreateTips/Root/Panel/Sprite_Item/BtnOK");
-        Click("UI_GuildCreateTips/Root/Panel/Sprite_Item/BtnOK");
-        // The pending guild shows on the backing tab, 0 of 1 backers.
-        string row = Row(Create + "Page_2/ScrollView/Grid/", guild);
-        Assert.Contains(row + "Guild_Count  \"0/1\"", UIDriver.Describe());
-
-        SignIn(backer);
-        OpenNoGuildPanel("Button_Prepare");
-        Click(Row(Create + "Page_2/ScrollView/Grid/", guild) + "BtnAdd");
-        Until("UI_CommonPopup/Root/Panel/Btns/Btn_2");
-        Click("UI_CommonPopup/Root/Panel/Btns/Btn_2");
-        // Backed: the guild is founded and its main screen opens with its name.
-        Until(Main + "GuildManager/GuildInfo/GuildName  \"Lv1 " + guild + "\"");
     }
 
     [Fact]

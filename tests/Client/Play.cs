@@ -84,4 +84,67 @@ public static class Play
         PickServerAndStart();
         Until("UI_Map/Root/Panel/M_Anchor_TL/PlayerInfo");
     }
+
+    /// <summary>A new session of the account, as a new Player process starts (none of the last session's role, pets,
+    /// guild or guild fight: a sign-in would enter the last role's map), from the first scene to the map's HUD.</summary>
+    public static void SignIn(string account)
+    {
+        EngineHost.Reset();
+        QPetData.Destroy();
+        QYPlayerInfoData.Destroy();
+        QGuildData.Destroy();
+        QGuildFightData.Destroy();
+        FirstScene.Create();
+        Until("UI_Login/Root/Panel/BtnLogin");
+        Login(account);
+        PickServerAndStart();
+        Until("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017");
+    }
+
+    /// <summary>The path ("grid/N/") of the grid's row that shows the text (the stand-in's guilds are shared by the tests).</summary>
+    public static string Row(string grid, string text)
+    {
+        string found = null;
+        Until(() => (found = Array.Find(UIDriver.Describe().Split('\n'), l => l.Contains(grid) && l.Contains("\"" + text + "\""))) != null, text + " in a row of " + grid);
+        string rest = found.Substring(found.IndexOf(grid) + grid.Length);
+        return grid + rest.Substring(0, rest.IndexOfAny(new[] { '/', ' ' })) + "/";
+    }
+
+    /// <summary>The founder founds the guild with one backer (README "Guild": Found); the backer backs it, and both are
+    /// its members.</summary>
+    public static void Found(string founder, string backer, string guild)
+    {
+        const string create = "UI_GuildCreate/Root/Panel/";
+        SignIn(founder);
+        Press("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017");
+        Press("UI_GuildMain/Root/Panel/NoGuildContain/Button_Create");
+        Until(create + "Page_3/GuildNameInput");
+        Assert.True(UIDriver.Type(create + "Page_3/GuildNameInput", guild));
+        for (int i = 0; i < 4; i++)
+        {
+            Press(create + "Page_3/Sprite_PeopleCount/BtnLeft");
+        }
+        Press(create + "Page_3/Button_Create");
+        Press("UI_GuildCreateTips/Root/Panel/Sprite_Item/BtnOK");
+        // The pending guild shows on the backing tab, 0 of 1 backers.
+        string row = Row(create + "Page_2/ScrollView/Grid/", guild);
+        Assert.Contains(row + "Guild_Count  \"0/1\"", UIDriver.Describe());
+
+        SignIn(backer);
+        Press("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017");
+        Press("UI_GuildMain/Root/Panel/NoGuildContain/Button_Prepare");
+        Press(Row(create + "Page_2/ScrollView/Grid/", guild) + "BtnAdd");
+        Press("UI_CommonPopup/Root/Panel/Btns/Btn_2");
+        // Backed: the guild is founded and its main screen opens with its name.
+        Until("UI_GuildMain/Root/Panel/GuildManager/GuildInfo/GuildName  \"Lv1 " + guild + "\"");
+    }
+
+    /// <summary>A click once the object shows, then the frames a user's next input comes after (closed screens go at a
+    /// frame's end).</summary>
+    private static void Press(string path)
+    {
+        Until(path);
+        Click(path);
+        Run(0.1f);
+    }
 }

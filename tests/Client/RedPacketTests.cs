@@ -29,45 +29,6 @@ public class RedPacketTests : IDisposable
         Run(0.1f);
     }
 
-    /// <summary>A new session of the account (a Player process of its own), from the first scene to the map's HUD.</summary>
-    private static void SignIn(string account)
-    {
-        EngineHost.Reset();
-        QPetData.Destroy();
-        QGuildData.Destroy();
-        FirstScene.Create();
-        Until("UI_Login/Root/Panel/BtnLogin");
-        Login(account);
-        PickServerAndStart();
-        Until("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017");
-    }
-
-    /// <summary>The president founds the guild, the member backs it (README "Guild": Found).</summary>
-    private static void Found(string president, string member, string guild)
-    {
-        const string create = "UI_GuildCreate/Root/Panel/";
-        SignIn(president);
-        Click("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017");
-        Click("UI_GuildMain/Root/Panel/NoGuildContain/Button_Create");
-        Assert.True(UIDriver.Type(create + "Page_3/GuildNameInput", guild));
-        for (int i = 0; i < 4; i++)
-        {
-            Click(create + "Page_3/Sprite_PeopleCount/BtnLeft");
-        }
-        Click(create + "Page_3/Button_Create");
-        Click("UI_GuildCreateTips/Root/Panel/Sprite_Item/BtnOK");
-        Until("\"" + guild + "\"");
-
-        SignIn(member);
-        Click("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017");
-        Click("UI_GuildMain/Root/Panel/NoGuildContain/Button_Prepare");
-        string screen = Until("\"" + guild + "\"");
-        string name = screen.Substring(0, screen.IndexOf("/Guild_Name  \"" + guild + "\""));
-        Click(name.Substring(name.LastIndexOf(create)) + "/BtnAdd");
-        Click("UI_CommonPopup/Root/Panel/Btns/Btn_2");
-        Until("GuildInfo/GuildName  \"Lv1 " + guild + "\"");
-    }
-
     /// <summary>The gold of one share: RedPacketCfg MinUnit..MaxUnit of the packet's material (MaterialCfg Para1).</summary>
     private static RedPacketCfg Share()
     {
