@@ -238,18 +238,8 @@ namespace GameServer
                             Send(s, id, rsp);
                             return true;
                         }
-                        fight = new Fight { Type = CombatType.COMBAT_CHAPTER_LEVEL, ChapterCfgId = chapter.cfg_id, LevelCfgId = level.cfg_id, Hard = cfg.IsHard != 0, Me = 0, Enemy = ENEMY_POSITION };
-                        fight.MaxHp = 1000 + 100 * PlayerLevel(s);
-                        fight.Hp[fight.Me] = fight.MaxHp;
-                        fight.Hp[fight.Enemy] = cfg.FightForce;
-                        fights[PlayerId(s)] = fight;
-                        CombatDto combat = new CombatDto { host_team = new CombatTeamDto(), guest_team = new CombatTeamDto(), my_position = fight.Me };
-                        PublicPlayerInfo me = s.Player.public_info;
-                        combat.host_team.combater.Add(new CombaterDto { type = (int)CombaterType.PLAYER, profession_id = me.profession, player_id = me.id, config_id = me.profession, position_id = fight.Me, hp = fight.MaxHp, max_hp = fight.MaxHp, speed = 100, name = me.name });
-                        combat.guest_team.combater.Add(new CombaterDto { type = (int)CombaterType.COMBATER_TYPE_MONSTER, config_id = cfg.ModelId, position_id = fight.Enemy, hp = cfg.FightForce, max_hp = cfg.FightForce, speed = 80 });
-                        rsp.fail_type = CombatChallengeFailType.CHALLENGE_OK;
-                        rsp.combat = combat;
-                        rsp.combat_stage_count = 1;
+                        fight = new Fight { Type = CombatType.COMBAT_CHAPTER_LEVEL, ChapterCfgId = chapter.cfg_id, LevelCfgId = level.cfg_id, Hard = cfg.IsHard != 0 };
+                        StartFight(s, fight, cfg.ModelId, cfg.FightForce, rsp);
                         rsp.combat_cfg_id = level.cfg_id;
                         Send(s, id, rsp);
                         return true;
@@ -397,6 +387,27 @@ namespace GameServer
                 push.sync_combater.Add(new CombaterInfo { position = pair.Key, hp = pair.Value });
             }
             Send(s, QMessageTable.START_ROUND_PUSH, push);
+        }
+
+        /// <summary>
+        /// Starts the player's fight against one monster (its config id, its hp; null: as strong as the player, whose hp
+        /// goes by his level) as his fight, and puts its combat into the challenge's reply; the rounds are this part's.
+        /// </summary>
+        private void StartFight(Session s, Fight fight, int monsterConfigId, int? enemyHp, ChallengeCombatResponse rsp)
+        {
+            fight.Me = 0;
+            fight.Enemy = ENEMY_POSITION;
+            fight.MaxHp = 1000 + 100 * PlayerLevel(s);
+            fight.Hp[fight.Me] = fight.MaxHp;
+            fight.Hp[fight.Enemy] = enemyHp ?? fight.MaxHp;
+            fights[PlayerId(s)] = fight;
+            CombatDto combat = new CombatDto { host_team = new CombatTeamDto(), guest_team = new CombatTeamDto(), my_position = fight.Me };
+            PublicPlayerInfo me = s.Player.public_info;
+            combat.host_team.combater.Add(new CombaterDto { type = (int)CombaterType.PLAYER, profession_id = me.profession, player_id = me.id, config_id = me.profession, position_id = fight.Me, hp = fight.MaxHp, max_hp = fight.MaxHp, speed = 100, name = me.name });
+            combat.guest_team.combater.Add(new CombaterDto { type = (int)CombaterType.COMBATER_TYPE_MONSTER, config_id = monsterConfigId, position_id = fight.Enemy, hp = fight.Hp[fight.Enemy], max_hp = fight.Hp[fight.Enemy], speed = 80 });
+            rsp.fail_type = CombatChallengeFailType.CHALLENGE_OK;
+            rsp.combat = combat;
+            rsp.combat_stage_count = 1;
         }
 
         /// <summary>The fight is over: a win gives the level its stars (by the hp kept), a try and the stamina are spent.</summary>

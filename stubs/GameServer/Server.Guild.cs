@@ -229,18 +229,8 @@ namespace GameServer
                             Send(s, id, rsp);
                             return true;
                         }
-                        Fight fight = new Fight { Type = CombatType.COMBAT_GUILD_TASK, Me = 0, Enemy = ENEMY_POSITION };
-                        fight.MaxHp = 1000 + 100 * PlayerLevel(s);
-                        fight.Hp[fight.Me] = fight.MaxHp;
-                        fight.Hp[fight.Enemy] = fight.MaxHp;
-                        fights[me.id] = fight;
-                        task.Fight = fight;
-                        CombatDto combat = new CombatDto { host_team = new CombatTeamDto(), guest_team = new CombatTeamDto(), my_position = fight.Me };
-                        combat.host_team.combater.Add(new CombaterDto { type = (int)CombaterType.PLAYER, profession_id = me.profession, player_id = me.id, config_id = me.profession, position_id = fight.Me, hp = fight.MaxHp, max_hp = fight.MaxHp, speed = 100, name = me.name });
-                        combat.guest_team.combater.Add(new CombaterDto { type = (int)CombaterType.COMBATER_TYPE_MONSTER, config_id = cfg.Id, position_id = fight.Enemy, hp = fight.MaxHp, max_hp = fight.MaxHp, speed = 80 });
-                        rsp.fail_type = CombatChallengeFailType.CHALLENGE_OK;
-                        rsp.combat = combat;
-                        rsp.combat_stage_count = 1;
+                        task.Fight = new Fight { Type = CombatType.COMBAT_GUILD_TASK };
+                        StartFight(s, task.Fight, cfg.Id, null, rsp);
                         Send(s, id, rsp);
                         return true;
                     }

@@ -211,20 +211,10 @@ namespace GameServer
                 return rsp;
             }
             RareMonsterCfg cfg = CfgManager.GetConfigById<RareMonsterCfg>(dto.cfg_id, true);
-            Fight fight = new Fight { Type = CombatType.COMBAT_RARE_MONSTER, Me = 0, Enemy = ENEMY_POSITION };
-            fight.MaxHp = 1000 + 100 * PlayerLevel(s);
-            fight.Hp[fight.Me] = fight.MaxHp;
-            fight.Hp[fight.Enemy] = fight.MaxHp;
-            fights[PlayerId(s)] = fight;
+            Fight fight = new Fight { Type = CombatType.COMBAT_RARE_MONSTER };
+            StartFight(s, fight, cfg.MonsterDescId, null, rsp);
             monster.Fighter = PlayerId(s);
             monster.Fight = fight;
-            CombatDto combat = new CombatDto { host_team = new CombatTeamDto(), guest_team = new CombatTeamDto(), my_position = fight.Me };
-            PublicPlayerInfo me = s.Player.public_info;
-            combat.host_team.combater.Add(new CombaterDto { type = (int)CombaterType.PLAYER, profession_id = me.profession, player_id = me.id, config_id = me.profession, position_id = fight.Me, hp = fight.MaxHp, max_hp = fight.MaxHp, speed = 100, name = me.name });
-            combat.guest_team.combater.Add(new CombaterDto { type = (int)CombaterType.COMBATER_TYPE_MONSTER, config_id = cfg.MonsterDescId, position_id = fight.Enemy, hp = fight.MaxHp, max_hp = fight.MaxHp, speed = 80 });
-            rsp.fail_type = CombatChallengeFailType.CHALLENGE_OK;
-            rsp.combat = combat;
-            rsp.combat_stage_count = 1;
             foreach (Session other in InScene(s))
             {
                 Send(other, QMessageTable.CHANGE_RARE_MONSTER_STATE_PUSH, new ChangeRareMonsterStatePush { rare_monster_id = dto.cfg_id, new_state = MonsterState.LM_STATE_COMBAT });
@@ -245,19 +235,9 @@ namespace GameServer
                 rsp.fail_type = CombatChallengeFailType.COMBAT_SYSTEM_BUSY;
                 return rsp;
             }
-            Fight fight = new Fight { Type = CombatType.COMBAT_TASK, LevelCfgId = cfg.Id, Me = 0, Enemy = ENEMY_POSITION };
-            fight.MaxHp = 1000 + 100 * PlayerLevel(s);
-            fight.Hp[fight.Me] = fight.MaxHp;
-            fight.Hp[fight.Enemy] = fight.MaxHp;
-            fights[PlayerId(s)] = fight;
+            Fight fight = new Fight { Type = CombatType.COMBAT_TASK, LevelCfgId = cfg.Id };
+            StartFight(s, fight, cfg.Id, null, rsp);
             taskFights[PlayerId(s)] = fight;
-            CombatDto combat = new CombatDto { host_team = new CombatTeamDto(), guest_team = new CombatTeamDto(), my_position = fight.Me };
-            PublicPlayerInfo me = s.Player.public_info;
-            combat.host_team.combater.Add(new CombaterDto { type = (int)CombaterType.PLAYER, profession_id = me.profession, player_id = me.id, config_id = me.profession, position_id = fight.Me, hp = fight.MaxHp, max_hp = fight.MaxHp, speed = 100, name = me.name });
-            combat.guest_team.combater.Add(new CombaterDto { type = (int)CombaterType.COMBATER_TYPE_MONSTER, config_id = cfg.Id, position_id = fight.Enemy, hp = fight.MaxHp, max_hp = fight.MaxHp, speed = 80 });
-            rsp.fail_type = CombatChallengeFailType.CHALLENGE_OK;
-            rsp.combat = combat;
-            rsp.combat_stage_count = 1;
             return rsp;
         }
 

@@ -41,14 +41,7 @@ namespace GameServer
             List<RedPacket> packets;
             if (!redPackets.TryGetValue(g.Id, out packets))
             {
-                string president = null;
-                foreach (KeyValuePair<int, GuildPosition> m in g.Members)
-                {
-                    if (m.Value == GuildPosition.GUILD_POSITION_PRESIDENT)
-                    {
-                        president = players[m.Key].public_info.name;
-                    }
-                }
+                string president = BasicInfo(g).president_name;
                 packets = settings.GuildRedPackets.ConvertAll(material => new RedPacket { Uuid = System.Guid.NewGuid().ToString("N"), MaterialId = material, Sender = president, CreateTime = Now() });
                 redPackets[g.Id] = packets;
             }
