@@ -46,11 +46,11 @@ namespace ProtoBuf
     [global::ProtoBuf.ProtoEnum(Name=@"BUY_MONTH_CARD", Value=15)]
     BUY_MONTH_CARD = 15,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"QUICKLY_BUY_GOLD", Value=1)]
-    QUICKLY_BUY_GOLD = 1,
+    [global::ProtoBuf.ProtoEnum(Name=@"QUICKLY_BUY_GOLD", Value=4)]
+    QUICKLY_BUY_GOLD = 4,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"QUICKLY_BUY_PHYSICAL_POWER", Value=4)]
-    QUICKLY_BUY_PHYSICAL_POWER = 4,
+    [global::ProtoBuf.ProtoEnum(Name=@"QUICKLY_BUY_PHYSICAL_POWER", Value=1)]
+    QUICKLY_BUY_PHYSICAL_POWER = 1,
 
     [global::ProtoBuf.ProtoEnum(Name=@"QUICKLY_BUY_SPECIALKEY", Value=5)]
     QUICKLY_BUY_SPECIALKEY = 5,
@@ -61,8 +61,8 @@ namespace ProtoBuf
     [global::ProtoBuf.ProtoEnum(Name=@"QUICKLY_BUY_GUILD_TOKEN", Value=7)]
     QUICKLY_BUY_GUILD_TOKEN = 7,
 
-    [global::ProtoBuf.ProtoEnum(Name=@"QBT_PHYSICAL_POWER", Value=4)]
-    QBT_PHYSICAL_POWER = 4,
+    [global::ProtoBuf.ProtoEnum(Name=@"QBT_PHYSICAL_POWER", Value=1)]
+    QBT_PHYSICAL_POWER = 1,
 
     [global::ProtoBuf.ProtoEnum(Name=@"QBT_MAGIC_KEY", Value=5)]
     QBT_MAGIC_KEY = 5,

@@ -149,7 +149,10 @@ public class CombatTests : IDisposable
         Click(Level + "0");
         QYPlayerInfoData.Instance.PhysicalPower = 5;
         Click(Fight);
-        Until(() => UIDriver.Describe().Contains("UI_CommonPopup") || UIDriver.Describe().Contains(Lang("QUICK_BUY_MAX")), "buy-stamina prompt");
+        QuickBuyCfg first = CfgManager.GetConfigById<QuickBuyCfg>(1);
+        Until(Lang("QUICK_BUY_DESC").Replace("%1", Lang("Common_PhysicalPower")).Replace("%2", first.PhysicalPowerPrice.ToString())
+            .Replace("%3", first.PhysicalPowerNum.ToString()).Replace("%4", "0")
+            .Replace("%5", CfgManager.GetConfigById<VipCfg>(1).PhysicalPowerBuyLimit.ToString()));
         Run(0.5f);
         Assert.Equal(QSceneManager.SCENE_SELECT_LEVEL, QSceneManager.Instance.GetCurrentSceneType());
     }
