@@ -377,10 +377,12 @@ public class ShopTests : IDisposable
         // Level 10102 has a daily limit (ChapterLevelCfg); chapter select offers the purchase when its tries are out.
         ProtoBuf.LevelDto level = chapters.ChapterList[0].easy_level.Find(l => l.cfg_id == 10102);
         int diamonds = QYPlayerInfoData.Instance.BlueDiamond;
+        int tries = level.challenge_count_left;
         QCommon.CreateBuyChapterBattleCount(level);
         Until(PopupOk);
         Click(PopupOk);
         Until(() => level.buy_count == 1, "the purchase");
+        Assert.Equal(tries + CfgManager.GetConfigById<QuickBuyCfg>(1).NormalLevelNum, level.challenge_count_left);
         Assert.Equal(diamonds - CfgManager.GetConfigById<QuickBuyCfg>(1).NormalLevelPrice, QYPlayerInfoData.Instance.BlueDiamond);
     }
 }

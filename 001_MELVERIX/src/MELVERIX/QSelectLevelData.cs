@@ -187,7 +187,11 @@ namespace MELVERIX
             foreach (ChapterDto chapter in ChapterList)
             {
                 LevelDto level = chapter.easy_level.Find(l => l.cfg_id == response.level_cfg_id) ?? chapter.hard_level.Find(l => l.cfg_id == response.level_cfg_id);
-                if (level != null) level.buy_count = response.buy_count;
+                if (level == null) continue;
+                // The tries of the purchase made: QuickBuyCfg row buy_count, as the prompt offered them.
+                QuickBuyCfg row = CfgManager.GetConfigById<QuickBuyCfg>(response.buy_count);
+                level.challenge_count_left += chapter.hard_level.Contains(level) ? row.HardLevelNum : row.NormalLevelNum;
+                level.buy_count = response.buy_count;
             }
             QEventCenter.Instance.SendEvent(2005);
         }
