@@ -75,10 +75,9 @@ public class ShopTests : IDisposable
         SignIn("shopstamina");
         QYPlayerInfoData player = QYPlayerInfoData.Instance;
         int diamonds = player.BlueDiamond;
-        // The stamina as the stages screen asks for it.
+        // The stamina the role entered with, on the HUD from the sign-in.
         int stamina = StandInServer.Start().StartPhysicalPower;
-        player.RequestPlayerPhysicalPowerInfo();
-        Until(() => player.PhysicalPower == stamina, "the stamina");
+        Until("\"" + stamina + "/" + CfgManager.GetConfigById<VipCfg>(player.VipLevel + 1).PhysicalPowerLimit + "\"");
         QuickBuyCfg first = CfgManager.GetConfigById<QuickBuyCfg>(1);
 
         Click(PhysicalBuy);

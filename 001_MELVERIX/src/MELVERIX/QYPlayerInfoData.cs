@@ -850,6 +850,10 @@ namespace MELVERIX
             // PLAYER_INFO_CHANGE again for the new profile.
             VirtualPvpScore = rsp.player.virtualPvpScore;
             PlayerInfo = rsp.player;
+            // The stamina the player enters with; its next point a whole MiscCfg 90012 period away,
+            // as TickPhysicalPower restarts the delay.
+            _physicalPowerUpdataTime = int.Parse(CfgManager.GetConfigById<MiscCfg>(90012).Para1) * 60;
+            PhysicalPower = PlayerInfo.physical_power;
             // Same list object as PlayerInfo.slot_info, so the sort also reorders the profile's
             // list. Sorting by equipment_type lets EnhanceEquipment and EquipmentRisingStar index
             // it as type - 1.
