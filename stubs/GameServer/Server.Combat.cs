@@ -337,7 +337,7 @@ namespace GameServer
                             if (cfg.DailyLimit > 0) level.challenge_count_left -= count;
                             s.Player.xp += cfg.BasicExp * count;
                             rsp.result = SweepChapterLevelResponse.SweepResultType.SUCCESS;
-                            SendPlayerChange(s, id, new PlayerChangeDto { new_exp = s.Player.xp, new_expSpecified = true });
+                            SendPlayerChange(s, QMessageTable.GET_COMBAT_RESULT, new PlayerChangeDto { new_exp = s.Player.xp, new_expSpecified = true });
                         }
                         rsp.physical_power = s.Player.physical_power;
                         rsp.challenge_left_count = level != null ? level.challenge_count_left : 0;
@@ -349,9 +349,23 @@ namespace GameServer
                     {
                         ClaimChapterStarRewardRequest req = (ClaimChapterStarRewardRequest)request;
                         ChapterDto chapter = Chapters(s).Find(c => c.cfg_id == req.chapter_cfg_id);
-                        if (chapter != null && req.star > 0 && chapter.total_star >= req.star && !chapter.claimed_star.Contains(req.star))
+                        ChapterCfg cfg = chapter != null ? CfgManager.GetConfigById<ChapterCfg>(chapter.cfg_id, true) : null;
+                        // The box of those stars pays its drop pack (ChapterCfg Droppack1..3) into the bag.
+                        int pack = cfg == null ? 0 : req.star == cfg.ChapterReward1 ? cfg.Droppack1 : req.star == cfg.ChapterReward2 ? cfg.Droppack2 : req.star == cfg.ChapterReward3 ? cfg.Droppack3 : 0;
+                        if (pack != 0 && chapter.total_star >= req.star && !chapter.claimed_star.Contains(req.star))
                         {
                             chapter.claimed_star.Add(req.star);
+                            ChapterLevelDroppackCfg drop = CfgManager.GetConfigById<ChapterLevelDroppackCfg>(pack);
+                            string[] items = { drop.ItemId1, drop.ItemId2, drop.ItemId3, drop.ItemId4, drop.ItemId5 };
+                            int[] counts = { drop.ItemNum1, drop.ItemNum2, drop.ItemNum3, drop.ItemNum4, drop.ItemNum5 };
+                            PlayerChangeDto change = new PlayerChangeDto();
+                            for (int i = 0; i < items.Length; i++)
+                            {
+                                if (string.IsNullOrEmpty(items[i])) continue;
+                                AddMaterial(s, int.Parse(items[i]), counts[i]);
+                                change.new_material.Add(new MaterialDto { config_id = int.Parse(items[i]), count = counts[i] });
+                            }
+                            SendPlayerChange(s, id, change);
                             Send(s, id, new ClaimChapterStarRewardResponse { chapter_cfg_id = req.chapter_cfg_id, star = req.star });
                         }
                         else

@@ -86,6 +86,25 @@ public class CombatTests : IDisposable
         Until("UI_Result");
         Assert.True(QResultData.Instance.m_bChapterSweep);
         Assert.Equal(5, QResultData.Instance.m_iSweepRound);
+        // The runs' experience shows on the result.
+        int exp = CfgManager.GetConfigById<ChapterLevelCfg>(10101, true).BasicExp;
+        Until("UI_Result/Root/Panel/Win/Basic/Exp  \"" + 5 * exp + "\"");
+        Until("UI_Result/Root/Panel/Common/BtnOK  button \"");
+        Click("UI_Result/Root/Panel/Common/BtnOK");
+
+        // The first star box (3 stars) pays its drop pack (ChapterCfg Droppack1) into the bag.
+        Until("\"3/9\"");
+        ChapterLevelDroppackCfg pack = CfgManager.GetConfigById<ChapterLevelDroppackCfg>(CfgManager.GetConfigById<ChapterCfg>(1).Droppack1);
+        int held = QYBagData.Instance.GetGoodsCountInBag(int.Parse(pack.ItemId1));
+        Click("UI_SelectLevel/Root/Panel/Anchor_Bottom/Star/rate/StarPanel/1");
+        Click("UI_SelectLevelTips/Root/BtnClaim");
+        Until(() => QYBagData.Instance.GetGoodsCountInBag(int.Parse(pack.ItemId1)) == held + pack.ItemNum1, "the star box's pack");
+
+        // Each OK on a won result told the reward in the chat, which the map's HUD shows.
+        Click("UI_SelectLevel/Root/Panel/BtnExit");
+        string line = Lang("Result_AddItem_Tips") + Lang("Result_AddItem_Tips_Goods");
+        Until(line.Replace("%1", exp.ToString()) + Lang("Common_Exp"));
+        Until(line.Replace("%1", (5 * exp).ToString()) + Lang("Common_Exp"));
     }
 
     [Fact]
