@@ -29,7 +29,6 @@ namespace MELVERIX
         public int LevelIndex = -1;
         /// <summary>Player level needed to sweep (0: no limit known).</summary>
         public int needLevel;
-        private int sweepCount;
 
         protected override void DoInit() { }
         public override void Cleanup() { }
@@ -154,7 +153,8 @@ namespace MELVERIX
             request.level_cfg_id = GetlevelDto(chapter, levelIndex).cfg_id;
             request.count = count;
             request.hard = hard;
-            sweepCount = count;
+            // Made now, so that the result data hears the sweep's player change, which comes before the reply.
+            QResultData.Instance.m_iSweepRound = count;
             QMessageService.Instance.SendLogicMsg(QDataMsgId.SWEEP_CHAPTER_LEVEL, request);
         }
 
@@ -167,7 +167,6 @@ namespace MELVERIX
                 QYPlayerInfoData.Instance.PhysicalPower = response.physical_power;
                 QResultData result = QResultData.Instance;
                 result.m_bChapterSweep = true;
-                result.m_iSweepRound = sweepCount;
                 result.m_CombatType = CombatType.COMBAT_CHAPTER_LEVEL;
                 result.IsWin = true;
                 QResultUIController.OpenResultUi(false);
