@@ -468,7 +468,8 @@ namespace GameServer
                         AgreeApplyJoinGuildResponse rsp = new AgreeApplyJoinGuildResponse();
                         PlayerDto applicant;
                         if (mine == null || !mine.Applicants.Exists(a => a.player_id == req.applicant_id)
-                            || (players.TryGetValue(req.applicant_id, out applicant) && applicant.public_info.guild_id > 0))
+                            || (players.TryGetValue(req.applicant_id, out applicant) && applicant.public_info.guild_id > 0)
+                            || (req.agree && mine.Members.Count >= GuildMemberLimit))
                         {
                             mine.Applicants.RemoveAll(a => a.player_id == req.applicant_id);
                             rsp.result = AgreeApplyJoinGuildResult.AGREE_APPLY_JOIN_GUILD_HAD_JOIN;
@@ -543,6 +544,7 @@ namespace GameServer
                                 event_type = GuildEventType.MEMBER_CHANGE_POSITION,
                                 change_position = new GuildChangePositionDto { operater_name = me.name, changed_player_name = other.public_info.name, new_position = req.positon, changed_player_id = req.player_id },
                             });
+                            TellMembers(mine);
                         }
                         Send(s, id, new ChangePositionResponse());
                         return true;
@@ -806,6 +808,7 @@ namespace GameServer
                 member_quit = new GuildMemberQuitDto { be_kicked = kicked, quiter_id = playerId, quiter_name = players[playerId].public_info.name, operater_name = operater },
             });
             SetGuildStatus(playerId, 0, GuildStatus.GUILD_STATUS_NO_GUILD);
+            TellMembers(g);
         }
 
         /// <summary>Keeps the event for the log and pushes it to the members in the game.</summary>
@@ -1010,7 +1013,17 @@ namespace GameServer
                 p.public_info.guild_name = g.Name;
                 p.public_info.guild_position = (int)position;
             }
-            SetGuildStatus(playerId, g.Id, GuildStatus.GUILD_STATUS_FINISHED);
+            TellMembers(g);
+        }
+
+        /// <summary>Pushes each member its guild's status again after the members changed: the client then loads the guild's
+        /// info anew, its member count with it (the count its member list pages up to).</summary>
+        private void TellMembers(Guild g)
+        {
+            foreach (int member in g.Members.Keys)
+            {
+                SetGuildStatus(member, g.Id, g.Dismissing ? GuildStatus.GUILD_STATUS_BREAK_UP : GuildStatus.GUILD_STATUS_FINISHED);
+            }
         }
 
         /// <summary>Keeps the player's guild and status and pushes them to each of the player's game links.</summary>

@@ -30,7 +30,7 @@ namespace GameServer
         }
 
         /// <summary>On a member's entering a scene: the guild's packets (made when a member first comes after the founding)
-        /// within their lifetime, each announced once to the link (grabbed or not), sent by the guild's president.</summary>
+        /// within their lifetime that the member has not grabbed, each announced once to the link, sent by the guild's president.</summary>
         private void AnnounceRedPackets(Session s)
         {
             Guild g;
@@ -53,7 +53,7 @@ namespace GameServer
             }
             foreach (RedPacket p in packets)
             {
-                if (Now() - p.CreateTime < RedPacketLifetime(p) && told.Add(p.Uuid))
+                if (Now() - p.CreateTime < RedPacketLifetime(p) && !p.Grabbed.Contains(s.Player.public_info.id) && told.Add(p.Uuid))
                 {
                     Send(s, QMessageTable.CREATE_GUILD_REDPACKET_PUSH, new CreateGuildRedPacketPush { uuid = p.Uuid, sender_name = p.Sender, red_packet_id = p.MaterialId, create_time = p.CreateTime });
                 }

@@ -51,6 +51,11 @@ public class GuildTests : IDisposable
     {
         Found("guildfounder", "guildbacker", "Founders");
         Assert.Equal(GuildPosition.GUILD_POSITION_MEMBER, QGuildData.Instance.myselfDto.member_basic_info.position);
+        // The live member list shows each of the two once.
+        Click(Main + "GuildManager/GuildInfo/ButtonGuildMember");
+        string members = Main + "GuildManager/GuildMemberInfo/MemberObject/ScrollView/Grid/";
+        Row(members, "guildfounder");
+        Assert.DoesNotContain(members + "2", UIDriver.Describe());
 
         SignIn("guildfounder");
         Click("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017");
@@ -60,31 +65,42 @@ public class GuildTests : IDisposable
     }
 
     [Fact]
-    public void Join_ApplicantApprovedByThePresidentIsAMember()
+    public void Join_ApplicantsApprovedUpToTheLimitThenOneKicked()
     {
         Found("guildpresident", "guildmember", "Joiners");
 
-        SignIn("guildapplicant");
-        OpenNoGuildPanel("Button_Apply");
-        string row = Row(Create + "Page_1/ScrollView/Grid/", "Joiners");
-        Click(row + "BtnAdd");
-        Until("UI_CommonPopup/Root/Panel/Btns/Btn_2");
-        Click("UI_CommonPopup/Root/Panel/Btns/Btn_2");
-        Until(Lang("Guild_ApplySuccess"));
+        foreach (string applicant in new[] { "guildapplicant", "guildlateapplicant" })
+        {
+            SignIn(applicant);
+            OpenNoGuildPanel("Button_Apply");
+            string row = Row(Create + "Page_1/ScrollView/Grid/", "Joiners");
+            Click(row + "BtnAdd");
+            Until("UI_CommonPopup/Root/Panel/Btns/Btn_2");
+            Click("UI_CommonPopup/Root/Panel/Btns/Btn_2");
+            Until(Lang("Guild_ApplySuccess"));
+        }
 
         SignIn("guildpresident");
         Click("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017");
         Until(Main + "GuildManager/GuildInfo/ButtonGuildDynamic");
         Click(Main + "GuildManager/GuildInfo/ButtonGuildDynamic");
         Click(Main + "GuildManager/GuildDynamic/DynamicTabs/MemberTab");
-        string apply = Main + "GuildManager/GuildDynamic/GuildMemberApplyInfo/ScrollView/Grid/0/";
-        Until(apply + "name  \"guildapplicant\"");
-        Click(apply + "Agree");
-
-        // The guild, opened again, counts the new member.
-        Click(Main + "GuildManager/Button_Close");
-        Click("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017");
+        string apply = Main + "GuildManager/GuildDynamic/GuildMemberApplyInfo/ScrollView/Grid/";
+        Until(apply + "1/name  \"guildlateapplicant\"");
+        // Both accepted at once, before the guild's count comes back: the one past the limit is refused.
+        Assert.True(UIDriver.Click(apply + "1/Agree"));
+        Assert.True(UIDriver.Click(apply + "0/Agree"));
+        Until(Lang("GuildApplyMemberFail"));
         Until(Main + "GuildManager/GuildInfo/GuildInfo/GuildCount  \"3/3\"");
+
+        // A kick: the member list and the count settle on the two left.
+        Click(Main + "GuildManager/GuildInfo/ButtonGuildMember");
+        string members = Main + "GuildManager/GuildMemberInfo/MemberObject/ScrollView/Grid/";
+        Click(Row(members, "guildlateapplicant").TrimEnd('/'));
+        Until("UI_GuildMemberTips/Root/Panel/Button_KickOutMember");
+        Click("UI_GuildMemberTips/Root/Panel/Button_KickOutMember");
+        string screen = Until(Main + "GuildManager/GuildInfo/GuildInfo/GuildCount  \"2/3\"");
+        Assert.DoesNotContain("\"guildlateapplicant\"", screen);
     }
 
     [Fact]

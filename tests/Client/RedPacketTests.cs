@@ -1,5 +1,5 @@
 // The guild's red packets, run as their users would: a member entering the map is told of the packet its president
-// sent (the stand-in's settings guild_red_packet), the popup grabs it, the gold comes; then a second grab's refusal.
+// sent (the stand-in's settings guild_red_packet), the popup grabs it, the gold comes; a grabbed packet is not told again.
 using System;
 using MELVERIX;
 using UnityEngine;
@@ -51,7 +51,7 @@ public class RedPacketTests : IDisposable
     }
 
     [Fact]
-    public void Grab_ASecondGrabOfThePacketIsRefusedAndBringsNoGold()
+    public void Grab_AGrabbedPacketIsNotToldAgainAndAnotherMemberIsToldItsTimeLeft()
     {
         Found("redpacketgiver", "redpacketgrabber", "Packets");
         SignIn("redpacketgrabber");
@@ -59,13 +59,14 @@ public class RedPacketTests : IDisposable
         Click(Packet + "BtnGet");
         Until(Lang("RED_PACKET_GET_1"));
 
-        // The next session is told of the packet again: grabbing it again is refused with its tip.
+        // The grabber's next session is not told of it again; the sender's, later, of the time it has left.
         SignIn("redpacketgrabber");
-        Until(Packet + "Sender  \"redpacketgiver\"");
-        int gold = QYPlayerInfoData.Instance.Gold;
-        Click(Packet + "BtnGet");
-        string screen = Until(Lang("RED_PACKET_GET_2"));
-        Assert.DoesNotContain("[UI_RedPacket]", screen);
-        Assert.Equal(gold, QYPlayerInfoData.Instance.Gold);
+        Run(3);
+        Assert.DoesNotContain("[UI_RedPacket]", UIDriver.Describe());
+        SignIn("redpacketgiver");
+        Until(Packet + "Time  \"");
+        int lifetime = int.Parse(CfgManager.GetConfigById<MaterialCfg>(StandInServer.Start().GuildRedPackets[0]).Para3);
+        string time = Array.Find(UIDriver.Describe().Split('\n'), l => l.Contains(Packet + "Time  "));
+        Assert.InRange(TimeSpan.Parse(time.Substring(time.IndexOf('"')).Trim('"')).TotalSeconds, 1, lifetime - 3);
     }
 }

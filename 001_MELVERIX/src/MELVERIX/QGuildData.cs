@@ -205,9 +205,9 @@ namespace MELVERIX
 
         /// <summary>
         /// Only one red-packet popup is open at a time. If none is open, this packet is shown at
-        /// once with its full lifetime from MaterialCfg.Para3. If one is already open, the packet
-        /// is queued with its create_time so its remaining time can be worked out later. Para3 goes
-        /// through int.Parse, so a non-numeric value throws.
+        /// once with the time left of its lifetime from MaterialCfg.Para3 since its create_time.
+        /// If one is already open, the packet is queued with its create_time so its remaining time
+        /// can be worked out later. Para3 goes through int.Parse, so a non-numeric value throws.
         /// </summary>
         private void CreateGuildRedPacketPush_Handler(QProtoMessage msg)
         {
@@ -226,7 +226,7 @@ namespace MELVERIX
                         cfg = CfgManager.GetConfigById<MaterialCfg>(temp.red_packet_id, false);
                         if (cfg != null)
                         {
-                            int time=int.Parse(cfg.Para3);
+                            int time=int.Parse(cfg.Para3) - (QYGlobalData.Instance.GetCurrTime() - temp.create_time);
                             component.SetInfo(temp.uuid, temp.sender_name, temp.red_packet_id,time);
                         }
                     }
@@ -480,6 +480,8 @@ namespace MELVERIX
                     applyMember.GetNextMemberdata(30);
                     applyTraineer.GetNextMemberdata(30);
                 }
+                // Anew, so two answers in a row (the guild screen and a status push each ask) list the player once.
+                memberList.guildMemberList.Clear();
                 memberList.guildMemberList.Add(getGuildInfoResponse.guild.my_guild_info.member_basic_info);
             }
 

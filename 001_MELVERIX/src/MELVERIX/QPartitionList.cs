@@ -179,6 +179,8 @@ namespace MELVERIX
                 for (int i = 0; i < rsp.apply_member.Count; i++)
                 {
                     GuildApplyMemberDto dto = rsp.apply_member[i];
+                    // A page asked twice (the guild info loaded twice in a row) lists an applicant once.
+                    applyGuildMemberList.RemoveAll(x => x.player_id == dto.player_id);
                     applyGuildMemberList.Add(dto);
                 }
 
@@ -193,6 +195,7 @@ namespace MELVERIX
                 for (int i = 0; i < rsp.apply_member.Count; i++)
                 {
                     GuildApplyMemberDto dto = rsp.apply_member[i];
+                    applyGuildMemberList.RemoveAll(x => x.player_id == dto.player_id);
                     applyGuildMemberList.Add(dto);
                 }
 
