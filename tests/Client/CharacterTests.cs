@@ -62,6 +62,8 @@ public class CharacterTests : IDisposable
         SignIn("hero1");
         OpenEquipment();
         Assert.Contains("Traveller's Sword", UIDriver.Describe());
+        // The purse holds a roll's gold and diamonds: each worn item is marked as one to refine.
+        Assert.NotNull(UIDriver.Resolve("UI_EquipmentOperation/Player/Icon_1/New"));
         // The second slot's item, its refine lines named from EquipmentRefineValueCfg.
         Click("UI_EquipmentOperation/Player/Icon_1");
         Until("Traveller's Helmet");
@@ -98,10 +100,11 @@ public class CharacterTests : IDisposable
     public void Refine_IsRefusedWithItsPrompt_WhenGoldOrDiamondsAreShort()
     {
         SignIn("hero2");
-        OpenEquipment();
 
-        // Gold short: the buy-gold prompt, nothing rolled.
+        // Gold short: no item is marked to refine; the buy-gold prompt, nothing rolled.
         QYPlayerInfoData.Instance.Gold = 999;
+        OpenEquipment();
+        Assert.Null(UIDriver.Resolve("UI_EquipmentOperation/Player/Icon_1/New"));
         Click(Refine + "BtnRefine");
         Until(QLanguage.GetLangCustom("Golden_Not_Enough"));
         Assert.Empty(QEquipmentData.Instance.EquippedEquipments[0].unsaved_refined_property);

@@ -628,7 +628,7 @@ namespace MELVERIX
         }
 
         // 读取精炼花费。
-        private int GetRefineCost(int cfg_id)
+        public static int GetRefineCost(int cfg_id)
         {
             MiscCfg cfg = CfgManager.GetConfigById<MiscCfg>(cfg_id);
             // Para1 must hold an integer string. Any other text makes int.Parse throw.

@@ -50,9 +50,17 @@ namespace MELVERIX
             return false;
         }
 
-        /// <summary>The code gives no rule for these markers; they stay off.</summary>
+        /// <summary>The refine button's rule: the function open, a refinable item, and the purse holding a roll's gold and
+        /// diamonds without locks.</summary>
+        public bool CheckCanRefine(int index)
+        {
+            return index < EquippedEquipmentList.Count && CfgManager.GetConfigById<EquipmentCfg>(EquippedEquipmentList[index].config_id).RefineType != 0
+                && QTaskDataNew.IsFunctionUnlock((int)FunctionId.EQUIP_MAKE, 0, 0, QTaskDataNew.UnlockType.OnlyId)
+                && QCommon.IsMoneyEnough(3, QEquipmentRefineUIController.GetRefineCost(70002)) && QCommon.IsMoneyEnough(5, QEquipmentRefineUIController.GetRefineCost(70001));
+        }
+
+        /// <summary>The cuilian and rising star panels are not in the program; their markers stay off.</summary>
         public bool CheckCanCuiLian(int index) { return false; }
-        public bool CheckCanRefine(int index) { return false; }
         public bool CheckCanRisingStar(int index) { return false; }
 
         public bool CheckHasNewOperation()
