@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 
 namespace MELVERIX
 {
@@ -10,8 +11,8 @@ namespace MELVERIX
     {
         public static QSignetData instance = new QSignetData();
 
-        /// <summary>Player levels at which a signet slot opens (from the signet config).</summary>
-        public List<int> SlotOpenLevels = new List<int>();
+        /// <summary>Player levels at which a signet level opens (SignetLevelUpCfg's LevelLimit).</summary>
+        public List<int> SlotOpenLevels = CfgManager.GetConfig<SignetLevelUpCfg>().Select(row => (int)((SignetLevelUpCfg)row).LevelLimit).ToList();
 
         public void CheckReminderWhenLevelUp()
         {
