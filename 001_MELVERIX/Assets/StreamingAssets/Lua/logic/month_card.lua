@@ -1,5 +1,0 @@
--- Month card panel (QRechargeBonusController).
-month_card = {}
-
-function month_card.set_info(cfg)
-end

@@ -1,2 +1,0 @@
--- Wedding map (QMarryController).
-wedding_ctrl = {}
