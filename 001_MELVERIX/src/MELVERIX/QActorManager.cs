@@ -110,9 +110,15 @@ namespace MELVERIX
             }
         }
 
-        /// <summary>The hero's mount follows what is equipped now (no mount model is shown here).</summary>
+        /// <summary>The actor the model belongs to (its parent), if it rides, rides the mount equipped now (no mount model is
+        /// shown here).</summary>
         public void ResetMount(ActorBase actor)
         {
+            QActorController rider = (null != actor && null != actor.Instance && null != actor.Instance.transform.parent) ? actor.Instance.transform.parent.GetComponent<QActorController>() : null;
+            if (null != rider && rider.rideMountCfgId > 0)
+            {
+                rider.RideOnMount(QYPlayerInfoData.Instance.PlayerInfo.public_info.mount_cfg_id, true);
+            }
         }
 
         public void SetupFace(ActorBase actor, FaceCfg faceCfg, int faceId)

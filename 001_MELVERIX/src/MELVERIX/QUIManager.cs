@@ -295,7 +295,7 @@ namespace MELVERIX
             return controller;
         }
 
-        /// <summary>Screen fade; there is no rendering, so it only has to not block the caller.</summary>
+        /// <summary>Screen fade: drawing only, which the engine stand-in does not do.</summary>
         public void FadeScreen(FadeType type, float duration, int layer, bool autoFadeBack)
         {
         }
