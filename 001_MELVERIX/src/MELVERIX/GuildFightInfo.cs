@@ -5,7 +5,6 @@ namespace MELVERIX
     {
         public enum GuildFightInfo
         {
-            IS_TOP = 0,
             IS_RIVAL = 1,
         }
 

@@ -11,8 +11,6 @@ namespace MELVERIX
     /// </summary>
     public class QBaseController : MonoBehaviour
     {
-        private bool mPreDestroyed;
-
         protected virtual void PreInit() { }
         protected virtual void PostInit() { }
         protected virtual void RegisterEvent() { }
@@ -29,7 +27,7 @@ namespace MELVERIX
         /// <summary>QUIManager's entry: another window covered this one.</summary>
         internal void SleepUI() { DoSleepUI(); }
 
-        /// <summary>Called before the object goes; runs once (again from OnDestroy if not called).</summary>
+        /// <summary>Called before the object goes.</summary>
         public virtual void PreDestroy() { }
 
         /// <summary>Root for UI effects created by the window.</summary>

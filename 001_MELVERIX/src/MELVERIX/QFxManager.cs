@@ -23,8 +23,6 @@ namespace MELVERIX
         public static class FxLayer
         {
             public const int EL0 = 0;
-            public const int EL1 = 1;
-            public const int EL2 = 2;
             public const int EL3 = 3;
         }
 

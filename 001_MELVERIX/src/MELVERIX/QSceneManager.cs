@@ -17,7 +17,6 @@ namespace MELVERIX
     {
         public const int SCENE_NONE = 0;
         public const int SCENE_LOGIN = 1;
-        public const int SCENE_SELECT_ROLE = 2;
         public const int SCENE_SELECT_LEVEL = 4;
         public const int SCENE_TOTEM = 8;
         public const int SCENE_BATTLE = (int)EScene.Battle;

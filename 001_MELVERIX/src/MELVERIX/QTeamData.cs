@@ -18,7 +18,6 @@ namespace MELVERIX
         public enum SWAP_DRAG_GROUP
         {
             ROW = 0,
-            CELL = 1,
         }
 
         /// <summary>An invitation or application from another player, kept until it is answered.</summary>

@@ -43,14 +43,11 @@ namespace MELVERIX
 
         public enum FadeType
         {
-            FadeIn,
             FadeOut,
         }
 
         public enum eUITooltipLayer
         {
-            Layer_1 = 1,
-            Layer_2 = 2,
             Layer_3 = 3,
         }
 
