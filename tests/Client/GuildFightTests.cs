@@ -45,12 +45,6 @@ public class GuildFightTests : IDisposable
         QGuildFightData.Destroy();
     }
 
-    private static void Click(string path)
-    {
-        Assert.True(UIDriver.Click(path), path + "\n" + UIDriver.Describe());
-        Run(0.1f);
-    }
-
     /// <summary>The README's sign-in of a new role, on the fight's map; then the wait before the map takes taps.</summary>
     private static QGuildFightController Enter(string account)
     {
@@ -98,7 +92,7 @@ public class GuildFightTests : IDisposable
         Assert.True(Gate("GuestGuild").GetComponent<QBoxTrigger>().enabled);
 
         // Its exit leaves for the map scene: the beginner's map.
-        Click("UI_Map/Root/Panel/M_Anchor_TR/Info/BtnExitScience");
+        Click("UI_Map/Root/Panel/M_Anchor_TR/Info/BtnExitScience", 0.1f);
         Until(() => Map() != null && !(Map() is QGuildFightController) && QYGlobalData.Instance.CurrentMapId == GameConfig.BeginnerMapId, "back on the beginner's map");
         Assert.True(QGuildFightData.Instance.ClickExit);
     }
@@ -146,42 +140,42 @@ public class GuildFightTests : IDisposable
     {
         // Founded on the fight's map: the founder with one backer.
         SignIn("gffounder");
-        Click("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017");
+        Click("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017", 0.1f);
         Until(Main + "NoGuildContain/Button_Create");
-        Click(Main + "NoGuildContain/Button_Create");
+        Click(Main + "NoGuildContain/Button_Create", 0.1f);
         const string create = "UI_GuildCreate/Root/Panel/";
         Until(create + "Page_3/GuildNameInput");
         Assert.True(UIDriver.Type(create + "Page_3/GuildNameInput", "FightClub"));
         for (int i = 0; i < 4; i++)
         {
-            Click(create + "Page_3/Sprite_PeopleCount/BtnLeft");
+            Click(create + "Page_3/Sprite_PeopleCount/BtnLeft", 0.1f);
         }
-        Click(create + "Page_3/Button_Create");
+        Click(create + "Page_3/Button_Create", 0.1f);
         Until("UI_GuildCreateTips/Root/Panel/Sprite_Item/BtnOK");
-        Click("UI_GuildCreateTips/Root/Panel/Sprite_Item/BtnOK");
+        Click("UI_GuildCreateTips/Root/Panel/Sprite_Item/BtnOK", 0.1f);
         SignIn("gfmember");
-        Click("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017");
+        Click("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017", 0.1f);
         Until(Main + "NoGuildContain/Button_Prepare");
-        Click(Main + "NoGuildContain/Button_Prepare");
+        Click(Main + "NoGuildContain/Button_Prepare", 0.1f);
         string screen = Until("\"FightClub\"");
         string row = screen.Substring(0, screen.IndexOf("/Guild_Name  \"FightClub\""));
         row = row.Substring(row.LastIndexOf("UI_GuildCreate/"));
-        Click(row + "/BtnAdd");
+        Click(row + "/BtnAdd", 0.1f);
         Until("UI_CommonPopup/Root/Panel/Btns/Btn_2");
-        Click("UI_CommonPopup/Root/Panel/Btns/Btn_2");
+        Click("UI_CommonPopup/Root/Panel/Btns/Btn_2", 0.1f);
         Until("\"Lv1 FightClub\"");
 
         // A member's new session: the stand-in's open state reaches the guild fight's data.
         SignIn("gfmember");
         Until(() => QGuildFightData.Instance.IsOpen, "the guild fight open");
-        Click("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017");
+        Click("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017", 0.1f);
         Until(Main + "GuildManager/GuildInfo/ButtonGuildMember");
-        Click(Main + "GuildManager/GuildInfo/ButtonGuildMember");
+        Click(Main + "GuildManager/GuildInfo/ButtonGuildMember", 0.1f);
         const string quit = Main + "GuildManager/GuildMemberInfo/MemberObject/ScrollView/Grid/0/Player_Online";
         Until(quit);
-        Click(quit);
+        Click(quit, 0.1f);
         Until("UI_CommonPopup/Root/Panel/Btns/Btn_2");
-        Click("UI_CommonPopup/Root/Panel/Btns/Btn_2");
+        Click("UI_CommonPopup/Root/Panel/Btns/Btn_2", 0.1f);
         Until(Lang("GuildFight_Tip11"));
         Run(0.5f);
         Assert.True(QYPlayerInfoData.Instance.GuildId > 0);
@@ -189,15 +183,15 @@ public class GuildFightTests : IDisposable
         // Nor may the president kick the member out.
         SignIn("gffounder");
         Until(() => QGuildFightData.Instance.IsOpen, "the guild fight open");
-        Click("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017");
+        Click("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017", 0.1f);
         Until(Main + "GuildManager/GuildInfo/ButtonGuildMember");
-        Click(Main + "GuildManager/GuildInfo/ButtonGuildMember");
+        Click(Main + "GuildManager/GuildInfo/ButtonGuildMember", 0.1f);
         string members = Main + "GuildManager/GuildMemberInfo/MemberObject/ScrollView/Grid/";
         screen = Until("button \"gfmember\"");
         string member = screen.Substring(0, screen.IndexOf("  button \"gfmember\""));
-        Click(member.Substring(member.LastIndexOf(members)));
+        Click(member.Substring(member.LastIndexOf(members)), 0.1f);
         Until("UI_GuildMemberTips/Root/Panel/Button_KickOutMember");
-        Click("UI_GuildMemberTips/Root/Panel/Button_KickOutMember");
+        Click("UI_GuildMemberTips/Root/Panel/Button_KickOutMember", 0.1f);
         Until(Lang("GuildFight_Tip10"));
         Run(0.5f);
         Assert.Contains(member.Substring(member.LastIndexOf(members)) + "  button \"gfmember\"", UIDriver.Describe());

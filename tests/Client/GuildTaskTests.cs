@@ -26,12 +26,6 @@ public class GuildTaskTests : IDisposable
         EngineHost.Reset();
     }
 
-    private static void Click(string path)
-    {
-        Assert.True(UIDriver.Click(path), path + "\n" + UIDriver.Describe());
-        Run(0.1f);
-    }
-
     /// <summary>Runs frames until the condition holds (at most 10 s).</summary>
     private static void Wait(Func<bool> done)
     {
@@ -63,11 +57,11 @@ public class GuildTaskTests : IDisposable
         int taskId = QGuildData.Instance.taskId;
         Until(QLanguage.GetLang(LangConfig.GUILDTASKDESC_GOAL, CfgManager.GetConfigById<GuildTaskCfg>(taskId).GulidTaskDesc));
         // The tap walks to the task's NPC position (map;respawn point); there its fight starts and plays to its result.
-        Click(GuildLine());
+        Click(GuildLine(), 0.1f);
         Until("UI_Result/Root/Panel/Common/BtnOK  button \"");
         Assert.Equal(CombatType.COMBAT_GUILD_TASK, QResultData.Instance.m_CombatType);
         Assert.True(QResultData.Instance.IsWin);
-        Click("UI_Result/Root/Panel/Common/BtnOK");
+        Click("UI_Result/Root/Panel/Common/BtnOK", 0.1f);
         // Won: the line says it is done.
         Until(Lang("TaskTips_GuildInfo_Finish"));
         Assert.Equal(GuildTaskStatus.FINISHED_GUILD_TASK, QGuildData.Instance.guildTaskStatus);
@@ -93,7 +87,7 @@ public class GuildTaskTests : IDisposable
         // Change task: the first refresh's gold (GuildTaskRefreshCfg 1), another task; the price shown is the next refresh's.
         int gold = QYPlayerInfoData.Instance.Gold, taskId = data.taskId;
         Assert.Contains(Change + "Img_MoneyBg/Label  \"" + CfgManager.GetConfigById<GuildTaskRefreshCfg>(1).NeedGold + "\"", UIDriver.Describe());
-        Click(Change + "ButtonMoney");
+        Click(Change + "ButtonMoney", 0.1f);
         Wait(() => data.taskId != taskId);
         Until(Lang("Guild_Task_Refresh"));
         Wait(() => QYPlayerInfoData.Instance.Gold == gold - CfgManager.GetConfigById<GuildTaskRefreshCfg>(1).NeedGold);
@@ -101,14 +95,14 @@ public class GuildTaskTests : IDisposable
 
         // Raise star: MiscCfg 230030's diamonds, one star more.
         int diamonds = QYPlayerInfoData.Instance.BlueDiamond;
-        Click(Change + "ButtonStarUp");
+        Click(Change + "ButtonStarUp", 0.1f);
         Wait(() => data.guildTaskStar == 2);
         Wait(() => QYPlayerInfoData.Instance.BlueDiamond == diamonds - int.Parse(CfgManager.GetConfigById<MiscCfg>(230030).Para1));
 
         // Go: the walk to the task's fight; won, the screen shows Complete, which gives Reward1 times the star's multiple.
-        Click(Task + "TaskRight/TaskTarget/BtnGo");
+        Click(Task + "TaskRight/TaskTarget/BtnGo", 0.1f);
         Until("UI_Result/Root/Panel/Common/BtnOK  button \"");
-        Click("UI_Result/Root/Panel/Common/BtnOK");
+        Click("UI_Result/Root/Panel/Common/BtnOK", 0.1f);
         Wait(() => data.guildTaskStatus == GuildTaskStatus.FINISHED_GUILD_TASK);
         Until("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017");
         OpenTaskScreen();
@@ -116,7 +110,7 @@ public class GuildTaskTests : IDisposable
         GuildTaskCfg cfg = CfgManager.GetConfigById<GuildTaskCfg>(data.taskId);
         string[] reward = cfg.Reward1.Split(';');
         gold = QYPlayerInfoData.Instance.Gold;
-        Click(Task + "TaskRight/TaskTarget/BtnComplete");
+        Click(Task + "TaskRight/TaskTarget/BtnComplete", 0.1f);
         Wait(() => data.weekly_finishedTaskCount == 1);
         Until(Lang("Guild_Task_Complete"));
         Wait(() => QYPlayerInfoData.Instance.Gold == gold + int.Parse(reward[1]) * CfgManager.GetConfigById<GuildTaskStarCfg>(2).Multiple1);
@@ -138,19 +132,19 @@ public class GuildTaskTests : IDisposable
         // Not finished: Complete is not shown; should it be (a screen drawn before the state changed), it is refused.
         Assert.DoesNotContain(Task + "TaskRight/TaskTarget/BtnComplete", UIDriver.Describe());
         GameObject.Find("UI_GuildTask").transform.Find("Root/Panel/TaskRight/TaskTarget/BtnComplete").gameObject.SetActive(true);
-        Click(Task + "TaskRight/TaskTarget/BtnComplete");
+        Click(Task + "TaskRight/TaskTarget/BtnComplete", 0.1f);
         Assert.Contains(Lang("TaskTips_GuildInfo_NOT_Finish"), UIDriver.Describe());
         QUIManager.Instance.RemoveUIByName("UI_CommonTipsAutoFly");
 
         // Less gold than the refresh: the buy-gold prompt; fewer diamonds than the star: the recharge prompt. Nothing is sent.
         int gold = QYPlayerInfoData.Instance.Gold, blue = QYPlayerInfoData.Instance.BlueDiamond, red = QYPlayerInfoData.Instance.RedDiamond;
         QYPlayerInfoData.Instance.PlayerInfo.gold = CfgManager.GetConfigById<GuildTaskRefreshCfg>(1).NeedGold - 1;
-        Click(Change + "ButtonMoney");
+        Click(Change + "ButtonMoney", 0.1f);
         Assert.Contains(Lang("Golden_Not_Enough"), UIDriver.Describe());
         QUIManager.Instance.RemoveUIByName("UI_CommonPopup");
         QYPlayerInfoData.Instance.PlayerInfo.blue_diamond = 0;
         QYPlayerInfoData.Instance.PlayerInfo.red_diamond = 0;
-        Click(Change + "ButtonStarUp");
+        Click(Change + "ButtonStarUp", 0.1f);
         Assert.Contains(Lang("Common_Confirm_To_Purchase"), UIDriver.Describe());
         QUIManager.Instance.RemoveUIByName("UI_CommonPopup");
         Run(1f);
@@ -172,13 +166,13 @@ public class GuildTaskTests : IDisposable
         for (int done = 1; done <= combo.ComboGoal; done++)
         {
             OpenTaskScreen();
-            Click(Task + "TaskRight/TaskTarget/BtnGo");
+            Click(Task + "TaskRight/TaskTarget/BtnGo", 0.1f);
             Until("UI_Result/Root/Panel/Common/BtnOK  button \"");
-            Click("UI_Result/Root/Panel/Common/BtnOK");
+            Click("UI_Result/Root/Panel/Common/BtnOK", 0.1f);
             Until("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017");
             OpenTaskScreen();
             Until(Task + "TaskRight/TaskTarget/BtnComplete  button");
-            Click(Task + "TaskRight/TaskTarget/BtnComplete");
+            Click(Task + "TaskRight/TaskTarget/BtnComplete", 0.1f);
             int n = done;
             Wait(() => data.weekly_finishedTaskCount == n);
             QUIManager.Instance.RemoveUIByName("UI_GuildTask");
@@ -191,9 +185,9 @@ public class GuildTaskTests : IDisposable
         string[] gold = CfgManager.GetConfigById<MaterialCfg>(combo.Reward).Para3.Split(';')[0].Split(',');
         Assert.Equal("3", gold[0]);
         int before = QYPlayerInfoData.Instance.Gold;
-        Click(Task + "TaskLeft/Box/RewardItem1/1");
+        Click(Task + "TaskLeft/Box/RewardItem1/1", 0.1f);
         Until("UI_GuildTaskTips/Root/Panel/icon/3  button \"" + gold[1] + "\"");
-        Click("UI_GuildTaskTips/Root/Panel/BtnReceive");
+        Click("UI_GuildTaskTips/Root/Panel/BtnReceive", 0.1f);
         Wait(() => data.hasClaimReward[0]);
         Wait(() => QYPlayerInfoData.Instance.Gold == before + int.Parse(gold[1]));
         Assert.DoesNotContain("UI_GuildTaskTips", UIDriver.Describe());

@@ -31,19 +31,12 @@ public class GuildTests : IDisposable
         QUIManager.Instance.RemoveUIByName("UI_CommonTipsAutoFly");
     }
 
-    /// <summary>A click, then the frames a user's next input comes after (closed screens go at a frame's end).</summary>
-    private static void Click(string path)
-    {
-        Assert.True(UIDriver.Click(path), path + "\n" + UIDriver.Describe());
-        Run(0.1f);
-    }
-
     /// <summary>The guild entry, then one of the no-guild panel's buttons.</summary>
     private static void OpenNoGuildPanel(string button)
     {
-        Click("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017");
+        Click("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017", 0.1f);
         Until(Main + "NoGuildContain/" + button);
-        Click(Main + "NoGuildContain/" + button);
+        Click(Main + "NoGuildContain/" + button, 0.1f);
     }
 
     [Fact]
@@ -53,7 +46,7 @@ public class GuildTests : IDisposable
         Assert.Equal(GuildPosition.GUILD_POSITION_MEMBER, QGuildData.Instance.myselfDto.member_basic_info.position);
 
         SignIn("guildfounder");
-        Click("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017");
+        Click("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017", 0.1f);
         string screen = Until(Main + "GuildManager/GuildInfo/GuildName  \"Lv1 Founders\"");
         Assert.Contains(Main + "GuildManager/GuildInfo/GuildInfo/GuildCount  \"2/3\"", screen);
         Assert.Equal(GuildPosition.GUILD_POSITION_PRESIDENT, QGuildData.Instance.myselfDto.member_basic_info.position);
@@ -67,23 +60,23 @@ public class GuildTests : IDisposable
         SignIn("guildapplicant");
         OpenNoGuildPanel("Button_Apply");
         string row = Row(Create + "Page_1/ScrollView/Grid/", "Joiners");
-        Click(row + "BtnAdd");
+        Click(row + "BtnAdd", 0.1f);
         Until("UI_CommonPopup/Root/Panel/Btns/Btn_2");
-        Click("UI_CommonPopup/Root/Panel/Btns/Btn_2");
+        Click("UI_CommonPopup/Root/Panel/Btns/Btn_2", 0.1f);
         Until(Lang("Guild_ApplySuccess"));
 
         SignIn("guildpresident");
-        Click("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017");
+        Click("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017", 0.1f);
         Until(Main + "GuildManager/GuildInfo/ButtonGuildDynamic");
-        Click(Main + "GuildManager/GuildInfo/ButtonGuildDynamic");
-        Click(Main + "GuildManager/GuildDynamic/DynamicTabs/MemberTab");
+        Click(Main + "GuildManager/GuildInfo/ButtonGuildDynamic", 0.1f);
+        Click(Main + "GuildManager/GuildDynamic/DynamicTabs/MemberTab", 0.1f);
         string apply = Main + "GuildManager/GuildDynamic/GuildMemberApplyInfo/ScrollView/Grid/0/";
         Until(apply + "name  \"guildapplicant\"");
-        Click(apply + "Agree");
+        Click(apply + "Agree", 0.1f);
 
         // The guild, opened again, counts the new member.
-        Click(Main + "GuildManager/Button_Close");
-        Click("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017");
+        Click(Main + "GuildManager/Button_Close", 0.1f);
+        Click("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017", 0.1f);
         Until(Main + "GuildManager/GuildInfo/GuildInfo/GuildCount  \"3/3\"");
     }
 
@@ -93,55 +86,55 @@ public class GuildTests : IDisposable
         Found("guildhead", "guildvice", "Heads");
 
         SignIn("guildhead");
-        Click("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017");
+        Click("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017", 0.1f);
         Until(Main + "GuildManager/GuildInfo/ButtonGuildMember");
-        Click(Main + "GuildManager/GuildInfo/ButtonGuildMember");
+        Click(Main + "GuildManager/GuildInfo/ButtonGuildMember", 0.1f);
         string members = Main + "GuildManager/GuildMemberInfo/MemberObject/ScrollView/Grid/";
         string vice = Row(members, "guildvice");
-        Click(vice.TrimEnd('/'));
+        Click(vice.TrimEnd('/'), 0.1f);
         Until("UI_GuildMemberTips/Root/Panel/Button_ChangePosition");
-        Click("UI_GuildMemberTips/Root/Panel/Button_ChangePosition");
+        Click("UI_GuildMemberTips/Root/Panel/Button_ChangePosition", 0.1f);
         // A member may be made vice president or elite by the president, not president from here.
         string tips = Until("UI_GuildChangePositionTips/Root/Panel/Button_VicePresident  button");
         Assert.Contains("UI_GuildChangePositionTips/Root/Panel/Button_President  button (disabled)", tips);
-        Click("UI_GuildChangePositionTips/Root/Panel/Button_VicePresident");
+        Click("UI_GuildChangePositionTips/Root/Panel/Button_VicePresident", 0.1f);
         Until(vice.TrimEnd('/') + "  button \"guildvice\" \"" + Lang("Guild_PositionHead_2") + "\"");
 
         // The president may not quit.
-        Click(members + "0/Player_Online");
-        Click("UI_CommonPopup/Root/Panel/Btns/Btn_2");
+        Click(members + "0/Player_Online", 0.1f);
+        Click("UI_CommonPopup/Root/Panel/Btns/Btn_2", 0.1f);
         Assert.Contains(Lang("Guild_QuitGuild_Master"), UIDriver.Describe());
         CloseTip();
 
         Assert.True(UIDriver.Type(Main + "GuildManager/GuildInfo/GuildMainfesto", "Together"));
-        Click(Main + "GuildManager/GuildInfo/GuildMainfesto/ButtonChangeMainfesto");
+        Click(Main + "GuildManager/GuildInfo/GuildMainfesto/ButtonChangeMainfesto", 0.1f);
 
         // Renaming: an empty name is refused, a new one renames the guild.
-        Click(Main + "GuildManager/GuildInfo/ButtonRename");
-        Click("UI_GuildName/Root/Panel/ButtonOK");
+        Click(Main + "GuildManager/GuildInfo/ButtonRename", 0.1f);
+        Click("UI_GuildName/Root/Panel/ButtonOK", 0.1f);
         Assert.Contains(Lang("Rename_Guild_null"), UIDriver.Describe());
         CloseTip();
         Assert.True(UIDriver.Type("UI_GuildName/Root/Panel/Input", "Chiefs"));
-        Click("UI_GuildName/Root/Panel/ButtonOK");
-        Click("UI_CommonPopup/Root/Panel/Btns/Btn_2");
+        Click("UI_GuildName/Root/Panel/ButtonOK", 0.1f);
+        Click("UI_CommonPopup/Root/Panel/Btns/Btn_2", 0.1f);
         string screen = Until(Main + "GuildManager/GuildInfo/GuildName  \"Lv1 Chiefs\"");
         Assert.Contains(Main + "GuildManager/GuildInfo/GuildMainfesto  input \"Together\"", screen);
 
         // Disbanding starts its countdown, which the president may cancel.
-        Click(Main + "GuildManager/GuildInfo/ButtonGuildBuild");
-        Click(Main + "GuildManager/GuildBuildInfo/Bottom/ButtonBreak");
+        Click(Main + "GuildManager/GuildInfo/ButtonGuildBuild", 0.1f);
+        Click(Main + "GuildManager/GuildBuildInfo/Bottom/ButtonBreak", 0.1f);
         Until(Main + "GuildManager/GuildBuildInfo/Bottom/ButtonCancleBreak  button");
-        Click(Main + "GuildManager/GuildBuildInfo/Bottom/ButtonCancleBreak");
+        Click(Main + "GuildManager/GuildBuildInfo/Bottom/ButtonCancleBreak", 0.1f);
         Until(Main + "GuildManager/GuildBuildInfo/Bottom/ButtonBreak  button");
 
         // The vice president may not impeach a president who was here a moment ago.
         SignIn("guildvice");
-        Click("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017");
+        Click("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017", 0.1f);
         Until(Main + "GuildManager/GuildInfo/ButtonGuildMember");
-        Click(Main + "GuildManager/GuildInfo/ButtonGuildMember");
-        Click(Row(members, "guildhead").TrimEnd('/'));
+        Click(Main + "GuildManager/GuildInfo/ButtonGuildMember", 0.1f);
+        Click(Row(members, "guildhead").TrimEnd('/'), 0.1f);
         Until("UI_GuildMemberTips/Root/Panel/Button_KickOutMaster");
-        Click("UI_GuildMemberTips/Root/Panel/Button_KickOutMaster");
+        Click("UI_GuildMemberTips/Root/Panel/Button_KickOutMaster", 0.1f);
         Assert.Contains(Lang("GuildKickOutMasterFail"), UIDriver.Describe());
     }
 
@@ -150,37 +143,37 @@ public class GuildTests : IDisposable
     {
         Found("guilddev", "guilddevmember", "Builders");
         SignIn("guilddev");
-        Click("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017");
+        Click("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017", 0.1f);
         Until(Main + "GuildManager/GuildInfo/ButtonGuildBuild");
-        Click(Main + "GuildManager/GuildInfo/ButtonGuildBuild");
+        Click(Main + "GuildManager/GuildInfo/ButtonGuildBuild", 0.1f);
         string build = Main + "GuildManager/GuildBuildInfo/";
         Until(build + "Top/ProgressBar/Label_GuildProgress  \"0/1000\"");
-        Click(build + "Top/ButtonLv");
+        Click(build + "Top/ButtonLv", 0.1f);
         Assert.Contains(Lang("Guild_LevelUp_Fail"), UIDriver.Describe());
         CloseTip();
-        Click(build + "Middle/Science01/Button");
+        Click(build + "Middle/Science01/Button", 0.1f);
         Assert.Contains(Lang("Guild_Science_Gold_Not"), UIDriver.Describe());
         CloseTip();
 
         // Blessing (GuildBlessingCfg): too little gold, too few diamonds, then one blessing, and no second today.
-        Click(Main + "GuildManager/GuildInfo/ButtonGuildBless");
+        Click(Main + "GuildManager/GuildInfo/ButtonGuildBless", 0.1f);
         string bless = Main + "GuildManager/GuildBlessInfo/";
-        Click(bless + "ButtonBless_2");
+        Click(bless + "ButtonBless_2", 0.1f);
         Assert.Contains(Lang("Golden_Not_Enough"), UIDriver.Describe());
-        Click("UI_CommonPopup/Root/Panel/Btns/Btn_1");
-        Click(bless + "ButtonBless_4");
+        Click("UI_CommonPopup/Root/Panel/Btns/Btn_1", 0.1f);
+        Click(bless + "ButtonBless_4", 0.1f);
         Assert.Contains(Lang("Common_Confirm_To_Purchase"), UIDriver.Describe());
-        Click("UI_CommonPopup/Root/Panel/Btns/Btn_1");
-        Click(bless + "ButtonBless_3");
+        Click("UI_CommonPopup/Root/Panel/Btns/Btn_1", 0.1f);
+        Click(bless + "ButtonBless_3", 0.1f);
         string screen = Until(Lang("Guild_Bless_Success").Replace("%1", "100").Replace("%2", "80000"));
         Assert.Contains(bless + "ButtonBless_1  button (disabled)", screen);
         Assert.Contains(bless + "Img_Box/Sprite/Label  \"" + Lang("Guild_Bless_Fail") + "\"", screen);
         CloseTip();
 
         // The blessing's guild gold raises the guild's valor science.
-        Click(Main + "GuildManager/GuildInfo/ButtonGuildBuild");
+        Click(Main + "GuildManager/GuildInfo/ButtonGuildBuild", 0.1f);
         Until(Main + "GuildManager/GuildInfo/GuildInfo/GuildGold  \"80000\"");
-        Click(build + "Middle/Science01/Button");
+        Click(build + "Middle/Science01/Button", 0.1f);
         Until(build + "Middle/Science01/level  \"Lv.1\"");
     }
 
@@ -209,7 +202,7 @@ public class GuildTests : IDisposable
         SignIn("guildcamper");
         // The stand-in's campfire is lit (settings guild_campfire_level): the HUD shows its button; alone, it walks to the guild map.
         Until("UI_Map/Root/Panel/M_Anchor_BL/BtnGoFire  button");
-        Click("UI_Map/Root/Panel/M_Anchor_BL/BtnGoFire");
+        Click("UI_Map/Root/Panel/M_Anchor_BL/BtnGoFire", 0.1f);
         Until("Info/MapName  \"" + QLanguage.GetLang("__Map_Name__", 400) + "\"");
         Assert.True(QGuildData.Instance.isOpenCampFire);
         // Every AutoGainExpCfg period by the fire brings its share (MiscCfg 860001).
@@ -228,16 +221,16 @@ public class GuildTests : IDisposable
     {
         Found("guilddonor", "guilddonormember", "Donors");
         SignIn("guilddonor");
-        Click("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017");
+        Click("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017", 0.1f);
         Until(Main + "GuildManager/GuildInfo/ButtonGuildDonation");
-        Click(Main + "GuildManager/GuildInfo/ButtonGuildDonation");
+        Click(Main + "GuildManager/GuildInfo/ButtonGuildDonation", 0.1f);
         string grid = Main + "GuildManager/GuildDonationInfo/ScrollView/Grid/";
         // GuildDonationCfg row 0 asks 2 of material 201001 (a new role holds 1), row 1 one of 201002 (it holds 2).
         Until(grid + "0/Item_Count  \"1\"");
-        Click(grid + "0/ButtonDonation");
+        Click(grid + "0/ButtonDonation", 0.1f);
         Assert.Contains(Lang("Guild_Donation_Fail"), UIDriver.Describe());
         CloseTip();
-        Click(grid + "1/ButtonDonation");
+        Click(grid + "1/ButtonDonation", 0.1f);
         Until(Lang("Guild_Donation_Success").Replace("%1", "10").Replace("%2", "20"));
         Assert.Equal(10, QGuildData.Instance.myselfDto.weekly_contribution);
         Assert.Equal(1, QYBagData.Instance.GetGoodsCountInBag(201002));
@@ -248,18 +241,18 @@ public class GuildTests : IDisposable
     {
         Found("guildbuyer", "guildbuyermember", "Buyers");
         SignIn("guildbuyer");
-        Click("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017");
+        Click("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017", 0.1f);
         Until(Main + "GuildManager/GuildInfo/ButtonGuildDonation");
         // A donation (GuildDonationCfg 201002) brings the 10 contribution that shop item 1 costs.
-        Click(Main + "GuildManager/GuildInfo/ButtonGuildDonation");
+        Click(Main + "GuildManager/GuildInfo/ButtonGuildDonation", 0.1f);
         Until(Main + "GuildManager/GuildDonationInfo/ScrollView/Grid/1/ButtonDonation");
-        Click(Main + "GuildManager/GuildDonationInfo/ScrollView/Grid/1/ButtonDonation");
+        Click(Main + "GuildManager/GuildDonationInfo/ScrollView/Grid/1/ButtonDonation", 0.1f);
         Until(Lang("Guild_Donation_Success").Replace("%1", "10").Replace("%2", "20"));
         CloseTip();
-        Click(Main + "GuildManager/GuildInfo/ButtonGuildShop");
+        Click(Main + "GuildManager/GuildInfo/ButtonGuildShop", 0.1f);
         string shop = Main + "GuildManager/GuildShopInfo/ScrollView/Grid/";
         Until(shop + "1/ItemBg/ButtonBuy");
-        Click(shop + "0/ItemBg/ButtonBuy");
+        Click(shop + "0/ItemBg/ButtonBuy", 0.1f);
         Stopwatch clock = Stopwatch.StartNew();
         while (QGuildData.Instance.myselfDto.member_basic_info.contribution > 0 && clock.Elapsed.TotalSeconds < 10)
         {
@@ -267,10 +260,10 @@ public class GuildTests : IDisposable
         }
         Assert.Equal(0, QGuildData.Instance.myselfDto.member_basic_info.contribution);
         Assert.Equal(2, QYBagData.Instance.GetGoodsCountInBag(201002));
-        Click(shop + "0/ItemBg/ButtonBuy");
+        Click(shop + "0/ItemBg/ButtonBuy", 0.1f);
         Assert.Contains(Lang("Guild_Shop_Count_Limit"), UIDriver.Describe());
         CloseTip();
-        Click(shop + "1/ItemBg/ButtonBuy");
+        Click(shop + "1/ItemBg/ButtonBuy", 0.1f);
         Assert.Contains(Lang("Guild_Contributain_Less"), UIDriver.Describe());
     }
 
@@ -292,7 +285,7 @@ public class GuildTests : IDisposable
         for (int i = 0; i < refused.GetLength(0); i++)
         {
             Assert.True(UIDriver.Type(Create + "Page_3/GuildNameInput", refused[i, 0]));
-            Click(Create + "Page_3/Button_Create");
+            Click(Create + "Page_3/Button_Create", 0.1f);
             string screen = UIDriver.Describe();
             Assert.Contains(Lang(refused[i, 1]).Replace("%1", "7").Replace("%2", "15"), screen);
             Assert.DoesNotContain("UI_GuildCreateTips", screen);
@@ -304,7 +297,7 @@ public class GuildTests : IDisposable
         QYPlayerInfoData.Instance.PlayerInfo.blue_diamond = 0;
         QYPlayerInfoData.Instance.PlayerInfo.red_diamond = 199;
         Assert.True(UIDriver.Type(Create + "Page_3/GuildNameInput", "Rules"));
-        Click(Create + "Page_3/Button_Create");
+        Click(Create + "Page_3/Button_Create", 0.1f);
         Assert.Contains(Lang("Common_Confirm_To_Purchase"), UIDriver.Describe());
         Assert.DoesNotContain("UI_GuildCreateTips", UIDriver.Describe());
         QUIManager.Instance.RemoveUIByName("UI_CommonPopup");
@@ -312,11 +305,11 @@ public class GuildTests : IDisposable
         // Founded: a second founding is refused, the role is in a guild.
         QYPlayerInfoData.Instance.PlayerInfo.blue_diamond = blue;
         QYPlayerInfoData.Instance.PlayerInfo.red_diamond = red;
-        Click(Create + "Page_3/Button_Create");
-        Click("UI_GuildCreateTips/Root/Panel/Sprite_Item/BtnOK");
+        Click(Create + "Page_3/Button_Create", 0.1f);
+        Click("UI_GuildCreateTips/Root/Panel/Sprite_Item/BtnOK", 0.1f);
         Until(Lang("Guild_Create_Success"));
-        Click(Create + "Tab_3");
-        Click(Create + "Page_3/Button_Create");
+        Click(Create + "Tab_3", 0.1f);
+        Click(Create + "Page_3/Button_Create", 0.1f);
         Assert.Contains(Lang("Guild_ResponseFail"), UIDriver.Describe());
         Assert.DoesNotContain("UI_GuildCreateTips", UIDriver.Describe());
         CloseTip();
@@ -326,14 +319,14 @@ public class GuildTests : IDisposable
         OpenNoGuildPanel("Button_Prepare");
         string row = Row(Create + "Page_2/ScrollView/Grid/", "Rules");
         QYPlayerInfoData.Instance.PlayerInfo.gold = 100;
-        Click(row + "BtnAdd");
+        Click(row + "BtnAdd", 0.1f);
         Assert.Contains(Lang("Golden_Not_Enough"), UIDriver.Describe());
         QUIManager.Instance.RemoveUIByName("UI_CommonPopup");
         Run(0.1f);
         QYPlayerInfoData.Instance.PlayerInfo.gold = 100000;
         GameObject.Find("UI_GuildCreate").transform.Find("Root/Panel/" + row.Substring(Create.Length) + "Guild_Time")
             .GetComponent<QCountDownLabelController>().timeCount = 0;
-        Click(row + "BtnAdd");
+        Click(row + "BtnAdd", 0.1f);
         Assert.Contains(Lang("GuildResponseTimeNotEnough"), UIDriver.Describe());
         Assert.DoesNotContain("UI_CommonPopup", UIDriver.Describe());
     }
@@ -356,7 +349,7 @@ public class GuildTests : IDisposable
             {
                 QCommon.CheckBuyType((int)QuicklyBuyType.QUICKLY_BUY_GUILD_TOKEN);
                 Until(buy);
-                Click(buy);
+                Click(buy, 0.1f);
                 Stopwatch clock = Stopwatch.StartNew();
                 while (QYPlayerInfoData.Instance.DailyBuyGuildFightToken < bought && clock.Elapsed.TotalSeconds < 10)
                 {

@@ -46,9 +46,11 @@ public static class Play
         }
     }
 
-    public static void Click(string path)
+    /// <summary>A click, then the frames (then seconds) a user's next input comes after (closed screens go at a frame's end).</summary>
+    public static void Click(string path, float then = 0)
     {
         Assert.True(UIDriver.Click(path), path + "\n" + UIDriver.Describe());
+        Run(then);
     }
 
     public static string Lang(string key)
@@ -144,7 +146,6 @@ public static class Play
     private static void Press(string path)
     {
         Until(path);
-        Click(path);
-        Run(0.1f);
+        Click(path, 0.1f);
     }
 }

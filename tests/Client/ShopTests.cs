@@ -3,8 +3,6 @@
 // in-process server stand-in. Each job signs in with an account of its own (settings.txt), as
 // the stand-in keeps what a role bought.
 using System;
-using System.Diagnostics;
-using System.Threading;
 using MELVERIX;
 using UnityEngine;
 using Xunit;
@@ -24,49 +22,8 @@ public class ShopTests : IDisposable
     public void Dispose()
     {
         EngineHost.Reset();
-    }
-
-    /// <summary>Runs frames in real time until the condition holds, at most 40 s (the first start of a run is slow).</summary>
-    private static void Until(Func<bool> done, string what)
-    {
-        Stopwatch clock = Stopwatch.StartNew();
-        while (!done() && clock.Elapsed.TotalSeconds < 40)
-        {
-            EngineHost.Tick(1f / 30f);
-            Thread.Sleep(5);
-        }
-        Assert.True(done(), what + "\n" + UIDriver.Describe());
-    }
-
-    private static string Until(string text)
-    {
-        Until(() => UIDriver.Describe().Contains(text), text);
-        return UIDriver.Describe();
-    }
-
-    /// <summary>Clicks once the object is there (a screen may be hidden for a moment, as while a scene loads).</summary>
-    private static void Click(string path)
-    {
-        Until(() => UIDriver.Resolve(path) != null, path);
-        Assert.True(UIDriver.Click(path), path + "\n" + UIDriver.Describe());
-    }
-
-    /// <summary>The README's sign-in, up to the map's HUD.</summary>
-    private static void SignIn(string account)
-    {
-        Until("UI_Login/Root/Panel/BtnLogin");
-        UIDriver.Click("UI_Notice/Root/Panel/BtnClose");
-        Click("UI_Login/Root/Panel/Anchor_Center/Login/Statement/BtnAgree");
-        Click("UI_Login/Root/Panel/BtnLogin");
-        Until("UI_LoginAccount/Root/Panel/InputAccount");
-        Assert.True(UIDriver.Type("UI_LoginAccount/Root/Panel/InputAccount", account));
-        Click("UI_LoginAccount/Root/Panel/BtnLogin");
-        Click("UI_Login/Root/Panel/BtnServer");
-        Until("UI_ServerList/Root/Panel/Grid/Server1");
-        Click("UI_ServerList/Root/Panel/Grid/Server1");
-        Until("Server 1");
-        Click("UI_Login/Root/Panel/BtnStartGame");
-        Until(PhysicalBuy);
+        // The recharge tests' total goes back to what a new role starts with (none).
+        StandInServer.Start().StartRecharged = 0;
     }
 
     [Fact]
