@@ -43,14 +43,11 @@ namespace MELVERIX
 
         public enum FadeType
         {
-            FadeIn,
             FadeOut,
         }
 
         public enum eUITooltipLayer
         {
-            Layer_1 = 1,
-            Layer_2 = 2,
             Layer_3 = 3,
         }
 
@@ -295,7 +292,7 @@ namespace MELVERIX
             return controller;
         }
 
-        /// <summary>Screen fade; there is no rendering, so it only has to not block the caller.</summary>
+        /// <summary>Screen fade: drawing only, which the engine stand-in does not do.</summary>
         public void FadeScreen(FadeType type, float duration, int layer, bool autoFadeBack)
         {
         }
