@@ -308,10 +308,11 @@ public class CharacterTests : IDisposable
         Until("hero7");
         Assert.Contains("Lv.1", UIDriver.Describe());
 
-        // The menu's "Profile": the other role's worn equipment comes (its screen is not in this program).
+        // The menu's "Profile": the other role's worn equipment comes and its card opens.
         QPlayerInfoData.Instance.RequestQueryOtherPlayerInfo(other);
         Until(() => QPlayerInfoData.Instance.OtherPlayerInfo != null && QPlayerInfoData.Instance.OtherPlayerInfo.public_info.name == "hero7", "the profile");
         Assert.Equal(6, QPlayerInfoData.Instance.OtherPlayerInfo.equipment.Count);
+        Until("UI_OtherPlayerInfo/Root/Panel/Name  \"hero7\"");
     }
 
     [Fact]

@@ -228,6 +228,31 @@ public class SocialTests : IClassFixture<SocialSession>
         }
     }
 
+    [Fact]
+    public void Friends_AFriendsCardBlacklistsThem()
+    {
+        int other = Social2();
+        QFriendData data = QFriendData.Instance;
+        if (!data.IsInFriendList(other))
+        {
+            data.m_TargetName = "social2";
+            data.RequestAddFriend(other);
+            Until(Lang("Friend_Add_Other_Friend").Replace("%1", "social2"));
+        }
+        FriendWindow();
+        Click(Row(Friends + "Content0/ScrollView/UIGrid/", "social2") + "BtnGetInfo");
+        Until("UI_OtherPlayerInfo/Root/Panel/Name  \"social2\"");
+        Click("UI_OtherPlayerInfo/Root/Panel/BtnForbid");
+        Until(Lang("Friend_Ask_Add_Black").Replace("%1", "social2"));
+        Click("UI_CommonPopup/Root/Panel/Btns/Btn_2");
+        Until(Lang("Friend_Add_Black").Replace("%1", "social2"));
+        Click("UI_OtherPlayerInfo/Root/Panel/BtnClose");
+        Click(Friends + "Tab_1");
+        Row(Friends + "Content1/ScrollView/UIGrid/", "social2");
+        data.RequestRemoveBlacklist(other);
+        Until(Lang("Friend_Remove_Black").Replace("%1", "social2"));
+    }
+
     /// <summary>social2's id, as a search finds it.</summary>
     private static int Social2()
     {

@@ -38,8 +38,8 @@ namespace MELVERIX
             QMessageService.Instance.SendLogicMsg(QDataMsgId.QUERY_OTHER_PLAYER_INFO, new QueryOtherPlayerInfoRequest { player_id = playerId });
         }
 
-        /// <summary>A refusing player yields a tip; otherwise the other player's profile is kept (the screen that
-        /// shows it is not in this program: UI_OtherPlayerInfo is the friend list's card).</summary>
+        /// <summary>A refusing player yields a tip; otherwise the other player's profile is kept and the other
+        /// player's card (UI_OtherPlayerInfo) opens on that player, the friend list's selection it reads.</summary>
         private void QueryOtherPlayerInfoResponse_Handler(QProtoMessage msg)
         {
             QueryOtherPlayerInfoResponse response = (QueryOtherPlayerInfoResponse)msg.Msg;
@@ -49,6 +49,9 @@ namespace MELVERIX
                 return;
             }
             OtherPlayerInfo = response.other_player_info;
+            PublicPlayerInfo info = OtherPlayerInfo.public_info;
+            QFriendData.Instance.m_SelectedDto = new FriendDto { player_id = info.id, name = info.name, level = info.level, profession = info.profession, guild_id = info.guild_id };
+            QUIManager.Instance.CreateUI("UI_OtherPlayerInfo");
         }
 
         public void RequestRefusedToBeQueriedByOthers(bool isRefused)
