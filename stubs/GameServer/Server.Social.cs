@@ -199,7 +199,7 @@ namespace GameServer
         /// <summary>
         /// A role of a marriage line of the settings ("marriage MAIN OTHER [SCOPE]") that entered the game hears of the
         /// wedding (the timed notice 51, on which the client reads its marriage and the wedding), and the main player
-        /// gets one invitation card of the scope (MarryCfg.InvitationId) the first time.
+        /// gets one invitation card of the scope (MarryCfg.InvitationId) the first time (a player change: the bag is read again).
         /// </summary>
         private void EnteredWedding(Session s)
         {
@@ -212,8 +212,21 @@ namespace GameServer
             if (cfg != null && Role(m[0]) == s.Player && Bag(s).material.Find(x => x.config_id == cfg.InvitationId) == null)
             {
                 AddMaterial(s, cfg.InvitationId, 1);
+                SendPlayerChange(s, QMessageTable.TIMED_NOTICE_PUSH, new PlayerChangeDto { new_material = { new MaterialDto { config_id = cfg.InvitationId, count = 1 } } });
             }
             Send(s, QMessageTable.TIMED_NOTICE_PUSH, new TimedNoticePush { notice = new NoticeDto { notice_id = 51 } });
+        }
+
+        /// <summary>A new role of a marriage line marries the two: its spouse, if in the game already, hears of the wedding now.</summary>
+        private void NewRoleWedding(string role)
+        {
+            string[] m = Marriage(role);
+            PlayerDto spouse = m != null ? Role(m[0] == role ? m[1] : m[0]) : null;
+            Session theirs = spouse != null ? GameSession(spouse.public_info.id) : null;
+            if (theirs != null)
+            {
+                EnteredWedding(theirs);
+            }
         }
 
         private string[] Marriage(string role)

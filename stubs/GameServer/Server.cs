@@ -435,6 +435,7 @@ namespace GameServer
                                 physical_power = settings.StartPhysicalPower,
                             };
                             NewCharacter(players[role.id]);
+                            NewRoleWedding(role.name);
                             rsp.result = CreatePlayerResult.succ;
                             rsp.player_id = role.id;
                         }

@@ -9,19 +9,18 @@ using Xunit;
 using static Play;
 
 /// <summary>
-/// The game these tests share: bride and social2 sign in (their roles then exist), then groom, married to bride in
-/// the settings, enters the map.
+/// The game these tests share: social2 signs in (its role then exists), then groom enters the map, and bride, married
+/// to groom in the settings, signs in for the first time while groom is in the game.
 /// </summary>
 public class SocialSession : IDisposable
 {
     public SocialSession()
     {
         StartGame();
-        SocialTests.EnterMap("bride");
-        StartGame();
         SocialTests.EnterMap("social2");
         StartGame();
         SocialTests.EnterMap("groom");
+        new MapTests.Watcher("bride").Dispose();
     }
 
     public void Dispose()
