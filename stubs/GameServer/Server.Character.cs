@@ -314,7 +314,7 @@ namespace GameServer
                         Send(s, id, new RideMountResponse());
                         foreach (Session other in InScene(s))
                         {
-                            Send(other, QMessageTable.RIDE_MOUNT_PUSH, new RideMountPush { player_id = s.Player.public_info.id, mount_cfg_id = s.Player.public_info.mount_cfg_id, is_ride = ride });
+                            ScenePush(other, QMessageTable.RIDE_MOUNT_PUSH, new RideMountPush { player_id = s.Player.public_info.id, mount_cfg_id = s.Player.public_info.mount_cfg_id, is_ride = ride });
                         }
                         return true;
                     }

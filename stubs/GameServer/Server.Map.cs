@@ -31,7 +31,7 @@ namespace GameServer
                             s.Player.public_info.z = p.z;
                             foreach (Session other in InScene(s))
                             {
-                                Send(other, QMessageTable.PLAYER_MOVE_PUSH, new PlayerMovePush { player_id = s.Player.public_info.id, position = p });
+                                ScenePush(other, QMessageTable.PLAYER_MOVE_PUSH, new PlayerMovePush { player_id = s.Player.public_info.id, position = p });
                             }
                         }
                         Send(s, id, new PlayerMoveResponse());
@@ -81,6 +81,14 @@ namespace GameServer
                         Send(s, id, rsp);
                         return true;
                     }
+
+                case QMessageTable.GET_FALLEN_WELFARE_BOX:
+                    // The map asks for its boxes once it has made its hero and read the enter-scene reply
+                    // (QMapController.PostInit): from then on it is told of its scene, first what was held.
+                    Send(s, id, new GetFallenWelfareBoxResponse());
+                    s.Held?.ForEach(push => push());
+                    s.Held = null;
+                    return true;
 
                 case QMessageTable.CLAIM_EXPLORATION_REWARD:
                     ClaimExploration(s, ((ClaimOfflineExplorationRewardRequest)request).claim_multiple);
@@ -167,6 +175,7 @@ namespace GameServer
                 s.Player.public_info.z = req.position.z;
             }
             sceneOf[s.Player.public_info.id] = req.scene_id;
+            s.Held = new List<System.Action>();
             List<int> visited;
             if (!visitedMaps.TryGetValue(s.Player.public_info.id, out visited))
             {
@@ -185,7 +194,7 @@ namespace GameServer
                 {
                     rsp.player.Add(Other(other.Player));
                 }
-                Send(other, QMessageTable.OTHER_PLAYER_ENTER_SCENE_PUSH, push);
+                ScenePush(other, QMessageTable.OTHER_PLAYER_ENTER_SCENE_PUSH, push);
             }
             return rsp;
         }
@@ -199,9 +208,25 @@ namespace GameServer
             }
             foreach (Session other in InScene(s))
             {
-                Send(other, QMessageTable.OTHER_PLAYER_EXIT_SCENE_PUSH, new OtherPlayerExitScenePush { player_id = s.Player.public_info.id, new_scene_id = newScene });
+                ScenePush(other, QMessageTable.OTHER_PLAYER_EXIT_SCENE_PUSH, new OtherPlayerExitScenePush { player_id = s.Player.public_info.id, new_scene_id = newScene });
             }
             sceneOf.Remove(s.Player.public_info.id);
+        }
+
+        /// <summary>
+        /// A push to another player of the scene; while its map is being made (from its enter-scene request until the map
+        /// asks for its boxes) it is held, to go out in order then.
+        /// </summary>
+        private void ScenePush(Session other, int id, object msg)
+        {
+            if (other.Held != null)
+            {
+                other.Held.Add(() => Send(other, id, msg));
+            }
+            else
+            {
+                Send(other, id, msg);
+            }
         }
 
         /// <summary>The game links of the other players in the session's player's scene.</summary>

@@ -217,7 +217,7 @@ namespace GameServer
             monster.Fight = fight;
             foreach (Session other in InScene(s))
             {
-                Send(other, QMessageTable.CHANGE_RARE_MONSTER_STATE_PUSH, new ChangeRareMonsterStatePush { rare_monster_id = dto.cfg_id, new_state = MonsterState.LM_STATE_COMBAT });
+                ScenePush(other, QMessageTable.CHANGE_RARE_MONSTER_STATE_PUSH, new ChangeRareMonsterStatePush { rare_monster_id = dto.cfg_id, new_state = MonsterState.LM_STATE_COMBAT });
             }
             return rsp;
         }

@@ -134,6 +134,8 @@ namespace GameServer
             public NetworkStream Stream;
             public Account Account;
             public PlayerDto Player;
+            /// <summary>The pushes of its scene held from its enter-scene request until its map stands (ScenePush).</summary>
+            public List<Action> Held;
             public readonly object WriteLock = new object();
         }
 

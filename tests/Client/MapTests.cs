@@ -87,6 +87,25 @@ public class MapTests : IDisposable
     }
 
     [Fact]
+    public void SigningInTogether_APlayerEnteringWhileTheMapIsMade_ShowsOnceItStands()
+    {
+        Until("UI_Login/Root/Panel/BtnLogin");
+        Login("mapjoiner");
+        PickServerAndStart();
+        // The frame that asks to enter the scene makes the map; its hero comes on the next.
+        Until(() => QYGlobalData.Instance.CurrentMap != null, "the map being made");
+        QMapController map = QYGlobalData.Instance.CurrentMap;
+        Assert.Null(map.player);
+        using (Watcher other = new Watcher("mapcomer"))
+        {
+            // What reaches the client meanwhile is read in that frame, after the map is made.
+            Thread.Sleep(300);
+            QMessageService.Instance.Update();
+            Until(() => map.FindOtherPlayer(other.PlayerId) != null, "the other role on the map");
+        }
+    }
+
+    [Fact]
     public void AnotherMap_AutoWalkJumpsThere_WorldMapOpensWhereAllowed()
     {
         QMapController map = SignIn("mapjumper");
@@ -244,6 +263,8 @@ public class MapTests : IDisposable
                 Write(s, QMessageTable.ENTER_GAME, new EnterGameRequest { player_id = PlayerId });
                 Read(s);
                 Write(s, QMessageTable.ENTER_SCENE, new EnterSceneRequest { scene_id = 16, position = new PositionDto(), load_player_count = 20 });
+                // As the map does once it has made its hero: from then on it is told of the scene.
+                Write(s, QMessageTable.GET_FALLEN_WELFARE_BOX, new GetFallenWelfareBoxRequest());
             }
             reader = new Thread(() =>
             {
