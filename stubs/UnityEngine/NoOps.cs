@@ -138,7 +138,8 @@ namespace UnityEngine
     public struct NavMeshHit { public Vector3 position; }
     public static class NavMesh
     {
-        public static bool SamplePosition(Vector3 sourcePosition, out NavMeshHit hit, float maxDistance, int areaMask) { hit = default(NavMeshHit); return false; }
+        /// <summary>The ground is flat and walkable everywhere: the nearest point of a point is itself.</summary>
+        public static bool SamplePosition(Vector3 sourcePosition, out NavMeshHit hit, float maxDistance, int areaMask) { hit = new NavMeshHit { position = sourcePosition }; return true; }
     }
 
     public struct Touch { public TouchPhase phase; public Vector2 position; }
