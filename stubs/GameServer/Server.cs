@@ -134,6 +134,8 @@ namespace GameServer
             public NetworkStream Stream;
             public Account Account;
             public PlayerDto Player;
+            /// <summary>The pushes of its scene held from its enter-scene request until its map stands (ScenePush).</summary>
+            public List<Action> Held;
             public readonly object WriteLock = new object();
         }
 
@@ -435,6 +437,7 @@ namespace GameServer
                                 physical_power = settings.StartPhysicalPower,
                             };
                             NewCharacter(players[role.id]);
+                            NewRoleWedding(role.name);
                             rsp.result = CreatePlayerResult.succ;
                             rsp.player_id = role.id;
                         }

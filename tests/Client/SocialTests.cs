@@ -9,19 +9,18 @@ using Xunit;
 using static Play;
 
 /// <summary>
-/// The game these tests share: bride and social2 sign in (their roles then exist), then groom, married to bride in
-/// the settings, enters the map.
+/// The game these tests share: social2 signs in (its role then exists), then groom enters the map, and bride, married
+/// to groom in the settings, signs in for the first time while groom is in the game.
 /// </summary>
 public class SocialSession : IDisposable
 {
     public SocialSession()
     {
         StartGame();
-        SocialTests.EnterMap("bride");
-        StartGame();
         SocialTests.EnterMap("social2");
         StartGame();
         SocialTests.EnterMap("groom");
+        new MapTests.Watcher("bride").Dispose();
     }
 
     public void Dispose()
@@ -226,6 +225,31 @@ public class SocialTests : IClassFixture<SocialSession>
             QFriendData.MAX_COUNT[0] = friendMax;
             QFriendData.MAX_COUNT[1] = blackMax;
         }
+    }
+
+    [Fact]
+    public void Friends_AFriendsCardBlacklistsThem()
+    {
+        int other = Social2();
+        QFriendData data = QFriendData.Instance;
+        if (!data.IsInFriendList(other))
+        {
+            data.m_TargetName = "social2";
+            data.RequestAddFriend(other);
+            Until(Lang("Friend_Add_Other_Friend").Replace("%1", "social2"));
+        }
+        FriendWindow();
+        Click(Row(Friends + "Content0/ScrollView/UIGrid/", "social2") + "BtnGetInfo");
+        Until("UI_OtherPlayerInfo/Root/Panel/Name  \"social2\"");
+        Click("UI_OtherPlayerInfo/Root/Panel/BtnForbid");
+        Until(Lang("Friend_Ask_Add_Black").Replace("%1", "social2"));
+        Click("UI_CommonPopup/Root/Panel/Btns/Btn_2");
+        Until(Lang("Friend_Add_Black").Replace("%1", "social2"));
+        Click("UI_OtherPlayerInfo/Root/Panel/BtnClose");
+        Click(Friends + "Tab_1");
+        Row(Friends + "Content1/ScrollView/UIGrid/", "social2");
+        data.RequestRemoveBlacklist(other);
+        Until(Lang("Friend_Remove_Black").Replace("%1", "social2"));
     }
 
     /// <summary>social2's id, as a search finds it.</summary>
