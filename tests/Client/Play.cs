@@ -88,7 +88,7 @@ public static class Play
     }
 
     /// <summary>A new session of the account, as a new Player process starts (none of the last session's role, pets,
-    /// guild or guild fight: a sign-in would enter the last role's map), from the first scene to the map's HUD.</summary>
+    /// guild, guild fight or recharge bonuses: a sign-in would enter the last role's map), from the first scene to the map's HUD.</summary>
     public static void SignIn(string account)
     {
         EngineHost.Reset();
@@ -96,6 +96,7 @@ public static class Play
         QYPlayerInfoData.Destroy();
         QGuildData.Destroy();
         QGuildFightData.Destroy();
+        QRechargeBonusData.Destroy();
         FirstScene.Create();
         Until("UI_Login/Root/Panel/BtnLogin");
         Login(account);
