@@ -79,7 +79,9 @@ public class CombatTests : IDisposable
         Assert.Equal(power - 6, QYPlayerInfoData.Instance.PhysicalPower);
         Assert.Equal(0, QSelectLevelData.Instance.LevelIndex);
 
-        // Three stars: the stage sweeps (up to 5 runs), the stamina goes.
+        // Three stars: the stage sweeps (up to 5 runs), the stamina goes; as a session's first result, with no result
+        // data made by a fight before it.
+        QResultData.Destroy();
         Click(Level + "0");
         Click(Sweep);
         Until(() => QYPlayerInfoData.Instance.PhysicalPower == power - 6 - 5 * 6, "sweep");
