@@ -23,9 +23,10 @@ namespace GameServer
             return bag;
         }
 
-        /// <summary>Adds count of a material (materials stack on one entry).</summary>
-        private void AddMaterial(Session s, int cfgId, int count)
+        /// <summary>Adds count of a material (materials stack on one entry); a change given tells it as new.</summary>
+        private void AddMaterial(Session s, int cfgId, int count, PlayerChangeDto change = null)
         {
+            change?.new_material.Add(new MaterialDto { config_id = cfgId, count = count });
             ItemBagDto bag = Bag(s);
             MaterialDto m = bag.material.Find(x => x.config_id == cfgId);
             if (m == null)

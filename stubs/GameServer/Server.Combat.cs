@@ -362,8 +362,7 @@ namespace GameServer
                             for (int i = 0; i < items.Length; i++)
                             {
                                 if (string.IsNullOrEmpty(items[i])) continue;
-                                AddMaterial(s, int.Parse(items[i]), counts[i]);
-                                change.new_material.Add(new MaterialDto { config_id = int.Parse(items[i]), count = counts[i] });
+                                AddMaterial(s, int.Parse(items[i]), counts[i], change);
                             }
                             SendPlayerChange(s, id, change);
                             Send(s, id, new ClaimChapterStarRewardResponse { chapter_cfg_id = req.chapter_cfg_id, star = req.star });

@@ -148,8 +148,7 @@ namespace GameServer
                 }
                 else
                 {
-                    AddMaterial(s, item.cfg_id, item.count * multiple);
-                    change.new_material.Add(new MaterialDto { config_id = item.cfg_id, count = item.count * multiple });
+                    AddMaterial(s, item.cfg_id, item.count * multiple, change);
                 }
             }
             SendPlayerChange(s, QMessageTable.CLAIM_EXPLORATION_REWARD, change);

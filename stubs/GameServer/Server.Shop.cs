@@ -181,8 +181,7 @@ namespace GameServer
                             return;
                         }
                         p.daily_buy_specia_key_count = n;
-                        AddMaterial(s, QGuardianData.MAP_GUARDIAN_NORMAL_COMMON_KEY, 1);
-                        change.new_material.Add(new MaterialDto { config_id = QGuardianData.MAP_GUARDIAN_NORMAL_COMMON_KEY, count = 1 });
+                        AddMaterial(s, QGuardianData.MAP_GUARDIAN_NORMAL_COMMON_KEY, 1, change);
                         newValue = n;
                         break;
                     }
@@ -224,8 +223,7 @@ namespace GameServer
             else
             {
                 market.Remove(item.id);
-                AddMaterial(s, item.cfg_id, item.amount);
-                change.new_material.Add(new MaterialDto { config_id = item.cfg_id, count = item.amount });
+                AddMaterial(s, item.cfg_id, item.amount, change);
                 SendPlayerChange(s, QMessageTable.BUY_TRADE_ITEM, change);
                 rsp.result = BuyTradeItemResponse.Result.Success;
             }
@@ -405,8 +403,7 @@ namespace GameServer
                 PlayerChangeDto change = new PlayerChangeDto();
                 foreach (ItemDto item in RechargeRewards(tier))
                 {
-                    AddMaterial(s, item.cfg_id, item.count);
-                    change.new_material.Add(new MaterialDto { config_id = item.cfg_id, count = item.count });
+                    AddMaterial(s, item.cfg_id, item.count, change);
                 }
                 SendPlayerChange(s, QMessageTable.CLAIM_RECHARGE_ACTIVITY_REWARD, change);
                 rsp.result = ClaimRechargeActivityRewardResponse.RESULT.Succeed;
