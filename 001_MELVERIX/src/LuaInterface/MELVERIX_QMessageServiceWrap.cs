@@ -93,8 +93,8 @@ namespace LuaInterface
 				return 0;
 			}
 
-			// If neither the argument count nor the types match, the call does nothing and raises
-			// no error.
+			// If neither the argument count nor the types match, the call raises a Lua error.
+			LuaDLL.luaL_error(L, "invalid arguments to method: MELVERIX.QMessageService.RegisterLuaMsg");
 			return 0;
 		}
 
@@ -123,7 +123,8 @@ namespace LuaInterface
 				return 0;
 			}
 
-			// A call with mismatched arguments returns silently, and nothing is unregistered.
+			// A call with mismatched arguments raises a Lua error, and nothing is unregistered.
+			LuaDLL.luaL_error(L, "invalid arguments to method: MELVERIX.QMessageService.UnregisterLuaMsg");
 			return 0;
 		}
 	}
