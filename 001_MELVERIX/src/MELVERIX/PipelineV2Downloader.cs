@@ -334,7 +334,7 @@ namespace MELVERIX
 
         protected override void PostInit()
         {
-            if (GameConfig.ShowChangeAccountBtn)
+            if (GameConfig.ShowChangeAccountBtn && (this.BtnChangeAccount != null))
             {
                 // Shown only when config allows it; it then follows the SDK login result, as in
                 // LoginSdkResult_Handler.
