@@ -26,6 +26,7 @@ namespace MELVERIX
 
         private Transform perfab_title;
         private Transform[] imgTitleState;
+        private QFxManager.FxInfo[] titleFx = new QFxManager.FxInfo[Title_Count];
 
         private QFxManager.FxInfo fxPlayerState;
         private Vector3 titlePosBase = new Vector3(0, 65, 0);
@@ -825,6 +826,9 @@ namespace MELVERIX
                 return;
             }
 
+            QFxManager.Instance.ReleaseFx(titleFx[typeID]);
+            titleFx[typeID] = null;
+
             // typeID is the slot index 0..5, and each slot keeps one title object.
             Transform titleTrans = imgTitleState[typeID];
             if (titleTrans == null)
@@ -919,8 +923,9 @@ namespace MELVERIX
             if (titleCfg.Effect.Length > 0)
             {
                 // A new effect is created on every call for a title with an effect. It is parented
-                // beside the title, not under it, so RemoveTitleTrans does not destroy it.
+                // beside the title, not under it, so RemoveTitleTrans releases it separately.
                 var fxInfo = QFxManager.Instance.CreateFx(titleCfg.Effect, 3, titleTrans.parent, Vector3.zero, Quaternion.identity, false, 0);
+                titleFx[typeID] = fxInfo;
                 if (fxInfo != null && fxInfo.fxObject != null)
                 {
                     Transform fxTrans = fxInfo.fxObject.transform;
@@ -934,6 +939,8 @@ namespace MELVERIX
 
         private void RemoveTitleTrans(int typeID)
         {
+            QFxManager.Instance.ReleaseFx(titleFx[typeID]);
+            titleFx[typeID] = null;
             Transform titleTrans = imgTitleState[typeID];
             if (titleTrans != null)
             {
