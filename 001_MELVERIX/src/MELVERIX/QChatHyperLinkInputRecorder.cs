@@ -46,9 +46,10 @@ namespace MELVERIX
                         // Step back so the element shifted into slot i by RemoveAt is not skipped.
                         i--;
                     }
-                    else if (hLink.startIdx < startIdx)
+                    else if (hLink.startIdx >= startIdx + length)
                     {
                         hLink.startIdx -= length;
+                        _infoList[i] = hLink;
                     }
                 }
                 // After a link is dropped, the boundary is rebuilt from the remaining links,
