@@ -921,7 +921,7 @@ namespace MELVERIX
             if (IsAutoPlayVoiceEnabled)
             {
                 if (IsAutoPlayVoiceInterrupted) BeAutoPlayVoiceStopped();
-                else BeAutoPlayVoiceStopped();
+                else { BeAutoPlayVoiceStopped(); PlayAutoVoice(); }
             }
         }
         public void CacheVoice(long msg_id, byte[] snd)
