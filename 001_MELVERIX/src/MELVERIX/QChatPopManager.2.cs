@@ -76,7 +76,7 @@ namespace MELVERIX
 
 		public void CleanUp()
 		{
-            chatLogic.RemoveFilter("WildMapPop");
+            chatLogic.RemoveFilter(_wType == WorkingType.Battle ? "BattlePop" : "WildMapPop");
             _chatFilter = null;
             _popDict.Clear();
             for (int i = 0; i < _popPool.Count; i++)
@@ -108,11 +108,13 @@ namespace MELVERIX
 				}
 			}
 
-			var showCount = Mathf.Min(_chatFilter.newChatMsgCount);
-			var startIdx = _chatFilter.newChatMsgCount - showCount;
-			for (int i = 0; i < showCount; i++)
+			// The history is newest first and keeps at most ChatPopInBoxCapacity entries, so the
+			// new messages are its first showCount entries; the oldest is shown first so a
+			// player's bubble ends on the newest line.
+			var showCount = Mathf.Min(_chatFilter.newChatMsgCount, _chatFilter.recvHistory.Count);
+			for (int i = showCount - 1; i >= 0; i--)
 			{
-				ShowChatMsg(_chatFilter.recvHistory[startIdx + i]);
+				ShowChatMsg(_chatFilter.recvHistory[i]);
 			}
 			// Clears the new-message flag so the same messages are not shown again on the next
 			// poll.
