@@ -789,7 +789,7 @@ namespace MELVERIX
                     chat.cid = GetChannelID((int)chat.chat.channel);
                 }
 
-                if (!IsChannelDisabled(chat.cid))
+                if (!IsChannelDisabled((int)chat.chat.channel))
                 {
                     List<ChatMessageData> l = GetChatStockMsgByID(chat.cid);
                     if (l != null)
