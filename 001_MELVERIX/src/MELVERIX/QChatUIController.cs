@@ -1059,14 +1059,14 @@ namespace MELVERIX {
 		}
 		
         /// <summary>
-        /// Returns true when the bottom edge of the clip region lies above the content bottom minus
+        /// Returns true when the bottom edge of the clip region lies below the content bottom plus
         /// dist. For example, with clip y=0 and w=400, the edge is at -200; content min.y of -230
-        /// and dist of 40 give -270, so the result is true.
+        /// and dist of 40 give -190, so the result is true.
         /// </summary>
         private bool TestAutoSrc(UIScrollView view, float dist) {
 			Bounds b = view.bounds;
 			Vector4 clip = view.panel.finalClipRegion;
-			if( (clip.y - clip.w/2.0f) > ( b.min.y - dist ) ){
+			if( (clip.y - clip.w/2.0f) < ( b.min.y + dist ) ){
 				return true;
 			}
 			return false;
