@@ -2840,8 +2840,8 @@ namespace MELVERIX
             int curBuyTimes = QYPlayerInfoData.Instance.DailyBuyPhysicalPowerCount; 
             int buyCount = curBuyTimes + 1;
             VipCfg vipCfg = CfgManager.GetConfigById<VipCfg>((int)(QYPlayerInfoData.Instance.VipLevel + 1));
-            // This row index is not clamped, unlike when the prompt was built.
-            QuickBuyCfg quickBuyCfg = CfgManager.GetConfigById<QuickBuyCfg>(buyCount);
+            // This row index is clamped, as when the prompt was built.
+            QuickBuyCfg quickBuyCfg = CfgManager.GetConfigById<QuickBuyCfg>(Math.Min(buyCount, CfgManager.GetConfigCount<QuickBuyCfg>()));
             if (CheckCanBuyPhysical(vipCfg, quickBuyCfg))
             {
                 QCommonData.Instance.RequestQuicklyBuy((int)QuicklyBuyType.QUICKLY_BUY_PHYSICAL_POWER);
