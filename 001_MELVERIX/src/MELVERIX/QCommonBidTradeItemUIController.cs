@@ -380,6 +380,8 @@ public class QCommonBidTradeItemUIController : QBaseController
                 break;
             case 3:
                 QCommon.CreateAutoTips(QLanguage.GetLangCustom("Trade_Price_Change"));
+                if (Response.item != null)
+                    tradeItem = Response.item;
                 UpdateTradeInfo(Response.item);
                 break;
         }
