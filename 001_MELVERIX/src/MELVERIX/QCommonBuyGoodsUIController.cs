@@ -213,7 +213,7 @@ public class QCommonBuyGoodsUIController : QBaseController
     void OnClick_BtnBuy(GameObject obj)
     {
         // Rechecked on buy because typed values can be 0 or otherwise out of range.
-        buyCount = int.Parse(CountInputLabel.text);
+        if (!int.TryParse(CountInputLabel.text, out buyCount)) buyCount = 0;
 
         if (buyCount <= 0 || buyCount > maxCount)
         {
