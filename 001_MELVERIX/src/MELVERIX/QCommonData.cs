@@ -18,12 +18,13 @@ namespace MELVERIX
         /// </summary>
         private const float TOO_OFTEN_TIME = 10f;
         /// <summary>
-        /// Most incoming duel requests kept in the queue at once. Past this the oldest one is
-        /// dropped.
+        /// Most incoming duel requests kept in the queue at once. Past this the oldest one not
+        /// shown in the popup is dropped.
         /// </summary>
         private const int MAX_CACHED_REQUEST = 10;
         /// <summary>
         /// Seconds an incoming duel request stays queued before CheckCompareNotesRemind purges it.
+        /// The one shown in the popup stays until it is answered.
         /// </summary>
         private const float EXPIRATION_TIME = 30f;
 
@@ -318,7 +319,7 @@ namespace MELVERIX
             {
                 if (CachedCompareNotesRequestList.Count >= MAX_CACHED_REQUEST)
                 {
-                    CachedCompareNotesRequestList.RemoveAt(0);
+                    CachedCompareNotesRequestList.RemoveAt(IsWatingForCompareNotesRequestHandle ? 1 : 0);
                 }
                 QSoundManager.Instance.PlaySfx(11017);
                 CachedCompareNotesRequestList.Add(new QCachedCompareNotesParam() { time = Time.time, player = player_dto });
@@ -340,9 +341,9 @@ namespace MELVERIX
                 if (CachedCompareNotesRequestList.Count > 0)
                 {
                     CachedCompareNotesRequestList.RemoveAt(0);
-                    IsWatingForCompareNotesRequestHandle = false;
                 }
             }
+            IsWatingForCompareNotesRequestHandle = false;
         }
 
         /// <summary>
@@ -374,7 +375,7 @@ namespace MELVERIX
                     // the following items down.
                     for (int i = 0; i < CachedCompareNotesRequestList.Count;)
                     {
-                        if ((now - CachedCompareNotesRequestList[i].time) > EXPIRATION_TIME)
+                        if (!(i == 0 && IsWatingForCompareNotesRequestHandle) && (now - CachedCompareNotesRequestList[i].time) > EXPIRATION_TIME)
                         {
                             CachedCompareNotesRequestList.RemoveAt(i);
                         }
