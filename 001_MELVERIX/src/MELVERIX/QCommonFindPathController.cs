@@ -32,8 +32,8 @@ namespace MELVERIX
         private AutoFindPathType findPathType;
 
         /// <summary>
-        /// Events are registered once here. Destroy unregisters them but keeps _instance, so
-        /// Instance then returns the same object without handlers.
+        /// Events are registered once here. Destroy unregisters them and clears _instance, so
+        /// Instance then creates a new object with handlers.
         /// </summary>
         private QCommonFindPathController()
         {
@@ -51,6 +51,7 @@ namespace MELVERIX
         public void Destroy()
         {
             UnregisterEvent();
+            if (_instance == this) _instance = null;
         }
 
         private void Init()
