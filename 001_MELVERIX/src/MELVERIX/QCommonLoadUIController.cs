@@ -77,8 +77,8 @@ namespace MELVERIX
         }
 
         /// <summary>
-        /// Once the value reaches 1 this branch runs every frame, so the callback fires repeatedly
-        /// unless it closes the window; a null callback throws here.
+        /// Once the value reaches 1 this branch runs once: it disables this component so Update
+        /// stops, then runs the callback if one was given.
         /// </summary>
         void Update()
         {
@@ -86,7 +86,11 @@ namespace MELVERIX
             if (Progress.value >= 1f)
             {
                 CloseCurrentUi();
-                callback();
+                enabled = false;
+                if (callback != null)
+                {
+                    callback();
+                }
             }
         }
     }
