@@ -158,9 +158,9 @@ namespace MELVERIX
                 QCommon.CreateAutoTips(QLanguage.GetLangCustom("Friend_Already_In_Friend_List"), QConstant.HINTBOXTYPE_GARBLERSHOW);
                 return;
             }
-			// Assumes the friend list entry exists, which only GetFriendInfoResponse_Handler
+			// Skipped while the friend list entry is missing, which only GetFriendInfoResponse_Handler
 			// creates. The count is checked locally, before any server round trip.
-			if(m_DtoList[LIST_TYPE_FRIEND].Count >= MAX_COUNT[LIST_TYPE_FRIEND])
+			if(m_DtoList.ContainsKey(LIST_TYPE_FRIEND) && m_DtoList[LIST_TYPE_FRIEND].Count >= MAX_COUNT[LIST_TYPE_FRIEND])
 			{
 				QCommon.CreateAutoTips(QLanguage.GetLangCustom("Friend_Enough_Friend"), QConstant.HINTBOXTYPE_GARBLERSHOW);
 				return;
@@ -190,6 +190,8 @@ namespace MELVERIX
 		private void FriendPush_Handler(QProtoMessage msg)
 		{
 			FriendPush cs = (FriendPush)msg.Msg;
+			if(!m_DtoList.ContainsKey(LIST_TYPE_FRIEND))
+				return;
 			// Only updates a player already in the local friend list. An unknown player gets no
 			// notice and no new entry. The list is not re-sorted after the flag changes.
 			for(int i = 0; i < m_DtoList[LIST_TYPE_FRIEND].Count; i++)
@@ -218,7 +220,7 @@ namespace MELVERIX
             }
 			// The blacklist cap equals the friend cap, which DoInit copies from the same config
 			// value.
-			if(m_DtoList[LIST_TYPE_BLACK].Count >= MAX_COUNT[LIST_TYPE_BLACK])
+			if(m_DtoList.ContainsKey(LIST_TYPE_BLACK) && m_DtoList[LIST_TYPE_BLACK].Count >= MAX_COUNT[LIST_TYPE_BLACK])
 			{
 				QCommon.CreateAutoTips(QLanguage.GetLangCustom("Friend_Enough_Black"), QConstant.HINTBOXTYPE_GARBLERSHOW);
 				return;
