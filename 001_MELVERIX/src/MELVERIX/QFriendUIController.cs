@@ -434,6 +434,7 @@ namespace MELVERIX
                 return;
             }
 
+            obj.SetActive(true);
             FriendDto item_data = list[index];
 
             Transform item = obj.transform;
