@@ -144,6 +144,7 @@ namespace MELVERIX
             }
             if(internalData !=null)
             {
+                QEventCenter.Instance.RemoveTimerEvent(QEventId.PREPARE_DESTROY_INTERNAL_DATA);
                 internalData.Destroy();
                 internalData = null;
             }
@@ -853,11 +854,11 @@ namespace MELVERIX
 
         private int CompareFunc(GuildMemberBasicDto a, GuildMemberBasicDto b)
         {
-            if (a.player_id == QYPlayerInfoData.Instance.GuildId)
+            if (a.player_id == QYPlayerInfoData.Instance.PlayerId)
             {
                 return -1;
             }
-            if (b.player_id == QYPlayerInfoData.Instance.GuildId)
+            if (b.player_id == QYPlayerInfoData.Instance.PlayerId)
             {
                 return 1;
             }
@@ -1138,6 +1139,8 @@ namespace MELVERIX
                 {
                     QFxManager.Instance.ReleaseFx(info);
                 }
+                fxList.Clear();
+                lastCampFireLevel = 0;
             }
         }
 
