@@ -71,11 +71,11 @@ namespace MELVERIX
             guildMemberApply = this.transform.Find("GuildMemberApplyInfo");
             guildTraineerApply = this.transform.Find("GuildTraineerApplyInfo");
             memberApplyTrans = memberTab.Find("new");
-            // Both lines set the same "new" marker on the member tab, and the second overwrites
-            // the first. The marker ends up showing only when there are 10 or more trainee
+            // Both lines set the same "new" marker on the member tab, and the second keeps it on
+            // if the first set it. The marker shows when either list has 10 or more
             // applications.
             memberApplyTrans.gameObject.SetActive(data.applyMember.applyGuildMemberList.Count >= 10);
-            memberApplyTrans.gameObject.SetActive(data.applyTraineer.applyGuildMemberList.Count >= 10);
+            memberApplyTrans.gameObject.SetActive(memberApplyTrans.gameObject.activeSelf || data.applyTraineer.applyGuildMemberList.Count >= 10);
 
             UILabel eventLabel = eventTab.Find("desc").GetComponent<UILabel>();
             eventLabel.text = QLanguage.GetLangWithSpace("Guild_Dynamic", 1);
