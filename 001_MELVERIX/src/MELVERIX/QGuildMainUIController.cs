@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using UnityEngine;
 
 namespace MELVERIX
@@ -387,9 +388,8 @@ namespace MELVERIX
             lScience.text = QLanguage.GetLangWithSpace("Guild_Science");
 
             UILabel lScene = btnGuildScene.Find("Label").GetComponent<UILabel>();
-            // This overwrites the enter/exit text set from the current map earlier on, so the
-            // button always reads as enter after InitUI.
-            lScene.text = QLanguage.GetLangWithSpace("Guild_Scene_Enter");
+            // This sets the enter/exit text from the current map again, with spacing applied.
+            lScene.text = QLanguage.GetLangWithSpace(QYGlobalData.Instance.CurrentMapId == GameConfig.GuildMapId ? "Guild_Scene_Exit" : "Guild_Scene_Enter");
 
             UILabel lShop = btnGuildShop.Find("Label").GetComponent<UILabel>();
             lShop.text = QLanguage.GetLangWithSpace("Guild_Shop");
@@ -938,13 +938,13 @@ namespace MELVERIX
             // value 3 with para "0.01" shows 3.
             Level = GetAddPropertyByGetLevel(level);
             wouldLevel = GetAddPropertyByGetLevel(level + 1);
-            // float.Parse uses the current culture and throws on an empty para. That happens when
-            // obj matches none of the three collider names.
-            float percent = Level * float.Parse(para) * 100;
+            // float.Parse throws on an empty para. That happens when obj matches none of the three
+            // collider names.
+            float percent = Level * float.Parse(para, CultureInfo.InvariantCulture) * 100;
             DownContent = "[D66F30]" + QLanguage.GetLangCustom("The_Current_Effect") + "[-][FFD777]" + DownContent.Replace("%1", percent.ToString()) + "%[-]";
 
 
-            float wouldpercent = wouldLevel * float.Parse(para) * 100;
+            float wouldpercent = wouldLevel * float.Parse(para, CultureInfo.InvariantCulture) * 100;
             DownContent1 = "[D66F30]" + QLanguage.GetLangCustom("The_Next_Effect") + "[-][FFD777]" + DownContent1.Replace("%1", wouldpercent.ToString()) + "%[-]";
             // A level past the last config row returns 0, so a zero next value on an already
             // levelled tree means the maximum level is reached.
@@ -997,11 +997,11 @@ namespace MELVERIX
 
             Level = GetAddPropertyByGetLevel(level);
             wouldLevel = GetAddPropertyByGetLevel(level + 1);
-            float percent = Level * float.Parse(para) * 100;
+            float percent = Level * float.Parse(para, CultureInfo.InvariantCulture) * 100;
             DownContent = "[D66F30]" + QLanguage.GetLangCustom("The_Current_Effect") + "[-][FFD777]" + DownContent.Replace("%1", percent.ToString()) + "%[-]";
 
 
-            float wouldpercent = wouldLevel * float.Parse(para) * 100;
+            float wouldpercent = wouldLevel * float.Parse(para, CultureInfo.InvariantCulture) * 100;
             DownContent1 = "[D66F30]" + QLanguage.GetLangCustom("The_Next_Effect") + "[-][FFD777]" + DownContent1.Replace("%1", wouldpercent.ToString()) + "%[-]";
             if (level > 0 && wouldLevel == 0)
             {
