@@ -240,6 +240,8 @@ namespace MELVERIX
                     // channel. Otherwise the channel is set up first and the window is opened.
                     if (QUIManager.isChatWindowOpen)
                     {
+                        QChatService.Instance.localControl.OpenPPChannel(currentMemberDto.player_id,
+                            currentMemberDto.name, currentMemberDto.profession, 1);
                         QEventCenter.Instance.SendEvent((int)QEventID.CHAT_SHOW_PPchannel, null);
                     }
                     else
