@@ -996,14 +996,14 @@ namespace MELVERIX
                 rewardMultipeTrans[1].gameObject.SetActive(false);
             }
             // Reward2 is used only when the string has two or more characters, and then it is read
-            // as "id;count" scaled by Multiple2. Slot 2 is hidden only in the else branch and
-            // shown only when Multiple2 > 1, so with Multiple2 at 1 it keeps whatever active state
-            // it had before.
+            // as "id;count" scaled by Multiple2. Slot 2 is shown whenever Reward2 is used and
+            // hidden in the else branch; its badge is shown only when Multiple2 > 1.
             if (taskCfg.Reward2.Length >= 2)
             {
                 string[] reward2 = taskCfg.Reward2.Split(';');
                 int multipeRewardCount3 = (int.Parse(reward2[1])) * starCfg.Multiple2;
                 setRewardIcon(int.Parse(reward2[0]), rewardTrans[2], multipeRewardCount3);
+                rewardTrans[2].gameObject.SetActive(true);
                 if (starCfg.Multiple2 > 1)
                 {
                     rewardTrans[2].gameObject.SetActive(true);
