@@ -182,6 +182,7 @@ namespace MELVERIX
 
             m_items.mGetRebate = CellTransform.Find("Label_get").GetComponent<UILabel>();
             m_items.mItemOne = CellTransform.Find("ItemIcon1");
+            m_items.ItemOnePos = m_items.mItemOne.localPosition;
             m_items.mItemTwo = CellTransform.Find("ItemIcon2");
             m_items.Claim = CellTransform.Find("CliamBtn");
             m_items.New = CellTransform.Find("New");
@@ -223,14 +224,16 @@ namespace MELVERIX
                 
                 if (rewardItem.Count>1)
                 {
+                    mCell.mItemTwo.gameObject.SetActive(true);
+                    mCell.mItemOne.localPosition = mCell.ItemOnePos;
                     setIcon(mCell.mItemOne, rewardItem[0].cfg_id, rewardItem[0].count);
                     setIcon(mCell.mItemTwo, rewardItem[1].cfg_id, rewardItem[1].count);
                 }
                 else
                 {
                     // A single-reward tier hides the second icon and moves the first to the anchor
-                    // position. Nothing in this method turns the second icon back on, so a cell
-                    // reused for a two-reward tier keeps that state. An empty reward list throws
+                    // position. The two-reward branch restores both, so a cell reused for a
+                    // two-reward tier shows both icons again. An empty reward list throws
                     // on index 0.
                     mCell.mItemTwo.gameObject.SetActive(false);
                     setIcon(mCell.mItemOne, rewardItem[0].cfg_id, rewardItem[0].count);
@@ -363,6 +366,7 @@ namespace MELVERIX
             public UILabel UIProgressBarValue;
             public UILabel mGetRebate;
             public Transform mItemOne;
+            public Vector3 ItemOnePos;
             public Transform mItemTwo;
             public Transform Claim;
             public Transform New;
