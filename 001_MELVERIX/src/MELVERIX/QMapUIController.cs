@@ -1847,6 +1847,11 @@ namespace MELVERIX
                     if (IsShowShitEffect(functionid))
                     {
                         CreateEffect(parent, (QRemindType)functionid);
+                        object fx;
+                        if (m_BtnEffect.TryGetValue((QRemindType)functionid, out fx))
+                        {
+                            m_TabIndexEffect[parent] = fx as QFxManager.FxInfo;
+                        }
                     }
                 }
             }
@@ -2673,6 +2678,10 @@ namespace MELVERIX
         void ShowNewRemindOnBtnActivity()
         {
             Transform trans = GetFunctionBtnTrans(FunctionId.ACTIVITY_SUMMARY);
+            if (trans == null)
+            {
+                return;
+            }
             Transform newRef = trans.Find("New");
             bool show = QNewEventRemindManager.Instance.HasActivityRef();
             newRef.gameObject.SetActive(show);
@@ -2914,7 +2923,10 @@ namespace MELVERIX
         void OnSevenGoalInfoGet_Handler(object obj)
         {
             Transform trans = GetFunctionBtnTrans(FunctionId.SEVEN_DAYS);
-            trans.gameObject.SetActive(!QSevenGoalData.Instance.hasClose);
+            if (trans != null)
+            {
+                trans.gameObject.SetActive(!QSevenGoalData.Instance.hasClose);
+            }
             RepositionOtherTypeBtns(QTaskFunctionData.OtherType.TopLeft);
         }
 
