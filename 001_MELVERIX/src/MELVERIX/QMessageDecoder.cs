@@ -51,11 +51,12 @@ namespace MELVERIX
 				len += read;
 			}
 
-			// On a short read the error is only logged and decoding continues, so the bytes past
+			// On a short read the error is logged and decoding stops, since the bytes past
 			// len are left over from an earlier message.
 			if (len != length)
 			{ 
 				QDebug.Log(DEBUG_LEVEL.ERROR, "Receive Message Length ERROR MsgLength: " + length + " Receive Length: " + len, DEBUG_CATEGORY.NETWORK, true);
+				throw new InvalidDataException("Receive Message Length ERROR MsgLength: " + length + " Receive Length: " + len);
 			}
 
             QProtoMessage qm = QProtoMessage.Create();
