@@ -355,6 +355,12 @@ namespace MELVERIX
                 // hold fewer entries than Steps.
                 this.AddGuideDetailTask(CfgManager.GetConfigById<NewbieGuideDetailCfg>(CalDetailCfgID(cfg.GuideId, i + 1), false));
             }
+            if (this._guideSteps.Count == 0)
+            {
+                Debug.LogError("<StartGuide>No step configs found for guide : " + cfg.Id);
+                this.RemoveGuideTask(cfg);
+                return;
+            }
             // _curStep -1 and _playStep 0 make ForceCheckSteps consider the first page.
             this._curGuideCfg = cfg;
             this._curStep = -1;
