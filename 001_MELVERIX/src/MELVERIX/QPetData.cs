@@ -1971,6 +1971,7 @@ namespace MELVERIX
                 int requireExp = GetSkillBookStarUpRequireExp(temp);
                 if (additionalExp >= requireExp)
                 {
+                    additionalExp -= requireExp;
                     ++temp.star;
                 }
                 else
@@ -3045,7 +3046,7 @@ namespace MELVERIX
         {
             var cfg = CfgManager.GetConfigById<PokedexCfg>(petDto.pokedex.id, false);
             var list = cfg.OldFeature.Split(';');
-            int find_order = 0;
+            int find_order = -1;
             for (int i = 0; i < list.Length; ++i)
             {
                 int feature = int.Parse(list[i]);
@@ -3055,7 +3056,7 @@ namespace MELVERIX
                     break;
                 }
             }
-            if (find_order != 0)
+            if (find_order != -1)
             {
                 var newfeature = cfg.NewFeature.Split(';');
                 isFindNewFeature = true;
