@@ -697,7 +697,7 @@ namespace MELVERIX
             string[] oldFeatureArray = pokedexCfg.OldFeature.Split(';');
 
             int foundNewId = 0;
-            int indexOfFindNew = 0;
+            int indexOfFindNew = -1;
 
             for (int j = 0; j < oldFeatureArray.Length; ++j)
             {
@@ -709,12 +709,12 @@ namespace MELVERIX
                 }
             }
 
-            if (indexOfFindNew != 0)
+            if (indexOfFindNew >= 0)
             {
                 string[] newFeatureArray = pokedexCfg.NewFeature.Split(';');
                 foundNewId = int.Parse(newFeatureArray[indexOfFindNew]);
                 isFindNewFeature = true;                
-                return oldFeatureId;
+                return foundNewId;
             }
             else
             {
