@@ -288,8 +288,7 @@ namespace MELVERIX
 
         private void CancelRealPvpMatchResponse_Handler(QProtoMessage msg)
         {
-            QGameModeManager.Instance.ExitCurrentGameMode();
-            QEventCenter.Instance.SendEvent(EGameEvent.eEvent_MainTaskTarget_RefreshTaskState);
+            this.IsInMatch = false;
         }
 
         private void RealPvpMatchPush_Handler(QProtoMessage msg)
