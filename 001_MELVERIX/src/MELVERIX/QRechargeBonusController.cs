@@ -802,6 +802,10 @@ namespace MELVERIX
                                     if (ctrlPromotion == null)
                                     {
                                         RechargeActivityCfg rcfg = CfgManager.GetConfigById<RechargeActivityCfg>(id, false);
+                                        if (rcfg == null)
+                                        {
+                                            break;
+                                        }
                                         int _grp = rcfg.Group;
                                         List<CfgBase> glist = mdata.GetCfgByGroup(rcfg.Group, GMActivityType.Promotion);
                                         if (glist.Count > 0)
