@@ -98,7 +98,7 @@ namespace MELVERIX
 
         /// <summary>
         /// Cleanup destroys InternalData immediately, regardless of its reference count, and
-        /// cancels the refresh timer.
+        /// cancels the refresh timer and a pending delayed destroy.
         /// </summary>
         public override void Cleanup()
         {
@@ -106,6 +106,7 @@ namespace MELVERIX
             mRechargeActivityRewardStatusDto.Clear();
             mRefreshTime = -1;
             IsRequested = false;
+            QEventCenter.Instance.RemoveTimerEvent(EventID.RechargeBonus_InternalData_Destroy);
             if (internalData != null)
             {
                 internalData.Destroy();
@@ -146,6 +147,7 @@ namespace MELVERIX
 
             QMessageService.Instance.UnregisterMsg((ushort)CSID.PushMonthCardDay, PushMonthCardDay_Handler);
 
+            QEventCenter.Instance.UnregisterEvent(EventID.Activiy_TimeChange_Check_TimeOut, TickRechargeCActivityountDown_Handler);
             QEventCenter.Instance.UnregisterEvent(EventID.UPDATE_CHONGZHI, UpdateChongzhi_Handler);
             QEventCenter.Instance.UnregisterEvent(EventID.GOT_VIPReward_FROM_SERVER, VipRewardResopnse_Handler);
         }
@@ -561,9 +563,9 @@ namespace MELVERIX
         [ExportToLuaAttribute]
         public RechargeActivityDto GetExtraRechargeActivityDtoByID(int actiID)
         {
-            // Returns null before CreateInternalData is called or after the delayed destroy has
-            // run.
-            if (internalData == null)
+            // Returns null before CreateInternalData is called, before the open activities have
+            // come or after the delayed destroy has run.
+            if (internalData == null || internalData.openedActivities == null)
             {
                 return null;
             }
