@@ -100,7 +100,7 @@ namespace MELVERIX
 			{
 				this.mIsCrusadeState = true;
 			}
-			mMapMonsterNum = ListMonster;
+			mMapMonsterNum = ListMonster ?? new List<RareMonsterCountDto>();
 			QEventCenter.Instance.SendEvent(EventTypes.UpdateRareTimerUi, this.mIsCrusadeState);
 		}
 
