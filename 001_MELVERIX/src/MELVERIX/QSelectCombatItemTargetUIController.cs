@@ -160,7 +160,7 @@ namespace MELVERIX
         {
             // Refreshes every frame because actors can die or be interrupted while the UI is open.
             // The itemList order matches the slot indices 0 to 11.
-            for (int i = 0; i < itemList.Count; i++)
+            for (int i = 0; i < itemList.Count && i < fightData.fightController.ActorControllerArray.Length; i++)
             {
                 UpdateItemState(itemList[i], i);
             }
