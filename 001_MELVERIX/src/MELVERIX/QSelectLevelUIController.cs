@@ -812,7 +812,7 @@ namespace MELVERIX
             {
                 // _currentLevel 0 does not pass this test, so a selection of the first stage is
                 // recomputed rather than kept.
-                if (_currentLevel > 0 && _currentLevel <= count)
+                if (_currentLevel > 0 && _currentLevel < count)
                 {
                     level = _currentLevel;
                 }
