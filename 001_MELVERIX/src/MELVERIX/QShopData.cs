@@ -129,6 +129,7 @@ namespace MELVERIX {
                 if (secretCountDownTime == 0) {
                     secretCountDownTime = secretTime;
                     //开启倒计时提示
+                    QEventCenter.Instance.RemoveTimerEvent((int)QEventDefine.UpdateFreeOpenCap);
                     QEventCenter.Instance.SendTimerHandlerEvent((int)QEventDefine.UpdateFreeOpenCap, delSecretTime, null, 1.0f, -1);
                 }
                 return secretTime;
@@ -248,6 +249,7 @@ namespace MELVERIX {
             ArrangeFreeOpenCapRegularCheck();
         }
         public override void Cleanup() {
+            QEventCenter.Instance.RemoveTimerEvent((int)QEventDefine.ReleaseShopData);
             if (internalData != null) {
                 internalData.Destroy();
                 internalData = null;
