@@ -30,6 +30,8 @@ namespace MELVERIX
 
         protected override void DoDestroy()
         {
+            this.DestroyAllFX();
+            this.DestroyAllPetModels();
         }
 
         protected override void RegisterEvent()
