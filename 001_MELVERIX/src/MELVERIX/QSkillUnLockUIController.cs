@@ -100,11 +100,6 @@ namespace MELVERIX
                 skillNameLabel.text = string.Empty;
             }
 
-            // These calls run after both branches, so for skill-book fragments they replace the
-            // icon and border that were set above.
-            QCommon.SetIconSprite(icon, param.Icon, param.AtlasName);
-            QCommon.SetBorderSprite(qualityBorder, param.QualityIcon);
-
             UILabel count = materialTrans.Find("Count").GetComponent<UILabel>();
             int ownCount = QYBagData.Instance.GetGoodsCountInBag(nextCfg.RequireItemId);
             // Red when short of the item, otherwise orange; the shown count is capped at the
