@@ -206,9 +206,10 @@ public class GuildTests : IDisposable
         }
         Assert.NotNull(CfgManager.GetConfigById<GuildTaskCfg>(QGuildData.Instance.taskId, true));
         Assert.Equal(GuildTaskStatus.UNFINISHED_GUILD_TASK, QGuildData.Instance.guildTaskStatus);
-        // Below the level its table asks (MiscCfg 900055) the quest tracker shows no guild line.
-        Assert.True(QYPlayerInfoData.Instance.Level < int.Parse(CfgManager.GetConfigById<MiscCfg>(900055).Para1));
-        Assert.DoesNotContain(Lang("TaskTips_GuildInfo"), UIDriver.Describe());
+        // Below the level its table asks (MiscCfg 900055) the quest tracker's guild line tells that level.
+        string level = CfgManager.GetConfigById<MiscCfg>(900055).Para1;
+        Assert.True(QYPlayerInfoData.Instance.Level < int.Parse(level));
+        Assert.Contains(Lang("GuildTaskRequireLevel").Replace("%1", level), UIDriver.Describe());
     }
 
     [Fact]

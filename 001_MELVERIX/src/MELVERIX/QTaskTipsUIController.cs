@@ -151,10 +151,10 @@ namespace MELVERIX
             // int.Parse throws if Para1 is not an integer, which would stop InitUI partway through
             // with some cells missing.
             int guildLevel = int.Parse(CfgManager.GetConfigById<MiscCfg>((int)MiscData.ID.GUILD_TASK_REQUIRED_LEVEL).Para1);
-            // A player with no guild id whose status is past WAITING_FOR_ADD still gets a guild
-            // cell, but no text is written here. Its labels keep the template text until
+            // A guild member whose status is past WAITING_FOR_ADD gets a guild cell, but no
+            // text is written here. Its labels keep the template text until
             // RefreshGuildTaskInfo runs.
-            if (QYPlayerInfoData.Instance.GuildId <= 0 && QYPlayerInfoData.Instance.GuildStatus > PlayerGuildStatus.WAITING_FOR_ADD)
+            if (QYPlayerInfoData.Instance.GuildId > 0 && QYPlayerInfoData.Instance.GuildStatus > PlayerGuildStatus.WAITING_FOR_ADD)
             {
                 GameObject obj = (GameObject)GameObject.Instantiate(itemTrans.gameObject);
                 obj.transform.parent = m_grid.transform;
