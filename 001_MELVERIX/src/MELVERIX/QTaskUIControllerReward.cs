@@ -146,18 +146,23 @@ namespace MELVERIX
         }
 
         /// <summary>
-        /// Hides everything queued so far, so that Update reveals the rebuilt list from whatever
+        /// Hides the entries not yet revealed, so that Update reveals the rebuilt list from whatever
         /// displayIndex it has reached.
         /// </summary>
         void UpdateRewardInfo()
         {
             ClearRewardList();
             SetDropCommonItem();
-            for (int i = 0; i < DisplaySequence.Count; i++)
+            for (int i = displayIndex; i < DisplaySequence.Count; i++)
             {
                 DisplaySequence[i].gameObject.SetActive(false);
             }
             ShowRewardList();
+            m_TweenIndex = 0;
+            if (displayIndex >= DisplaySequence.Count)
+            {
+                StartTweenScale();
+            }
         }
 
         void ClearRewardList()
@@ -241,6 +246,7 @@ namespace MELVERIX
                     tmpList.Add(drapItem);
                 }
             }
+            m_DropItem.Clear();
             List<QDropParam> equipList = new List<QDropParam>();
             List<QDropParam> faqiList = new List<QDropParam>();
             for (int i = 0; i < tmpList.Count; i++)
@@ -276,11 +282,11 @@ namespace MELVERIX
             // These are queued after the item split, so the currency labels are revealed last in
             // the sequence. Each of them gets a refresh effect.
             m_Gold.text = gold.ToString();
-            DisplaySequence.Add(m_Gold.transform);
+            if (!DisplaySequence.Contains(m_Gold.transform)) DisplaySequence.Add(m_Gold.transform);
             m_Essence.text = essence.ToString();
-            DisplaySequence.Add(m_Essence.transform);
+            if (!DisplaySequence.Contains(m_Essence.transform)) DisplaySequence.Add(m_Essence.transform);
             m_Exp.text = exp.ToString();
-            DisplaySequence.Add(m_Exp.transform);
+            if (!DisplaySequence.Contains(m_Exp.transform)) DisplaySequence.Add(m_Exp.transform);
         }
 
         void OnClick_BtnRewardItemTips(GameObject obj)
