@@ -86,6 +86,8 @@ namespace MELVERIX
 		public void StopEffect()
 		{
 			ClearAll();
+			_dimStarted = false;
+			_maskMat.SetFloat("_DimFactor",0);
 			this.enabled = false;
 		}
 		
@@ -166,7 +168,7 @@ namespace MELVERIX
 			UpdateDim();
 			if(effectActived)
 			{
-				if(endTime<=0)
+				if(endTime<=0 && _endValue>0)
 				{
 					ScreenDim(0);
 				}
