@@ -36,8 +36,8 @@ namespace MELVERIX
         public string namePrefix
         {
             get { return mPrefix; }
-            // Changing the prefix rebuilds the frame list and jumps back to frame 0; this is also
-            // the only place mSprite is looked up.
+            // Changing the prefix rebuilds the frame list and jumps back to frame 0; the first
+            // Play also builds it if it was never built.
             set { if ( mPrefix != value ) { mPrefix = value; RebuildSpriteList(); } }
         }
         public bool loop
@@ -137,6 +137,7 @@ namespace MELVERIX
             _lifeTime = time;
             _isTimed = time > 0f;
 
+            if ( mSprite == null ) { RebuildSpriteList(); }
             ResetSP();
             enabled = true;
         }
