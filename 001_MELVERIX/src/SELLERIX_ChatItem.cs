@@ -575,6 +575,7 @@ public class SELLERIX_ChatItem : MonoBehaviour
                 if ( IsExceedingMaxLine() )
                 {
                     Debug.LogWarning("IsExceedingMaxLine " + _curPositionX + (int)dSize.x + ">" + itemMaxWidth + ", " + value);
+                    ReleaseChildObject(cItem);
                     return;
                 }
             }
@@ -619,6 +620,7 @@ public class SELLERIX_ChatItem : MonoBehaviour
                 if ( IsExceedingMaxLine() )
                 {
                     Debug.LogWarning("IsExceedingMaxLine " + _curPositionX + (int)dSize.x + ">" + itemMaxWidth + ", " + value);
+                    ReleaseChildObject(cItem);
                     return;
                 }
             }
