@@ -392,8 +392,8 @@ namespace LuaInterface
 				return 0;
 			}
 
-			// Any other argument count or type mix falls through silently: nothing plays and no
-			// error is raised.
+			// Any other argument count or type mix raises a Lua error, and nothing plays.
+			LuaDLL.luaL_error(L, "invalid arguments to method: MELVERIX.QSoundManager.PlaySfx");
 			return 0;
 		}
 
