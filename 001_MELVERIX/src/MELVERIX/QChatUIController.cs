@@ -376,9 +376,14 @@ namespace MELVERIX {
 		}
 		
 		/// <summary>
-		/// Does nothing when no player is selected, since id -1 marks an empty selection.
+		/// Sent with no player, it takes the chat logic's selection (the sender set it with
+		/// OpenPPChannel). Does nothing when no player is selected, since id -1 marks an empty
+		/// selection.
 		/// </summary>
 		void Handler_OpenPrivateChat( object p ){
+			if( p == null ){
+				selectedPlayerInfo.playerInfo.Set( chatLogic.selectedPlayer );
+			}
 			if( selectedPlayerInfo.playerInfo.id != -1 ){
 				chatLogic.OpenPPChannel( 
 					selectedPlayerInfo.playerInfo.id, 
