@@ -33,11 +33,8 @@ namespace MELVERIX
 			}
 		}
 
-		private QCommonFindPathController commonFindPathController;
-
 		protected override void DoInit()
 		{ 
-            commonFindPathController = QCommonFindPathController.Instance;
 			// Throws if misc config 300101 is absent or its Para1 is not an integer.
 			MiscCfg miscCfg = CfgManager.GetConfigById<MiscCfg>(300101, false);
 			MAP_GUARDIAN_ASSIST_COUNT_LIMIT = int.Parse(miscCfg.Para1);
@@ -394,7 +391,7 @@ namespace MELVERIX
 			int NpcId = SelectedMapGuardianCfg.NpcId;
 			QYGlobalData.Instance.IsTalkingToNpc = true;
 			QDialogData.Instance.SetTargetNpcInfo(mapId, pointId, NpcId, QActorType.NPC);
-			commonFindPathController.StartMove(mapId, pointId, QCommonFindPathController.AutoFindPathType.MapGuardianType);
+			QCommonFindPathController.Instance.StartMove(mapId, pointId, QCommonFindPathController.AutoFindPathType.MapGuardianType);
 		}
 
 		public bool IsGuardianOpen(int cfg_id)
