@@ -155,6 +155,23 @@ public class GuildTests : IDisposable
     }
 
     [Fact]
+    public void Members_PrivateChatFromAMembersTipsWithTheChatOpenGoesToThatMember()
+    {
+        Found("guildchatter", "guildchatmember", "Chatters");
+        SignIn("guildchatmember");
+        Click("UI_Map/Root/Panel/M_Anchor_BL/ChatFlex/BG", 0.1f);
+        Until("UI_Chat/Root/Panel/Group_Channel/F_7");
+        Click("UI_Map/Root/Panel/M_Anchor_BR/Root/Btn_210017", 0.1f);
+        Until(Main + "GuildManager/GuildInfo/ButtonGuildMember");
+        Click(Main + "GuildManager/GuildInfo/ButtonGuildMember", 0.1f);
+        Click(Row(Main + "GuildManager/GuildMemberInfo/MemberObject/ScrollView/Grid/", "guildchatter").TrimEnd('/'), 0.1f);
+        // The tips' Private chat (button 4) turns the open chat window to that member.
+        Until("UI_GuildMemberTips/Root/Panel/4");
+        Click("UI_GuildMemberTips/Root/Panel/4", 0.1f);
+        Until("UI_Chat/Root/Panel/CtrlBar/LabelName  \"guildchatter\"");
+    }
+
+    [Fact]
     public void Development_RefusalsThenABlessingRaisesTheGuildScience()
     {
         Found("guilddev", "guilddevmember", "Builders");
