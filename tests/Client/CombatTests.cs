@@ -259,6 +259,29 @@ public class CombatTests : IDisposable
     }
 
     [Fact]
+    public void Duel_OKAnswersThePlayerThePopupNames_EvenPastTheRequestsExpiry()
+    {
+        SignIn("fighter5");
+        // The map takes the duel requests once it runs.
+        Run(GameConfig.EnterSceneDelay3 + 0.2f);
+        using (MapTests.Watcher first = new MapTests.Watcher("fighter9"))
+        using (MapTests.Watcher second = new MapTests.Watcher("fighter10"))
+        {
+            first.Send(QMessageTable.COMPARE_NOTES, new CompareNotesRequest { to_player_id = QYPlayerInfoData.Instance.PlayerId });
+            Until("fighter9 (Lv. 1, Blade)");
+            float asked = Time.time;
+            Until(() => Time.time > asked + 20, "20 s of game time");
+            second.Send(QMessageTable.COMPARE_NOTES, new CompareNotesRequest { to_player_id = QYPlayerInfoData.Instance.PlayerId });
+            // The popup still open past the 30 s a queued request is kept: OK answers the player it names.
+            Until(() => Time.time > asked + 31, "31 s of game time");
+            Click("UI_CommonPopup/Root/Panel/Btns/Btn_2");
+            first.Wait<SyncCompareNotesResultPush>(p => true);
+            Until("fighter10 (Lv. 1, Blade)");
+            Click("UI_CommonPopup/Root/Panel/Btns/Btn_1");
+        }
+    }
+
+    [Fact]
     public void FirstBattle_NewAccountPlaysItReplaysAndGoesOnToItsRole()
     {
         // The first battle is on (MiscCfg 800001 Para2 1) and the device's saved quality is low.
