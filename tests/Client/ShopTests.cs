@@ -292,6 +292,22 @@ public class ShopTests : IDisposable
     }
 
     [Fact]
+    public void BuyDialog_ClearedCountIsRefusedWithTheTip()
+    {
+        SignIn("shopdialogs");
+        const string Buy = "UI_CommonBuyGoods/Root/Panel/";
+        int bought = 0;
+        QUIManager.Instance.CreateCommonBuyGoodsUI(QGuardianData.MAP_GUARDIAN_NORMAL_COMMON_KEY, CostType.Cost_RedDiamond, 3, 1, n => bought = n);
+        Until(Buy + "BtnBuy");
+
+        // The count field cleared, then Buy: the count tip, nothing bought.
+        Assert.True(UIDriver.Type(Buy + "Count/Input", ""));
+        Click(Buy + "BtnBuy");
+        Until(Lang("Trade_Sell_Count_Error"));
+        Assert.Equal(0, bought);
+    }
+
+    [Fact]
     public void Shop_HubOpensFromTheHudWithTheSecretShopCountdown()
     {
         SignIn("shophub");
