@@ -86,6 +86,26 @@ public class SocialTests : IClassFixture<SocialSession>
     }
 
     [Fact]
+    public void Chat_BubbleShowsAfterMoreLinesThanItsBoxKeeps()
+    {
+        // Twelve world lines within one of the bubbles' 1 s polls; their box keeps 10.
+        for (int i = 0; i < 12; i++)
+        {
+            QChatService.Instance.SendSelfMessage(ProtoBuf.ChannelType.CHANNEL_WORLD, "burst " + i);
+        }
+        Run(1.5f);
+        Click("UI_Map/Root/Panel/M_Anchor_BL/ChatFlex/BG");
+        Until(Chat + "Input");
+        Send("after the burst");
+        Until("ChatScroll/Txt_Chat/ChatItemPerfab(Clone)/LabelPerfab(Clone)  \"after the burst\"");
+        Click("UI_Chat/Root/Panel/Button_Close");
+        Until("HeadInfo/Panel1/Player/ChatPop/LabelPerfab(Clone)  \"after the burst\"");
+        // Shown once, the bubble goes after its 3 s.
+        Run(4.5f);
+        Assert.DoesNotContain("ChatPop/LabelPerfab(Clone)  \"after the burst\"", UIDriver.Describe());
+    }
+
+    [Fact]
     public void Chat_TabShowsTheChannelsItIsSetTo()
     {
         Click("UI_Map/Root/Panel/M_Anchor_BL/ChatFlex/BG");
