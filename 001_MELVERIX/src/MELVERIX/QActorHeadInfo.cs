@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using ProtoBuf;
 using UnityEngine;
+using System.Globalization;
 
 namespace MELVERIX
 {
@@ -862,13 +863,13 @@ namespace MELVERIX
                 titleWord.fontSize = int.Parse(misCfg.Para1);
                 // The "[-]" closes the color tag that comes from fontStyle[1].
                 titleWord.text = fontStyle[1] + QLanguage.GetLang(LangConfig.TITLESTYLE_WORDS, titleCfg.Id) + "[-]";
-                float effectDis = float.Parse(fontStyle[2]);
+                float effectDis = float.Parse(fontStyle[2], CultureInfo.InvariantCulture);
                 titleWord.effectDistance = new Vector2(effectDis, effectDis);
                 titleWord.spacingX = int.Parse(fontStyle[3]);
                 titleWord.effectColor = new Color(
-                    float.Parse(fontStyle[4]) / 255f,
-                    float.Parse(fontStyle[5]) / 255f,
-                    float.Parse(fontStyle[6]) / 255f
+                    float.Parse(fontStyle[4], CultureInfo.InvariantCulture) / 255f,
+                    float.Parse(fontStyle[5], CultureInfo.InvariantCulture) / 255f,
+                    float.Parse(fontStyle[6], CultureInfo.InvariantCulture) / 255f
                     );
 
                 if (IsMarryTitle(titleCfg.Id))
