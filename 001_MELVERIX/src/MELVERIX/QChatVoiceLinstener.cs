@@ -1,4 +1,5 @@
 using UnityEngine;
+using System.Globalization;
 
 namespace MELVERIX
 {
@@ -60,7 +61,7 @@ namespace MELVERIX
             if (Time.unscaledTime - lastVolTime > 0.03f)
             {
                 float vol = 0.0f;
-                if (float.TryParse(resultStr, out vol))
+                if (float.TryParse(resultStr, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out vol))
                     QEventCenter.Instance.SendEvent(3128, vol);
                 lastVolTime = Time.unscaledTime;
             }
