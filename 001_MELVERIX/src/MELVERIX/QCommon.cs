@@ -6,6 +6,7 @@ using System.Text.RegularExpressions;
 using UnityEngine;
 using ProtoBuf;
 using ProtoBuf.Meta;
+using System.Globalization;
 
 namespace MELVERIX
 {
@@ -3644,14 +3645,14 @@ namespace MELVERIX
             }
 
             float x = 0f, y = 0f, z = 0f;
-            float.TryParse(split[0], out x);
+            float.TryParse(split[0], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out x);
             if (split.Length > 1)
             {
-                float.TryParse(split[1], out y);
+                float.TryParse(split[1], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out y);
             }
             if (split.Length > 2)
             {
-                float.TryParse(split[2], out z);
+                float.TryParse(split[2], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out z);
             }
             return new Vector3(x, y, z);
         }
