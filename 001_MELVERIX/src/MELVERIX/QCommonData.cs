@@ -5,6 +5,7 @@ namespace MELVERIX
     using System.Collections.Generic;
     using System.Linq;
     using UnityEngine;
+    using System.Globalization;
     /// <summary>
     /// Singleton that holds shared client state fed by server messages: world level, quick
     /// purchases, top-up totals and duel (compare notes) requests. It also reacts to the local
@@ -104,10 +105,9 @@ namespace MELVERIX
                 if (miscCfg != null)
                 {
                     WorldLevelInfo worldLevelInfo = new WorldLevelInfo();
-                    // Int32.Parse and float.Parse throw if Para1 or Para2 is not a number in the
-                    // current culture's format.
+                    // Int32.Parse and float.Parse throw if Para1 or Para2 is not a number.
                     worldLevelInfo.LevelDifference = Int32.Parse(miscCfg.Para1);
-                    worldLevelInfo.AddRatio = float.Parse(miscCfg.Para2);
+                    worldLevelInfo.AddRatio = float.Parse(miscCfg.Para2, CultureInfo.InvariantCulture);
                     worldLevelInfo.DescContent = QLanguage.GetLang(LangConfig.MISC_DESC1, miscCfg.Id);
                     worldLevelList.Add(worldLevelInfo);
                 }
