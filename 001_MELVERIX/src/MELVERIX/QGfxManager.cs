@@ -2,6 +2,7 @@ using UnityEngine;
 using ProtoBuf;
 using System;
 using System.Text;
+using System.Globalization;
 
 namespace MELVERIX
 {
@@ -207,7 +208,7 @@ namespace MELVERIX
             // Entries past the twelfth are ignored, and a malformed number throws.
             string[] groups = strDistance.Split(';');
             int len = groups.Length;
-            float defaultDis = float.Parse(groups[0]);
+            float defaultDis = float.Parse(groups[0], CultureInfo.InvariantCulture);
             //config规定，如果只配置一个值时候，全部赋值为这个值。（所有层次均是同样距离裁剪）
             //如果配置了多个值(最多12个)，则全部赋值为第一个值,之后按照下面的顺序赋值
             //Navigation,Map,Shadow,BigObject,Object,SmallObject,Decor,Player,Actor,FX,Skybox
@@ -217,47 +218,47 @@ namespace MELVERIX
             }
             if (len > 1)
             {
-                distance[GameConfig.LAYER_Navigation] = float.Parse(groups[1]);
+                distance[GameConfig.LAYER_Navigation] = float.Parse(groups[1], CultureInfo.InvariantCulture);
             }
             if (len > 2)
             {
-                distance[GameConfig.LAYER_Map] = float.Parse(groups[2]);
+                distance[GameConfig.LAYER_Map] = float.Parse(groups[2], CultureInfo.InvariantCulture);
             }
             if (len > 3)
             {
-                distance[GameConfig.LAYER_Shadow] = float.Parse(groups[3]);
+                distance[GameConfig.LAYER_Shadow] = float.Parse(groups[3], CultureInfo.InvariantCulture);
             }
             if (len > 4)
             {
-                distance[GameConfig.LAYER_BigObject] = float.Parse(groups[4]);
+                distance[GameConfig.LAYER_BigObject] = float.Parse(groups[4], CultureInfo.InvariantCulture);
             }
             if (len > 5)
             {
-                distance[GameConfig.LAYER_Object] = float.Parse(groups[5]);
+                distance[GameConfig.LAYER_Object] = float.Parse(groups[5], CultureInfo.InvariantCulture);
             }
             if (len > 6)
             {
-                distance[GameConfig.LAYER_SmallObject] = float.Parse(groups[6]);
+                distance[GameConfig.LAYER_SmallObject] = float.Parse(groups[6], CultureInfo.InvariantCulture);
             }
             if (len > 7)
             {
-                distance[GameConfig.LAYER_Decor] = float.Parse(groups[7]);
+                distance[GameConfig.LAYER_Decor] = float.Parse(groups[7], CultureInfo.InvariantCulture);
             }
             if (len > 8)
             {
-                distance[GameConfig.LAYER_Player] = float.Parse(groups[8]);
+                distance[GameConfig.LAYER_Player] = float.Parse(groups[8], CultureInfo.InvariantCulture);
             }
             if (len > 9)
             {
-                distance[GameConfig.LAYER_Actor] = float.Parse(groups[9]);
+                distance[GameConfig.LAYER_Actor] = float.Parse(groups[9], CultureInfo.InvariantCulture);
             }
             if (len > 10)
             {
-                distance[GameConfig.LAYER_FX] = float.Parse(groups[10]);
+                distance[GameConfig.LAYER_FX] = float.Parse(groups[10], CultureInfo.InvariantCulture);
             }
             if (len > 11)
             {
-                distance[GameConfig.LAYER_Skybox] = float.Parse(groups[11]);
+                distance[GameConfig.LAYER_Skybox] = float.Parse(groups[11], CultureInfo.InvariantCulture);
             }
         }
         /// <summary>
