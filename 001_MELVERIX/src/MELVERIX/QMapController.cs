@@ -1,6 +1,7 @@
 using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace MELVERIX
 {
@@ -926,7 +927,7 @@ namespace MELVERIX
             for (int i = 0; i < allFx.Length; i++)
             {
                 string[] resInfo = allFx[i].Split(',');
-                SparkFxInfo newInfo = new SparkFxInfo { effectDisplayID = int.Parse(resInfo[0]), stTime = float.Parse(resInfo[1]), duration = float.Parse(resInfo[2]) };
+                SparkFxInfo newInfo = new SparkFxInfo { effectDisplayID = int.Parse(resInfo[0]), stTime = float.Parse(resInfo[1], CultureInfo.InvariantCulture), duration = float.Parse(resInfo[2], CultureInfo.InvariantCulture) };
                 listFxInfo.Add(newInfo);
             }
             Spark newSpark = new Spark { _duration = duration, _actor = actor, _fxList = listFxInfo };
@@ -1946,7 +1947,7 @@ namespace MELVERIX
             {
                 MiscCfg miscCfg = CfgManager.GetConfigById<MiscCfg>((int)QEventTips.MapSceneCollectBox);
                 string str = QLanguage.GetLang(LangConfig.MISC_DESC1, miscCfg.Id);
-                float collectTime = float.Parse(miscCfg.Para1);
+                float collectTime = float.Parse(miscCfg.Para1, CultureInfo.InvariantCulture);
 
                 var param1 = new ProtoBuf.FallenWelfareBoxDto()
                 {
@@ -1969,7 +1970,7 @@ namespace MELVERIX
                     {
                         MiscCfg miscCfg = CfgManager.GetConfigById<MiscCfg>((int)QEventTips.MapSceneCollectTreasureMap);
                         string str = QLanguage.GetLang(LangConfig.MISC_DESC1, miscCfg.Id);
-                        float collectTime = float.Parse(miscCfg.Para1);
+                        float collectTime = float.Parse(miscCfg.Para1, CultureInfo.InvariantCulture);
 
                         QCommon.CreateCollectUI(str, OnTriggerTreasureMap, null, collectTime);
                     }
