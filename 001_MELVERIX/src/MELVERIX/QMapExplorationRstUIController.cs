@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using ProtoBuf;
+using System.Globalization;
 
 namespace MELVERIX
 {
@@ -79,8 +80,8 @@ namespace MELVERIX
 
             // Para2 is the gem price per battle (may be fractional) and Para1 is the multiplier
             // sent to the server when claiming.
-            _cost3 = Single.Parse(mp3.Para2);
-            _cost2 = Single.Parse(mp2.Para2);
+            _cost3 = Single.Parse(mp3.Para2, CultureInfo.InvariantCulture);
+            _cost2 = Single.Parse(mp2.Para2, CultureInfo.InvariantCulture);
 
             _mp3 = Int32.Parse(mp3.Para1);
             _mp2 = Int32.Parse(mp2.Para1);
