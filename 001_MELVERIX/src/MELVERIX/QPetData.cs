@@ -3,6 +3,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
+using System.Globalization;
 
 namespace MELVERIX
 {
@@ -1921,7 +1922,7 @@ namespace MELVERIX
             int key = 10000 + count;
             MiscCfg miscCfg = CfgManager.GetConfigById<MiscCfg>(key, false);
             cost = miscCfg.Para2;
-            float rate0 = (float.Parse(miscCfg.Para1)) * 100;
+            float rate0 = (float.Parse(miscCfg.Para1, CultureInfo.InvariantCulture)) * 100;
             int rate1 = (int)rate0;
             rate = (100 - rate1).ToString() + "%";
             return int.Parse(cost);
@@ -1942,7 +1943,7 @@ namespace MELVERIX
             int count = petData.PetList[SelectedPet.index].skill_books.Count;
             int key = 10000 + count;
             MiscCfg miscCfg = CfgManager.GetConfigById<MiscCfg>(key, false);
-            float rate0 = (float.Parse(miscCfg.Para1)) * 100;
+            float rate0 = (float.Parse(miscCfg.Para1, CultureInfo.InvariantCulture)) * 100;
             int rate1 = (int)rate0;
             return (100 - rate1).ToString() + "%";
         }
