@@ -2,6 +2,7 @@ using ProtoBuf;
 using System.Collections.Generic;
 using UnityEngine;
 using MELVERIX;
+using System.Globalization;
 
 namespace MELVERIX
 {
@@ -978,7 +979,7 @@ namespace MELVERIX
                     // Locate holds "x;y" in local units under PetPos, and z is always 0. Fewer
                     // than two parts, or entries that are not numbers, throw.
                     string[] pos = petCfg.Locate.Split(';');
-                    rtm.localPosition = new Vector3(float.Parse(pos[0]), float.Parse(pos[1]), 0f);
+                    rtm.localPosition = new Vector3(float.Parse(pos[0], CultureInfo.InvariantCulture), float.Parse(pos[1], CultureInfo.InvariantCulture), 0f);
                 }
                 else
                 {
