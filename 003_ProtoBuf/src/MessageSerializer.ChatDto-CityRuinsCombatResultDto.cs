@@ -61,7 +61,7 @@ namespace ProtoBuf {
       int playerId = value.player_id;
       // Zero marks omission, so a player_id of 0 cannot be told apart from an absent one. A
       // negative id is written by WriteInt32 as a 10-byte varint.
-      if (playerId != (int)0) {
+      if (playerId != 0) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(playerId, writer);
       }
@@ -92,12 +92,12 @@ namespace ProtoBuf {
         global::ProtoBuf.ProtoWriter.WriteBytes(sound, writer);
       }
       int soundId = value.sound_id;
-      if (soundId != (int)0) {
+      if (soundId != 0) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(soundId, writer);
       }
       int mapId = value.map_id;
-      if (mapId != (int)0) {
+      if (mapId != 0) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(mapId, writer);
       }
@@ -121,7 +121,7 @@ namespace ProtoBuf {
         }
       }
       int proId = value.pro_id;
-      if (proId != (int)0) {
+      if (proId != 0) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(proId, writer);
       }
@@ -315,42 +315,42 @@ namespace ProtoBuf {
       int startIndex = value.start_index;
       // A start_index of 0 is omitted, so a link at position 0 looks the same to the reader as one
       // with no start_index.
-      if (startIndex != (int)0) {
+      if (startIndex != 0) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(startIndex, writer);
       }
       int length = value.length;
-      if (length != (int)0) {
+      if (length != 0) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(length, writer);
       }
       int petId = value.pet_id;
-      if (petId != (int)0) {
+      if (petId != 0) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(petId, writer);
       }
       int petSpiritId = value.pet_spirit_id;
-      if (petSpiritId != (int)0) {
+      if (petSpiritId != 0) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(petSpiritId, writer);
       }
       int quality = value.quality;
-      if (quality != (int)0) {
+      if (quality != 0) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(quality, writer);
       }
       int tradeItemId = value.trade_item_id;
-      if (tradeItemId != (int)0) {
+      if (tradeItemId != 0) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tradeItemId, writer);
       }
       int quickFunctionId = value.quick_function_id;
-      if (quickFunctionId != (int)0) {
+      if (quickFunctionId != 0) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(quickFunctionId, writer);
       }
       int signetId = value.signet_id;
-      if (signetId != (int)0) {
+      if (signetId != 0) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(signetId, writer);
       }
@@ -567,7 +567,7 @@ namespace ProtoBuf {
         global::ProtoBuf.ProtoWriter.WriteString(name, writer);
       }
       int clothesCfgId = value.clothes_cfg_id;
-      if (clothesCfgId != (int)0) {
+      if (clothesCfgId != 0) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(clothesCfgId, writer);
       }
@@ -782,7 +782,7 @@ namespace ProtoBuf {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteBoolean(isWin, writer);
       int changeKey = value.change_key;
-      if (changeKey != (int)0) {
+      if (changeKey != 0) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(changeKey, writer);
       }
@@ -794,7 +794,7 @@ namespace ProtoBuf {
       int leftHpPercent = value.left_hp_percent;
       // A left_hp_percent of 0 is omitted, so the reader sees 0 only through the value the
       // instance already had.
-      if (leftHpPercent != (int)0) {
+      if (leftHpPercent != 0) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(leftHpPercent, writer);
       }

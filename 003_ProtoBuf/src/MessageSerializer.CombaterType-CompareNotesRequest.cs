@@ -17,16 +17,16 @@ namespace ProtoBuf
             switch (value)
             {
                 case CombaterType.COMBATER_TYPE_PLAYER:
-                    ProtoWriter.WriteInt32((int)1, dest);
+                    ProtoWriter.WriteInt32(1, dest);
                     break;
                 case CombaterType.COMBATER_TYPE_PARNTER:
-                    ProtoWriter.WriteInt32((int)2, dest);
+                    ProtoWriter.WriteInt32(2, dest);
                     break;
                 case CombaterType.COMBATER_TYPE_PET:
-                    ProtoWriter.WriteInt32((int)3, dest);
+                    ProtoWriter.WriteInt32(3, dest);
                     break;
                 case CombaterType.COMBATER_TYPE_MONSTER:
-                    ProtoWriter.WriteInt32((int)4, dest);
+                    ProtoWriter.WriteInt32(4, dest);
                     break;
                 default:
                     ProtoWriter.ThrowEnumException(dest, value);
@@ -489,71 +489,71 @@ namespace ProtoBuf
             {
                 case CombatType.COMBAT_TYPE_PVE:
                     // PVE is the only kind written as 0.
-                    ProtoWriter.WriteInt32((int)0, dest);
+                    ProtoWriter.WriteInt32(0, dest);
                     break;
                 case CombatType.COMBAT_TYPE_ESCORT:
-                    ProtoWriter.WriteInt32((int)1, dest);
+                    ProtoWriter.WriteInt32(1, dest);
                     break;
                 case CombatType.COMBAT_TYPE_ARENA:
-                    ProtoWriter.WriteInt32((int)2, dest);
+                    ProtoWriter.WriteInt32(2, dest);
                     break;
                 case CombatType.COMBAT_TYPE_PVP:
-                    ProtoWriter.WriteInt32((int)3, dest);
+                    ProtoWriter.WriteInt32(3, dest);
                     break;
                 case CombatType.COMBAT_TYPE_BOSS:
-                    ProtoWriter.WriteInt32((int)4, dest);
+                    ProtoWriter.WriteInt32(4, dest);
                     break;
                 case CombatType.COMBAT_TYPE_GVE:
-                    ProtoWriter.WriteInt32((int)5, dest);
+                    ProtoWriter.WriteInt32(5, dest);
                     break;
                 case CombatType.COMBAT_TYPE_EVE:
-                    ProtoWriter.WriteInt32((int)6, dest);
+                    ProtoWriter.WriteInt32(6, dest);
                     break;
                 case CombatType.COMBAT_TYPE_GE:
-                    ProtoWriter.WriteInt32((int)7, dest);
+                    ProtoWriter.WriteInt32(7, dest);
                     break;
                 case CombatType.COMBAT_TYPE_GUILD:
-                    ProtoWriter.WriteInt32((int)8, dest);
+                    ProtoWriter.WriteInt32(8, dest);
                     break;
                 case CombatType.COMBAT_TYPE_CASINO:
-                    ProtoWriter.WriteInt32((int)9, dest);
+                    ProtoWriter.WriteInt32(9, dest);
                     break;
                 case CombatType.COMBAT_TYPE_ESEIZE:
-                    ProtoWriter.WriteInt32((int)10, dest);
+                    ProtoWriter.WriteInt32(10, dest);
                     break;
                 case CombatType.COMBAT_TYPE_EGUARD:
-                    ProtoWriter.WriteInt32((int)11, dest);
+                    ProtoWriter.WriteInt32(11, dest);
                     break;
                 case CombatType.COMBAT_TYPE_WUDAO_PVP:
-                    ProtoWriter.WriteInt32((int)12, dest);
+                    ProtoWriter.WriteInt32(12, dest);
                     break;
                 case CombatType.COMBAT_TYPE_WUDAO_PVE:
-                    ProtoWriter.WriteInt32((int)13, dest);
+                    ProtoWriter.WriteInt32(13, dest);
                     break;
                 case CombatType.COMBAT_TYPE_TOP_PVE:
-                    ProtoWriter.WriteInt32((int)14, dest);
+                    ProtoWriter.WriteInt32(14, dest);
                     break;
                 case CombatType.COMBAT_TYPE_TOP_PVP:
-                    ProtoWriter.WriteInt32((int)15, dest);
+                    ProtoWriter.WriteInt32(15, dest);
                     break;
                 case CombatType.COMBAT_TYPE_CEREMONY:
-                    ProtoWriter.WriteInt32((int)16, dest);
+                    ProtoWriter.WriteInt32(16, dest);
                     break;
                 case CombatType.COMBAT_TYPE_GUIDANCE:
-                    ProtoWriter.WriteInt32((int)17, dest);
+                    ProtoWriter.WriteInt32(17, dest);
                     break;
                 case CombatType.CMBAT_TYPE_SURVIVAL:
                     // The member is spelled CMBAT here; it still maps to 18.
-                    ProtoWriter.WriteInt32((int)18, dest);
+                    ProtoWriter.WriteInt32(18, dest);
                     break;
                 case CombatType.COMBAT_TYPE_TOP_PVP_TEAM:
-                    ProtoWriter.WriteInt32((int)19, dest);
+                    ProtoWriter.WriteInt32(19, dest);
                     break;
                 case CombatType.COMBAT_TYPE_ACTIVITY_PVE:
-                    ProtoWriter.WriteInt32((int)20, dest);
+                    ProtoWriter.WriteInt32(20, dest);
                     break;
                 case CombatType.COMBAT_TYPE_ACTIVITY_PVP:
-                    ProtoWriter.WriteInt32((int)21, dest);
+                    ProtoWriter.WriteInt32(21, dest);
                     break;
                 default:
                     ProtoWriter.ThrowEnumException(dest, value);

@@ -204,9 +204,9 @@ namespace ProtoBuf
             // output.
             switch (val2)
             {
-                case GuildTaskStatus.GTS_COMPLETE: ProtoWriter.WriteInt32((int)0, writer); break;
-                case GuildTaskStatus.GTS_INCOMPLETE: ProtoWriter.WriteInt32((int)1, writer); break;
-                case GuildTaskStatus.GTS_OVERDUE: ProtoWriter.WriteInt32((int)2, writer); break;
+                case GuildTaskStatus.GTS_COMPLETE: ProtoWriter.WriteInt32(0, writer); break;
+                case GuildTaskStatus.GTS_INCOMPLETE: ProtoWriter.WriteInt32(1, writer); break;
+                case GuildTaskStatus.GTS_OVERDUE: ProtoWriter.WriteInt32(2, writer); break;
                 default: ProtoWriter.ThrowEnumException(writer, val2); break;
             }
             // star follows the status. Because Write emits fields in ascending number order, a
@@ -939,10 +939,10 @@ namespace ProtoBuf
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (value)
             {
-                case ComposeSkillBookResponse.Result.Failed: ProtoWriter.WriteInt32((int)0, writer); break;
-                case ComposeSkillBookResponse.Result.Successed: ProtoWriter.WriteInt32((int)1, writer); break;
-                case ComposeSkillBookResponse.Result.Exist: ProtoWriter.WriteInt32((int)2, writer); break;
-                case ComposeSkillBookResponse.Result.Compl: ProtoWriter.WriteInt32((int)3, writer); break;
+                case ComposeSkillBookResponse.Result.Failed: ProtoWriter.WriteInt32(0, writer); break;
+                case ComposeSkillBookResponse.Result.Successed: ProtoWriter.WriteInt32(1, writer); break;
+                case ComposeSkillBookResponse.Result.Exist: ProtoWriter.WriteInt32(2, writer); break;
+                case ComposeSkillBookResponse.Result.Compl: ProtoWriter.WriteInt32(3, writer); break;
                 default: ProtoWriter.ThrowEnumException(writer, value); break;
             }
         }

@@ -15,7 +15,7 @@ namespace ProtoBuf
       while((num = b.ReadFieldHeader()) > 0)
         switch(num)
         {
-          case (int) 1:
+          case 1:
             // The instance is created lazily on the first field and registered with NoteObject
             // before any member is set.
             if(a == null)
@@ -26,7 +26,7 @@ namespace ProtoBuf
             }
             a.type = b.ReadInt32();
             break;
-          case (int) 2:
+          case 2:
             if(a == null)
             {
               GetGuildFightTopGuildInfoResponse obj3 = new GetGuildFightTopGuildInfoResponse();
@@ -101,7 +101,7 @@ namespace ProtoBuf
       while((num = b.ReadFieldHeader()) > 0)
         switch(num)
         {
-          case (int) 1:
+          case 1:
             if(a == null)
             {
               GetGuildInfoRequest obj2 = new GetGuildInfoRequest();
@@ -155,7 +155,7 @@ namespace ProtoBuf
       while((num = b.ReadFieldHeader()) > 0)
         switch(num)
         {
-          case (int) 1:
+          case 1:
             if(a == null)
             {
               GetGuildInfoResponse obj2 = new GetGuildInfoResponse();
@@ -207,7 +207,7 @@ namespace ProtoBuf
       while((num = b.ReadFieldHeader()) > 0)
         switch(num)
         {
-          case (int) 1:
+          case 1:
             if(a == null)
             {
               GetGuildListRequest obj2 = new GetGuildListRequest();
@@ -275,7 +275,7 @@ namespace ProtoBuf
       while((num = b.ReadFieldHeader()) > 0)
         switch(num)
         {
-          case (int) 1:
+          case 1:
             if(a == null)
             {
               GetGuildListResponse obj2 = new GetGuildListResponse();
@@ -294,7 +294,7 @@ namespace ProtoBuf
               finished_guild.Add(item);
             } while(b.TryReadFieldHeader(fieldNumber));
             break;
-          case (int) 2:
+          case 2:
             if(a == null)
             {
               GetGuildListResponse obj3 = new GetGuildListResponse();
@@ -355,7 +355,7 @@ namespace ProtoBuf
       while((num = b.ReadFieldHeader()) > 0)
         switch(num)
         {
-          case (int) 1:
+          case 1:
             if(a == null)
             {
               GetGuildMemberInfoRequest obj2 = new GetGuildMemberInfoRequest();
@@ -364,7 +364,7 @@ namespace ProtoBuf
             }
             a.start = b.ReadInt32();
             break;
-          case (int) 2:
+          case 2:
             if(a == null)
             {
               GetGuildMemberInfoRequest obj3 = new GetGuildMemberInfoRequest();
@@ -413,7 +413,7 @@ namespace ProtoBuf
       while((num = b.ReadFieldHeader()) > 0)
         switch(num)
         {
-          case (int) 1:
+          case 1:
             if(a == null)
             {
               GetGuildMemberInfoResponse obj2 = new GetGuildMemberInfoResponse();
@@ -512,7 +512,7 @@ namespace ProtoBuf
       while((num = b.ReadFieldHeader()) > 0)
         switch(num)
         {
-          case (int) 1:
+          case 1:
             if(a == null)
             {
               GetGuildOnlineNumResponse obj2 = new GetGuildOnlineNumResponse();
@@ -521,7 +521,7 @@ namespace ProtoBuf
             }
             a.has_guild = b.ReadBoolean();
             break;
-          case (int) 2:
+          case 2:
             if(a == null)
             {
               GetGuildOnlineNumResponse obj3 = new GetGuildOnlineNumResponse();
@@ -602,7 +602,7 @@ namespace ProtoBuf
       while((num = b.ReadFieldHeader()) > 0)
         switch(num)
         {
-          case (int) 1:
+          case 1:
             if(a == null)
             {
               GetGuildShopInfoResponse obj2 = new GetGuildShopInfoResponse();
@@ -694,13 +694,13 @@ namespace ProtoBuf
         switch(selectedValue)
         {
           case GuildTaskStatus.READY:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)0, b);
+            global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
             break;
           case GuildTaskStatus.WAITING:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
+            global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
             break;
           case GuildTaskStatus.IN_PROGRESS:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
+            global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
             break;
           default:
             global::ProtoBuf.ProtoWriter.ThrowEnumException(b, selectedValue);
@@ -743,7 +743,7 @@ namespace ProtoBuf
       while((num = b.ReadFieldHeader()) > 0)
         switch(num)
         {
-          case (int) 1:
+          case 1:
             if(a == null)
             {
               GetGuildTaskInfoResponse obj2 = new GetGuildTaskInfoResponse();
@@ -752,7 +752,7 @@ namespace ProtoBuf
             }
             a.guild_task_id = b.ReadInt32();
             break;
-          case (int) 2:
+          case 2:
             if(a == null)
             {
               GetGuildTaskInfoResponse obj3 = new GetGuildTaskInfoResponse();
@@ -784,7 +784,7 @@ namespace ProtoBuf
               a.guild_status = guild_status;
             }
             break;
-          case (int) 3:
+          case 3:
             if(a == null)
             {
               GetGuildTaskInfoResponse obj4 = new GetGuildTaskInfoResponse();
@@ -793,7 +793,7 @@ namespace ProtoBuf
             }
             a.guild_star = b.ReadInt32();
             break;
-          case (int) 4:
+          case 4:
             if(a == null)
             {
               GetGuildTaskInfoResponse obj5 = new GetGuildTaskInfoResponse();
@@ -802,7 +802,7 @@ namespace ProtoBuf
             }
             a.weekly_finished_count = b.ReadInt32();
             break;
-          case (int) 5:
+          case 5:
             if(a == null)
             {
               GetGuildTaskInfoResponse obj6 = new GetGuildTaskInfoResponse();
@@ -811,7 +811,7 @@ namespace ProtoBuf
             }
             a.refresh_countdown = b.ReadInt32();
             break;
-          case (int) 6:
+          case 6:
             if(a == null)
             {
               GetGuildTaskInfoResponse obj7 = new GetGuildTaskInfoResponse();
@@ -820,7 +820,7 @@ namespace ProtoBuf
             }
             a.task_progress = b.ReadInt32();
             break;
-          case (int) 7:
+          case 7:
             if(a == null)
             {
               GetGuildTaskInfoResponse obj8 = new GetGuildTaskInfoResponse();
@@ -924,7 +924,7 @@ namespace ProtoBuf
       while((num = b.ReadFieldHeader()) > 0)
         switch(num)
         {
-          case (int) 1:
+          case 1:
             if(a == null)
             {
               GetLadderRewardInfoResponse obj2 = new GetLadderRewardInfoResponse();

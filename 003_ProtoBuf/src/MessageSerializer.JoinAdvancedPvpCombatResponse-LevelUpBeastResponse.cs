@@ -65,31 +65,31 @@ namespace ProtoBuf
       // corrupts the value.
       if(value==JoinCombatType.JOIN_COMBAT_TYPE_PERSONAL)
       {
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
         return;
       }
       
       if(value==JoinCombatType.JOIN_COMBAT_TYPE_GUILD)
       {
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         return;
       }
       
       if(value==JoinCombatType.JOIN_COMBAT_TYPE_FORMATIONPVP)
       {
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
         return;
       }
       
       if(value==JoinCombatType.JOIN_COMBAT_TYPE_ADVANCED_FORMATIONPVP)
       {
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
         return;
       }
       
       if(value==JoinCombatType.JOIN_COMBAT_TYPE_SCORE)
       {
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
         return;
       }
       
@@ -105,27 +105,27 @@ namespace ProtoBuf
       // below, so the default is never handed back for an unknown input.
       JoinCombatType result = default(JoinCombatType);
       int num = reader.ReadInt32();
-      if(num==((int)0))
+      if(num==0)
       {
         result = JoinCombatType.JOIN_COMBAT_TYPE_PERSONAL;
       }
       else
-      if(num==((int)1))
+      if(num==1)
       {
         result = JoinCombatType.JOIN_COMBAT_TYPE_GUILD;
       }
       else
-      if(num==((int)2))
+      if(num==2)
       {
         result = JoinCombatType.JOIN_COMBAT_TYPE_FORMATIONPVP;
       }
       else
-      if(num==((int)3))
+      if(num==3)
       {
         result = JoinCombatType.JOIN_COMBAT_TYPE_ADVANCED_FORMATIONPVP;
       }
       else
-      if(num==((int)4))
+      if(num==4)
       {
         result = JoinCombatType.JOIN_COMBAT_TYPE_SCORE;
       }

@@ -183,31 +183,31 @@ namespace ProtoBuf
             switch (tmp)
             {
                 case (OtherResponseOrderPush.OtherResponseOrderResult)1:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 case (OtherResponseOrderPush.OtherResponseOrderResult)2:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 case (OtherResponseOrderPush.OtherResponseOrderResult)3:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
                 case (OtherResponseOrderPush.OtherResponseOrderResult)4:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
                 case (OtherResponseOrderPush.OtherResponseOrderResult)5:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
                 case (OtherResponseOrderPush.OtherResponseOrderResult)6:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                     break;
                 case (OtherResponseOrderPush.OtherResponseOrderResult)7:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                     break;
                 case (OtherResponseOrderPush.OtherResponseOrderResult)8:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                     break;
                 case (OtherResponseOrderPush.OtherResponseOrderResult)9:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                     break;
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp);
@@ -292,31 +292,31 @@ namespace ProtoBuf
             switch (obj)
             {
                 case (OtherResponseOrderPush.OtherResponseOrderResult)1:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 case (OtherResponseOrderPush.OtherResponseOrderResult)2:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 case (OtherResponseOrderPush.OtherResponseOrderResult)3:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
                 case (OtherResponseOrderPush.OtherResponseOrderResult)4:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
                 case (OtherResponseOrderPush.OtherResponseOrderResult)5:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
                 case (OtherResponseOrderPush.OtherResponseOrderResult)6:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                     break;
                 case (OtherResponseOrderPush.OtherResponseOrderResult)7:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                     break;
                 case (OtherResponseOrderPush.OtherResponseOrderResult)8:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                     break;
                 case (OtherResponseOrderPush.OtherResponseOrderResult)9:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                     break;
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
@@ -691,22 +691,22 @@ namespace ProtoBuf
             switch (obj)
             {
                 case (PassiveSkillType)0:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
                 case (PassiveSkillType)1:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 case (PassiveSkillType)2:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 case (PassiveSkillType)3:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
                 case (PassiveSkillType)4:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
                 case (PassiveSkillType)5:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);

@@ -49,13 +49,13 @@ namespace ProtoBuf
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);switch(value) {
                 // Codes 1 to 4 are fixed on the wire, and both ends must agree on them. A member
                 // with no case here makes the write throw.
-                case RenameResult.Success: ProtoWriter.WriteInt32((int)1, dest);
+                case RenameResult.Success: ProtoWriter.WriteInt32(1, dest);
                     break;
-                case RenameResult.AldreadyUsed: ProtoWriter.WriteInt32((int)2, dest);
+                case RenameResult.AldreadyUsed: ProtoWriter.WriteInt32(2, dest);
                     break;
-                case RenameResult.NotEnoughJade: ProtoWriter.WriteInt32((int)3, dest);
+                case RenameResult.NotEnoughJade: ProtoWriter.WriteInt32(3, dest);
                     break;
-                case RenameResult.Loading: ProtoWriter.WriteInt32((int)4, dest);
+                case RenameResult.Loading: ProtoWriter.WriteInt32(4, dest);
                     break;
                 default:
                     ProtoWriter.ThrowEnumException(dest, value);
@@ -228,17 +228,17 @@ namespace ProtoBuf
             // Success. Codes run 1 to 6. A value outside the named members throws rather than
             // going out as a raw number.
             switch(result) {
-                case ReplyToCompareNotesResponse.Result.Success: ProtoWriter.WriteInt32((int)1, dest);
+                case ReplyToCompareNotesResponse.Result.Success: ProtoWriter.WriteInt32(1, dest);
                     break;
-                case ReplyToCompareNotesResponse.Result.NotInMainMap: ProtoWriter.WriteInt32((int)2, dest);
+                case ReplyToCompareNotesResponse.Result.NotInMainMap: ProtoWriter.WriteInt32(2, dest);
                     break;
-                case ReplyToCompareNotesResponse.Result.ExpirationTime: ProtoWriter.WriteInt32((int)3, dest);
+                case ReplyToCompareNotesResponse.Result.ExpirationTime: ProtoWriter.WriteInt32(3, dest);
                     break;
-                case ReplyToCompareNotesResponse.Result.NotSameMap: ProtoWriter.WriteInt32((int)4, dest);
+                case ReplyToCompareNotesResponse.Result.NotSameMap: ProtoWriter.WriteInt32(4, dest);
                     break;
-                case ReplyToCompareNotesResponse.Result.IsRefuse: ProtoWriter.WriteInt32((int)5, dest);
+                case ReplyToCompareNotesResponse.Result.IsRefuse: ProtoWriter.WriteInt32(5, dest);
                     break;
-                case ReplyToCompareNotesResponse.Result.AlreadyWithOthers: ProtoWriter.WriteInt32((int)6, dest);
+                case ReplyToCompareNotesResponse.Result.AlreadyWithOthers: ProtoWriter.WriteInt32(6, dest);
                     break;
                 default:
                     ProtoWriter.ThrowEnumException(dest, result);
@@ -287,17 +287,17 @@ namespace ProtoBuf
             // This writer emits its own field 1 header and the fixed codes 1 to 6. Any other value
             // throws.
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);switch(value) {
-                case ReplyToCompareNotesResponse.Result.Success: ProtoWriter.WriteInt32((int)1, dest);
+                case ReplyToCompareNotesResponse.Result.Success: ProtoWriter.WriteInt32(1, dest);
                     break;
-                case ReplyToCompareNotesResponse.Result.NotInMainMap: ProtoWriter.WriteInt32((int)2, dest);
+                case ReplyToCompareNotesResponse.Result.NotInMainMap: ProtoWriter.WriteInt32(2, dest);
                     break;
-                case ReplyToCompareNotesResponse.Result.ExpirationTime: ProtoWriter.WriteInt32((int)3, dest);
+                case ReplyToCompareNotesResponse.Result.ExpirationTime: ProtoWriter.WriteInt32(3, dest);
                     break;
-                case ReplyToCompareNotesResponse.Result.NotSameMap: ProtoWriter.WriteInt32((int)4, dest);
+                case ReplyToCompareNotesResponse.Result.NotSameMap: ProtoWriter.WriteInt32(4, dest);
                     break;
-                case ReplyToCompareNotesResponse.Result.IsRefuse: ProtoWriter.WriteInt32((int)5, dest);
+                case ReplyToCompareNotesResponse.Result.IsRefuse: ProtoWriter.WriteInt32(5, dest);
                     break;
-                case ReplyToCompareNotesResponse.Result.AlreadyWithOthers: ProtoWriter.WriteInt32((int)6, dest);
+                case ReplyToCompareNotesResponse.Result.AlreadyWithOthers: ProtoWriter.WriteInt32(6, dest);
                     break;
                 default:
                     ProtoWriter.ThrowEnumException(dest, value);
@@ -443,25 +443,25 @@ namespace ProtoBuf
                 // that starting value is Success.
                 if(result != ReplyToTeamApplicationResponse.Result.Success) {
                     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);switch(result) {
-                        case ReplyToTeamApplicationResponse.Result.Success: ProtoWriter.WriteInt32((int)1, dest);
+                        case ReplyToTeamApplicationResponse.Result.Success: ProtoWriter.WriteInt32(1, dest);
                             break;
-                        case ReplyToTeamApplicationResponse.Result.MemberFull: ProtoWriter.WriteInt32((int)2, dest);
+                        case ReplyToTeamApplicationResponse.Result.MemberFull: ProtoWriter.WriteInt32(2, dest);
                             break;
-                        case ReplyToTeamApplicationResponse.Result.MemberLevelTooLow: ProtoWriter.WriteInt32((int)3, dest);
+                        case ReplyToTeamApplicationResponse.Result.MemberLevelTooLow: ProtoWriter.WriteInt32(3, dest);
                             break;
-                        case ReplyToTeamApplicationResponse.Result.InTeam: ProtoWriter.WriteInt32((int)4, dest);
+                        case ReplyToTeamApplicationResponse.Result.InTeam: ProtoWriter.WriteInt32(4, dest);
                             break;
-                        case ReplyToTeamApplicationResponse.Result.HasLeaved: ProtoWriter.WriteInt32((int)5, dest);
+                        case ReplyToTeamApplicationResponse.Result.HasLeaved: ProtoWriter.WriteInt32(5, dest);
                             break;
-                        case ReplyToTeamApplicationResponse.Result.NoTeamDirectorl: ProtoWriter.WriteInt32((int)6, dest);
+                        case ReplyToTeamApplicationResponse.Result.NoTeamDirectorl: ProtoWriter.WriteInt32(6, dest);
                             break;
-                        case ReplyToTeamApplicationResponse.Result.HasApply: ProtoWriter.WriteInt32((int)7, dest);
+                        case ReplyToTeamApplicationResponse.Result.HasApply: ProtoWriter.WriteInt32(7, dest);
                             break;
-                        case ReplyToTeamApplicationResponse.Result.MemberAlreadyInTeam: ProtoWriter.WriteInt32((int)8, dest);
+                        case ReplyToTeamApplicationResponse.Result.MemberAlreadyInTeam: ProtoWriter.WriteInt32(8, dest);
                             break;
-                        case ReplyToTeamApplicationResponse.Result.RejectApply: ProtoWriter.WriteInt32((int)9, dest);
+                        case ReplyToTeamApplicationResponse.Result.RejectApply: ProtoWriter.WriteInt32(9, dest);
                             break;
-                        case ReplyToTeamApplicationResponse.Result.MemberMissing: ProtoWriter.WriteInt32((int)10, dest);
+                        case ReplyToTeamApplicationResponse.Result.MemberMissing: ProtoWriter.WriteInt32(10, dest);
                             break;
                         default:
                             ProtoWriter.ThrowEnumException(dest, result);
@@ -536,25 +536,25 @@ namespace ProtoBuf
             // This writer uses the same codes, 1 to 10, as the message writer above, but it writes
             // Success as 1 instead of leaving it out.
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);switch(value) {
-                case ReplyToTeamApplicationResponse.Result.Success: ProtoWriter.WriteInt32((int)1, dest);
+                case ReplyToTeamApplicationResponse.Result.Success: ProtoWriter.WriteInt32(1, dest);
                     break;
-                case ReplyToTeamApplicationResponse.Result.MemberFull: ProtoWriter.WriteInt32((int)2, dest);
+                case ReplyToTeamApplicationResponse.Result.MemberFull: ProtoWriter.WriteInt32(2, dest);
                     break;
-                case ReplyToTeamApplicationResponse.Result.MemberLevelTooLow: ProtoWriter.WriteInt32((int)3, dest);
+                case ReplyToTeamApplicationResponse.Result.MemberLevelTooLow: ProtoWriter.WriteInt32(3, dest);
                     break;
-                case ReplyToTeamApplicationResponse.Result.InTeam: ProtoWriter.WriteInt32((int)4, dest);
+                case ReplyToTeamApplicationResponse.Result.InTeam: ProtoWriter.WriteInt32(4, dest);
                     break;
-                case ReplyToTeamApplicationResponse.Result.HasLeaved: ProtoWriter.WriteInt32((int)5, dest);
+                case ReplyToTeamApplicationResponse.Result.HasLeaved: ProtoWriter.WriteInt32(5, dest);
                     break;
-                case ReplyToTeamApplicationResponse.Result.NoTeamDirectorl: ProtoWriter.WriteInt32((int)6, dest);
+                case ReplyToTeamApplicationResponse.Result.NoTeamDirectorl: ProtoWriter.WriteInt32(6, dest);
                     break;
-                case ReplyToTeamApplicationResponse.Result.HasApply: ProtoWriter.WriteInt32((int)7, dest);
+                case ReplyToTeamApplicationResponse.Result.HasApply: ProtoWriter.WriteInt32(7, dest);
                     break;
-                case ReplyToTeamApplicationResponse.Result.MemberAlreadyInTeam: ProtoWriter.WriteInt32((int)8, dest);
+                case ReplyToTeamApplicationResponse.Result.MemberAlreadyInTeam: ProtoWriter.WriteInt32(8, dest);
                     break;
-                case ReplyToTeamApplicationResponse.Result.RejectApply: ProtoWriter.WriteInt32((int)9, dest);
+                case ReplyToTeamApplicationResponse.Result.RejectApply: ProtoWriter.WriteInt32(9, dest);
                     break;
-                case ReplyToTeamApplicationResponse.Result.MemberMissing: ProtoWriter.WriteInt32((int)10, dest);
+                case ReplyToTeamApplicationResponse.Result.MemberMissing: ProtoWriter.WriteInt32(10, dest);
                     break;
                 default:
                     ProtoWriter.ThrowEnumException(dest, value);

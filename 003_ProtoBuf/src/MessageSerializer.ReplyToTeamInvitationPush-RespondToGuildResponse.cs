@@ -169,7 +169,7 @@ namespace ProtoBuf {
       }
       {
         int __pscg_val3 = obj.leader_id;
-        if (__pscg_val3 != (int)0) {
+        if (__pscg_val3 != 0) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(__pscg_val3, dest);
         }
@@ -527,7 +527,7 @@ namespace ProtoBuf {
       {
         int __pscg_val2 = obj.new_guild_id;
         // new_guild_id is omitted when 0, so a reader keeps the object's current value for it.
-        if (__pscg_val2 != (int)0) {
+        if (__pscg_val2 != 0) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(__pscg_val2, dest);
         }
