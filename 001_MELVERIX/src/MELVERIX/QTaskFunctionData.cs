@@ -322,8 +322,7 @@ namespace MELVERIX
 		/// </summary>
 		public int GetOtherTypeIndexByGroup(OtherType type, int group)
 		{
-			int idx = group - (int)type;
-			return idx;
+			return group - (int)type;
 		}
 		
 		public void FunctionMethodById(int functionId)
