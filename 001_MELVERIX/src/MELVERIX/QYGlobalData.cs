@@ -165,7 +165,7 @@ namespace MELVERIX
 
 		public bool IsWildScene(int eScene, int sceneId)
 		{
-			return eScene == 2048 && sceneId < 100;
+			return eScene == (int)EScene.Map && sceneId < 100;
 		}
 
 		public bool IsGuildScene(int sceneId)
