@@ -30,7 +30,7 @@ namespace MELVERIX
             var trans = transform;
             // The exploration button is a sibling under the parent, named after its id. It may be
             // absent, so every use checks for null.
-            _btnExp = trans.parent.Find("Btn_" + 210041);
+            _btnExp = trans.parent.Find("Btn_" + (int)FunctionId.EXPLORE);
 
             if (_btnExp != null)
             {
