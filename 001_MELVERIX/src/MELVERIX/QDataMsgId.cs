@@ -1,9 +1,8 @@
 namespace MELVERIX
 {
     /// <summary>
-    /// Ids of the messages sent by the data classes written from their callers (nothing in the
-    /// first commit names them). They point into the one table, QMessageTable (7001-7999); a
-    /// request and its reply share one id.
+    /// Ids of the messages sent by the data classes. They point into the one table, QMessageTable
+    /// (7001-7999); a request and its reply share one id.
     /// </summary>
     public static class QDataMsgId
     {
