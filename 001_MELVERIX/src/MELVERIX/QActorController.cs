@@ -194,8 +194,8 @@ namespace MELVERIX
                     StopMove();
                     if (IsPlayer)
                     {
-                        QEventCenter.Instance.SendEvent((int)QEventId.ROLE_MOVE_END, ID);
-                        QEventCenter.Instance.SendEvent((int)QEventId.OnRoleAutoMoveEnd, ID);
+                        QEventCenter.Instance.SendEvent(QEventId.ROLE_MOVE_END, ID);
+                        QEventCenter.Instance.SendEvent(QEventId.OnRoleAutoMoveEnd, ID);
                     }
                 }
             }

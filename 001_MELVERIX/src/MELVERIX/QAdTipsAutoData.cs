@@ -47,13 +47,13 @@ namespace MELVERIX
 
         protected override void RegisterMsgHandler()
         {
-            QEventCenter.Instance.RegisterEvent((int)QEvent.PushNotice, OnReceivePushNotice_Handler);
-            QEventCenter.Instance.RegisterEvent((int)QEvent.PushNoticeFly, OnReceivePushNoticeFly_Handler);
+            QEventCenter.Instance.RegisterEvent(QEvent.PushNotice, OnReceivePushNotice_Handler);
+            QEventCenter.Instance.RegisterEvent(QEvent.PushNoticeFly, OnReceivePushNoticeFly_Handler);
         }
         protected override void UnregisterMsgHandler()
         {
-            QEventCenter.Instance.UnregisterEvent((int)QEvent.PushNotice, OnReceivePushNotice_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)QEvent.PushNoticeFly, OnReceivePushNoticeFly_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEvent.PushNotice, OnReceivePushNotice_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEvent.PushNoticeFly, OnReceivePushNoticeFly_Handler);
         }
         /// <summary>
         /// The null parameter adds no text. It only makes sure the display UI exists for notices

@@ -373,7 +373,7 @@ namespace MELVERIX
             QMessageService.Instance.SendChatMsg(ProtoIndexDefine.LOGINCHATSERVER, msg);
             // Each send arms one check after CHAT_LOGIN_RETRY_INV. If the flag is still false when
             // it fires, the check sends again.
-            QEventCenter.Instance.SendTimerHandlerEvent((int)EventIndex.EVENT_Timer_CheckChatServer, Handler_ReTryLoginChatServer, null, CHAT_LOGIN_RETRY_INV, 1);
+            QEventCenter.Instance.SendTimerHandlerEvent(EventIndex.EVENT_Timer_CheckChatServer, Handler_ReTryLoginChatServer, null, CHAT_LOGIN_RETRY_INV, 1);
         }
 
         void Handler_ReTryLoginChatServer(System.Object param)
@@ -400,7 +400,7 @@ namespace MELVERIX
                 _isChatServerLogin = true;
                 // Removing the pending check stops the retry chain once the login succeeds. A
                 // failed result leaves the timer running, so the next check still retries.
-                QEventCenter.Instance.RemoveTimerEvent((int)EventIndex.EVENT_Timer_CheckChatServer);
+                QEventCenter.Instance.RemoveTimerEvent(EventIndex.EVENT_Timer_CheckChatServer);
             }
             else
             {

@@ -253,15 +253,15 @@ namespace MELVERIX {
             UIEventListener.Get(m_btnSetting.gameObject).onClick = this.OnBtnCHStnClicked;
 			
 			//event handlers
-			QEventCenter.Instance.RegisterEvent( (int)QEventId.CREATE_TEAM, new QEventCenter.Event_Handler(Handler_UpdateTeamInfo ) );
-			QEventCenter.Instance.RegisterEvent( (int)QEventId.DEFRIENDEVENT, new QEventCenter.Event_Handler(Handler_FriendChanged ) );
-			QEventCenter.Instance.RegisterEvent( (int)QEventId.CREATE_GUILD, new QEventCenter.Event_Handler(Handler_GuildChanged ) );
+			QEventCenter.Instance.RegisterEvent( QEventId.CREATE_TEAM, new QEventCenter.Event_Handler(Handler_UpdateTeamInfo ) );
+			QEventCenter.Instance.RegisterEvent( QEventId.DEFRIENDEVENT, new QEventCenter.Event_Handler(Handler_FriendChanged ) );
+			QEventCenter.Instance.RegisterEvent( QEventId.CREATE_GUILD, new QEventCenter.Event_Handler(Handler_GuildChanged ) );
 			//voice handler
-			QEventCenter.Instance.RegisterEvent( (int)QEventId.Voice_Record_Volume_Change, new QEventCenter.Event_Handler(Handler_OnVoiceVolumeChanged ) );
-			QEventCenter.Instance.RegisterEvent( (int)QEventId.ChatLinkHandle, new QEventCenter.Event_Handler(Handler_GetHyperLinkInfo ) );
-			QEventCenter.Instance.RegisterEvent( (int)QEventId.OpenPPChannel, new QEventCenter.Event_Handler(Handler_OpenPrivateChat ) );
-			QEventCenter.Instance.RegisterEvent( (int)QEventId.PUSH_RENAME, new QEventCenter.Event_Handler(Handler_PushRename ) );
-			QEventCenter.Instance.RegisterEvent( (int)QEventId.OT_PLAYER_INFO, new QEventCenter.Event_Handler(Handler_GetOtherPlayerInfo ) );
+			QEventCenter.Instance.RegisterEvent( QEventId.Voice_Record_Volume_Change, new QEventCenter.Event_Handler(Handler_OnVoiceVolumeChanged ) );
+			QEventCenter.Instance.RegisterEvent( QEventId.ChatLinkHandle, new QEventCenter.Event_Handler(Handler_GetHyperLinkInfo ) );
+			QEventCenter.Instance.RegisterEvent( QEventId.OpenPPChannel, new QEventCenter.Event_Handler(Handler_OpenPrivateChat ) );
+			QEventCenter.Instance.RegisterEvent( QEventId.PUSH_RENAME, new QEventCenter.Event_Handler(Handler_PushRename ) );
+			QEventCenter.Instance.RegisterEvent( QEventId.OT_PLAYER_INFO, new QEventCenter.Event_Handler(Handler_GetOtherPlayerInfo ) );
 		}
 		
 		/// <summary>
@@ -269,15 +269,15 @@ namespace MELVERIX {
 		/// target and method compare equal, so this matches the registration.
 		/// </summary>
 		protected override void UnregisterEvent(){
-			QEventCenter.Instance.UnregisterEvent( (int)QEventId.CREATE_TEAM, new QEventCenter.Event_Handler(Handler_UpdateTeamInfo )	);
-			QEventCenter.Instance.UnregisterEvent( (int)QEventId.DEFRIENDEVENT, new QEventCenter.Event_Handler(Handler_FriendChanged )	);
-			QEventCenter.Instance.UnregisterEvent( (int)QEventId.CREATE_GUILD, new QEventCenter.Event_Handler(Handler_GuildChanged ) );
+			QEventCenter.Instance.UnregisterEvent( QEventId.CREATE_TEAM, new QEventCenter.Event_Handler(Handler_UpdateTeamInfo )	);
+			QEventCenter.Instance.UnregisterEvent( QEventId.DEFRIENDEVENT, new QEventCenter.Event_Handler(Handler_FriendChanged )	);
+			QEventCenter.Instance.UnregisterEvent( QEventId.CREATE_GUILD, new QEventCenter.Event_Handler(Handler_GuildChanged ) );
 			//voice handler
-			QEventCenter.Instance.UnregisterEvent( (int)QEventId.Voice_Record_Volume_Change, new QEventCenter.Event_Handler(Handler_OnVoiceVolumeChanged ) );
-			QEventCenter.Instance.UnregisterEvent( (int)QEventId.ChatLinkHandle, new QEventCenter.Event_Handler(Handler_GetHyperLinkInfo ) );
-			QEventCenter.Instance.UnregisterEvent( (int)QEventId.OpenPPChannel, new QEventCenter.Event_Handler(Handler_OpenPrivateChat ) );
-			QEventCenter.Instance.UnregisterEvent( (int)QEventId.PUSH_RENAME, new QEventCenter.Event_Handler(Handler_PushRename ) );
-			QEventCenter.Instance.UnregisterEvent( (int)QEventId.OT_PLAYER_INFO, new QEventCenter.Event_Handler(Handler_GetOtherPlayerInfo ) );
+			QEventCenter.Instance.UnregisterEvent( QEventId.Voice_Record_Volume_Change, new QEventCenter.Event_Handler(Handler_OnVoiceVolumeChanged ) );
+			QEventCenter.Instance.UnregisterEvent( QEventId.ChatLinkHandle, new QEventCenter.Event_Handler(Handler_GetHyperLinkInfo ) );
+			QEventCenter.Instance.UnregisterEvent( QEventId.OpenPPChannel, new QEventCenter.Event_Handler(Handler_OpenPrivateChat ) );
+			QEventCenter.Instance.UnregisterEvent( QEventId.PUSH_RENAME, new QEventCenter.Event_Handler(Handler_PushRename ) );
+			QEventCenter.Instance.UnregisterEvent( QEventId.OT_PLAYER_INFO, new QEventCenter.Event_Handler(Handler_GetOtherPlayerInfo ) );
 		}
 		#endregion
 		
@@ -319,7 +319,7 @@ namespace MELVERIX {
 			QFallenWelfareData.Instance.CanGetExpInSomeUI = false;
 			
 			base.DoDestroy ();
-			QEventCenter.Instance.RemoveTimerEvent((int)QEventId.BTN_SEND_CD_MSG);
+			QEventCenter.Instance.RemoveTimerEvent(QEventId.BTN_SEND_CD_MSG);
 			chatLogic.inputControl.Clear();
 			
 			QUIManager.isChatWindowOpen = false;

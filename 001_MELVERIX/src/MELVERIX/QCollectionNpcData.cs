@@ -76,7 +76,7 @@ namespace MELVERIX
                     if (int.TryParse(s, out id)) data.possibleLocation.Add(id);
                 }
             }
-            QEventCenter.Instance.SendEvent((int)QEventId.COLLECTION_NPC_REFRESH_NPC, data);
+            QEventCenter.Instance.SendEvent(QEventId.COLLECTION_NPC_REFRESH_NPC, data);
         }
     }
 }

@@ -420,7 +420,7 @@ namespace MELVERIX
                         // Any pending auto-hide timers from the previous animation are cancelled
                         // first. Without this, an older timer could hide an effect that this
                         // animation is about to reuse.
-                        QEventCenter.Instance.RemoveTimerEvent((int)timer_event.FastTimerEvents_AnimFx);
+                        QEventCenter.Instance.RemoveTimerEvent(timer_event.FastTimerEvents_AnimFx);
                         // Every animation effect of the actor is hidden, so only the effects of
                         // the requested clip stay visible.
                         foreach (var item in actorBase.AllAnimFxDic)
@@ -447,7 +447,7 @@ namespace MELVERIX
                                 // PlayAnimation call.
                                 if (lstEffect[i].duration > 0f)
                                 {
-                                    QEventCenter.Instance.SendTimerActionEvent((int)timer_event.FastTimerEvents_AnimFx, (param) =>
+                                    QEventCenter.Instance.SendTimerActionEvent(timer_event.FastTimerEvents_AnimFx, (param) =>
                                     {
                                         GameObject go = (GameObject)param;
                                         go.SetActive(false);
@@ -521,7 +521,7 @@ namespace MELVERIX
                     {
                         // The sound struct is passed as the timer parameter, so the callback plays
                         // the entry it was scheduled for.
-                        QEventCenter.Instance.SendTimerActionEvent((int)timer_event.FastTimerEvents_DelaySound, (newValue) =>
+                        QEventCenter.Instance.SendTimerActionEvent(timer_event.FastTimerEvents_DelaySound, (newValue) =>
                         {
                             AnimationSoundStruct soundStruct = (AnimationSoundStruct)newValue;
                             QSoundManager.Instance.PlaySfx(soundStruct.SoundId, 1.0f, soundStruct.IsLoop);
@@ -2116,7 +2116,7 @@ namespace MELVERIX
                     }
                 case QShortCutConst.WING_UPGRADE://羽翼升级
                     {
-                        QEventCenter.Instance.SendEvent((int)emEventType.EVENT_GET_WING_LIST);
+                        QEventCenter.Instance.SendEvent(emEventType.EVENT_GET_WING_LIST);
                         break;
                     }
                 case QShortCutConst.PLAYER_INFO://角色页面
@@ -2189,7 +2189,7 @@ namespace MELVERIX
                         // The UI is created before the tab event is sent, so a listener exists
                         // when the event arrives.
                         QUIManager.Instance.CreateUI("UI_Trade");
-                        QEventCenter.Instance.SendEvent((int)emEventType.EVENT_TAB_CHANGE_TRADE, type);
+                        QEventCenter.Instance.SendEvent(emEventType.EVENT_TAB_CHANGE_TRADE, type);
                         break;
                     }
                 case QShortCutConst.WORLD_BOSS_NEW:
@@ -3422,7 +3422,7 @@ namespace MELVERIX
             }
             else
             {
-                QEventCenter.Instance.SendEvent((int)emEventType.EVENT_DESTROY_AUTO_PATH_FINDING);
+                QEventCenter.Instance.SendEvent(emEventType.EVENT_DESTROY_AUTO_PATH_FINDING);
             }
         }
 

@@ -50,7 +50,7 @@ namespace MELVERIX
             Dictionary<string, object> param = new Dictionary<string, object>();
             param["box_list"] = BoxList;
             param["remove_all"] = true;
-            QEventCenter.Instance.SendEvent((int)QEventId.FALLEN_WALFARE_BOX_CREATE, param);
+            QEventCenter.Instance.SendEvent(QEventId.FALLEN_WALFARE_BOX_CREATE, param);
         }
 
         public void RequestGetFallenWelfareExp()

@@ -73,11 +73,11 @@ namespace MELVERIX
                 EventDelegate.Add(m_AddToggles[i].onChange, OnChange_TabAdd);
             }
 
-            QEventCenter.Instance.RegisterEvent((int)QEventId.UpdateFriendList, UpdateFriendList_Handler);
-            QEventCenter.Instance.RegisterEvent((int)QEventId.UpdateBlackList, UpdateBlackList_Handler);
-            QEventCenter.Instance.RegisterEvent((int)QEventId.SearchFriend, SearchFriend_Handler);
-            QEventCenter.Instance.RegisterEvent((int)QEventId.RefreshFriendList, RefreshFriendList_Handler);
-            QEventCenter.Instance.RegisterEvent((int)QEventId.UpdateNearList, UpdateNearList_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventId.UpdateFriendList, UpdateFriendList_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventId.UpdateBlackList, UpdateBlackList_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventId.SearchFriend, SearchFriend_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventId.RefreshFriendList, RefreshFriendList_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventId.UpdateNearList, UpdateNearList_Handler);
         }
 
         
@@ -98,11 +98,11 @@ namespace MELVERIX
                 EventDelegate.Remove(m_AddToggles[i].onChange, OnChange_TabAdd);
             }
 
-            QEventCenter.Instance.UnregisterEvent((int)QEventId.UpdateFriendList, UpdateFriendList_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)QEventId.UpdateBlackList, UpdateBlackList_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)QEventId.SearchFriend, SearchFriend_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)QEventId.RefreshFriendList, RefreshFriendList_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)QEventId.UpdateNearList, UpdateNearList_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventId.UpdateFriendList, UpdateFriendList_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventId.UpdateBlackList, UpdateBlackList_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventId.SearchFriend, SearchFriend_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventId.RefreshFriendList, RefreshFriendList_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventId.UpdateNearList, UpdateNearList_Handler);
         }
 
         private void OnClickBtnHelp(GameObject obj)

@@ -89,7 +89,7 @@ namespace MELVERIX
             LuaScriptMgr.Instance.Start();
             QLanguage.Load();
             QGfxManager.Instance.Init();
-            QEventCenter.Instance.SendEvent((int)EEVENTTYPE.GAME_INITIAL_DONE, null);
+            QEventCenter.Instance.SendEvent(EEVENTTYPE.GAME_INITIAL_DONE, null);
             yield return null;
             QSceneManager.Instance.ChangeScene(1);
         }

@@ -50,14 +50,14 @@ namespace MELVERIX
 
         protected override void RegisterEvent()
         {
-            QEventCenter.Instance.RegisterEvent((int)QEventDefine.QEvent_UpdateGuildApplyMemberInfo, OnUpdateGuildApplyMemberInfo_Handler);
-            QEventCenter.Instance.RegisterEvent((int)QEventDefine.QEvent_AgreeApplySucess, AgreeApplySucess_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventDefine.QEvent_UpdateGuildApplyMemberInfo, OnUpdateGuildApplyMemberInfo_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventDefine.QEvent_AgreeApplySucess, AgreeApplySucess_Handler);
         }
 
         protected override void UnregisterEvent()
         {
-            QEventCenter.Instance.UnregisterEvent((int)QEventDefine.QEvent_UpdateGuildApplyMemberInfo, OnUpdateGuildApplyMemberInfo_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)QEventDefine.QEvent_AgreeApplySucess, AgreeApplySucess_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventDefine.QEvent_UpdateGuildApplyMemberInfo, OnUpdateGuildApplyMemberInfo_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventDefine.QEvent_AgreeApplySucess, AgreeApplySucess_Handler);
         }
 
         #endregion  // function - interface

@@ -66,16 +66,16 @@ namespace MELVERIX
 
         protected override void RegisterEvent()
         {
-            QEventCenter.Instance.RegisterEvent((int)EGameLogicCode.GUILD_DONATION, OnGuildDonationSuccess_Handler);
+            QEventCenter.Instance.RegisterEvent(EGameLogicCode.GUILD_DONATION, OnGuildDonationSuccess_Handler);
 
-            QEventCenter.Instance.RegisterEvent((int)EGameLogicCode.BAG_DATA_CHANGE, OnBagDataChangeHandler);
+            QEventCenter.Instance.RegisterEvent(EGameLogicCode.BAG_DATA_CHANGE, OnBagDataChangeHandler);
         }
 
         protected override void UnregisterEvent()
         {
-            QEventCenter.Instance.UnregisterEvent((int)EGameLogicCode.BAG_DATA_CHANGE, OnBagDataChangeHandler);
+            QEventCenter.Instance.UnregisterEvent(EGameLogicCode.BAG_DATA_CHANGE, OnBagDataChangeHandler);
            
-            QEventCenter.Instance.UnregisterEvent((int)EGameLogicCode.GUILD_DONATION, OnGuildDonationSuccess_Handler);
+            QEventCenter.Instance.UnregisterEvent(EGameLogicCode.GUILD_DONATION, OnGuildDonationSuccess_Handler);
         }
         #endregion
 

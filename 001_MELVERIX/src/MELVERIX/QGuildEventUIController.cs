@@ -70,16 +70,16 @@ namespace MELVERIX
 
         protected override void RegisterEvent()
         {
-            QEventCenter.Instance.RegisterEvent((int)EGameLogicCode.GUILD_EVENT, GetGuildEvent_Handler);
+            QEventCenter.Instance.RegisterEvent(EGameLogicCode.GUILD_EVENT, GetGuildEvent_Handler);
 
-            QEventCenter.Instance.RegisterEvent((int)EGameLogicCode.GUILD_EVENT_TYPE, ReceiveGuildEvent_Handler);
+            QEventCenter.Instance.RegisterEvent(EGameLogicCode.GUILD_EVENT_TYPE, ReceiveGuildEvent_Handler);
         }
 
         protected override void UnregisterEvent()
         {
-            QEventCenter.Instance.UnregisterEvent((int)EGameLogicCode.GUILD_EVENT, GetGuildEvent_Handler);
+            QEventCenter.Instance.UnregisterEvent(EGameLogicCode.GUILD_EVENT, GetGuildEvent_Handler);
 
-            QEventCenter.Instance.UnregisterEvent((int)EGameLogicCode.GUILD_EVENT_TYPE, ReceiveGuildEvent_Handler);
+            QEventCenter.Instance.UnregisterEvent(EGameLogicCode.GUILD_EVENT_TYPE, ReceiveGuildEvent_Handler);
         }
         #endregion
 

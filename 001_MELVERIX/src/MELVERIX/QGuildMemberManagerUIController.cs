@@ -75,10 +75,10 @@ namespace MELVERIX
         /// </summary>
         protected override void RegisterEvent()
         {
-            QEventCenter.Instance.RegisterEvent((int)QEventID.GUILD_INFO_GOT, OnGuildInfoGet_Handler);
-            QEventCenter.Instance.RegisterEvent((int)QEventID.GUILD_SELF_INFO_UPDATE, OnSelfInfoUpdata_Handler);
-            QEventCenter.Instance.RegisterEvent((int)QEventID.GUILD_MEMBER_LIST_UPDATE, OnGuildMemberUpdate_Handler);
-            QEventCenter.Instance.RegisterEvent((int)QEventID.GUILD_MEMBER_LIST_QUERY_GOT, OnGuildMemberUpdate_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventID.GUILD_INFO_GOT, OnGuildInfoGet_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventID.GUILD_SELF_INFO_UPDATE, OnSelfInfoUpdata_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventID.GUILD_MEMBER_LIST_UPDATE, OnGuildMemberUpdate_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventID.GUILD_MEMBER_LIST_QUERY_GOT, OnGuildMemberUpdate_Handler);
         }
 
         /// <summary>
@@ -87,11 +87,11 @@ namespace MELVERIX
         /// </summary>
         protected override void UnregisterEvent()
         {
-            QEventCenter.Instance.UnregisterEvent((int)QEventID.GUILD_INFO_GOT, OnGuildInfoGet_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)QEventID.GUILD_SELF_INFO_UPDATE,
+            QEventCenter.Instance.UnregisterEvent(QEventID.GUILD_INFO_GOT, OnGuildInfoGet_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventID.GUILD_SELF_INFO_UPDATE,
                 OnSelfInfoUpdata_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)QEventID.GUILD_MEMBER_LIST_UPDATE, OnGuildMemberUpdate_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)QEventID.GUILD_MEMBER_LIST_QUERY_GOT, OnGuildMemberUpdate_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventID.GUILD_MEMBER_LIST_UPDATE, OnGuildMemberUpdate_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventID.GUILD_MEMBER_LIST_QUERY_GOT, OnGuildMemberUpdate_Handler);
         }
 
         /// <summary>

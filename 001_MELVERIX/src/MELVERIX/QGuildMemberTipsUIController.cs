@@ -242,7 +242,7 @@ namespace MELVERIX
                     {
                         QChatService.Instance.localControl.OpenPPChannel(currentMemberDto.player_id,
                             currentMemberDto.name, currentMemberDto.profession, 1);
-                        QEventCenter.Instance.SendEvent((int)QEventID.CHAT_SHOW_PPchannel, null);
+                        QEventCenter.Instance.SendEvent(QEventID.CHAT_SHOW_PPchannel, null);
                     }
                     else
                     { 

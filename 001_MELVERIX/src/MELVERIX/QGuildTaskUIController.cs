@@ -98,18 +98,18 @@ namespace MELVERIX
 
         protected override void RegisterEvent()
         {
-            QEventCenter.Instance.RegisterEvent((int)QEventDefine.QEvent_UIGuildTask_TaskChange, InitTaskValue);
-            QEventCenter.Instance.RegisterEvent((int)QEventDefine.QEvent_ChoicePetDone, OnChoicePetDone);
-            QEventCenter.Instance.RegisterEvent((int)QEventDefine.QEvent_UIGuildTask_RefreshBox, InitBoxValue);
-            QEventCenter.Instance.RegisterEvent((int)QEventDefine.QEvent_GuildTaskComplete, OnTaskComplete_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventDefine.QEvent_UIGuildTask_TaskChange, InitTaskValue);
+            QEventCenter.Instance.RegisterEvent(QEventDefine.QEvent_ChoicePetDone, OnChoicePetDone);
+            QEventCenter.Instance.RegisterEvent(QEventDefine.QEvent_UIGuildTask_RefreshBox, InitBoxValue);
+            QEventCenter.Instance.RegisterEvent(QEventDefine.QEvent_GuildTaskComplete, OnTaskComplete_Handler);
         }
 
         protected override void UnregisterEvent()
         {
-            QEventCenter.Instance.UnregisterEvent((int)QEventDefine.QEvent_UIGuildTask_TaskChange, InitTaskValue);
-            QEventCenter.Instance.UnregisterEvent((int)QEventDefine.QEvent_ChoicePetDone, OnChoicePetDone);
-            QEventCenter.Instance.UnregisterEvent((int)QEventDefine.QEvent_UIGuildTask_RefreshBox, InitBoxValue);
-            QEventCenter.Instance.UnregisterEvent((int)QEventDefine.QEvent_GuildTaskComplete, OnTaskComplete_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventDefine.QEvent_UIGuildTask_TaskChange, InitTaskValue);
+            QEventCenter.Instance.UnregisterEvent(QEventDefine.QEvent_ChoicePetDone, OnChoicePetDone);
+            QEventCenter.Instance.UnregisterEvent(QEventDefine.QEvent_UIGuildTask_RefreshBox, InitBoxValue);
+            QEventCenter.Instance.UnregisterEvent(QEventDefine.QEvent_GuildTaskComplete, OnTaskComplete_Handler);
         }
 
         protected override void DoAwakeUI()
@@ -1057,7 +1057,7 @@ namespace MELVERIX
             fxObj.transform.ChangeLayerRecursively(GameConfig.LAYER_UI);
 
             // The effect object is removed by a timer after one second.
-            QEventCenter.Instance.SendTimerHandlerEvent((int)QEventDefine.QEvent_Handle_FX_Game, DestroyGameObject, fxObj, 1.0f, 1);
+            QEventCenter.Instance.SendTimerHandlerEvent(QEventDefine.QEvent_Handle_FX_Game, DestroyGameObject, fxObj, 1.0f, 1);
             QCommon.CreateAutoTips(QLanguage.GetLangCustom("Guild_Task_Complete"), 3);
         }
 

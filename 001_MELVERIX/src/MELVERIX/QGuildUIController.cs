@@ -227,9 +227,9 @@ namespace MELVERIX
         {
             // Event handlers are removed on destroy because UnregisterEvent does nothing for this
             // screen.
-            QEventCenter.Instance.UnregisterEvent((int)EEvent.Guild_Member_Science_Data_Get, InitUIValue);
-            QEventCenter.Instance.UnregisterEvent((int)EEvent.Guild_Member_Science_LevelUp, OnScienceLevelUp_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)EEvent.Guild_Members_Status_Updata, OnGuildStatus_Updata);
+            QEventCenter.Instance.UnregisterEvent(EEvent.Guild_Member_Science_Data_Get, InitUIValue);
+            QEventCenter.Instance.UnregisterEvent(EEvent.Guild_Member_Science_LevelUp, OnScienceLevelUp_Handler);
+            QEventCenter.Instance.UnregisterEvent(EEvent.Guild_Members_Status_Updata, OnGuildStatus_Updata);
             data.DestroyInternalData();
         }
 
@@ -239,9 +239,9 @@ namespace MELVERIX
             UIEventListener.Get(btnWit.gameObject).onClick = OnClick_BtnWit;
             UIEventListener.Get(btnJustice.gameObject).onClick = OnClick_BtnJustice;
 
-            QEventCenter.Instance.RegisterEvent((int)EEvent.Guild_Member_Science_Data_Get, InitUIValue);
-            QEventCenter.Instance.RegisterEvent((int)EEvent.Guild_Member_Science_LevelUp, OnScienceLevelUp_Handler);
-            QEventCenter.Instance.RegisterEvent((int)EEvent.Guild_Members_Status_Updata, OnGuildStatus_Updata);
+            QEventCenter.Instance.RegisterEvent(EEvent.Guild_Member_Science_Data_Get, InitUIValue);
+            QEventCenter.Instance.RegisterEvent(EEvent.Guild_Member_Science_LevelUp, OnScienceLevelUp_Handler);
+            QEventCenter.Instance.RegisterEvent(EEvent.Guild_Members_Status_Updata, OnGuildStatus_Updata);
         }
         protected override void UnregisterEvent()
         {
@@ -425,20 +425,20 @@ namespace MELVERIX
         {
             // Events are unregistered here rather than in UnregisterEvent, which is empty, so the
             // handlers stay live until the controller is destroyed.
-            QEventCenter.Instance.UnregisterEvent((int)EEvent.Guild_Shop_Info_Get, OnGuildShopInfoGet_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)EEvent.Guild_Shop_Info_Updata, OnGuildShopInfoUpdata_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)EEvent.Guild_Info_Updata, OnGuildInfo_Updata);
-            QEventCenter.Instance.UnregisterEvent((int)EEvent.Guild_Members_Status_Updata, OnGuildStatus_Updata);
+            QEventCenter.Instance.UnregisterEvent(EEvent.Guild_Shop_Info_Get, OnGuildShopInfoGet_Handler);
+            QEventCenter.Instance.UnregisterEvent(EEvent.Guild_Shop_Info_Updata, OnGuildShopInfoUpdata_Handler);
+            QEventCenter.Instance.UnregisterEvent(EEvent.Guild_Info_Updata, OnGuildInfo_Updata);
+            QEventCenter.Instance.UnregisterEvent(EEvent.Guild_Members_Status_Updata, OnGuildStatus_Updata);
             data.DestroyInternalData();
         }
 
         protected override void RegisterEvent()
         {
-            QEventCenter.Instance.RegisterEvent((int)EEvent.Guild_Shop_Info_Get, OnGuildShopInfoGet_Handler);
-            QEventCenter.Instance.RegisterEvent((int)EEvent.Guild_Shop_Info_Updata, OnGuildShopInfoUpdata_Handler);
+            QEventCenter.Instance.RegisterEvent(EEvent.Guild_Shop_Info_Get, OnGuildShopInfoGet_Handler);
+            QEventCenter.Instance.RegisterEvent(EEvent.Guild_Shop_Info_Updata, OnGuildShopInfoUpdata_Handler);
 
-            QEventCenter.Instance.RegisterEvent((int)EEvent.Guild_Info_Updata, OnGuildInfo_Updata);
-            QEventCenter.Instance.RegisterEvent((int)EEvent.Guild_Members_Status_Updata, OnGuildStatus_Updata);
+            QEventCenter.Instance.RegisterEvent(EEvent.Guild_Info_Updata, OnGuildInfo_Updata);
+            QEventCenter.Instance.RegisterEvent(EEvent.Guild_Members_Status_Updata, OnGuildStatus_Updata);
         }
         protected override void UnregisterEvent()
         {

@@ -120,33 +120,33 @@ namespace MELVERIX
         /// </summary>
         protected override void RegisterEvent()
         {
-            QEventCenter.Instance.RegisterEvent((int)EEVENTTYPE.RESOURCE_DECOMPRESS_START, ResourceDecompressStart_Handler);
-            QEventCenter.Instance.RegisterEvent((int)EEVENTTYPE.RESOURCE_DECOMPRESS_ZIP, ResourceDecompressZip_Handler);
-            QEventCenter.Instance.RegisterEvent((int)EEVENTTYPE.RESOURCE_DECOMPRESS_DONE, ResourceDecompressDone_Handler);
-            QEventCenter.Instance.RegisterEvent((int)EEVENTTYPE.RESOURCE_START_DOWNLOAD, ResourceStartDownLoad_Handler);
-            QEventCenter.Instance.RegisterEvent((int)EEVENTTYPE.RESOURCE_DOWNLOAD_FILE, ResourceDownLoadFile_Handler);
-            QEventCenter.Instance.RegisterEvent((int)EEVENTTYPE.RESOURCE_DOWNLOAD_DONE, ResourceDownloadDone_Handler);
-            QEventCenter.Instance.RegisterEvent((int)EEVENTTYPE.RESOURCE_INITIAL_DONE, ResourceInitDone_Handler);
-            QEventCenter.Instance.RegisterEvent((int)EEVENTTYPE.GAME_INITIAL_DONE, GameInitDone_Handler);
-            QEventCenter.Instance.RegisterEvent((int)EEVENTTYPE.GAME_VERSION_NOT_SAME, GameVersionNotSame_Handler);
-            QEventCenter.Instance.RegisterEvent((int)EEVENTTYPE.RESOURCE_NOT_REACH, ResourceNotReach_Handler);
-            QEventCenter.Instance.RegisterEvent((int)EEVENTTYPE.NETWORK_SPACE_NOT_ENOUGH, SpaceNotEnough_Handler);
+            QEventCenter.Instance.RegisterEvent(EEVENTTYPE.RESOURCE_DECOMPRESS_START, ResourceDecompressStart_Handler);
+            QEventCenter.Instance.RegisterEvent(EEVENTTYPE.RESOURCE_DECOMPRESS_ZIP, ResourceDecompressZip_Handler);
+            QEventCenter.Instance.RegisterEvent(EEVENTTYPE.RESOURCE_DECOMPRESS_DONE, ResourceDecompressDone_Handler);
+            QEventCenter.Instance.RegisterEvent(EEVENTTYPE.RESOURCE_START_DOWNLOAD, ResourceStartDownLoad_Handler);
+            QEventCenter.Instance.RegisterEvent(EEVENTTYPE.RESOURCE_DOWNLOAD_FILE, ResourceDownLoadFile_Handler);
+            QEventCenter.Instance.RegisterEvent(EEVENTTYPE.RESOURCE_DOWNLOAD_DONE, ResourceDownloadDone_Handler);
+            QEventCenter.Instance.RegisterEvent(EEVENTTYPE.RESOURCE_INITIAL_DONE, ResourceInitDone_Handler);
+            QEventCenter.Instance.RegisterEvent(EEVENTTYPE.GAME_INITIAL_DONE, GameInitDone_Handler);
+            QEventCenter.Instance.RegisterEvent(EEVENTTYPE.GAME_VERSION_NOT_SAME, GameVersionNotSame_Handler);
+            QEventCenter.Instance.RegisterEvent(EEVENTTYPE.RESOURCE_NOT_REACH, ResourceNotReach_Handler);
+            QEventCenter.Instance.RegisterEvent(EEVENTTYPE.NETWORK_SPACE_NOT_ENOUGH, SpaceNotEnough_Handler);
 
         }
 
         protected override void UnregisterEvent()
         {
-            QEventCenter.Instance.UnregisterEvent((int)EEVENTTYPE.RESOURCE_DECOMPRESS_START, ResourceDecompressStart_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)EEVENTTYPE.RESOURCE_DECOMPRESS_ZIP, ResourceDecompressZip_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)EEVENTTYPE.RESOURCE_DECOMPRESS_DONE, ResourceDecompressDone_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)EEVENTTYPE.RESOURCE_START_DOWNLOAD, ResourceStartDownLoad_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)EEVENTTYPE.RESOURCE_DOWNLOAD_FILE, ResourceDownLoadFile_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)EEVENTTYPE.RESOURCE_DOWNLOAD_DONE, ResourceDownloadDone_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)EEVENTTYPE.RESOURCE_INITIAL_DONE, ResourceInitDone_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)EEVENTTYPE.GAME_INITIAL_DONE, GameInitDone_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)EEVENTTYPE.GAME_VERSION_NOT_SAME, GameVersionNotSame_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)EEVENTTYPE.RESOURCE_NOT_REACH, ResourceNotReach_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)EEVENTTYPE.NETWORK_SPACE_NOT_ENOUGH, SpaceNotEnough_Handler);
+            QEventCenter.Instance.UnregisterEvent(EEVENTTYPE.RESOURCE_DECOMPRESS_START, ResourceDecompressStart_Handler);
+            QEventCenter.Instance.UnregisterEvent(EEVENTTYPE.RESOURCE_DECOMPRESS_ZIP, ResourceDecompressZip_Handler);
+            QEventCenter.Instance.UnregisterEvent(EEVENTTYPE.RESOURCE_DECOMPRESS_DONE, ResourceDecompressDone_Handler);
+            QEventCenter.Instance.UnregisterEvent(EEVENTTYPE.RESOURCE_START_DOWNLOAD, ResourceStartDownLoad_Handler);
+            QEventCenter.Instance.UnregisterEvent(EEVENTTYPE.RESOURCE_DOWNLOAD_FILE, ResourceDownLoadFile_Handler);
+            QEventCenter.Instance.UnregisterEvent(EEVENTTYPE.RESOURCE_DOWNLOAD_DONE, ResourceDownloadDone_Handler);
+            QEventCenter.Instance.UnregisterEvent(EEVENTTYPE.RESOURCE_INITIAL_DONE, ResourceInitDone_Handler);
+            QEventCenter.Instance.UnregisterEvent(EEVENTTYPE.GAME_INITIAL_DONE, GameInitDone_Handler);
+            QEventCenter.Instance.UnregisterEvent(EEVENTTYPE.GAME_VERSION_NOT_SAME, GameVersionNotSame_Handler);
+            QEventCenter.Instance.UnregisterEvent(EEVENTTYPE.RESOURCE_NOT_REACH, ResourceNotReach_Handler);
+            QEventCenter.Instance.UnregisterEvent(EEVENTTYPE.NETWORK_SPACE_NOT_ENOUGH, SpaceNotEnough_Handler);
 
         }
 

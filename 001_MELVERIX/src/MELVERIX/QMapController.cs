@@ -229,7 +229,7 @@ namespace MELVERIX
                     else
                     {
                         QYGlobalData.Instance.ChangePlayerHeadState((int)ProtoBuf.PlayerHeadState.PHS_REST);
-                        QEventCenter.Instance.SendTimerActionEvent((int)QEventId.PLAYER_HEAD_STATE_TIMER, o =>
+                        QEventCenter.Instance.SendTimerActionEvent(QEventId.PLAYER_HEAD_STATE_TIMER, o =>
                         {
                             QYGlobalData.Instance.ChangePlayerHeadState((int)ProtoBuf.PlayerHeadState.PHS_DEFAULT);
                         }, null, time, false, 1);
@@ -239,7 +239,7 @@ namespace MELVERIX
 
             if (globalData.CurrentMapId == GameConfig.GuildMapId)
             {
-                QEventCenter.Instance.SendEvent((int)QEventId.GUILD_CAMP_INFO_UPDATED);
+                QEventCenter.Instance.SendEvent(QEventId.GUILD_CAMP_INFO_UPDATED);
             }
 
             QCachedEventManager.Instance.AddCheckType(QCachedEventType.REACH_ACHIEVEMENT);
@@ -264,19 +264,19 @@ namespace MELVERIX
             // Map touch stays off for a delay that depends on the graphics quality level. The
             // timer is tagged CHANGE_SCENE.
             canTouchScene = false;
-            QEventCenter.Instance.SendTimerActionEvent((int)QEventId.CHANGE_SCENE, o =>
+            QEventCenter.Instance.SendTimerActionEvent(QEventId.CHANGE_SCENE, o =>
             {
                 canTouchScene = true;
             }, null, delayTime, false, 1);
 
             InitCamera();
 
-            QEventCenter.Instance.SendEvent((int)QEventId.LEVELUPTIMES_CHANAGED);
+            QEventCenter.Instance.SendEvent(QEventId.LEVELUPTIMES_CHANAGED);
 
             QActivitySummaryData.Instance.GetDropExp();
             QFallenWelfareData.Instance.GetFallenWelfareBox();
 
-            QEventCenter.Instance.SendEvent((int)(int)QEventId.COLLECTION_NPC_TEAM_GET_MONSTER_BOSS_DATA);
+            QEventCenter.Instance.SendEvent(QEventId.COLLECTION_NPC_TEAM_GET_MONSTER_BOSS_DATA);
 
             QAdTipsAutoData.Instance.ChangScenePlayNotice();
 
@@ -324,7 +324,7 @@ namespace MELVERIX
             {
                 QSoundManager.Instance.MoveListenerTo(player.transform.parent);
             }
-            QEventCenter.Instance.SendEvent((int)QEventId.ENABLE_HEADINFO, true);
+            QEventCenter.Instance.SendEvent(QEventId.ENABLE_HEADINFO, true);
 
             EnableTouch_Handler(true);
             UpdateTeamInfo_Handler(null);
@@ -384,7 +384,7 @@ namespace MELVERIX
             {
                 PreDestroy();
             }
-            QEventCenter.Instance.RemoveTimerEvent((int)QEventId.REFRESH_MONSTER_START);
+            QEventCenter.Instance.RemoveTimerEvent(QEventId.REFRESH_MONSTER_START);
             globalData.CurrentMap = null;
         }
 
@@ -395,8 +395,8 @@ namespace MELVERIX
                 PinchRecognizer pinchGesture = Camera.main.GetComponent<PinchRecognizer>();
                 pinchGesture.OnGesture += sceneCamera.OnPinch;
             }
-            QEventCenter.Instance.SendEvent((int)QEventId.MAP_PRELOADED_CAMERA);
-            QEventCenter.Instance.SendEvent((int)QEventId.MAP_ENTER_CAMERA);
+            QEventCenter.Instance.SendEvent(QEventId.MAP_PRELOADED_CAMERA);
+            QEventCenter.Instance.SendEvent(QEventId.MAP_ENTER_CAMERA);
         }
         #endregion
 
@@ -404,96 +404,96 @@ namespace MELVERIX
         #region Event
         protected override void RegisterEvent()
         {
-            QEventCenter.Instance.RegisterEvent((int)QEventId.ENABLE_SCREEN_TOUCH_MAP, EnableTouch_Handler);
-            QEventCenter.Instance.RegisterEvent((int)QEventId.ENTER_SCENE_SUCCESS, EnterScene_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventId.ENABLE_SCREEN_TOUCH_MAP, EnableTouch_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventId.ENTER_SCENE_SUCCESS, EnterScene_Handler);
 
-            QEventCenter.Instance.RegisterEvent((int)QEventId.OTHER_PLAYER_MOVE, OtherPlayerMove_Handler);
-            QEventCenter.Instance.RegisterEvent((int)QEventId.ROLE_MOVE_END, PlayerMoveEnd_Handler);
-            QEventCenter.Instance.RegisterEvent((int)QEventId.PLAYER_AUTO_MOVE_END, PlayerAutoMoveEnd_Handler);
-            QEventCenter.Instance.RegisterEvent((int)QEventId.ENTER_SCENE_OTHER_PLAYER, OtherPlayerEnter_Handler);
-            QEventCenter.Instance.RegisterEvent((int)QEventId.OTHER_PLAYER_LEAVE, OtherPlayerExit_Handler);
-            QEventCenter.Instance.RegisterEvent((int)QEventId.UPDATE_TEAM_INFO, UpdateTeamInfo_Handler);
-            QEventCenter.Instance.RegisterEvent((int)QEventId.MAP_LEADER_CHANGE, OtherTeamLeaderChanged_Handler);
-            QEventCenter.Instance.RegisterEvent((int)QEventId.MAP_MEMBER_JOINED, OtherTeamMemberJoined_Handler);
-            QEventCenter.Instance.RegisterEvent((int)QEventId.MAP_MEMBER_LEAVE, OtherTeamMemberLeave_Handler);
-            QEventCenter.Instance.RegisterEvent((int)QEventId.COLLECTION_NPC_REFRESH_NPC, CollectionNpcRefreshNpc_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventId.OTHER_PLAYER_MOVE, OtherPlayerMove_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventId.ROLE_MOVE_END, PlayerMoveEnd_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventId.PLAYER_AUTO_MOVE_END, PlayerAutoMoveEnd_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventId.ENTER_SCENE_OTHER_PLAYER, OtherPlayerEnter_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventId.OTHER_PLAYER_LEAVE, OtherPlayerExit_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventId.UPDATE_TEAM_INFO, UpdateTeamInfo_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventId.MAP_LEADER_CHANGE, OtherTeamLeaderChanged_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventId.MAP_MEMBER_JOINED, OtherTeamMemberJoined_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventId.MAP_MEMBER_LEAVE, OtherTeamMemberLeave_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventId.COLLECTION_NPC_REFRESH_NPC, CollectionNpcRefreshNpc_Handler);
 
-            QEventCenter.Instance.RegisterEvent((int)QEventId.MAP_CHANGE_MONSTER_STATE, ChangePlayerState_Handler);
-            QEventCenter.Instance.RegisterEvent((int)QEventId.MAP_COMPARE_NOTE_RESULT, ShowHeadCompareNotesResult_Handler);
-            QEventCenter.Instance.RegisterEvent((int)QEventId.MAP_CHANGE_CHARACTER_STATE, ChangeLightMonsterState_Handler);
-            QEventCenter.Instance.RegisterEvent((int)QEventId.MAP_CHANGE_WEAPON, PlayerChangeWeapon_Handler);
-            QEventCenter.Instance.RegisterEvent((int)QEventId.MAP_CHANGE_CLOTH, PlayerChangeClothes_Handler);
-            QEventCenter.Instance.RegisterEvent((int)QEventId.CHANGE_HEADERINFO_POSITION, ChangePlayerHeadInfoPosition_Handler);
-            QEventCenter.Instance.RegisterEvent((int)QEventId.MAP_CUTSCENE_ON, OnEnterCutscene_Handler);
-            QEventCenter.Instance.RegisterEvent((int)QEventId.MAP_CUTSCENE_OFF, OnExitCutscene_Handler);
-            QEventCenter.Instance.RegisterEvent((int)QEventId.SHOW_OTHER_PLAYER, SetShowOtherCharacter_Handler);
-            QEventCenter.Instance.RegisterEvent((int)QEventId.UPDATE_QUALITY, ChangeQuality_Handler);
-            QEventCenter.Instance.RegisterEvent((int)QEventId.LOAD_SCENE_RECONNECT_SUCCESS, ReEnterGameSuccess_Handler);
-            QEventCenter.Instance.RegisterEvent((int)QEventId.MAP_MONSTER_APPEAR, NewCreateRareMonsterState_Handler);
-            QEventCenter.Instance.RegisterEvent((int)QEventId.MAP_MONSTER_VANISH, DeleteRareMonsterState_Handler);
-            QEventCenter.Instance.RegisterEvent((int)QEventId.MAP_CHANGE_MONSTER_STATE_PUSH, UpdateRareMonsterState_Handler);
-            QEventCenter.Instance.RegisterEvent((int)QEventId.MAP_CHANGE_ASSIST_PET, PlayerChangeAuxPet_Handler);
-            QEventCenter.Instance.RegisterEvent((int)QEventId.MAP_CHANGE_SINGLE_WING, PlayerChangeWing_Handler);
-            QEventCenter.Instance.RegisterEvent((int)QEventId.MAP_CHANGE_MOUNT, PlayerChangeMount_Handler);
-            QEventCenter.Instance.RegisterEvent((int)QEventId.GET_EXP_SHOW, PlayerGetExpCreateFX_Handler);
-            QEventCenter.Instance.RegisterEvent((int)QEventId.FALLEN_WALFARE_BOX_CREATE, CreateFallenWareBox_Handler);
-            QEventCenter.Instance.RegisterEvent((int)QEventId.FALLEN_WALFARE_BOX_REMOVE, RemoveFallenWareBox_Handler);
-            QEventCenter.Instance.RegisterEvent((int)QEventId.MAP_SCENE_ENTER_FOV_DONE, MapSceneEnterFovDone_Handler);
-            QEventCenter.Instance.RegisterEvent((int)QEventId.FALLEN_WALFARE_BOX_REMOVE_ALL, RemoveAllFallenWareBox_Handler);
-            QEventCenter.Instance.RegisterEvent((int)QEventId.RENAME_COMPLETE, ChangePlayerHeadInfoName_Handler);
-            QEventCenter.Instance.RegisterEvent((int)QEventId.MAP_CHANGE_GUILD_NAME, RenameGuild_Handler);
-            QEventCenter.Instance.RegisterEvent((int)QEventId.MARRY_GUEST_CHANGE, UpdateMarryGuestHeadInfo_Handler);
-            QEventCenter.Instance.RegisterEvent((int)QEventId.SHOW_BIGEXPRESSION, ShowBigExpression_Handler);
-            QEventCenter.Instance.RegisterEvent((int)QEventId.MOUNT_OPERATION, MountOperation_Handler);
-            QEventCenter.Instance.RegisterEvent((int)QEventId.MAP_CHANGE_TRANSFORMATION, TransformationPush_Handler);            
+            QEventCenter.Instance.RegisterEvent(QEventId.MAP_CHANGE_MONSTER_STATE, ChangePlayerState_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventId.MAP_COMPARE_NOTE_RESULT, ShowHeadCompareNotesResult_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventId.MAP_CHANGE_CHARACTER_STATE, ChangeLightMonsterState_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventId.MAP_CHANGE_WEAPON, PlayerChangeWeapon_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventId.MAP_CHANGE_CLOTH, PlayerChangeClothes_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventId.CHANGE_HEADERINFO_POSITION, ChangePlayerHeadInfoPosition_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventId.MAP_CUTSCENE_ON, OnEnterCutscene_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventId.MAP_CUTSCENE_OFF, OnExitCutscene_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventId.SHOW_OTHER_PLAYER, SetShowOtherCharacter_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventId.UPDATE_QUALITY, ChangeQuality_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventId.LOAD_SCENE_RECONNECT_SUCCESS, ReEnterGameSuccess_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventId.MAP_MONSTER_APPEAR, NewCreateRareMonsterState_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventId.MAP_MONSTER_VANISH, DeleteRareMonsterState_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventId.MAP_CHANGE_MONSTER_STATE_PUSH, UpdateRareMonsterState_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventId.MAP_CHANGE_ASSIST_PET, PlayerChangeAuxPet_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventId.MAP_CHANGE_SINGLE_WING, PlayerChangeWing_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventId.MAP_CHANGE_MOUNT, PlayerChangeMount_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventId.GET_EXP_SHOW, PlayerGetExpCreateFX_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventId.FALLEN_WALFARE_BOX_CREATE, CreateFallenWareBox_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventId.FALLEN_WALFARE_BOX_REMOVE, RemoveFallenWareBox_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventId.MAP_SCENE_ENTER_FOV_DONE, MapSceneEnterFovDone_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventId.FALLEN_WALFARE_BOX_REMOVE_ALL, RemoveAllFallenWareBox_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventId.RENAME_COMPLETE, ChangePlayerHeadInfoName_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventId.MAP_CHANGE_GUILD_NAME, RenameGuild_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventId.MARRY_GUEST_CHANGE, UpdateMarryGuestHeadInfo_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventId.SHOW_BIGEXPRESSION, ShowBigExpression_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventId.MOUNT_OPERATION, MountOperation_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventId.MAP_CHANGE_TRANSFORMATION, TransformationPush_Handler);            
 
             QMessageService.Instance.RegisterMsg((int)ProtoBuf.CmdID.EN_RIDE_MOUNT_PUSH, RideMountPush_Handler);
         }
 
         protected override void UnregisterEvent()
         {
-            QEventCenter.Instance.UnregisterEvent((int)QEventId.ENABLE_SCREEN_TOUCH_MAP, EnableTouch_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)QEventId.ENTER_SCENE_SUCCESS, EnterScene_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventId.ENABLE_SCREEN_TOUCH_MAP, EnableTouch_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventId.ENTER_SCENE_SUCCESS, EnterScene_Handler);
 
-            QEventCenter.Instance.UnregisterEvent((int)QEventId.OTHER_PLAYER_MOVE, OtherPlayerMove_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)QEventId.ROLE_MOVE_END, PlayerMoveEnd_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)QEventId.PLAYER_AUTO_MOVE_END, PlayerAutoMoveEnd_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)QEventId.ENTER_SCENE_OTHER_PLAYER, OtherPlayerEnter_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)QEventId.OTHER_PLAYER_LEAVE, OtherPlayerExit_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)QEventId.UPDATE_TEAM_INFO, UpdateTeamInfo_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)QEventId.MAP_LEADER_CHANGE, OtherTeamLeaderChanged_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)QEventId.MAP_MEMBER_JOINED, OtherTeamMemberJoined_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)QEventId.MAP_MEMBER_LEAVE, OtherTeamMemberLeave_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)QEventId.COLLECTION_NPC_REFRESH_NPC, CollectionNpcRefreshNpc_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventId.OTHER_PLAYER_MOVE, OtherPlayerMove_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventId.ROLE_MOVE_END, PlayerMoveEnd_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventId.PLAYER_AUTO_MOVE_END, PlayerAutoMoveEnd_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventId.ENTER_SCENE_OTHER_PLAYER, OtherPlayerEnter_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventId.OTHER_PLAYER_LEAVE, OtherPlayerExit_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventId.UPDATE_TEAM_INFO, UpdateTeamInfo_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventId.MAP_LEADER_CHANGE, OtherTeamLeaderChanged_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventId.MAP_MEMBER_JOINED, OtherTeamMemberJoined_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventId.MAP_MEMBER_LEAVE, OtherTeamMemberLeave_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventId.COLLECTION_NPC_REFRESH_NPC, CollectionNpcRefreshNpc_Handler);
 
-            QEventCenter.Instance.UnregisterEvent((int)QEventId.MAP_CHANGE_MONSTER_STATE, ChangePlayerState_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)QEventId.MAP_COMPARE_NOTE_RESULT, ShowHeadCompareNotesResult_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)QEventId.MAP_CHANGE_CHARACTER_STATE, ChangeLightMonsterState_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)QEventId.MAP_CHANGE_WEAPON, PlayerChangeWeapon_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)QEventId.MAP_CHANGE_CLOTH, PlayerChangeClothes_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)QEventId.CHANGE_HEADERINFO_POSITION, ChangePlayerHeadInfoPosition_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)QEventId.MAP_CUTSCENE_ON, OnEnterCutscene_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)QEventId.MAP_CUTSCENE_OFF, OnExitCutscene_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)QEventId.SHOW_OTHER_PLAYER, SetShowOtherCharacter_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)QEventId.UPDATE_QUALITY, ChangeQuality_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)QEventId.LOAD_SCENE_RECONNECT_SUCCESS, ReEnterGameSuccess_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)QEventId.MAP_MONSTER_APPEAR, NewCreateRareMonsterState_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)QEventId.MAP_MONSTER_VANISH, DeleteRareMonsterState_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)QEventId.MAP_CHANGE_MONSTER_STATE_PUSH, UpdateRareMonsterState_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)QEventId.MAP_CHANGE_ASSIST_PET, PlayerChangeAuxPet_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)QEventId.MAP_CHANGE_SINGLE_WING, PlayerChangeWing_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)QEventId.MAP_CHANGE_MOUNT, PlayerChangeMount_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)QEventId.GET_EXP_SHOW, PlayerGetExpCreateFX_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)QEventId.FALLEN_WALFARE_BOX_CREATE, CreateFallenWareBox_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)QEventId.FALLEN_WALFARE_BOX_REMOVE, RemoveFallenWareBox_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)QEventId.MAP_SCENE_ENTER_FOV_DONE, MapSceneEnterFovDone_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)QEventId.FALLEN_WALFARE_BOX_REMOVE_ALL, RemoveAllFallenWareBox_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)QEventId.RENAME_COMPLETE, ChangePlayerHeadInfoName_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)QEventId.MAP_CHANGE_GUILD_NAME, RenameGuild_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)QEventId.MARRY_GUEST_CHANGE, UpdateMarryGuestHeadInfo_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)QEventId.SHOW_BIGEXPRESSION, ShowBigExpression_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)QEventId.MOUNT_OPERATION, MountOperation_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)QEventId.MAP_CHANGE_TRANSFORMATION, TransformationPush_Handler);            
+            QEventCenter.Instance.UnregisterEvent(QEventId.MAP_CHANGE_MONSTER_STATE, ChangePlayerState_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventId.MAP_COMPARE_NOTE_RESULT, ShowHeadCompareNotesResult_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventId.MAP_CHANGE_CHARACTER_STATE, ChangeLightMonsterState_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventId.MAP_CHANGE_WEAPON, PlayerChangeWeapon_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventId.MAP_CHANGE_CLOTH, PlayerChangeClothes_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventId.CHANGE_HEADERINFO_POSITION, ChangePlayerHeadInfoPosition_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventId.MAP_CUTSCENE_ON, OnEnterCutscene_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventId.MAP_CUTSCENE_OFF, OnExitCutscene_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventId.SHOW_OTHER_PLAYER, SetShowOtherCharacter_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventId.UPDATE_QUALITY, ChangeQuality_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventId.LOAD_SCENE_RECONNECT_SUCCESS, ReEnterGameSuccess_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventId.MAP_MONSTER_APPEAR, NewCreateRareMonsterState_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventId.MAP_MONSTER_VANISH, DeleteRareMonsterState_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventId.MAP_CHANGE_MONSTER_STATE_PUSH, UpdateRareMonsterState_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventId.MAP_CHANGE_ASSIST_PET, PlayerChangeAuxPet_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventId.MAP_CHANGE_SINGLE_WING, PlayerChangeWing_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventId.MAP_CHANGE_MOUNT, PlayerChangeMount_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventId.GET_EXP_SHOW, PlayerGetExpCreateFX_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventId.FALLEN_WALFARE_BOX_CREATE, CreateFallenWareBox_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventId.FALLEN_WALFARE_BOX_REMOVE, RemoveFallenWareBox_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventId.MAP_SCENE_ENTER_FOV_DONE, MapSceneEnterFovDone_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventId.FALLEN_WALFARE_BOX_REMOVE_ALL, RemoveAllFallenWareBox_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventId.RENAME_COMPLETE, ChangePlayerHeadInfoName_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventId.MAP_CHANGE_GUILD_NAME, RenameGuild_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventId.MARRY_GUEST_CHANGE, UpdateMarryGuestHeadInfo_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventId.SHOW_BIGEXPRESSION, ShowBigExpression_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventId.MOUNT_OPERATION, MountOperation_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventId.MAP_CHANGE_TRANSFORMATION, TransformationPush_Handler);            
 
             QMessageService.Instance.UnregisterMsg((int)ProtoBuf.CmdID.EN_RIDE_MOUNT_PUSH, RideMountPush_Handler);
         }
@@ -620,7 +620,7 @@ namespace MELVERIX
             SetPosition(actor, pos);
             QActorHeadInfo.ActorState state = QActorHeadInfo.GetNpcState(pos, npcCfg);
             actor.InitActor(transHeadInfoRoot, transComponent, state, true);
-            QEventCenter.Instance.SendEvent((int)QEventId.COLLECTION_NPC_CREATED, actor);
+            QEventCenter.Instance.SendEvent(QEventId.COLLECTION_NPC_CREATED, actor);
         }
 
         bool IsNpcExist(int pointId , int npcId)
@@ -844,7 +844,7 @@ namespace MELVERIX
                                 1, actor.transform, Vector3.zero, Quaternion.identity, false, 0f);
                         }
 
-                        QEventCenter.Instance.SendTimerActionEvent((int)QEventId.CHANGE_SCENE, newValue => {
+                        QEventCenter.Instance.SendTimerActionEvent(QEventId.CHANGE_SCENE, newValue => {
                             var other = (QActorController)newValue;
                             GameObject.Destroy(other.gameObject);
                         }, actor, QCommon.PlayAnimation(actor.actorBase,"open"));
@@ -867,11 +867,11 @@ namespace MELVERIX
             var dto = (ProtoBuf.FallenWelfareBoxDto)param;
             if (globalData.IsInGuildFightScene)
             {
-                QEventCenter.Instance.SendEvent((int)QEventId.GUILD_FIGHT_COLLECT_WONDERFUL_BOX, dto);
+                QEventCenter.Instance.SendEvent(QEventId.GUILD_FIGHT_COLLECT_WONDERFUL_BOX, dto);
             }
             else if (globalData.IsInWeddingScene)
             {
-                QEventCenter.Instance.SendEvent((int)QEventId.WEDDING_WONDERFUL_BOX, dto);
+                QEventCenter.Instance.SendEvent(QEventId.WEDDING_WONDERFUL_BOX, dto);
             }
             else
             {
@@ -919,7 +919,7 @@ namespace MELVERIX
             UpdateActorActive(actor);
 
             float aTime = QCommon.PlayAnimation(actor.actorBase, anim);
-            QEventCenter.Instance.SendTimerActionEvent((int)QEventId.CHANGE_SCENE, newValue => {
+            QEventCenter.Instance.SendTimerActionEvent(QEventId.CHANGE_SCENE, newValue => {
                 QCommon.PlayAnimation(((QActorController)newValue).actorBase, "idle", true);
             }, actor, aTime);
 
@@ -1395,7 +1395,7 @@ namespace MELVERIX
                 if (null != actor && actor.HeadInfo != null)
                 {
                     actor.HeadInfo.ChangeState(QActorHeadInfo.ActorState.WIN);
-                    QEventCenter.Instance.SendTimerHandlerEvent((int)QEventId.CHANGE_SCENE, ShowPlayerCompareNotesResult_Finished, actor, 10f);
+                    QEventCenter.Instance.SendTimerHandlerEvent(QEventId.CHANGE_SCENE, ShowPlayerCompareNotesResult_Finished, actor, 10f);
                 }
             }
         }
@@ -1629,7 +1629,7 @@ namespace MELVERIX
             else if (colData.nextAvailable != -1)
             {
                 //通过计时器去创建NPC
-                QEventCenter.Instance.SendTimerHandlerEvent((int)QEventId.CHANGE_SCENE, CreateNpc, colData, colData.nextAvailable);
+                QEventCenter.Instance.SendTimerHandlerEvent(QEventId.CHANGE_SCENE, CreateNpc, colData, colData.nextAvailable);
             }
         }
 
@@ -1702,7 +1702,7 @@ namespace MELVERIX
 
             if (QYGlobalData.Instance.CachedCompareNotesResult != null)
             {
-                QEventCenter.Instance.SendEvent((int)QEventId.MAP_COMPARE_NOTE_RESULT, QYGlobalData.Instance.CachedCompareNotesResult);
+                QEventCenter.Instance.SendEvent(QEventId.MAP_COMPARE_NOTE_RESULT, QYGlobalData.Instance.CachedCompareNotesResult);
             }
 
             if(QYGlobalData.Instance.CurrentMapId == 400)
@@ -1716,7 +1716,7 @@ namespace MELVERIX
                 }
                 else
                 {
-                    QEventCenter.Instance.SendEvent((int)QEventId.SHOW_CAMPFIRE_REMIND, QGuildData.CampFireRemind.OUTSIDE_GUILD_END);
+                    QEventCenter.Instance.SendEvent(QEventId.SHOW_CAMPFIRE_REMIND, QGuildData.CampFireRemind.OUTSIDE_GUILD_END);
                 }
                 
             }
@@ -1945,7 +1945,7 @@ namespace MELVERIX
             if (actorClicked != null && actorClicked.ActorType == QActorType.FALLEN_WALFARE_BOX && 
                 QYPlayerInfoData.Instance.IsSelf(playerId))
             {
-                MiscCfg miscCfg = CfgManager.GetConfigById<MiscCfg>((int)QEventTips.MapSceneCollectBox);
+                MiscCfg miscCfg = CfgManager.GetConfigById<MiscCfg>(QEventTips.MapSceneCollectBox);
                 string str = QLanguage.GetLang(LangConfig.MISC_DESC1, miscCfg.Id);
                 float collectTime = float.Parse(miscCfg.Para1, CultureInfo.InvariantCulture);
 
@@ -1968,7 +1968,7 @@ namespace MELVERIX
                 case QCommonFindPathController.AutoFindPathType.TreasureMap:
                     if (QGameModeManager.Instance.CanUseTreasureMap)
                     {
-                        MiscCfg miscCfg = CfgManager.GetConfigById<MiscCfg>((int)QEventTips.MapSceneCollectTreasureMap);
+                        MiscCfg miscCfg = CfgManager.GetConfigById<MiscCfg>(QEventTips.MapSceneCollectTreasureMap);
                         string str = QLanguage.GetLang(LangConfig.MISC_DESC1, miscCfg.Id);
                         float collectTime = float.Parse(miscCfg.Para1, CultureInfo.InvariantCulture);
 
@@ -2187,12 +2187,12 @@ namespace MELVERIX
 
         void OnEnterCutscene_Handler(object param)
         {
-            QEventCenter.Instance.SendEvent((int)QEventId.ENABLE_SCREEN_TOUCH_MAP, false);
+            QEventCenter.Instance.SendEvent(QEventId.ENABLE_SCREEN_TOUCH_MAP, false);
         }
 
         void OnExitCutscene_Handler(object param)
         {
-            QEventCenter.Instance.SendEvent((int)QEventId.ENABLE_SCREEN_TOUCH_MAP, true);
+            QEventCenter.Instance.SendEvent(QEventId.ENABLE_SCREEN_TOUCH_MAP, true);
             if (null != player)
             {
                 QSoundManager.Instance.MoveListenerTo(player.transform);
@@ -2226,7 +2226,7 @@ namespace MELVERIX
         /// </summary>
         void OnLeaveBattle()
         {
-            QEventCenter.Instance.SendEvent((int)QEventId.COMBAT_RESULT_CLOSED, QYGlobalData.Instance.CombatInfo.combatType);
+            QEventCenter.Instance.SendEvent(QEventId.COMBAT_RESULT_CLOSED, QYGlobalData.Instance.CombatInfo.combatType);
 
             bool restoreStates = true;
             switch (QYGlobalData.Instance.CombatInfo.combatType)
@@ -2263,12 +2263,12 @@ namespace MELVERIX
                 isEnterFromTreasureMapBattle = false;
                 if (QResultData.Instance.IsWin)
                 {
-                    QEventCenter.Instance.SendEvent((int)QEventId.REQUEST_NEXT_TREASURE_FLOOR, null);
+                    QEventCenter.Instance.SendEvent(QEventId.REQUEST_NEXT_TREASURE_FLOOR, null);
                 }
                 else
                 {
                     QGameModeManager.Instance.ChangeGameMode(QGameMode.FREE_MODE, false);
-                    QEventCenter.Instance.SendEvent((int)QEventId.REFRESH_MAPSCENE_BUTTON_STATE, null);
+                    QEventCenter.Instance.SendEvent(QEventId.REFRESH_MAPSCENE_BUTTON_STATE, null);
 
                     string ContentStr = QLanguage.GetLangCustom("AutoTreasueMap_CombatFail_Tips");
                     List<string> buttonText = new List<string>() { QLanguage.GetLangCustom("Common_OK") };
@@ -2293,7 +2293,7 @@ namespace MELVERIX
                 if (QCommon.IsTouchBegin())
                 {
                     OnTouchBegin();
-                    QEventCenter.Instance.SendEvent((int)QEventId.MAP_CHOOSED_ACTOR);
+                    QEventCenter.Instance.SendEvent(QEventId.MAP_CHOOSED_ACTOR);
                 }
                 if (QCommon.IsTouchEnd())
                 {
@@ -3004,7 +3004,7 @@ namespace MELVERIX
                 return;
             }
             IsJumpingToMap = true;
-            QEventCenter.Instance.SendEvent((int)QEventId.ENABLE_SCREEN_TOUCH_MAP, false);
+            QEventCenter.Instance.SendEvent(QEventId.ENABLE_SCREEN_TOUCH_MAP, false);
             player.StopMove();
 
             QFxManager.FxInfo info = QFxManager.Instance.CreateFx("2_ChuanSongJueSe_01_fx", 2);
@@ -3014,7 +3014,7 @@ namespace MELVERIX
                 trans.position = player.transform.position;
             }
 
-            QEventCenter.Instance.SendTimerHandlerEvent((int)QEventId.JUMP_TO_MAP, ChangeScene, mapID, (float)2.0);
+            QEventCenter.Instance.SendTimerHandlerEvent(QEventId.JUMP_TO_MAP, ChangeScene, mapID, (float)2.0);
             QYGlobalData.Instance.IsInLoading = true;
             QUIManager.Instance.FadeScreen(QUIManager.FadeType.FadeOut, 0.5f, 1, false);
         }

@@ -75,7 +75,7 @@ namespace MELVERIX
         private void EnterSceneResponse_Handler(QProtoMessage msg)
         {
             CachedEnterSceneData = (EnterSceneResponse)msg.Msg;
-            QEventCenter.Instance.SendEvent((int)QEventId.ENTER_SCENE_SUCCESS, CachedEnterSceneData);
+            QEventCenter.Instance.SendEvent(QEventId.ENTER_SCENE_SUCCESS, CachedEnterSceneData);
             RequestGetUnlockedMapList();
         }
 
@@ -96,23 +96,23 @@ namespace MELVERIX
         /// <summary>The other players in the scene: one walks, arrives or leaves.</summary>
         private void PlayerMovePush_Handler(QProtoMessage msg)
         {
-            QEventCenter.Instance.SendEvent((int)QEventId.OTHER_PLAYER_MOVE, msg.Msg);
+            QEventCenter.Instance.SendEvent(QEventId.OTHER_PLAYER_MOVE, msg.Msg);
         }
 
         private void OtherPlayerEnterScenePush_Handler(QProtoMessage msg)
         {
-            QEventCenter.Instance.SendEvent((int)QEventId.ENTER_SCENE_OTHER_PLAYER, ((OtherPlayerEnterScenePush)msg.Msg).player);
+            QEventCenter.Instance.SendEvent(QEventId.ENTER_SCENE_OTHER_PLAYER, ((OtherPlayerEnterScenePush)msg.Msg).player);
         }
 
         private void OtherPlayerExitScenePush_Handler(QProtoMessage msg)
         {
-            QEventCenter.Instance.SendEvent((int)QEventId.OTHER_PLAYER_LEAVE, ((OtherPlayerExitScenePush)msg.Msg).player_id);
+            QEventCenter.Instance.SendEvent(QEventId.OTHER_PLAYER_LEAVE, ((OtherPlayerExitScenePush)msg.Msg).player_id);
         }
 
         /// <summary>A rare monster of the scene is fought, free again or gone.</summary>
         private void ChangeRareMonsterStatePush_Handler(QProtoMessage msg)
         {
-            QEventCenter.Instance.SendEvent((int)QEventId.MAP_CHANGE_MONSTER_STATE_PUSH, msg.Msg);
+            QEventCenter.Instance.SendEvent(QEventId.MAP_CHANGE_MONSTER_STATE_PUSH, msg.Msg);
         }
 
         public void RequestRoleMove(Vector3 position, bool isAuto)
@@ -144,7 +144,7 @@ namespace MELVERIX
 
         private void GetMonsterNianStateResponse_Handler(QProtoMessage msg)
         {
-            QEventCenter.Instance.SendEvent((int)QEventId.MAP_CHANGE_MONSTER_STATE, msg.Msg);
+            QEventCenter.Instance.SendEvent(QEventId.MAP_CHANGE_MONSTER_STATE, msg.Msg);
         }
 
         public void RequestCancelTransformation()
@@ -166,7 +166,7 @@ namespace MELVERIX
         /// <summary>After the map is built: let the screens refresh their touch state.</summary>
         public void RestoreUIStatus()
         {
-            QEventCenter.Instance.SendEvent((int)QEventId.ENABLE_SCREEN_TOUCH_MAP, true);
+            QEventCenter.Instance.SendEvent(QEventId.ENABLE_SCREEN_TOUCH_MAP, true);
         }
 
         /// <summary>

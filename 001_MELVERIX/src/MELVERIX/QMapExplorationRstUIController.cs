@@ -260,12 +260,12 @@ namespace MELVERIX
         }
         protected override void RegisterEvent()
         {
-            QEventCenter.Instance.RegisterEvent( (int)EEvent.Exploring_RewardClaimed, Handler_RewardClaimed );
+            QEventCenter.Instance.RegisterEvent( EEvent.Exploring_RewardClaimed, Handler_RewardClaimed );
         }
 
         protected override void UnregisterEvent()
         {
-            QEventCenter.Instance.UnregisterEvent( (int)EEvent.Exploring_RewardClaimed, Handler_RewardClaimed );
+            QEventCenter.Instance.UnregisterEvent( EEvent.Exploring_RewardClaimed, Handler_RewardClaimed );
         }
 
        

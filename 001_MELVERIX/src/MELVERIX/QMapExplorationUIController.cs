@@ -236,12 +236,12 @@ namespace MELVERIX
         #region Register
         protected override void RegisterEvent()
         {
-            QEventCenter.Instance.RegisterEvent( (int)EEvent.Exploring_MapStart, HandleMapExpStart );
+            QEventCenter.Instance.RegisterEvent( EEvent.Exploring_MapStart, HandleMapExpStart );
         }
 
         protected override void UnregisterEvent()
         {
-            QEventCenter.Instance.UnregisterEvent( (int)EEvent.Exploring_MapStart, HandleMapExpStart );
+            QEventCenter.Instance.UnregisterEvent( EEvent.Exploring_MapStart, HandleMapExpStart );
         }
         #endregion
 

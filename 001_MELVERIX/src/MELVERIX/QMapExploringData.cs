@@ -69,7 +69,7 @@ namespace MELVERIX
         {
             ExplorationData.startTime = Time.unscaledTime;
             QGameModeManager.Instance.ChangeGameMode(QGameMode.EXPLORE_MODE, false);
-            QEventCenter.Instance.SendEvent((int)EEvent.Exploring_MapStart);
+            QEventCenter.Instance.SendEvent(EEvent.Exploring_MapStart);
         }
 
         public void RequestCancelMapExploration()
@@ -81,7 +81,7 @@ namespace MELVERIX
         private void CancelMapExplorationResponse_Handler(QProtoMessage msg)
         {
             QGameModeManager.Instance.ExitCurrentGameMode();
-            QEventCenter.Instance.SendEvent((int)QEventId.FINISH_MAP_AUTOEXPLORING);
+            QEventCenter.Instance.SendEvent(QEventId.FINISH_MAP_AUTOEXPLORING);
             RequestGetOfflineExplorationReward();
         }
 
@@ -105,7 +105,7 @@ namespace MELVERIX
 
         private void ClaimExplorationRewardResponse_Handler(QProtoMessage msg)
         {
-            QEventCenter.Instance.SendEvent((int)EEvent.Exploring_RewardClaimed);
+            QEventCenter.Instance.SendEvent(EEvent.Exploring_RewardClaimed);
         }
     }
 }

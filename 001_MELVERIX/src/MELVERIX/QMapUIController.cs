@@ -195,7 +195,7 @@ namespace MELVERIX
                 m_TransTlBtns.gameObject.SetActive(false);
             }
             // The clock refreshes on a 60-second timer event; it is removed in DoDestroy.
-            QEventCenter.Instance.SendTimerEvent(((int)QEventId.SYSTEM_UPDATE_TIME), null, 60f,false);
+            QEventCenter.Instance.SendTimerEvent((QEventId.SYSTEM_UPDATE_TIME), null, 60f,false);
             SetSystemInfo();
 
             ResetCachedActivity(true);
@@ -345,7 +345,7 @@ namespace MELVERIX
             if (_bigExpressionMgr != null) _bigExpressionMgr.CleanUp();
             ResetCachedActivity(false);
 
-            QEventCenter.Instance.RemoveTimerEvent(((int)QEventId.SYSTEM_UPDATE_TIME));
+            QEventCenter.Instance.RemoveTimerEvent((QEventId.SYSTEM_UPDATE_TIME));
         }
 
         void Update()
@@ -364,40 +364,40 @@ namespace MELVERIX
             QEventCenter a = QEventCenter.Instance;
             // Every registration here has a matching removal in UnregisterEvent; keep the two
             // lists in step.
-            a.RegisterEvent(((int)QEventId.PLAYER_UPDATE_PHYSICAL_POWER), OnUpdatePhysicalPower_handler);
-            a.RegisterEvent(((int)QEventId.UpdatePlayerInfo), UpdatePlayerInfo_Handler);
+            a.RegisterEvent((QEventId.PLAYER_UPDATE_PHYSICAL_POWER), OnUpdatePhysicalPower_handler);
+            a.RegisterEvent((QEventId.UpdatePlayerInfo), UpdatePlayerInfo_Handler);
 
             a.RegisterEvent(QEventId.UpdateTeamInfo, UpdateTeamInfo_Handler);
 
 
-            a.RegisterEvent(((int)QEventId.AFTER_UNLOCK_NEW_FUNCTION), NewFunctionUnlockEffect_Handler);
-            a.RegisterEvent(((int)QEventId.UpdateFunctionBtnOrder), UpdateFunctionBtn_Handler);
+            a.RegisterEvent((QEventId.AFTER_UNLOCK_NEW_FUNCTION), NewFunctionUnlockEffect_Handler);
+            a.RegisterEvent((QEventId.UpdateFunctionBtnOrder), UpdateFunctionBtn_Handler);
 
-            a.RegisterEvent(((int)QEventId.MAP_SCENE_ENTER_FOV_DONE), MapSceneEnterFovDone_Handler);
+            a.RegisterEvent((QEventId.MAP_SCENE_ENTER_FOV_DONE), MapSceneEnterFovDone_Handler);
             a.RegisterEvent(QEventId.UpdateHeadInfo, UpdateHeadInfo_Handler);
 
-            a.RegisterEvent(((int)QEventId.NEW_EVENT_REMIND), NewEventRemind_Handler);
+            a.RegisterEvent((QEventId.NEW_EVENT_REMIND), NewEventRemind_Handler);
 
-            a.RegisterEvent(((int)QEventId.START_MAP_AUTOEXPLORING), MapExplorationEnd_Handler);
-            a.RegisterEvent(((int)QEventId.FINISH_MAP_AUTOEXPLORING), MapExplorationEnd_Handler);
+            a.RegisterEvent((QEventId.START_MAP_AUTOEXPLORING), MapExplorationEnd_Handler);
+            a.RegisterEvent((QEventId.FINISH_MAP_AUTOEXPLORING), MapExplorationEnd_Handler);
 
 
-            a.RegisterEvent(((int)QEventId.START_AUTOTREASURE), AutoTreasueMap_Handler);
-            a.RegisterEvent(((int)QEventId.FINISH_AUTOTREASURE), AutoTreasueMap_Handler);
+            a.RegisterEvent((QEventId.START_AUTOTREASURE), AutoTreasueMap_Handler);
+            a.RegisterEvent((QEventId.FINISH_AUTOTREASURE), AutoTreasueMap_Handler);
 
             a.RegisterEvent(QEventId.GUILD_STATUS_CGANGE, OnGuildStatusChange);
 
-            a.RegisterEvent(((int)QEventId.UNLOCK_MAP), MapUnlock_Handler);
+            a.RegisterEvent((QEventId.UNLOCK_MAP), MapUnlock_Handler);
             a.RegisterEvent(QEventId.RefreshMapUICombatValue, UpdateRefreshMapUICombatValue_Handler);
-            a.RegisterEvent(((int)QEventId.RealPvpMatchedPlayerCountChange), UpdateRealPvpMatchedPlayerCount_Handler);
+            a.RegisterEvent((QEventId.RealPvpMatchedPlayerCountChange), UpdateRealPvpMatchedPlayerCount_Handler);
 
-            a.RegisterEvent(((int)QEventId.ShowMatchState), ShowMatchState_Handler);
-            a.RegisterEvent(((int)QEventId.HideMatchState), HideMatchState_Handler);
+            a.RegisterEvent((QEventId.ShowMatchState), ShowMatchState_Handler);
+            a.RegisterEvent((QEventId.HideMatchState), HideMatchState_Handler);
 
-            a.RegisterEvent(((int)QEventId.RemoveLock), UpdateRefreshBtns_Handler);
-            a.RegisterEvent(((int)QEventId.RemoveDelEffectReminds), HideRemindeEffect_Handler);
+            a.RegisterEvent((QEventId.RemoveLock), UpdateRefreshBtns_Handler);
+            a.RegisterEvent((QEventId.RemoveDelEffectReminds), HideRemindeEffect_Handler);
 
-            a.RegisterEvent(((int)QEventId.OnSevenGoalInfoGet), OnSevenGoalInfoGet_Handler);
+            a.RegisterEvent((QEventId.OnSevenGoalInfoGet), OnSevenGoalInfoGet_Handler);
 
             a.RegisterEvent(QEventId.UpdateChongzhiInfo, UpdateChongzhiInfo_Handler);
             a.RegisterEvent(QEventId.UpdataReSetState, UpdateVirtualBattleResetState_Handler);
@@ -422,27 +422,27 @@ namespace MELVERIX
         protected override void UnregisterEvent()
         {
             QEventCenter a = QEventCenter.Instance;
-            a.UnregisterEvent(((int)QEventId.PLAYER_UPDATE_PHYSICAL_POWER), OnUpdatePhysicalPower_handler);
-            a.UnregisterEvent(((int)QEventId.UpdatePlayerInfo), UpdatePlayerInfo_Handler);
+            a.UnregisterEvent((QEventId.PLAYER_UPDATE_PHYSICAL_POWER), OnUpdatePhysicalPower_handler);
+            a.UnregisterEvent((QEventId.UpdatePlayerInfo), UpdatePlayerInfo_Handler);
             a.UnregisterEvent(QEventId.UpdateTeamInfo, UpdateTeamInfo_Handler);
-            a.UnregisterEvent(((int)QEventId.AFTER_UNLOCK_NEW_FUNCTION), NewFunctionUnlockEffect_Handler);
-            a.UnregisterEvent(((int)QEventId.UpdateFunctionBtnOrder), UpdateFunctionBtn_Handler);
-            a.UnregisterEvent(((int)QEventId.MAP_SCENE_ENTER_FOV_DONE), MapSceneEnterFovDone_Handler);
+            a.UnregisterEvent((QEventId.AFTER_UNLOCK_NEW_FUNCTION), NewFunctionUnlockEffect_Handler);
+            a.UnregisterEvent((QEventId.UpdateFunctionBtnOrder), UpdateFunctionBtn_Handler);
+            a.UnregisterEvent((QEventId.MAP_SCENE_ENTER_FOV_DONE), MapSceneEnterFovDone_Handler);
             a.UnregisterEvent(QEventId.UpdateHeadInfo, UpdateHeadInfo_Handler);
-            a.UnregisterEvent(((int)QEventId.NEW_EVENT_REMIND), NewEventRemind_Handler);
-            a.UnregisterEvent(((int)QEventId.START_MAP_AUTOEXPLORING), MapExplorationEnd_Handler);
-            a.UnregisterEvent(((int)QEventId.FINISH_MAP_AUTOEXPLORING), MapExplorationEnd_Handler);
-            a.UnregisterEvent(((int)QEventId.START_AUTOTREASURE), AutoTreasueMap_Handler);
-            a.UnregisterEvent(((int)QEventId.FINISH_AUTOTREASURE), AutoTreasueMap_Handler);
+            a.UnregisterEvent((QEventId.NEW_EVENT_REMIND), NewEventRemind_Handler);
+            a.UnregisterEvent((QEventId.START_MAP_AUTOEXPLORING), MapExplorationEnd_Handler);
+            a.UnregisterEvent((QEventId.FINISH_MAP_AUTOEXPLORING), MapExplorationEnd_Handler);
+            a.UnregisterEvent((QEventId.START_AUTOTREASURE), AutoTreasueMap_Handler);
+            a.UnregisterEvent((QEventId.FINISH_AUTOTREASURE), AutoTreasueMap_Handler);
             a.UnregisterEvent(QEventId.GUILD_STATUS_CGANGE, OnGuildStatusChange);
-            a.UnregisterEvent(((int)QEventId.UNLOCK_MAP), MapUnlock_Handler);
+            a.UnregisterEvent((QEventId.UNLOCK_MAP), MapUnlock_Handler);
             a.UnregisterEvent(QEventId.RefreshMapUICombatValue, UpdateRefreshMapUICombatValue_Handler);
-            a.UnregisterEvent(((int)QEventId.RealPvpMatchedPlayerCountChange), UpdateRealPvpMatchedPlayerCount_Handler);
-            a.UnregisterEvent(((int)QEventId.ShowMatchState), ShowMatchState_Handler);
-            a.UnregisterEvent(((int)QEventId.HideMatchState), HideMatchState_Handler);
-            a.UnregisterEvent(((int)QEventId.RemoveLock), UpdateRefreshBtns_Handler);
-            a.UnregisterEvent(((int)QEventId.RemoveDelEffectReminds), HideRemindeEffect_Handler);
-            a.UnregisterEvent(((int)QEventId.OnSevenGoalInfoGet), OnSevenGoalInfoGet_Handler);
+            a.UnregisterEvent((QEventId.RealPvpMatchedPlayerCountChange), UpdateRealPvpMatchedPlayerCount_Handler);
+            a.UnregisterEvent((QEventId.ShowMatchState), ShowMatchState_Handler);
+            a.UnregisterEvent((QEventId.HideMatchState), HideMatchState_Handler);
+            a.UnregisterEvent((QEventId.RemoveLock), UpdateRefreshBtns_Handler);
+            a.UnregisterEvent((QEventId.RemoveDelEffectReminds), HideRemindeEffect_Handler);
+            a.UnregisterEvent((QEventId.OnSevenGoalInfoGet), OnSevenGoalInfoGet_Handler);
             a.UnregisterEvent(QEventId.UpdateChongzhiInfo, UpdateChongzhiInfo_Handler);
             a.UnregisterEvent(QEventId.UpdataReSetState, UpdateVirtualBattleResetState_Handler);
             a.UnregisterEvent(QEventId.SHOW_AUTO_GAIN_EXP_ICON, ShowAutoGainExpIcon_Handler);
@@ -1643,7 +1643,7 @@ namespace MELVERIX
                 float fxDuration = QFxManager.GetParticleDuration(fxTrans) + 0.2f;
                 // AfterUnlockNewFunctionEffect runs 0.2 s after the particle's own duration, so
                 // the effect finishes before it is destroyed and input comes back.
-                QEventCenter.Instance.SendTimerHandlerEvent(((int)QEventId.UPDATE_BUILD_GIRD), new QEventCenter.Event_Handler(AfterUnlockNewFunctionEffect), info, fxDuration, 1);
+                QEventCenter.Instance.SendTimerHandlerEvent((QEventId.UPDATE_BUILD_GIRD), new QEventCenter.Event_Handler(AfterUnlockNewFunctionEffect), info, fxDuration, 1);
             }
         }
 

@@ -56,12 +56,12 @@ namespace MELVERIX
         protected override void RegisterEvent()
         {
             UIEventListener.Get(m_BtnContinue.gameObject).onClick = OnClick_BtnContinue;
-            QEventCenter.Instance.RegisterEvent((int)QEvent.NewFunctionUnlock, NewFunctionUnlock_Handler);
+            QEventCenter.Instance.RegisterEvent(QEvent.NewFunctionUnlock, NewFunctionUnlock_Handler);
         }
 
         protected override void UnregisterEvent()
         {
-            QEventCenter.Instance.UnregisterEvent((int)QEvent.NewFunctionUnlock, NewFunctionUnlock_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEvent.NewFunctionUnlock, NewFunctionUnlock_Handler);
         }
 
         #endregion
@@ -93,7 +93,7 @@ namespace MELVERIX
                 // The wait is the particle duration plus 0.2 s (1.5 s gives 1.7 s). The effect
                 // object is passed along so the next step can destroy it.
                 float duration = QFxManager.GetParticleDuration(fxTrans) + 0.2f;
-                QEventCenter.Instance.SendTimerHandlerEvent((int)QTimerEvent.Tiemr_Function5, BeforeEffect_2, fxInfo.fxObject, duration);
+                QEventCenter.Instance.SendTimerHandlerEvent(QTimerEvent.Tiemr_Function5, BeforeEffect_2, fxInfo.fxObject, duration);
             }
         }
 
@@ -116,7 +116,7 @@ namespace MELVERIX
 
                 // The second effect is handed to DestroyGameObject after a fixed 10 s, whatever
                 // its own length.
-                QEventCenter.Instance.SendTimerHandlerEvent((int)QTimerEvent.Tiemr_Function5, DestroyGameObject, fxInfo.fxObject, 10f);
+                QEventCenter.Instance.SendTimerHandlerEvent(QTimerEvent.Tiemr_Function5, DestroyGameObject, fxInfo.fxObject, 10f);
             }
         }
 
@@ -218,7 +218,7 @@ namespace MELVERIX
 
             CloseCurrentUi();
             //发送icon过去的事件
-            QEventCenter.Instance.SendEvent((int)QEvent.MoveUnlockIcon, iconTrans);
+            QEventCenter.Instance.SendEvent(QEvent.MoveUnlockIcon, iconTrans);
         }
 
         void CloseCurrentUi()

@@ -73,18 +73,18 @@ namespace MELVERIX
 
         protected override void RegisterEvent()
         {
-            QEventCenter.Instance.RegisterEvent((int)QEventDefine.QEvent_UpdateDailyRewardInfo, UpdateDailyRewardInfo_Handler);
-            QEventCenter.Instance.RegisterEvent((int)QEventDefine.QEvent_UpdateGuardianNum, UpdateGuardianKeyData_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventDefine.QEvent_UpdateDailyRewardInfo, UpdateDailyRewardInfo_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventDefine.QEvent_UpdateGuardianNum, UpdateGuardianKeyData_Handler);
 
-            QEventCenter.Instance.RegisterEvent((int)QEventDefine.QEvent_UpdateAssistCount,UpdateAssistCount_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventDefine.QEvent_UpdateAssistCount,UpdateAssistCount_Handler);
         }
 
         protected override void UnregisterEvent()
         {
-            QEventCenter.Instance.UnregisterEvent((int)QEventDefine.QEvent_UpdateDailyRewardInfo, UpdateDailyRewardInfo_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)QEventDefine.QEvent_UpdateGuardianNum, UpdateGuardianKeyData_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventDefine.QEvent_UpdateDailyRewardInfo, UpdateDailyRewardInfo_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventDefine.QEvent_UpdateGuardianNum, UpdateGuardianKeyData_Handler);
 
-            QEventCenter.Instance.UnregisterEvent((int)QEventDefine.QEvent_UpdateAssistCount, UpdateAssistCount_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventDefine.QEvent_UpdateAssistCount, UpdateAssistCount_Handler);
         }
 
         void UpdateGuardianKeyData_Handler(object param)

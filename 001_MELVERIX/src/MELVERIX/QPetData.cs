@@ -316,10 +316,10 @@ namespace MELVERIX
             QMessageService.Instance.RegisterMsg((int)MsgID.MSG_POKEDEX_INFO_PUSH, UpdatePetDtoPokePush_Handler);
             QMessageService.Instance.RegisterMsg((int)MsgID.MSG_OPEN_PET_TARGET_PANEL_RESPONSE, OpenPetTargetPanelReponse_Handler);
 
-            QEventCenter.Instance.RegisterEvent((int)EventID.UPDATE_SELECTED_PET, UpdateSelectPet_Handler);
-            QEventCenter.Instance.RegisterEvent((int)EventID.PLAYER_BASE_DATA_CHANGED, PlayerDataChange_Handler);
-            QEventCenter.Instance.RegisterEvent((int)EventID.UPDATE_SELECTED_DEPOSIT_UN_DEPOSIT_PET, UpdateSelectedDepositOrUnDepositPet_Handler);
-            QEventCenter.Instance.RegisterEvent((int)EventID.PET_TARGET_REWARD_CLAIMED, Claim_PetTargetReward_Handler);
+            QEventCenter.Instance.RegisterEvent(EventID.UPDATE_SELECTED_PET, UpdateSelectPet_Handler);
+            QEventCenter.Instance.RegisterEvent(EventID.PLAYER_BASE_DATA_CHANGED, PlayerDataChange_Handler);
+            QEventCenter.Instance.RegisterEvent(EventID.UPDATE_SELECTED_DEPOSIT_UN_DEPOSIT_PET, UpdateSelectedDepositOrUnDepositPet_Handler);
+            QEventCenter.Instance.RegisterEvent(EventID.PET_TARGET_REWARD_CLAIMED, Claim_PetTargetReward_Handler);
         }
 
         protected override void UnregisterMsgHandler()
@@ -342,10 +342,10 @@ namespace MELVERIX
             QMessageService.Instance.UnregisterMsg((int)MsgID.MSG_POKEDEX_INFO_PUSH, UpdatePetDtoPokePush_Handler);
             QMessageService.Instance.UnregisterMsg((int)MsgID.MSG_OPEN_PET_TARGET_PANEL_RESPONSE, OpenPetTargetPanelReponse_Handler);
 
-            QEventCenter.Instance.UnregisterEvent((int)EventID.UPDATE_SELECTED_PET, UpdateSelectPet_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)EventID.PLAYER_BASE_DATA_CHANGED, PlayerDataChange_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)EventID.UPDATE_SELECTED_DEPOSIT_UN_DEPOSIT_PET, UpdateSelectedDepositOrUnDepositPet_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)EventID.PET_TARGET_REWARD_CLAIMED, Claim_PetTargetReward_Handler);
+            QEventCenter.Instance.UnregisterEvent(EventID.UPDATE_SELECTED_PET, UpdateSelectPet_Handler);
+            QEventCenter.Instance.UnregisterEvent(EventID.PLAYER_BASE_DATA_CHANGED, PlayerDataChange_Handler);
+            QEventCenter.Instance.UnregisterEvent(EventID.UPDATE_SELECTED_DEPOSIT_UN_DEPOSIT_PET, UpdateSelectedDepositOrUnDepositPet_Handler);
+            QEventCenter.Instance.UnregisterEvent(EventID.PET_TARGET_REWARD_CLAIMED, Claim_PetTargetReward_Handler);
         }
 
         /// <summary>
@@ -495,7 +495,7 @@ namespace MELVERIX
                 // the event, so listeners already see the refreshed selection.
                 skill_book_list = value;
                 UpdateSelectedSkillBook();
-                QEventCenter.Instance.SendEvent((int)EventID.SKILL_BOOK_INFO_CHANGED);
+                QEventCenter.Instance.SendEvent(EventID.SKILL_BOOK_INFO_CHANGED);
             }
         }       
 
@@ -516,7 +516,7 @@ namespace MELVERIX
             set
             {
                 skill_xp_book_list = value;
-                QEventCenter.Instance.SendEvent((int)EventID.SKILL_XP_BOOK_INFO_CHANGED);
+                QEventCenter.Instance.SendEvent(EventID.SKILL_XP_BOOK_INFO_CHANGED);
             }
         }
 
@@ -529,7 +529,7 @@ namespace MELVERIX
             set
             {
                 up_star_skill_book_list = value;
-                QEventCenter.Instance.SendEvent((int)EventID.UP_STAR_SKILL_BOOK_INFO_CHANGED);
+                QEventCenter.Instance.SendEvent(EventID.UP_STAR_SKILL_BOOK_INFO_CHANGED);
             }
         }
         #endregion
@@ -621,7 +621,7 @@ namespace MELVERIX
             // The stored status is applied to whichever pet is selected when the reply arrives,
             // not to the pet named in the request.
             SelectedPet.petDto.protection_status = changeProtectionStatus;
-            QEventCenter.Instance.SendEvent((int)EventID.SET_PET_LOCK_SUCCESS, changeProtectionStatus);
+            QEventCenter.Instance.SendEvent(EventID.SET_PET_LOCK_SUCCESS, changeProtectionStatus);
         }
 
         public void RequestComposePet(List<int> pet_id, int pet_quality)
@@ -637,7 +637,7 @@ namespace MELVERIX
 
         private void ComposePetResponse_Handler(QProtoMessage msg)
         {
-            QEventCenter.Instance.SendEvent((int)EventID.COMPOSE_PET_CLICKED);
+            QEventCenter.Instance.SendEvent(EventID.COMPOSE_PET_CLICKED);
         }
 
         /// <summary>
@@ -803,7 +803,7 @@ namespace MELVERIX
         private void EvolvePetResponse_Handler(QProtoMessage msg)
         {
             EvolvePetResponse response = (EvolvePetResponse)msg.Msg;
-            QEventCenter.Instance.SendEvent((int)EventID.EVOLVE_PET_RESPONSE, response);
+            QEventCenter.Instance.SendEvent(EventID.EVOLVE_PET_RESPONSE, response);
             // The event fires whether or not the evolve succeeded. Combat power is refreshed only
             // on success for a pet in formation.
             if(response.is_success && SelectedPet !=null && SelectedPet.petDto != null && SelectedPet.petDto.formation_slot != -1)
@@ -844,7 +844,7 @@ namespace MELVERIX
             newEquippedSpiritDto.bound = true;
             SelectedPet.petDto.pet_spirit = newEquippedSpiritDto;
             SelectedPet.petDto.bound = true;
-            QEventCenter.Instance.SendEvent((int)EventID.EQUIP_PET_SPIRIT_RESPONSE);
+            QEventCenter.Instance.SendEvent(EventID.EQUIP_PET_SPIRIT_RESPONSE);
 
             if (SelectedPet != null && SelectedPet.petDto != null && SelectedPet.petDto.formation_slot != -1)
             {
@@ -867,7 +867,7 @@ namespace MELVERIX
             // the reply always applies to the currently selected pet.
             oldEquippedSpiritDto.is_equipped = false;
             SelectedPet.petDto.pet_spirit = null;
-            QEventCenter.Instance.SendEvent((int)EventID.UNEQUIP_PET_SPIRIT_RESPONSE);
+            QEventCenter.Instance.SendEvent(EventID.UNEQUIP_PET_SPIRIT_RESPONSE);
             if (SelectedPet != null && SelectedPet.petDto != null && SelectedPet.petDto.formation_slot != -1)
             {
                 QYPlayerInfoData.Instance.RequestCombatEffectivenessRequest();
@@ -889,7 +889,7 @@ namespace MELVERIX
         {
             PetSpiritList.Remove(m_DecomposeSpirit);
             m_DecomposeSpirit = null;
-            QEventCenter.Instance.SendEvent((int)EventID.DECOMPOSE_PET_SPIRIT_RESPONSE);
+            QEventCenter.Instance.SendEvent(EventID.DECOMPOSE_PET_SPIRIT_RESPONSE);
         }
 
         public void RequestLevelUpPetSpirit(int costPetId, int spiritId)
@@ -941,8 +941,8 @@ namespace MELVERIX
             }
             // Both events fire, in this order. The decompose event carries the updated spirit, and
             // the level-up event carries the raw response.
-            QEventCenter.Instance.SendEvent((int)EventID.DECOMPOSE_PET_SPIRIT_RESPONSE, m_UpgradeSpiritDto);
-            QEventCenter.Instance.SendEvent((int)EventID.LEVELUP_PET_SPIRIT_RESPONSE, response);
+            QEventCenter.Instance.SendEvent(EventID.DECOMPOSE_PET_SPIRIT_RESPONSE, m_UpgradeSpiritDto);
+            QEventCenter.Instance.SendEvent(EventID.LEVELUP_PET_SPIRIT_RESPONSE, response);
             QSevenGoalData.Instance.UpdateSevenGoalProgress(QSevenGoalData.SevenGoalType.SPIRIT_UPGRADE);
 
             if (SelectedPet != null && SelectedPet.petDto != null && SelectedPet.petDto.formation_slot != -1)
@@ -965,7 +965,7 @@ namespace MELVERIX
 
         private void LevelUpQualificationResponse_Handler(QProtoMessage msg)
         {
-            QEventCenter.Instance.SendEvent((int)EventID.UPDATE_PET_INFO);
+            QEventCenter.Instance.SendEvent(EventID.UPDATE_PET_INFO);
             QTaskDataNew.Instance.UpdateCountTaskProgress(ProtoBuf.TaskType.TASK_PET_GROW);
             QSevenGoalData.Instance.UpdateSevenGoalProgress(QSevenGoalData.SevenGoalType.PET_MAX_LEVEL);
 
@@ -985,7 +985,7 @@ namespace MELVERIX
 
         private void PetSoulExchangeResponse_Handler(QProtoMessage msg)
         {
-            QEventCenter.Instance.SendEvent((int)EventID.PET_SOUL_EXCHANGE_RESPONSE);
+            QEventCenter.Instance.SendEvent(EventID.PET_SOUL_EXCHANGE_RESPONSE);
         }
 
         public void RequestDiffPetSoulExchange(int src_pet_id, int dest_pet_id)
@@ -998,7 +998,7 @@ namespace MELVERIX
 
         private void DiffPetSoulExchangeResponse_Handler(QProtoMessage msg)
         {
-            QEventCenter.Instance.SendEvent((int)EventID.PET_SOUL_EXCHANGE_RESPONSE);
+            QEventCenter.Instance.SendEvent(EventID.PET_SOUL_EXCHANGE_RESPONSE);
         }
 
         /// <summary>
@@ -1032,7 +1032,7 @@ namespace MELVERIX
 
         private void ChangePetNameResponse_Handler(QProtoMessage msg)
         {
-            QEventCenter.Instance.SendEvent((int)EventID.UPDATE_PET_NAME_INFO);
+            QEventCenter.Instance.SendEvent(EventID.UPDATE_PET_NAME_INFO);
         }
         #region Sort
         /// <summary>
@@ -1711,7 +1711,7 @@ namespace MELVERIX
         private void EquipSkillBookResponse_Handler(QProtoMessage msg)
         {            
             ProtoBuf.EquipSkillBookResponse response = (ProtoBuf.EquipSkillBookResponse)msg.Msg;
-            QEventCenter.Instance.SendEvent((int)EventID.EQUIP_SKILLBOOK_RESPONSE, response);
+            QEventCenter.Instance.SendEvent(EventID.EQUIP_SKILLBOOK_RESPONSE, response);
             QTaskDataNew.Instance.UpdateCountTaskProgress(ProtoBuf.TaskType.TASK_EQUIP_SKILL_BOOK);
 
             if (SelectedPet != null && SelectedPet.petDto != null && SelectedPet.petDto.formation_slot != -1)
@@ -1748,7 +1748,7 @@ namespace MELVERIX
 
         private void UnequipSkillBookResponse_Handler(QProtoMessage msg)
         {
-            QEventCenter.Instance.SendEvent((int)EventID.UNEQUIP_SKILLBOOK_RESPONSE);
+            QEventCenter.Instance.SendEvent(EventID.UNEQUIP_SKILLBOOK_RESPONSE);
             if (SelectedPet != null && SelectedPet.petDto != null && SelectedPet.petDto.formation_slot != -1)
             {
                 QYPlayerInfoData.Instance.RequestCombatEffectivenessRequest();
@@ -1792,7 +1792,7 @@ namespace MELVERIX
 
             QYBagData.Instance.RefreshBag((int)ProtoBuf.BagSystem.GOODS_BAG);
 
-            QEventCenter.Instance.SendEvent((int)EventID.ADD_STAR_SKILLBOOK_RESPONSE);
+            QEventCenter.Instance.SendEvent(EventID.ADD_STAR_SKILLBOOK_RESPONSE);
             QEventCenter.Instance.SendEvent(5108, (int)SkillBookOpt.SkillBook_UpStar);
             skillbookOpt = SkillBookOpt.Null;
 
@@ -3102,8 +3102,8 @@ namespace MELVERIX
                 RewardedTaskID.Add(id);
             }
             QNewEventRemindManager.Instance.UpdateRemind(new QRemindParam { type = QRemindType.Pet_TARGET, hasNew = CheckHasPetTargetNotClaimed() });
-            QEventCenter.Instance.SendEvent((int)EventID.OPEN_ACHIEVEMENT_PROMPTS_VIEW);
-            QEventCenter.Instance.SendEvent((int)EventID.PET_TARGET_ITEM_REFRESH, id);
+            QEventCenter.Instance.SendEvent(EventID.OPEN_ACHIEVEMENT_PROMPTS_VIEW);
+            QEventCenter.Instance.SendEvent(EventID.PET_TARGET_ITEM_REFRESH, id);
         }
 
         public bool CheckAllPetTargetClaimed()

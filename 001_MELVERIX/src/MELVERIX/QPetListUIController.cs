@@ -40,7 +40,7 @@ namespace MELVERIX
         private void OnClick_Pet(GameObject go)
         {
             PetDto pet = shownPets[QCommon.GetIntFromStringEnding(go.name)];
-            QEventCenter.Instance.SendEvent((int)QEventDefine.QEvent_ChoicePetDone, pet);
+            QEventCenter.Instance.SendEvent(QEventDefine.QEvent_ChoicePetDone, pet);
             CloseUI();
         }
 

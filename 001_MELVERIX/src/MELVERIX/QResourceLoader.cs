@@ -35,11 +35,11 @@ namespace MELVERIX
             if (GameConfig.OpenResourceDownload)
             {
                 // No resource server is set in this build (GameConfig.UrlResourceServer).
-                QEventCenter.Instance.SendEvent((int)EEVENTTYPE.RESOURCE_NOT_REACH, "version");
+                QEventCenter.Instance.SendEvent(EEVENTTYPE.RESOURCE_NOT_REACH, "version");
                 return;
             }
-            QEventCenter.Instance.SendEvent((int)EEVENTTYPE.RESOURCE_DOWNLOAD_DONE, null);
-            QEventCenter.Instance.SendEvent((int)EEVENTTYPE.RESOURCE_INITIAL_DONE, null);
+            QEventCenter.Instance.SendEvent(EEVENTTYPE.RESOURCE_DOWNLOAD_DONE, null);
+            QEventCenter.Instance.SendEvent(EEVENTTYPE.RESOURCE_INITIAL_DONE, null);
         }
     }
 }

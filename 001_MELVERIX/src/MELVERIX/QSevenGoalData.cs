@@ -57,7 +57,7 @@ namespace MELVERIX
             openDays = response.open_days;
             TargetList = response.one_target;
             hasClose = response.close_time <= QYGlobalData.Instance.GetCurrTime();
-            QEventCenter.Instance.SendEvent((int)QEventId.OnSevenGoalInfoGet);
+            QEventCenter.Instance.SendEvent(QEventId.OnSevenGoalInfoGet);
         }
 
         /// <summary>Adds value to the progress of every open goal of this type.</summary>

@@ -106,7 +106,7 @@ namespace MELVERIX
             // The node was paid with essence and materials: the purse and the bag come again.
             QYPlayerInfoData.Instance.RequestGetPlayerInfo();
             QYBagData.Instance.RequestGetBag();
-            QEventCenter.Instance.SendEvent((int)EGameEventType.SkillNodeOpenSuccess);
+            QEventCenter.Instance.SendEvent(EGameEventType.SkillNodeOpenSuccess);
         }
 
         /// <summary>0 can open, 1 short of essence, 2 short of materials, 3 level too low, 4 at the last node.</summary>

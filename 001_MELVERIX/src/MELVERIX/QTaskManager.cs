@@ -96,7 +96,7 @@ namespace MELVERIX
         /// <summary>Lets the npcs' head marks follow the new task.</summary>
         public void ShowTaskNpcState()
         {
-            QEventCenter.Instance.SendEvent((int)QEventId.UPDATE_TASK_PROGRESS);
+            QEventCenter.Instance.SendEvent(QEventId.UPDATE_TASK_PROGRESS);
         }
 
         /// <summary>Walks to the hunt npc when there is a hunt target.</summary>

@@ -78,9 +78,9 @@ namespace MELVERIX
             QEventCenter.Instance.RegisterEvent(EventTypeEnum.TaskTipsInfoUpdate.ToInt(), UpdateTaskTipsInfo_Handler);
             QEventCenter.Instance.RegisterEvent(EventTypeEnum.HuntStatusUpdate.ToInt(), UpdateHuntStatus_Handler);
 
-            QEventCenter.Instance.RegisterEvent((int)EventTypeEnum.GuildTaskInfoUpdate, RefreshGuildTaskInfo);
-            QEventCenter.Instance.RegisterEvent((int)EventTypeEnum.onGuildTaskFinish, InitGuildTaskInfo);
-            QEventCenter.Instance.RegisterEvent((int)EventTypeEnum.OnGuildStatusChange, OnGuildStatusChange_Handler);
+            QEventCenter.Instance.RegisterEvent(EventTypeEnum.GuildTaskInfoUpdate, RefreshGuildTaskInfo);
+            QEventCenter.Instance.RegisterEvent(EventTypeEnum.onGuildTaskFinish, InitGuildTaskInfo);
+            QEventCenter.Instance.RegisterEvent(EventTypeEnum.OnGuildStatusChange, OnGuildStatusChange_Handler);
         }
 
         protected override void UnregisterEvent()
@@ -89,9 +89,9 @@ namespace MELVERIX
             QEventCenter.Instance.UnregisterEvent(EventTypeEnum.TaskTipsInfoUpdate.ToInt(), UpdateTaskTipsInfo_Handler);
             QEventCenter.Instance.UnregisterEvent(EventTypeEnum.HuntStatusUpdate.ToInt(), UpdateHuntStatus_Handler);
 
-            QEventCenter.Instance.UnregisterEvent((int)EventTypeEnum.GuildTaskInfoUpdate, RefreshGuildTaskInfo);
-            QEventCenter.Instance.UnregisterEvent((int)EventTypeEnum.onGuildTaskFinish, InitGuildTaskInfo);
-            QEventCenter.Instance.UnregisterEvent((int)EventTypeEnum.OnGuildStatusChange, OnGuildStatusChange_Handler);
+            QEventCenter.Instance.UnregisterEvent(EventTypeEnum.GuildTaskInfoUpdate, RefreshGuildTaskInfo);
+            QEventCenter.Instance.UnregisterEvent(EventTypeEnum.onGuildTaskFinish, InitGuildTaskInfo);
+            QEventCenter.Instance.UnregisterEvent(EventTypeEnum.OnGuildStatusChange, OnGuildStatusChange_Handler);
         }
 
         private void InitUI()

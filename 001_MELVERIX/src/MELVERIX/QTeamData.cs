@@ -128,7 +128,7 @@ namespace MELVERIX
         public void RefreshMyTeam(bool forceRequest, bool sendEvent)
         {
             if (forceRequest) RequestGetMyTeam();
-            else QEventCenter.Instance.SendEvent((int)QEventId.UpdateMyTeam);
+            else QEventCenter.Instance.SendEvent(QEventId.UpdateMyTeam);
         }
 
         public void RequestQuitTeam()
@@ -180,31 +180,31 @@ namespace MELVERIX
                     if (row.cell2 != null && row.cell2.player != null) TeamMemberList.Add(row.cell2.player);
                 }
             }
-            QEventCenter.Instance.SendEvent((int)QEventId.UpdateMyTeam);
+            QEventCenter.Instance.SendEvent(QEventId.UpdateMyTeam);
         }
 
         private void GetQuickTeamApplicationListResponse_Handler(QProtoMessage msg)
         {
             ApplicationTeamList = ((GetQuickTeamApplicationListResponse)msg.Msg).team;
-            QEventCenter.Instance.SendEvent((int)QEventId.UpdateApplicationTeamList);
+            QEventCenter.Instance.SendEvent(QEventId.UpdateApplicationTeamList);
         }
 
         private void GetQuickTeamInvitationListResponse_Handler(QProtoMessage msg)
         {
             InvitationPlayerList = ((GetQuickTeamInvitationListResponse)msg.Msg).player;
-            QEventCenter.Instance.SendEvent((int)QEventId.UpdateInvitationTeamList);
+            QEventCenter.Instance.SendEvent(QEventId.UpdateInvitationTeamList);
         }
 
         private void SendTeamInvitationPush_Handler(QProtoMessage msg)
         {
             CachedTeamRequestList.Add(new QCachedTeamRequestParam { isInvitation = true, sender = ((SendTeamInvitationPush)msg.Msg).sender });
-            QEventCenter.Instance.SendEvent((int)QEventId.UpdateTeamOperation);
+            QEventCenter.Instance.SendEvent(QEventId.UpdateTeamOperation);
         }
 
         private void SendTeamApplicationPush_Handler(QProtoMessage msg)
         {
             CachedTeamRequestList.Add(new QCachedTeamRequestParam { isInvitation = false, sender = ((SendTeamApplicationPush)msg.Msg).sender });
-            QEventCenter.Instance.SendEvent((int)QEventId.UpdateTeamOperation);
+            QEventCenter.Instance.SendEvent(QEventId.UpdateTeamOperation);
         }
 
         public bool IsInTeam()

@@ -76,23 +76,23 @@ namespace MELVERIX
 
         protected override void RegisterEvent()
         {
-            QEventCenter.Instance.RegisterEvent((int)QEventId.UpdateMyTeam, UpdateMyTeam_Handler);
-            QEventCenter.Instance.RegisterEvent((int)QEventId.UpdateInvitationTeamList, UpdateInvitationList_Handler);
-            QEventCenter.Instance.RegisterEvent((int)QEventId.UpdateApplicationTeamList, UpdateApplicationList_Handler);
-            QEventCenter.Instance.RegisterEvent((int)QEventId.SwapTeamPosistion, SwapPosition_Handler);
-            QEventCenter.Instance.RegisterEvent((int)QEventId.UpdateMyTeamTag, UpdateTeamTag_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventId.UpdateMyTeam, UpdateMyTeam_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventId.UpdateInvitationTeamList, UpdateInvitationList_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventId.UpdateApplicationTeamList, UpdateApplicationList_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventId.SwapTeamPosistion, SwapPosition_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventId.UpdateMyTeamTag, UpdateTeamTag_Handler);
             // 添加检测组队消息.
-            QEventCenter.Instance.RegisterEvent((int)QEventId.UpdateTeamOperation, ShowTeamOperateIcon);
+            QEventCenter.Instance.RegisterEvent(QEventId.UpdateTeamOperation, ShowTeamOperateIcon);
         }
 
         protected override void UnregisterEvent()
         {
-            QEventCenter.Instance.UnregisterEvent((int)QEventId.UpdateMyTeam, UpdateMyTeam_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)QEventId.UpdateInvitationTeamList, UpdateInvitationList_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)QEventId.UpdateApplicationTeamList, UpdateApplicationList_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)QEventId.SwapTeamPosistion, SwapPosition_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)QEventId.UpdateMyTeamTag, UpdateTeamTag_Handler);
-            QEventCenter.Instance.UnregisterEvent((int)QEventId.UpdateTeamOperation, ShowTeamOperateIcon);
+            QEventCenter.Instance.UnregisterEvent(QEventId.UpdateMyTeam, UpdateMyTeam_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventId.UpdateInvitationTeamList, UpdateInvitationList_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventId.UpdateApplicationTeamList, UpdateApplicationList_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventId.SwapTeamPosistion, SwapPosition_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventId.UpdateMyTeamTag, UpdateTeamTag_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventId.UpdateTeamOperation, ShowTeamOperateIcon);
         }
 
         #endregion
@@ -823,7 +823,7 @@ namespace MELVERIX
                 // for the same cached request.
                 data.IsWatingForTeamRequestHandle = true;
                 QTeamData.QCachedTeamRequestParam param = data.CachedTeamRequestList[0];
-                QEventCenter.Instance.SendEvent((int)QEventId.UI_OpenTeamRequestMessageBox, param);
+                QEventCenter.Instance.SendEvent(QEventId.UI_OpenTeamRequestMessageBox, param);
             }
         }
 

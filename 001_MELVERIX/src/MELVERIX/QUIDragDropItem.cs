@@ -20,7 +20,7 @@ namespace MELVERIX
             param["group"] = group;
             param["from"] = gameObject.name;
             param["to"] = surface.name;
-            QEventCenter.Instance.SendEvent((int)QEventId.SwapTeamPosistion, param);
+            QEventCenter.Instance.SendEvent(QEventId.SwapTeamPosistion, param);
         }
     }
 }
