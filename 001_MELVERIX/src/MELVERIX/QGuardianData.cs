@@ -60,24 +60,24 @@ namespace MELVERIX
 
 		protected override void RegisterMsgHandler()
 		{
-			QMessageService.Instance.RegisterMsg((int)MessageID.GetMapGuardianInfoResponseProtocol, GetMapGuardianInfoResponse_Handler);
-			QMessageService.Instance.RegisterMsg((int)MessageID.ClaimGuardianDailyEssenceResponseProtocol, ClaimGuardianDailyEssenceResponse_Handler);
-			QMessageService.Instance.RegisterMsg((int)MessageID.ChallengeMapGuardianResponseProtocol, ChallengeMapGuardianResponse_Handler);
-			QMessageService.Instance.RegisterMsg((int)MessageID.SyncOperateTeamGuadianPush, SyncOperateTeamGuadianPush_Handler);
-			QMessageService.Instance.RegisterMsg((int)MessageID.GetSpecificGuardianInfoResponseProtocol, GetSpecificGuardianInfoResponse_Handler);
-			QMessageService.Instance.RegisterMsg((int)MessageID.GetMapGuardianDailyRewardInfoResponseProtocol, GetMapGuardianDailyRewardInfoResponse_Handler);
+			QMessageService.Instance.RegisterMsg(MessageID.GetMapGuardianInfoResponseProtocol, GetMapGuardianInfoResponse_Handler);
+			QMessageService.Instance.RegisterMsg(MessageID.ClaimGuardianDailyEssenceResponseProtocol, ClaimGuardianDailyEssenceResponse_Handler);
+			QMessageService.Instance.RegisterMsg(MessageID.ChallengeMapGuardianResponseProtocol, ChallengeMapGuardianResponse_Handler);
+			QMessageService.Instance.RegisterMsg(MessageID.SyncOperateTeamGuadianPush, SyncOperateTeamGuadianPush_Handler);
+			QMessageService.Instance.RegisterMsg(MessageID.GetSpecificGuardianInfoResponseProtocol, GetSpecificGuardianInfoResponse_Handler);
+			QMessageService.Instance.RegisterMsg(MessageID.GetMapGuardianDailyRewardInfoResponseProtocol, GetMapGuardianDailyRewardInfoResponse_Handler);
 
 			QEventCenter.Instance.RegisterEvent(1604, LeaveBattle_Handler);
 		}
 
 		protected override void UnregisterMsgHandler()
 		{
-			QMessageService.Instance.UnregisterMsg((int)MessageID.GetMapGuardianInfoResponseProtocol, GetMapGuardianInfoResponse_Handler);
-			QMessageService.Instance.UnregisterMsg((int)MessageID.ClaimGuardianDailyEssenceResponseProtocol, ClaimGuardianDailyEssenceResponse_Handler);
-			QMessageService.Instance.UnregisterMsg((int)MessageID.ChallengeMapGuardianResponseProtocol, ChallengeMapGuardianResponse_Handler);
-			QMessageService.Instance.UnregisterMsg((int)MessageID.SyncOperateTeamGuadianPush, SyncOperateTeamGuadianPush_Handler);
-			QMessageService.Instance.UnregisterMsg((int)MessageID.GetSpecificGuardianInfoResponseProtocol, GetSpecificGuardianInfoResponse_Handler);
-			QMessageService.Instance.UnregisterMsg((int)MessageID.GetMapGuardianDailyRewardInfoResponseProtocol, GetMapGuardianDailyRewardInfoResponse_Handler);
+			QMessageService.Instance.UnregisterMsg(MessageID.GetMapGuardianInfoResponseProtocol, GetMapGuardianInfoResponse_Handler);
+			QMessageService.Instance.UnregisterMsg(MessageID.ClaimGuardianDailyEssenceResponseProtocol, ClaimGuardianDailyEssenceResponse_Handler);
+			QMessageService.Instance.UnregisterMsg(MessageID.ChallengeMapGuardianResponseProtocol, ChallengeMapGuardianResponse_Handler);
+			QMessageService.Instance.UnregisterMsg(MessageID.SyncOperateTeamGuadianPush, SyncOperateTeamGuadianPush_Handler);
+			QMessageService.Instance.UnregisterMsg(MessageID.GetSpecificGuardianInfoResponseProtocol, GetSpecificGuardianInfoResponse_Handler);
+			QMessageService.Instance.UnregisterMsg(MessageID.GetMapGuardianDailyRewardInfoResponseProtocol, GetMapGuardianDailyRewardInfoResponse_Handler);
 
 			QEventCenter.Instance.UnregisterEvent(1604, LeaveBattle_Handler);
 		}
@@ -154,7 +154,7 @@ namespace MELVERIX
 		{
 			GetMapGuardianInfoRequest request = new GetMapGuardianInfoRequest();
 
-			QMessageService.Instance.SendLogicMsg((int)MessageID.GetMapGuardianInfoRequestProtocol, request);
+			QMessageService.Instance.SendLogicMsg(MessageID.GetMapGuardianInfoRequestProtocol, request);
 		}
 		
 		/// <summary>
@@ -221,7 +221,7 @@ namespace MELVERIX
 		{
 			GetMapGuardianDailyRewardInfoRequest request = new GetMapGuardianDailyRewardInfoRequest();
 
-			QMessageService.Instance.SendLogicMsg((int)MessageID.GetMapGuardianDailyRewardInfoRequestProtocol, request);
+			QMessageService.Instance.SendLogicMsg(MessageID.GetMapGuardianDailyRewardInfoRequestProtocol, request);
 		}
 
 		private void GetMapGuardianDailyRewardInfoResponse_Handler(QProtoMessage msg)
@@ -238,7 +238,7 @@ namespace MELVERIX
 		{
 			ClaimGuardianDailyEssenceRequest request = new ClaimGuardianDailyEssenceRequest();
 
-			QMessageService.Instance.SendLogicMsg((int)MessageID.ClaimGuardianDailyEssenceRequestProtoco, request);
+			QMessageService.Instance.SendLogicMsg(MessageID.ClaimGuardianDailyEssenceRequestProtoco, request);
 		}
 		
 		private void ClaimGuardianDailyEssenceResponse_Handler(QProtoMessage msg)
@@ -254,7 +254,7 @@ namespace MELVERIX
 		{
 			GetSpecificGuardianInfoRequest request = new GetSpecificGuardianInfoRequest{guardianCfgId = guardian_cfg_id};
 			
-			QMessageService.Instance.SendLogicMsg((int)MessageID.GetSpecificGuardianInfoRequestProtocol, request);
+			QMessageService.Instance.SendLogicMsg(MessageID.GetSpecificGuardianInfoRequestProtocol, request);
 		}
 		
 		private void GetSpecificGuardianInfoResponse_Handler(QProtoMessage msg)
@@ -272,7 +272,7 @@ namespace MELVERIX
                 activity_difficulty = (int)difficultyMode,
 			};
 			
-			QMessageService.Instance.SendLogicMsg((int)MessageID.ChallengeMapGuardianRequestProtocol, request);
+			QMessageService.Instance.SendLogicMsg(MessageID.ChallengeMapGuardianRequestProtocol, request);
 		}
 		
 		private void ChallengeMapGuardianResponse_Handler(QProtoMessage msg)
@@ -308,7 +308,7 @@ namespace MELVERIX
 				difficulty = (int)difficultyMode
 			};
 			
-			QMessageService.Instance.SendLogicMsg((int)MessageID.OperateTeamGuadianRequest, request);
+			QMessageService.Instance.SendLogicMsg(MessageID.OperateTeamGuadianRequest, request);
 		}
 
 		private void SyncOperateTeamGuadianPush_Handler(QProtoMessage msg)

@@ -168,38 +168,38 @@ namespace MELVERIX
         /// </summary>
         protected override void RegisterMsgHandler()
         {
-            QMessageService.Instance.RegisterMsg((int)QMessage.GET_GUILD_INFO, GetGuildInfo_Handler);
-            QMessageService.Instance.RegisterMsg((int)QMessage.INVITE_JOIN_GUILD, InviteJoinGuild_Handler);
-            QMessageService.Instance.RegisterMsg((int)QMessage.GET_GUILD_TASK_INFO, GetGuildTaskInfo_Handler);
-            QMessageService.Instance.RegisterMsg((int)QMessage.CHANLLENGE_COMBAT_GUILD_TASK, ChallengeCombatGuildTaskResponse_Handler);
-            QMessageService.Instance.RegisterMsg((int)QMessage.COLLECT_NPC_ITEM, ResponseCollectNpc_Handler);
-            QMessageService.Instance.RegisterMsg((int)QMessage.INVITED_JOIN_GUILD, InvitedJoinGuild_PushHandler);
-            QMessageService.Instance.RegisterMsg((int)QMessage.GUILD_STATUS_UPDATE, OnGuildStatusUpdate_Handler);
-            QMessageService.Instance.RegisterMsg((int)QMessage.MERGE_GUILD_PUSH, MergeGuildPush_Handler);
-            QMessageService.Instance.RegisterMsg((int)QMessage.CREATE_GUILD_REDPACKET_PUSH, CreateGuildRedPacketPush_Handler);
-            QMessageService.Instance.RegisterMsg((int)QMessage.RENAME_GUILD, GetRenameGuildResult_Handler);
-            QMessageService.Instance.RegisterMsg((int)QMessage.GUILD_RENAME_PUSH, GetPushRenameGuild_Handler);
-            QMessageService.Instance.RegisterMsg((int)QMessage.GET_CAMPFIRE_INFO, GetCampFire_Handler);
-            QMessageService.Instance.RegisterMsg((int)QMessage.GUILD_CAMPFIRE_PUSH, GetCampFirePush_Handler);
+            QMessageService.Instance.RegisterMsg(QMessage.GET_GUILD_INFO, GetGuildInfo_Handler);
+            QMessageService.Instance.RegisterMsg(QMessage.INVITE_JOIN_GUILD, InviteJoinGuild_Handler);
+            QMessageService.Instance.RegisterMsg(QMessage.GET_GUILD_TASK_INFO, GetGuildTaskInfo_Handler);
+            QMessageService.Instance.RegisterMsg(QMessage.CHANLLENGE_COMBAT_GUILD_TASK, ChallengeCombatGuildTaskResponse_Handler);
+            QMessageService.Instance.RegisterMsg(QMessage.COLLECT_NPC_ITEM, ResponseCollectNpc_Handler);
+            QMessageService.Instance.RegisterMsg(QMessage.INVITED_JOIN_GUILD, InvitedJoinGuild_PushHandler);
+            QMessageService.Instance.RegisterMsg(QMessage.GUILD_STATUS_UPDATE, OnGuildStatusUpdate_Handler);
+            QMessageService.Instance.RegisterMsg(QMessage.MERGE_GUILD_PUSH, MergeGuildPush_Handler);
+            QMessageService.Instance.RegisterMsg(QMessage.CREATE_GUILD_REDPACKET_PUSH, CreateGuildRedPacketPush_Handler);
+            QMessageService.Instance.RegisterMsg(QMessage.RENAME_GUILD, GetRenameGuildResult_Handler);
+            QMessageService.Instance.RegisterMsg(QMessage.GUILD_RENAME_PUSH, GetPushRenameGuild_Handler);
+            QMessageService.Instance.RegisterMsg(QMessage.GET_CAMPFIRE_INFO, GetCampFire_Handler);
+            QMessageService.Instance.RegisterMsg(QMessage.GUILD_CAMPFIRE_PUSH, GetCampFirePush_Handler);
             QEventCenter.Instance.RegisterEvent(QEventId.PLAYER_AUTO_MOVE_END, PlayerAutoMoveEnd_Handler);
             QEventCenter.Instance.RegisterEvent(QEventId.GUILD_RED_PACKET_DISAPPEAR, GetRedPacketDisappear_Handler);
         }
 
         protected override void UnregisterMsgHandler()
         {
-            QMessageService.Instance.UnregisterMsg((int)QMessage.GET_GUILD_INFO, GetGuildInfo_Handler);
-            QMessageService.Instance.UnregisterMsg((int)QMessage.GET_GUILD_TASK_INFO, GetGuildTaskInfo_Handler);
-            QMessageService.Instance.UnregisterMsg((int)QMessage.INVITE_JOIN_GUILD, InviteJoinGuild_Handler);
-            QMessageService.Instance.UnregisterMsg((int)QMessage.CHANLLENGE_COMBAT_GUILD_TASK, ChallengeCombatGuildTaskResponse_Handler);
-            QMessageService.Instance.UnregisterMsg((int)QMessage.COLLECT_NPC_ITEM, ResponseCollectNpc_Handler);
-            QMessageService.Instance.UnregisterMsg((int)QMessage.INVITED_JOIN_GUILD, InvitedJoinGuild_PushHandler);
-            QMessageService.Instance.UnregisterMsg((int)QMessage.GUILD_STATUS_UPDATE, OnGuildStatusUpdate_Handler);
-            QMessageService.Instance.UnregisterMsg((int)QMessage.MERGE_GUILD_PUSH, MergeGuildPush_Handler);
-            QMessageService.Instance.UnregisterMsg((int)QMessage.CREATE_GUILD_REDPACKET_PUSH, CreateGuildRedPacketPush_Handler);
-            QMessageService.Instance.UnregisterMsg((int)QMessage.RENAME_GUILD, GetRenameGuildResult_Handler);
-            QMessageService.Instance.UnregisterMsg((int)QMessage.GUILD_RENAME_PUSH, GetPushRenameGuild_Handler);
-            QMessageService.Instance.UnregisterMsg((int)QMessage.GET_CAMPFIRE_INFO, GetCampFire_Handler);
-            QMessageService.Instance.UnregisterMsg((int)QMessage.GUILD_CAMPFIRE_PUSH, GetCampFirePush_Handler);
+            QMessageService.Instance.UnregisterMsg(QMessage.GET_GUILD_INFO, GetGuildInfo_Handler);
+            QMessageService.Instance.UnregisterMsg(QMessage.GET_GUILD_TASK_INFO, GetGuildTaskInfo_Handler);
+            QMessageService.Instance.UnregisterMsg(QMessage.INVITE_JOIN_GUILD, InviteJoinGuild_Handler);
+            QMessageService.Instance.UnregisterMsg(QMessage.CHANLLENGE_COMBAT_GUILD_TASK, ChallengeCombatGuildTaskResponse_Handler);
+            QMessageService.Instance.UnregisterMsg(QMessage.COLLECT_NPC_ITEM, ResponseCollectNpc_Handler);
+            QMessageService.Instance.UnregisterMsg(QMessage.INVITED_JOIN_GUILD, InvitedJoinGuild_PushHandler);
+            QMessageService.Instance.UnregisterMsg(QMessage.GUILD_STATUS_UPDATE, OnGuildStatusUpdate_Handler);
+            QMessageService.Instance.UnregisterMsg(QMessage.MERGE_GUILD_PUSH, MergeGuildPush_Handler);
+            QMessageService.Instance.UnregisterMsg(QMessage.CREATE_GUILD_REDPACKET_PUSH, CreateGuildRedPacketPush_Handler);
+            QMessageService.Instance.UnregisterMsg(QMessage.RENAME_GUILD, GetRenameGuildResult_Handler);
+            QMessageService.Instance.UnregisterMsg(QMessage.GUILD_RENAME_PUSH, GetPushRenameGuild_Handler);
+            QMessageService.Instance.UnregisterMsg(QMessage.GET_CAMPFIRE_INFO, GetCampFire_Handler);
+            QMessageService.Instance.UnregisterMsg(QMessage.GUILD_CAMPFIRE_PUSH, GetCampFirePush_Handler);
             QEventCenter.Instance.UnregisterEvent(QEventId.PLAYER_AUTO_MOVE_END, PlayerAutoMoveEnd_Handler);
             QEventCenter.Instance.UnregisterEvent(QEventId.GUILD_RED_PACKET_DISAPPEAR, GetRedPacketDisappear_Handler);
         }
@@ -417,7 +417,7 @@ namespace MELVERIX
             {
                 guild_id = guildId
             };
-            QMessageService.Instance.SendLogicMsg((int)QMessage.GET_GUILD_INFO, request);
+            QMessageService.Instance.SendLogicMsg(QMessage.GET_GUILD_INFO, request);
         }
         /// <summary>
         /// 返回工会请求
@@ -502,7 +502,7 @@ namespace MELVERIX
                 guild_id = guildId,
                 invitee_id = playerId
             };
-            QMessageService.Instance.SendLogicMsg((int)QMessage.INVITE_JOIN_GUILD, request);
+            QMessageService.Instance.SendLogicMsg(QMessage.INVITE_JOIN_GUILD, request);
         }
 
         /// <summary>
@@ -529,7 +529,7 @@ namespace MELVERIX
                 if (QYPlayerInfoData.Instance.GuildId > 0 && (int)QYPlayerInfoData.Instance.GuildStatus > 1)
                 {
                     GetGuildTaskInfoRequest request = new GetGuildTaskInfoRequest();
-                    QMessageService.Instance.SendLogicMsg((int)QMessage.GET_GUILD_TASK_INFO, request);
+                    QMessageService.Instance.SendLogicMsg(QMessage.GET_GUILD_TASK_INFO, request);
                 }
             }
         }
@@ -722,7 +722,7 @@ namespace MELVERIX
                 combat_type = CombatType.COMBAT_GUILD_TASK,
                 challenge_cfg_id = Instance.taskId,
             };
-            QMessageService.Instance.SendLogicMsg((int)QMessage.CHANLLENGE_COMBAT_GUILD_TASK, request);
+            QMessageService.Instance.SendLogicMsg(QMessage.CHANLLENGE_COMBAT_GUILD_TASK, request);
         }
 
         /// <summary>
@@ -836,7 +836,7 @@ namespace MELVERIX
             {
                 npc_location = GetCurrentDialogNpcId(),
             };
-            QMessageService.Instance.SendLogicMsg((int)QMessage.NPC_DIALOG, request);
+            QMessageService.Instance.SendLogicMsg(QMessage.NPC_DIALOG, request);
             Instance.taskProgress++;
             int nextNpc = GetCurrentDialogNpcId();
             if (nextNpc > 0)
@@ -1064,7 +1064,7 @@ namespace MELVERIX
             {
 
             };
-            QMessageService.Instance.SendLogicMsg((int)QMessage.GET_CAMPFIRE_INFO, request);
+            QMessageService.Instance.SendLogicMsg(QMessage.GET_CAMPFIRE_INFO, request);
         }
 
         /// <summary>
@@ -1262,64 +1262,64 @@ namespace MELVERIX
 
             private void RegisterMsgHandler()
             {
-                QMessageService.Instance.RegisterMsg((int)QMessage.CREATE_GUILD, GetCreateGuild_Handler);
-                QMessageService.Instance.RegisterMsg((int)QMessage.GET_GUILD_LIST, GetGuildList_Handler);
-                QMessageService.Instance.RegisterMsg((int)QMessage.RESPONSE_TO_GUILD, GetResponedCreateGuild_Hadler);
-                QMessageService.Instance.RegisterMsg((int)QMessage.APPLY_JOIN_GUILD, GetApplyJoinGuild_Handler);
-                QMessageService.Instance.RegisterMsg((int)QMessage.KICK_GUILD_MEMBER, GetKickOutGuild_Handler);
-                QMessageService.Instance.RegisterMsg((int)QMessage.QUIT_GUILD, GetQuitGuild_Handler);
-                QMessageService.Instance.RegisterMsg((int)QMessage.AGREE_APPLY_JOIN_GUILD, GetAgreeApplyGuild_Handler);
-                QMessageService.Instance.RegisterMsg((int)QMessage.AGREE_INVITE_JOIN_GUILD, AgreeInviteJoinGuild_Handler);
-                QMessageService.Instance.RegisterMsg((int)QMessage.CHANG_GUILD_MANIFESTO, ChangeGuildMainfesto_Handler);
-                QMessageService.Instance.RegisterMsg((int)QMessage.GUILD_EVENT_PUSH, PushGuildEvent_Handler);
-                QMessageService.Instance.RegisterMsg((int)QMessage.DISMISS_GUILD, BreakUpGuild_Handler);
-                QMessageService.Instance.RegisterMsg((int)QMessage.MERGE_GUILD, MergeGuild_Handler);
-                QMessageService.Instance.RegisterMsg((int)QMessage.CANCEL_DISMISS_GUILD, CancleGuildBreakUp_Handler);
-                QMessageService.Instance.RegisterMsg((int)QMessage.RESPOND_MERGE_GUILD, ResponseMergeGuild_Handler);
-                QMessageService.Instance.RegisterMsg((int)QMessage.GET_GUILD_SHOP_INFO, GetGuildShopInfo_Handler);
-                QMessageService.Instance.RegisterMsg((int)QMessage.BUY_GUILD_SHOP_ITEM, BuyGuildShopItem_Handler);
-                QMessageService.Instance.RegisterMsg((int)QMessage.CONTRIBUTE_TO_GUILD, GuildDonationSuccess_Handler);
-                QMessageService.Instance.RegisterMsg((int)QMessage.BLESS_GUILD, GuildBlessSuccess_Handler);
-                QMessageService.Instance.RegisterMsg((int)QMessage.GET_GUILD_EVENT, GetGuildEventResponse_Handler);
-                QMessageService.Instance.RegisterMsg((int)QMessage.LEVEL_UP_GUILD_SCIENCE, GuildScienceLevelUp_Handler);
-                QMessageService.Instance.RegisterMsg((int)QMessage.LEVEL_UP_MEMBER_SCIENCE, GuildMemberScienceLevelUp_Handler);
-                QMessageService.Instance.RegisterMsg((int)QMessage.COMPLETE_GUILD_TASK, GetCompleteGuildTask_Handler);
-                QMessageService.Instance.RegisterMsg((int)QMessage.REFRESH_GUILD_TASK, GetRefreshGuildTask_Handler);
-                QMessageService.Instance.RegisterMsg((int)QMessage.GUILD_TASK_LEVEL_UP_STAR, ResponseLevelUpTaskStar_Handler);
-                QMessageService.Instance.RegisterMsg((int)QMessage.RECEIVE_GUILD_COUNT_REWARD, ClaimGuildTaskCountReward_Handler);
-                QMessageService.Instance.RegisterMsg((int)QMessage.GET_GUILD_BASIC_INFO, GetGuildBasicInfo_Handler);
-                QMessageService.Instance.RegisterMsg((int)QMessage.IMPEACH_PRESIDENT, ImpeachPresident_Handler);
+                QMessageService.Instance.RegisterMsg(QMessage.CREATE_GUILD, GetCreateGuild_Handler);
+                QMessageService.Instance.RegisterMsg(QMessage.GET_GUILD_LIST, GetGuildList_Handler);
+                QMessageService.Instance.RegisterMsg(QMessage.RESPONSE_TO_GUILD, GetResponedCreateGuild_Hadler);
+                QMessageService.Instance.RegisterMsg(QMessage.APPLY_JOIN_GUILD, GetApplyJoinGuild_Handler);
+                QMessageService.Instance.RegisterMsg(QMessage.KICK_GUILD_MEMBER, GetKickOutGuild_Handler);
+                QMessageService.Instance.RegisterMsg(QMessage.QUIT_GUILD, GetQuitGuild_Handler);
+                QMessageService.Instance.RegisterMsg(QMessage.AGREE_APPLY_JOIN_GUILD, GetAgreeApplyGuild_Handler);
+                QMessageService.Instance.RegisterMsg(QMessage.AGREE_INVITE_JOIN_GUILD, AgreeInviteJoinGuild_Handler);
+                QMessageService.Instance.RegisterMsg(QMessage.CHANG_GUILD_MANIFESTO, ChangeGuildMainfesto_Handler);
+                QMessageService.Instance.RegisterMsg(QMessage.GUILD_EVENT_PUSH, PushGuildEvent_Handler);
+                QMessageService.Instance.RegisterMsg(QMessage.DISMISS_GUILD, BreakUpGuild_Handler);
+                QMessageService.Instance.RegisterMsg(QMessage.MERGE_GUILD, MergeGuild_Handler);
+                QMessageService.Instance.RegisterMsg(QMessage.CANCEL_DISMISS_GUILD, CancleGuildBreakUp_Handler);
+                QMessageService.Instance.RegisterMsg(QMessage.RESPOND_MERGE_GUILD, ResponseMergeGuild_Handler);
+                QMessageService.Instance.RegisterMsg(QMessage.GET_GUILD_SHOP_INFO, GetGuildShopInfo_Handler);
+                QMessageService.Instance.RegisterMsg(QMessage.BUY_GUILD_SHOP_ITEM, BuyGuildShopItem_Handler);
+                QMessageService.Instance.RegisterMsg(QMessage.CONTRIBUTE_TO_GUILD, GuildDonationSuccess_Handler);
+                QMessageService.Instance.RegisterMsg(QMessage.BLESS_GUILD, GuildBlessSuccess_Handler);
+                QMessageService.Instance.RegisterMsg(QMessage.GET_GUILD_EVENT, GetGuildEventResponse_Handler);
+                QMessageService.Instance.RegisterMsg(QMessage.LEVEL_UP_GUILD_SCIENCE, GuildScienceLevelUp_Handler);
+                QMessageService.Instance.RegisterMsg(QMessage.LEVEL_UP_MEMBER_SCIENCE, GuildMemberScienceLevelUp_Handler);
+                QMessageService.Instance.RegisterMsg(QMessage.COMPLETE_GUILD_TASK, GetCompleteGuildTask_Handler);
+                QMessageService.Instance.RegisterMsg(QMessage.REFRESH_GUILD_TASK, GetRefreshGuildTask_Handler);
+                QMessageService.Instance.RegisterMsg(QMessage.GUILD_TASK_LEVEL_UP_STAR, ResponseLevelUpTaskStar_Handler);
+                QMessageService.Instance.RegisterMsg(QMessage.RECEIVE_GUILD_COUNT_REWARD, ClaimGuildTaskCountReward_Handler);
+                QMessageService.Instance.RegisterMsg(QMessage.GET_GUILD_BASIC_INFO, GetGuildBasicInfo_Handler);
+                QMessageService.Instance.RegisterMsg(QMessage.IMPEACH_PRESIDENT, ImpeachPresident_Handler);
             }
 
             private void UnregisterMsgHandler()
             {
-                QMessageService.Instance.UnregisterMsg((int)QMessage.CREATE_GUILD, GetCreateGuild_Handler);
-                QMessageService.Instance.UnregisterMsg((int)QMessage.GET_GUILD_LIST, GetGuildList_Handler);
-                QMessageService.Instance.UnregisterMsg((int)QMessage.RESPONSE_TO_GUILD, GetResponedCreateGuild_Hadler);
-                QMessageService.Instance.UnregisterMsg((int)QMessage.APPLY_JOIN_GUILD, GetApplyJoinGuild_Handler);
-                QMessageService.Instance.UnregisterMsg((int)QMessage.KICK_GUILD_MEMBER, GetKickOutGuild_Handler);
-                QMessageService.Instance.UnregisterMsg((int)QMessage.QUIT_GUILD, GetQuitGuild_Handler);
-                QMessageService.Instance.UnregisterMsg((int)QMessage.AGREE_APPLY_JOIN_GUILD, GetAgreeApplyGuild_Handler);
-                QMessageService.Instance.UnregisterMsg((int)QMessage.AGREE_INVITE_JOIN_GUILD, AgreeInviteJoinGuild_Handler);
-                QMessageService.Instance.UnregisterMsg((int)QMessage.CHANG_GUILD_MANIFESTO, ChangeGuildMainfesto_Handler);
-                QMessageService.Instance.UnregisterMsg((int)QMessage.GUILD_EVENT_PUSH, PushGuildEvent_Handler);
-                QMessageService.Instance.UnregisterMsg((int)QMessage.DISMISS_GUILD, BreakUpGuild_Handler);
-                QMessageService.Instance.UnregisterMsg((int)QMessage.MERGE_GUILD, MergeGuild_Handler);
-                QMessageService.Instance.UnregisterMsg((int)QMessage.CANCEL_DISMISS_GUILD, CancleGuildBreakUp_Handler);
-                QMessageService.Instance.UnregisterMsg((int)QMessage.RESPOND_MERGE_GUILD, ResponseMergeGuild_Handler);
-                QMessageService.Instance.UnregisterMsg((int)QMessage.GET_GUILD_SHOP_INFO, GetGuildShopInfo_Handler);
-                QMessageService.Instance.UnregisterMsg((int)QMessage.BUY_GUILD_SHOP_ITEM, BuyGuildShopItem_Handler);
-                QMessageService.Instance.UnregisterMsg((int)QMessage.CONTRIBUTE_TO_GUILD, GuildDonationSuccess_Handler);
-                QMessageService.Instance.UnregisterMsg((int)QMessage.BLESS_GUILD, GuildBlessSuccess_Handler);
-                QMessageService.Instance.UnregisterMsg((int)QMessage.GET_GUILD_EVENT, GetGuildEventResponse_Handler);
-                QMessageService.Instance.UnregisterMsg((int)QMessage.LEVEL_UP_GUILD_SCIENCE, GuildScienceLevelUp_Handler);
-                QMessageService.Instance.UnregisterMsg((int)QMessage.LEVEL_UP_MEMBER_SCIENCE, GuildMemberScienceLevelUp_Handler);
-                QMessageService.Instance.UnregisterMsg((int)QMessage.COMPLETE_GUILD_TASK, GetCompleteGuildTask_Handler);
-                QMessageService.Instance.UnregisterMsg((int)QMessage.REFRESH_GUILD_TASK, GetRefreshGuildTask_Handler);
-                QMessageService.Instance.UnregisterMsg((int)QMessage.GUILD_TASK_LEVEL_UP_STAR, ResponseLevelUpTaskStar_Handler);
-                QMessageService.Instance.UnregisterMsg((int)QMessage.RECEIVE_GUILD_COUNT_REWARD, ClaimGuildTaskCountReward_Handler);
-                QMessageService.Instance.UnregisterMsg((int)QMessage.GET_GUILD_BASIC_INFO, GetGuildBasicInfo_Handler);
-                QMessageService.Instance.UnregisterMsg((int)QMessage.IMPEACH_PRESIDENT, ImpeachPresident_Handler);
+                QMessageService.Instance.UnregisterMsg(QMessage.CREATE_GUILD, GetCreateGuild_Handler);
+                QMessageService.Instance.UnregisterMsg(QMessage.GET_GUILD_LIST, GetGuildList_Handler);
+                QMessageService.Instance.UnregisterMsg(QMessage.RESPONSE_TO_GUILD, GetResponedCreateGuild_Hadler);
+                QMessageService.Instance.UnregisterMsg(QMessage.APPLY_JOIN_GUILD, GetApplyJoinGuild_Handler);
+                QMessageService.Instance.UnregisterMsg(QMessage.KICK_GUILD_MEMBER, GetKickOutGuild_Handler);
+                QMessageService.Instance.UnregisterMsg(QMessage.QUIT_GUILD, GetQuitGuild_Handler);
+                QMessageService.Instance.UnregisterMsg(QMessage.AGREE_APPLY_JOIN_GUILD, GetAgreeApplyGuild_Handler);
+                QMessageService.Instance.UnregisterMsg(QMessage.AGREE_INVITE_JOIN_GUILD, AgreeInviteJoinGuild_Handler);
+                QMessageService.Instance.UnregisterMsg(QMessage.CHANG_GUILD_MANIFESTO, ChangeGuildMainfesto_Handler);
+                QMessageService.Instance.UnregisterMsg(QMessage.GUILD_EVENT_PUSH, PushGuildEvent_Handler);
+                QMessageService.Instance.UnregisterMsg(QMessage.DISMISS_GUILD, BreakUpGuild_Handler);
+                QMessageService.Instance.UnregisterMsg(QMessage.MERGE_GUILD, MergeGuild_Handler);
+                QMessageService.Instance.UnregisterMsg(QMessage.CANCEL_DISMISS_GUILD, CancleGuildBreakUp_Handler);
+                QMessageService.Instance.UnregisterMsg(QMessage.RESPOND_MERGE_GUILD, ResponseMergeGuild_Handler);
+                QMessageService.Instance.UnregisterMsg(QMessage.GET_GUILD_SHOP_INFO, GetGuildShopInfo_Handler);
+                QMessageService.Instance.UnregisterMsg(QMessage.BUY_GUILD_SHOP_ITEM, BuyGuildShopItem_Handler);
+                QMessageService.Instance.UnregisterMsg(QMessage.CONTRIBUTE_TO_GUILD, GuildDonationSuccess_Handler);
+                QMessageService.Instance.UnregisterMsg(QMessage.BLESS_GUILD, GuildBlessSuccess_Handler);
+                QMessageService.Instance.UnregisterMsg(QMessage.GET_GUILD_EVENT, GetGuildEventResponse_Handler);
+                QMessageService.Instance.UnregisterMsg(QMessage.LEVEL_UP_GUILD_SCIENCE, GuildScienceLevelUp_Handler);
+                QMessageService.Instance.UnregisterMsg(QMessage.LEVEL_UP_MEMBER_SCIENCE, GuildMemberScienceLevelUp_Handler);
+                QMessageService.Instance.UnregisterMsg(QMessage.COMPLETE_GUILD_TASK, GetCompleteGuildTask_Handler);
+                QMessageService.Instance.UnregisterMsg(QMessage.REFRESH_GUILD_TASK, GetRefreshGuildTask_Handler);
+                QMessageService.Instance.UnregisterMsg(QMessage.GUILD_TASK_LEVEL_UP_STAR, ResponseLevelUpTaskStar_Handler);
+                QMessageService.Instance.UnregisterMsg(QMessage.RECEIVE_GUILD_COUNT_REWARD, ClaimGuildTaskCountReward_Handler);
+                QMessageService.Instance.UnregisterMsg(QMessage.GET_GUILD_BASIC_INFO, GetGuildBasicInfo_Handler);
+                QMessageService.Instance.UnregisterMsg(QMessage.IMPEACH_PRESIDENT, ImpeachPresident_Handler);
             }
 
             public void Destroy()
@@ -1336,7 +1336,7 @@ namespace MELVERIX
                     required_gold = goldCount,
                     manifesto = guildDesc
                 };
-                QMessageService.Instance.SendLogicMsg((int)QMessage.CREATE_GUILD, request);
+                QMessageService.Instance.SendLogicMsg(QMessage.CREATE_GUILD, request);
             }
 
             /// <summary>
@@ -1371,7 +1371,7 @@ namespace MELVERIX
                 {
                     type = 0
                 };
-                QMessageService.Instance.SendLogicMsg((int)QMessage.GET_GUILD_LIST, request);
+                QMessageService.Instance.SendLogicMsg(QMessage.GET_GUILD_LIST, request);
             }
 
             /// <summary>
@@ -1403,7 +1403,7 @@ namespace MELVERIX
                 {
                     type = 1
                 };
-                QMessageService.Instance.SendLogicMsg((int)QMessage.GET_GUILD_LIST, request);
+                QMessageService.Instance.SendLogicMsg(QMessage.GET_GUILD_LIST, request);
             }
 
             /// <summary>
@@ -1416,7 +1416,7 @@ namespace MELVERIX
                 {
                     guild_id = guildId
                 };
-                QMessageService.Instance.SendLogicMsg((int)QMessage.RESPONSE_TO_GUILD, request);
+                QMessageService.Instance.SendLogicMsg(QMessage.RESPONSE_TO_GUILD, request);
             }
 
             /// <summary>
@@ -1446,7 +1446,7 @@ namespace MELVERIX
                 {
                     guild_id = guildId
                 };
-                QMessageService.Instance.SendLogicMsg((int)QMessage.APPLY_JOIN_GUILD, request);
+                QMessageService.Instance.SendLogicMsg(QMessage.APPLY_JOIN_GUILD, request);
             }
 
             /// <summary>
@@ -1484,7 +1484,7 @@ namespace MELVERIX
                 {
                     guild_id = guildId
                 };
-                QMessageService.Instance.SendLogicMsg((int)QMessage.GET_GUILD_BASIC_INFO, request);
+                QMessageService.Instance.SendLogicMsg(QMessage.GET_GUILD_BASIC_INFO, request);
             }
 
             void GetGuildBasicInfo_Handler(QProtoMessage msg)
@@ -1504,7 +1504,7 @@ namespace MELVERIX
                     player_id = playerId,
                     guild_id = QYPlayerInfoData.Instance.GuildId
                 };
-                QMessageService.Instance.SendLogicMsg((int)QMessage.KICK_GUILD_MEMBER, request);
+                QMessageService.Instance.SendLogicMsg(QMessage.KICK_GUILD_MEMBER, request);
             }
 
             /// <summary>
@@ -1522,7 +1522,7 @@ namespace MELVERIX
             public void RequestQuitGuild()
             {
                 QuitGuildRequest request = new QuitGuildRequest();
-                QMessageService.Instance.SendLogicMsg((int)QMessage.QUIT_GUILD, request);
+                QMessageService.Instance.SendLogicMsg(QMessage.QUIT_GUILD, request);
             }
 
             void GetQuitGuild_Handler(QProtoMessage msg)
@@ -1545,7 +1545,7 @@ namespace MELVERIX
                     applicant_id = playerId,
                     agree = isAgree
                 };
-                QMessageService.Instance.SendLogicMsg((int)QMessage.AGREE_APPLY_JOIN_GUILD, request);
+                QMessageService.Instance.SendLogicMsg(QMessage.AGREE_APPLY_JOIN_GUILD, request);
 
                 if (isMember)
                 {
@@ -1570,7 +1570,7 @@ namespace MELVERIX
                     applicant_id = playerId,
                     agree = isAgree
                 };
-                QMessageService.Instance.SendLogicMsg((int)QMessage.AGREE_APPLY_JOIN_GUILD, request);              
+                QMessageService.Instance.SendLogicMsg(QMessage.AGREE_APPLY_JOIN_GUILD, request);              
             }
 
             /// <summary>
@@ -1628,7 +1628,7 @@ namespace MELVERIX
                     new_manifesto = changeGuildMainfesto
                 };
                 QGuildData.Instance.guildDto.basic_info.manifesto = changeGuildMainfesto;
-                QMessageService.Instance.SendLogicMsg((int)QMessage.CHANG_GUILD_MANIFESTO, request);
+                QMessageService.Instance.SendLogicMsg(QMessage.CHANG_GUILD_MANIFESTO, request);
             }
 
             void ChangeGuildMainfesto_Handler(QProtoMessage msg)
@@ -1643,7 +1643,7 @@ namespace MELVERIX
                     player_id = playerToChangeId,
                     positon = position
                 };
-                QMessageService.Instance.SendLogicMsg((int)QMessage.CHANGE_POSITION, request);
+                QMessageService.Instance.SendLogicMsg(QMessage.CHANGE_POSITION, request);
             }
 
             public void RequestBreakUpGuild(GuildStatus status)
@@ -1653,7 +1653,7 @@ namespace MELVERIX
                     toStatus = status,
                     guild_id = QYPlayerInfoData.Instance.GuildId,
                 };
-                QMessageService.Instance.SendLogicMsg((int)QMessage.DISMISS_GUILD, request);
+                QMessageService.Instance.SendLogicMsg(QMessage.DISMISS_GUILD, request);
             }
 
             void BreakUpGuild_Handler(QProtoMessage msg)
@@ -1672,7 +1672,7 @@ namespace MELVERIX
                     my_guild_id = QYPlayerInfoData.Instance.GuildId,
                     to_merge_guild_id = guildId
                 };
-                QMessageService.Instance.SendLogicMsg((int)QMessage.MERGE_GUILD, request);
+                QMessageService.Instance.SendLogicMsg(QMessage.MERGE_GUILD, request);
             }
 
             void MergeGuild_Handler(QProtoMessage msg)
@@ -1699,7 +1699,7 @@ namespace MELVERIX
                 {
                     guild_id = QYPlayerInfoData.Instance.GuildId
                 };
-                QMessageService.Instance.SendLogicMsg((int)QMessage.CANCEL_DISMISS_GUILD, request);
+                QMessageService.Instance.SendLogicMsg(QMessage.CANCEL_DISMISS_GUILD, request);
             }
 
             void CancleGuildBreakUp_Handler(QProtoMessage msg)
@@ -1723,7 +1723,7 @@ namespace MELVERIX
                     guild_id = QGuildData.Instance.mergedDto[0].id,
                     agree = agree
                 };
-                QMessageService.Instance.SendLogicMsg((int)QMessage.RESPOND_MERGE_GUILD, request);
+                QMessageService.Instance.SendLogicMsg(QMessage.RESPOND_MERGE_GUILD, request);
             }
 
             /// <summary>
@@ -1750,7 +1750,7 @@ namespace MELVERIX
             public void RequestImpeachPresent()
             {
                 ImpeachPresidentRequest request = new ImpeachPresidentRequest();
-                QMessageService.Instance.SendLogicMsg((int)QMessage.IMPEACH_PRESIDENT, request);
+                QMessageService.Instance.SendLogicMsg(QMessage.IMPEACH_PRESIDENT, request);
             }
 
             void ImpeachPresident_Handler(QProtoMessage msg)
@@ -1764,7 +1764,7 @@ namespace MELVERIX
                 if (null == buyShopItemDict)
                 {
                     GetGuildShopInfoRequest request = new GetGuildShopInfoRequest();
-                    QMessageService.Instance.SendLogicMsg((int)QMessage.GET_GUILD_SHOP_INFO, request);
+                    QMessageService.Instance.SendLogicMsg(QMessage.GET_GUILD_SHOP_INFO, request);
                 }
                 else
                 {
@@ -1813,7 +1813,7 @@ namespace MELVERIX
                     shop_item_id = itemId,
                     shop_item_num = itemCount,
                 };
-                QMessageService.Instance.SendLogicMsg((int)QMessage.BUY_GUILD_SHOP_ITEM, request);
+                QMessageService.Instance.SendLogicMsg(QMessage.BUY_GUILD_SHOP_ITEM, request);
             }
 
             /// <summary>
@@ -1853,7 +1853,7 @@ namespace MELVERIX
                     id = cfgId
                 };
                 tempDonationItemCfgId = cfgId;
-                QMessageService.Instance.SendLogicMsg((int)QMessage.CONTRIBUTE_TO_GUILD, request);
+                QMessageService.Instance.SendLogicMsg(QMessage.CONTRIBUTE_TO_GUILD, request);
             }
 
             /// <summary>
@@ -1881,7 +1881,7 @@ namespace MELVERIX
                     bless_type = blessType
                 };
                 tempBlessType = blessType;
-                QMessageService.Instance.SendLogicMsg((int)QMessage.BLESS_GUILD, request);
+                QMessageService.Instance.SendLogicMsg(QMessage.BLESS_GUILD, request);
             }
 
             /// <summary>
@@ -2170,7 +2170,7 @@ namespace MELVERIX
                 if (!hasGotGuildEventInfo)
                 {
                     GetGuildEventRequest request = new GetGuildEventRequest();
-                    QMessageService.Instance.SendLogicMsg((int)QMessage.GET_GUILD_EVENT, request);
+                    QMessageService.Instance.SendLogicMsg(QMessage.GET_GUILD_EVENT, request);
                 }
             }
 
@@ -2196,7 +2196,7 @@ namespace MELVERIX
                 {
                     next_level = level
                 };
-                QMessageService.Instance.SendLogicMsg((int)QMessage.GUILD_LEVEL_UP, request);
+                QMessageService.Instance.SendLogicMsg(QMessage.GUILD_LEVEL_UP, request);
             }
 
             public void RequestGuildScienceLevelUp(ScienceType type, int level)
@@ -2206,7 +2206,7 @@ namespace MELVERIX
                     science_type = type,
                     next_level = level
                 };
-                QMessageService.Instance.SendLogicMsg((int)QMessage.LEVEL_UP_GUILD_SCIENCE, request);
+                QMessageService.Instance.SendLogicMsg(QMessage.LEVEL_UP_GUILD_SCIENCE, request);
             }
 
             void GuildScienceLevelUp_Handler(QProtoMessage msg)
@@ -2221,7 +2221,7 @@ namespace MELVERIX
                     science_type = scienceType,
                     next_level = level
                 };
-                QMessageService.Instance.SendLogicMsg((int)QMessage.LEVEL_UP_MEMBER_SCIENCE, request);
+                QMessageService.Instance.SendLogicMsg(QMessage.LEVEL_UP_MEMBER_SCIENCE, request);
             }
             void GuildMemberScienceLevelUp_Handler(QProtoMessage msg)
             {
@@ -2253,13 +2253,13 @@ namespace MELVERIX
                 {
                     guild_id = guildId
                 };
-                QMessageService.Instance.SendLogicMsg((int)QMessage.AGREE_INVITE_JOIN_GUILD, request);
+                QMessageService.Instance.SendLogicMsg(QMessage.AGREE_INVITE_JOIN_GUILD, request);
             }
 
             public void RequestRefreshGuildTask()
             {
                 RefreshGuildTaskRequest request = new RefreshGuildTaskRequest();
-                QMessageService.Instance.SendLogicMsg((int)QMessage.REFRESH_GUILD_TASK, request);
+                QMessageService.Instance.SendLogicMsg(QMessage.REFRESH_GUILD_TASK, request);
             }
 
             void GetRefreshGuildTask_Handler(QProtoMessage msg)
@@ -2292,7 +2292,7 @@ namespace MELVERIX
                 }
                 request.quick_complete = IsQuick_complete;
                 request.guild_task_id = QGuildData.Instance.taskId;
-                QMessageService.Instance.SendLogicMsg((int)QMessage.COMPLETE_GUILD_TASK, request);
+                QMessageService.Instance.SendLogicMsg(QMessage.COMPLETE_GUILD_TASK, request);
             }
 
             /// <summary>
@@ -2429,7 +2429,7 @@ namespace MELVERIX
                 {
                     memberOrTraineer = isMember
                 };
-                QMessageService.Instance.SendLogicMsg((int)QMessage.AGREEALL_APPLY_JOIN_GUILD, request);
+                QMessageService.Instance.SendLogicMsg(QMessage.AGREEALL_APPLY_JOIN_GUILD, request);
 
                 if (isMember)
                 {
@@ -2483,7 +2483,7 @@ namespace MELVERIX
                 {
                     current_star = QGuildData.Instance.guildTaskStar
                 };
-                QMessageService.Instance.SendLogicMsg((int)QMessage.GUILD_TASK_LEVEL_UP_STAR, request);
+                QMessageService.Instance.SendLogicMsg(QMessage.GUILD_TASK_LEVEL_UP_STAR, request);
             }
 
             void ResponseLevelUpTaskStar_Handler(QProtoMessage msg)
@@ -2503,7 +2503,7 @@ namespace MELVERIX
                     index = index,
                 };
                 tempIndex = index;
-                QMessageService.Instance.SendLogicMsg((int)QMessage.RECEIVE_GUILD_COUNT_REWARD, request);
+                QMessageService.Instance.SendLogicMsg(QMessage.RECEIVE_GUILD_COUNT_REWARD, request);
             }
 
             void ClaimGuildTaskCountReward_Handler(QProtoMessage msg)

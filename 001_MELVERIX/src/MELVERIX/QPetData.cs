@@ -298,23 +298,23 @@ namespace MELVERIX
         /// </summary>
         protected override void RegisterMsgHandler()
         {
-            QMessageService.Instance.RegisterMsg((int)MsgID.MSG_EQUIP_SKILLBOOK_RESPONSE, EquipSkillBookResponse_Handler);
-            QMessageService.Instance.RegisterMsg((int)MsgID.MSG_UNEQUIP_SKILLBOOK_RESPONSE, UnequipSkillBookResponse_Handler);
-            QMessageService.Instance.RegisterMsg((int)MsgID.MSG_ADD_STAR_SKILLBOOK_RESPONSE, AddStarSkillBookResponse_Handler);
-            QMessageService.Instance.RegisterMsg((int)MsgID.MSG_COMPOSE_SKILLBOOK_RESPONSE, ComposeSkillBookResponse_Handler);
-            QMessageService.Instance.RegisterMsg((int)MsgID.MSG_COMPOSE_PET_RESPONSE, ComposePetResponse_Handler);
-            QMessageService.Instance.RegisterMsg((int)MsgID.MSG_EVOLVE_PET_RESPONSE, EvolvePetResponse_Handler);
-            QMessageService.Instance.RegisterMsg((int)MsgID.MSG_CHANGE_PET_NAME_RESPONSE, ChangePetNameResponse_Handler);
-            QMessageService.Instance.RegisterMsg((int)MsgID.MSG_CHANGE_PROTECTION_LOCK_RESPONSE, SetPetLockResponse_Handler);
-            QMessageService.Instance.RegisterMsg((int)MsgID.MSG_EQUIP_PET_SPIRIT_RESPONSE, EquipPetSpiritResponse_Handler);
-            QMessageService.Instance.RegisterMsg((int)MsgID.MSG_UNEQUIP_PET_SPIRIT_RESPONSE, UnequipPetSpiritResponse_Handler);
-            QMessageService.Instance.RegisterMsg((int)MsgID.MSG_DECOMPOSE_PET_SPIRIT_RESPONSE, DecomposePetSpiritResponse_Handler);
-            QMessageService.Instance.RegisterMsg((int)MsgID.MSG_LEVELUP_PET_SPIRIT_RESPONSE, LevelUpPetSpiritResponse_Handler);
-            QMessageService.Instance.RegisterMsg((int)MsgID.MSG_LEVELUP_QUALIFICATION_RESPONSE, LevelUpQualificationResponse_Handler);
-            QMessageService.Instance.RegisterMsg((int)MsgID.MSG_PET_SOUL_EXCHANGE_RESPONSE, PetSoulExchangeResponse_Handler);
-            QMessageService.Instance.RegisterMsg((int)MsgID.MSG_NOT_SAME_PET_SOUL_EXCHANGE_RESPONSE, DiffPetSoulExchangeResponse_Handler);
-            QMessageService.Instance.RegisterMsg((int)MsgID.MSG_POKEDEX_INFO_PUSH, UpdatePetDtoPokePush_Handler);
-            QMessageService.Instance.RegisterMsg((int)MsgID.MSG_OPEN_PET_TARGET_PANEL_RESPONSE, OpenPetTargetPanelReponse_Handler);
+            QMessageService.Instance.RegisterMsg(MsgID.MSG_EQUIP_SKILLBOOK_RESPONSE, EquipSkillBookResponse_Handler);
+            QMessageService.Instance.RegisterMsg(MsgID.MSG_UNEQUIP_SKILLBOOK_RESPONSE, UnequipSkillBookResponse_Handler);
+            QMessageService.Instance.RegisterMsg(MsgID.MSG_ADD_STAR_SKILLBOOK_RESPONSE, AddStarSkillBookResponse_Handler);
+            QMessageService.Instance.RegisterMsg(MsgID.MSG_COMPOSE_SKILLBOOK_RESPONSE, ComposeSkillBookResponse_Handler);
+            QMessageService.Instance.RegisterMsg(MsgID.MSG_COMPOSE_PET_RESPONSE, ComposePetResponse_Handler);
+            QMessageService.Instance.RegisterMsg(MsgID.MSG_EVOLVE_PET_RESPONSE, EvolvePetResponse_Handler);
+            QMessageService.Instance.RegisterMsg(MsgID.MSG_CHANGE_PET_NAME_RESPONSE, ChangePetNameResponse_Handler);
+            QMessageService.Instance.RegisterMsg(MsgID.MSG_CHANGE_PROTECTION_LOCK_RESPONSE, SetPetLockResponse_Handler);
+            QMessageService.Instance.RegisterMsg(MsgID.MSG_EQUIP_PET_SPIRIT_RESPONSE, EquipPetSpiritResponse_Handler);
+            QMessageService.Instance.RegisterMsg(MsgID.MSG_UNEQUIP_PET_SPIRIT_RESPONSE, UnequipPetSpiritResponse_Handler);
+            QMessageService.Instance.RegisterMsg(MsgID.MSG_DECOMPOSE_PET_SPIRIT_RESPONSE, DecomposePetSpiritResponse_Handler);
+            QMessageService.Instance.RegisterMsg(MsgID.MSG_LEVELUP_PET_SPIRIT_RESPONSE, LevelUpPetSpiritResponse_Handler);
+            QMessageService.Instance.RegisterMsg(MsgID.MSG_LEVELUP_QUALIFICATION_RESPONSE, LevelUpQualificationResponse_Handler);
+            QMessageService.Instance.RegisterMsg(MsgID.MSG_PET_SOUL_EXCHANGE_RESPONSE, PetSoulExchangeResponse_Handler);
+            QMessageService.Instance.RegisterMsg(MsgID.MSG_NOT_SAME_PET_SOUL_EXCHANGE_RESPONSE, DiffPetSoulExchangeResponse_Handler);
+            QMessageService.Instance.RegisterMsg(MsgID.MSG_POKEDEX_INFO_PUSH, UpdatePetDtoPokePush_Handler);
+            QMessageService.Instance.RegisterMsg(MsgID.MSG_OPEN_PET_TARGET_PANEL_RESPONSE, OpenPetTargetPanelReponse_Handler);
 
             QEventCenter.Instance.RegisterEvent(EventID.UPDATE_SELECTED_PET, UpdateSelectPet_Handler);
             QEventCenter.Instance.RegisterEvent(EventID.PLAYER_BASE_DATA_CHANGED, PlayerDataChange_Handler);
@@ -324,23 +324,23 @@ namespace MELVERIX
 
         protected override void UnregisterMsgHandler()
         {
-            QMessageService.Instance.UnregisterMsg((int)MsgID.MSG_EQUIP_SKILLBOOK_RESPONSE, EquipSkillBookResponse_Handler);
-            QMessageService.Instance.UnregisterMsg((int)MsgID.MSG_UNEQUIP_SKILLBOOK_RESPONSE, UnequipSkillBookResponse_Handler);
-            QMessageService.Instance.UnregisterMsg((int)MsgID.MSG_ADD_STAR_SKILLBOOK_RESPONSE, AddStarSkillBookResponse_Handler);
-            QMessageService.Instance.UnregisterMsg((int)MsgID.MSG_COMPOSE_SKILLBOOK_RESPONSE, ComposeSkillBookResponse_Handler);
-            QMessageService.Instance.UnregisterMsg((int)MsgID.MSG_COMPOSE_PET_RESPONSE, ComposePetResponse_Handler);
-            QMessageService.Instance.UnregisterMsg((int)MsgID.MSG_EVOLVE_PET_RESPONSE, EvolvePetResponse_Handler);
-            QMessageService.Instance.UnregisterMsg((int)MsgID.MSG_CHANGE_PET_NAME_RESPONSE, ChangePetNameResponse_Handler);
-            QMessageService.Instance.UnregisterMsg((int)MsgID.MSG_CHANGE_PROTECTION_LOCK_RESPONSE, SetPetLockResponse_Handler);
-            QMessageService.Instance.UnregisterMsg((int)MsgID.MSG_EQUIP_PET_SPIRIT_RESPONSE, EquipPetSpiritResponse_Handler);
-            QMessageService.Instance.UnregisterMsg((int)MsgID.MSG_UNEQUIP_PET_SPIRIT_RESPONSE, UnequipPetSpiritResponse_Handler);
-            QMessageService.Instance.UnregisterMsg((int)MsgID.MSG_DECOMPOSE_PET_SPIRIT_RESPONSE, DecomposePetSpiritResponse_Handler);
-            QMessageService.Instance.UnregisterMsg((int)MsgID.MSG_LEVELUP_PET_SPIRIT_RESPONSE, LevelUpPetSpiritResponse_Handler);
-            QMessageService.Instance.UnregisterMsg((int)MsgID.MSG_LEVELUP_QUALIFICATION_RESPONSE, LevelUpQualificationResponse_Handler);
-            QMessageService.Instance.UnregisterMsg((int)MsgID.MSG_PET_SOUL_EXCHANGE_RESPONSE, PetSoulExchangeResponse_Handler);
-            QMessageService.Instance.UnregisterMsg((int)MsgID.MSG_NOT_SAME_PET_SOUL_EXCHANGE_RESPONSE, DiffPetSoulExchangeResponse_Handler);
-            QMessageService.Instance.UnregisterMsg((int)MsgID.MSG_POKEDEX_INFO_PUSH, UpdatePetDtoPokePush_Handler);
-            QMessageService.Instance.UnregisterMsg((int)MsgID.MSG_OPEN_PET_TARGET_PANEL_RESPONSE, OpenPetTargetPanelReponse_Handler);
+            QMessageService.Instance.UnregisterMsg(MsgID.MSG_EQUIP_SKILLBOOK_RESPONSE, EquipSkillBookResponse_Handler);
+            QMessageService.Instance.UnregisterMsg(MsgID.MSG_UNEQUIP_SKILLBOOK_RESPONSE, UnequipSkillBookResponse_Handler);
+            QMessageService.Instance.UnregisterMsg(MsgID.MSG_ADD_STAR_SKILLBOOK_RESPONSE, AddStarSkillBookResponse_Handler);
+            QMessageService.Instance.UnregisterMsg(MsgID.MSG_COMPOSE_SKILLBOOK_RESPONSE, ComposeSkillBookResponse_Handler);
+            QMessageService.Instance.UnregisterMsg(MsgID.MSG_COMPOSE_PET_RESPONSE, ComposePetResponse_Handler);
+            QMessageService.Instance.UnregisterMsg(MsgID.MSG_EVOLVE_PET_RESPONSE, EvolvePetResponse_Handler);
+            QMessageService.Instance.UnregisterMsg(MsgID.MSG_CHANGE_PET_NAME_RESPONSE, ChangePetNameResponse_Handler);
+            QMessageService.Instance.UnregisterMsg(MsgID.MSG_CHANGE_PROTECTION_LOCK_RESPONSE, SetPetLockResponse_Handler);
+            QMessageService.Instance.UnregisterMsg(MsgID.MSG_EQUIP_PET_SPIRIT_RESPONSE, EquipPetSpiritResponse_Handler);
+            QMessageService.Instance.UnregisterMsg(MsgID.MSG_UNEQUIP_PET_SPIRIT_RESPONSE, UnequipPetSpiritResponse_Handler);
+            QMessageService.Instance.UnregisterMsg(MsgID.MSG_DECOMPOSE_PET_SPIRIT_RESPONSE, DecomposePetSpiritResponse_Handler);
+            QMessageService.Instance.UnregisterMsg(MsgID.MSG_LEVELUP_PET_SPIRIT_RESPONSE, LevelUpPetSpiritResponse_Handler);
+            QMessageService.Instance.UnregisterMsg(MsgID.MSG_LEVELUP_QUALIFICATION_RESPONSE, LevelUpQualificationResponse_Handler);
+            QMessageService.Instance.UnregisterMsg(MsgID.MSG_PET_SOUL_EXCHANGE_RESPONSE, PetSoulExchangeResponse_Handler);
+            QMessageService.Instance.UnregisterMsg(MsgID.MSG_NOT_SAME_PET_SOUL_EXCHANGE_RESPONSE, DiffPetSoulExchangeResponse_Handler);
+            QMessageService.Instance.UnregisterMsg(MsgID.MSG_POKEDEX_INFO_PUSH, UpdatePetDtoPokePush_Handler);
+            QMessageService.Instance.UnregisterMsg(MsgID.MSG_OPEN_PET_TARGET_PANEL_RESPONSE, OpenPetTargetPanelReponse_Handler);
 
             QEventCenter.Instance.UnregisterEvent(EventID.UPDATE_SELECTED_PET, UpdateSelectPet_Handler);
             QEventCenter.Instance.UnregisterEvent(EventID.PLAYER_BASE_DATA_CHANGED, PlayerDataChange_Handler);
@@ -613,7 +613,7 @@ namespace MELVERIX
             ChangeProtectionLockRequest request = new ChangeProtectionLockRequest();
             request.change_pet_protection.Add(protectionLockDto);
             changeProtectionStatus = protectionLockDto.protection_status;
-            QMessageService.Instance.SendLogicMsg((int)MsgID.MSG_CHANGE_PROTECTION_LOCK_REQUEST, request);
+            QMessageService.Instance.SendLogicMsg(MsgID.MSG_CHANGE_PROTECTION_LOCK_REQUEST, request);
         }
 
         private void SetPetLockResponse_Handler(QProtoMessage msg)
@@ -632,7 +632,7 @@ namespace MELVERIX
                 request.pet_id.Add(pet_id[i]);
             }
             request.pet_quality = pet_quality;
-            QMessageService.Instance.SendLogicMsg((int)MsgID.MSG_COMPOSE_PET_REQUEST, request);
+            QMessageService.Instance.SendLogicMsg(MsgID.MSG_COMPOSE_PET_REQUEST, request);
         }
 
         private void ComposePetResponse_Handler(QProtoMessage msg)
@@ -649,7 +649,7 @@ namespace MELVERIX
         private void PlayerDataChange_Handler(object param)
         {
             PlayerChangePush push = (PlayerChangePush)param;
-            if (push.msg_id == (int)MsgID.MSG_COMPOSE_PET_RESPONSE)
+            if (push.msg_id == MsgID.MSG_COMPOSE_PET_RESPONSE)
             {
                 // Only the first dropped pet is kept, and the previous value stays when nothing
                 // dropped.
@@ -685,7 +685,7 @@ namespace MELVERIX
                     }
                 }
             }
-            else if (push.msg_id == (int)MsgID.MSG_DECOMPOSE_PET_SPIRIT_RESPONSE)
+            else if (push.msg_id == MsgID.MSG_DECOMPOSE_PET_SPIRIT_RESPONSE)
             {
                 int ticket_num = 0;
                 string lang = QLanguage.GetLangCustom("Pet_Spirit_Decompose_Result");
@@ -704,7 +704,7 @@ namespace MELVERIX
                 lang = lang.Replace("%1", ticket_num.ToString());
                 QCommon.CreateAutoTips(lang);
             }
-            else if (push.msg_id == (int)MsgID.MSG_EQUIP_SKILLBOOK_RESPONSE || push.msg_id == (int)MsgID.MSG_UNEQUIP_SKILLBOOK_RESPONSE || push.msg_id == (int)MsgID.MSG_ADD_STAR_SKILLBOOK_RESPONSE || push.msg_id == (int)MsgID.MSG_COMPOSE_SKILLBOOK_RESPONSE)
+            else if (push.msg_id == MsgID.MSG_EQUIP_SKILLBOOK_RESPONSE || push.msg_id == MsgID.MSG_UNEQUIP_SKILLBOOK_RESPONSE || push.msg_id == MsgID.MSG_ADD_STAR_SKILLBOOK_RESPONSE || push.msg_id == MsgID.MSG_COMPOSE_SKILLBOOK_RESPONSE)
             {
                 // All four result slots are cleared for any skill-book reply before the matching
                 // branch refills them. A slot that this reply does not touch therefore ends up
@@ -715,7 +715,7 @@ namespace MELVERIX
                 NewSkillBook = null;
             }
 
-            if (push.msg_id == (int)MsgID.MSG_EQUIP_SKILLBOOK_RESPONSE)
+            if (push.msg_id == MsgID.MSG_EQUIP_SKILLBOOK_RESPONSE)
             {
                 if (skillbookOpt == SkillBookOpt.SkillBook_Equip || skillbookOpt == SkillBookOpt.SkillBook_ManualEquip)
                 {
@@ -744,7 +744,7 @@ namespace MELVERIX
                 }
 
             }
-            else if (push.msg_id == (int)MsgID.MSG_UNEQUIP_SKILLBOOK_RESPONSE)
+            else if (push.msg_id == MsgID.MSG_UNEQUIP_SKILLBOOK_RESPONSE)
             {
                 if (skillbookOpt == SkillBookOpt.SkillBook_UnEquip)
                 {
@@ -757,7 +757,7 @@ namespace MELVERIX
                     }
                 }
             }
-            else if (push.msg_id == (int)MsgID.MSG_ADD_STAR_SKILLBOOK_RESPONSE)
+            else if (push.msg_id == MsgID.MSG_ADD_STAR_SKILLBOOK_RESPONSE)
             {
                 if (skillbookOpt == SkillBookOpt.SkillBook_UpStar)
                 {
@@ -768,7 +768,7 @@ namespace MELVERIX
                     }
                 }
             }
-            else if (push.msg_id == (int)MsgID.MSG_COMPOSE_SKILLBOOK_RESPONSE)
+            else if (push.msg_id == MsgID.MSG_COMPOSE_SKILLBOOK_RESPONSE)
             {
                 if (skillbookOpt == SkillBookOpt.SkillBook_Compose)
                 {
@@ -797,7 +797,7 @@ namespace MELVERIX
                 }
             }
             request.eater_pet_id = pet_id;
-            QMessageService.Instance.SendLogicMsg((int)MsgID.MSG_EVOLVE_PET_REQUEST, request);
+            QMessageService.Instance.SendLogicMsg(MsgID.MSG_EVOLVE_PET_REQUEST, request);
         }
 
         private void EvolvePetResponse_Handler(QProtoMessage msg)
@@ -826,7 +826,7 @@ namespace MELVERIX
             EquipPetSpiritRequest request = new EquipPetSpiritRequest();
             request.pet_id = SelectedPet.petDto.pet_id;
             request.pet_sprit_id = pet_spirit_dto.id;
-            QMessageService.Instance.SendLogicMsg((int)MsgID.MSG_EQUIP_PET_SPIRIT_REQUEST, request);
+            QMessageService.Instance.SendLogicMsg(MsgID.MSG_EQUIP_PET_SPIRIT_REQUEST, request);
         }
 
         /// <summary>
@@ -858,7 +858,7 @@ namespace MELVERIX
 
             UnequipPetSpiritRequest request = new UnequipPetSpiritRequest();
             request.pet_id = SelectedPet.petDto.pet_id;
-            QMessageService.Instance.SendLogicMsg((int)MsgID.MSG_UNEQUIP_PET_SPIRIT_REQUEST, request);
+            QMessageService.Instance.SendLogicMsg(MsgID.MSG_UNEQUIP_PET_SPIRIT_REQUEST, request);
         }
 
         private void UnequipPetSpiritResponse_Handler(QProtoMessage msg)
@@ -878,7 +878,7 @@ namespace MELVERIX
         {
             DecomposePetSpiritRequest request = new DecomposePetSpiritRequest();
             request.pet_sprit_id = spiritId;
-            QMessageService.Instance.SendLogicMsg((int)MsgID.MSG_DECOMPOSE_PET_SPIRIT_REQUEST, request);
+            QMessageService.Instance.SendLogicMsg(MsgID.MSG_DECOMPOSE_PET_SPIRIT_REQUEST, request);
         }
 
         /// <summary>
@@ -897,7 +897,7 @@ namespace MELVERIX
             LevelUpPetSpiritRequest request = new LevelUpPetSpiritRequest();
             request.pet_sprit_id = spiritId;
             request.cost_pet_id = costPetId;
-            QMessageService.Instance.SendLogicMsg((int)MsgID.MSG_LEVELUP_PET_SPIRIT_REQUEST, request);
+            QMessageService.Instance.SendLogicMsg(MsgID.MSG_LEVELUP_PET_SPIRIT_REQUEST, request);
         }
 
         /// <summary>
@@ -956,7 +956,7 @@ namespace MELVERIX
             LevelUpQualificationRequest request = new LevelUpQualificationRequest();
             request.pet_id = petId;
             request.ate_pet_id = costPetId;
-            QMessageService.Instance.SendLogicMsg((int)MsgID.MSG_LEVELUP_QUALIFICATION_REQUEST, request);
+            QMessageService.Instance.SendLogicMsg(MsgID.MSG_LEVELUP_QUALIFICATION_REQUEST, request);
             if (SelectedPet != null && SelectedPet.petDto != null && SelectedPet.petDto.formation_slot != -1)
             {
                 QYPlayerInfoData.Instance.RequestCombatEffectivenessRequest();
@@ -980,7 +980,7 @@ namespace MELVERIX
             PetSoulExchangeRequest request = new PetSoulExchangeRequest();
             request.src_pet_id = src_pet_id;
             request.dest_pet_id = dest_pet_id;
-            QMessageService.Instance.SendLogicMsg((int)MsgID.MSG_PET_SOUL_EXCHANGE_REQUEST, request);
+            QMessageService.Instance.SendLogicMsg(MsgID.MSG_PET_SOUL_EXCHANGE_REQUEST, request);
         }
 
         private void PetSoulExchangeResponse_Handler(QProtoMessage msg)
@@ -993,7 +993,7 @@ namespace MELVERIX
             NotSamePetSoulExchangeRequest request = new NotSamePetSoulExchangeRequest();
             request.src_pet_id = src_pet_id;
             request.dest_pet_id = dest_pet_id;
-            QMessageService.Instance.SendLogicMsg((int)MsgID.MSG_NOT_SAME_PET_SOUL_EXCHANGE_REQUEST, request);
+            QMessageService.Instance.SendLogicMsg(MsgID.MSG_NOT_SAME_PET_SOUL_EXCHANGE_REQUEST, request);
         }
 
         private void DiffPetSoulExchangeResponse_Handler(QProtoMessage msg)
@@ -1027,7 +1027,7 @@ namespace MELVERIX
             ChangePetNameRequest request = new ChangePetNameRequest();
             request.pet_id = pet_id;
             request.pet_name = name;
-            QMessageService.Instance.SendLogicMsg((int)MsgID.MSG_CHANGE_PET_NAME_REQUEST, request);
+            QMessageService.Instance.SendLogicMsg(MsgID.MSG_CHANGE_PET_NAME_REQUEST, request);
         }
 
         private void ChangePetNameResponse_Handler(QProtoMessage msg)

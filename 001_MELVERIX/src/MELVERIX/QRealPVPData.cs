@@ -65,26 +65,26 @@ namespace MELVERIX
 
         protected override void RegisterMsgHandler()
         {
-            QMessageService.Instance.RegisterMsg((int)MsgDefine.C2L_GET_REAL_PVP_INFO, GetRealPvpInfoResponse_Handler);
-            QMessageService.Instance.RegisterMsg((int)MsgDefine.C2L_CHANGE_REAL_PVP_PET, ChangeRealPvpPetResponse_Handler);
-            QMessageService.Instance.RegisterMsg((int)MsgDefine.C2L_START_REAL_PVP_MATCH, StartRealPvpMatchResponse_Handler);
-            QMessageService.Instance.RegisterMsg((int)MsgDefine.C2L_CANCEL_REAL_PVP_MATCH, CancelRealPvpMatchResponse_Handler);
-            QMessageService.Instance.RegisterMsg((int)MsgDefine.C2L_SWAP_REAL_PVP_POS, SwapRealPvpPosResponse_Handler);
-            QMessageService.Instance.RegisterMsg((int)MsgDefine.C2L_REAL_PVP_MATCH_PUSH, RealPvpMatchPush_Handler);
-            QMessageService.Instance.RegisterMsg((int)MsgDefine.C2L_GET_REAL_PVP_STATE, GetRealPvpStateResponse_Handler);
-            QMessageService.Instance.RegisterMsg((int)MsgDefine.C2L_REAL_PVP_STATE_PUSH, RealPvpStatePush_Handler);
+            QMessageService.Instance.RegisterMsg(MsgDefine.C2L_GET_REAL_PVP_INFO, GetRealPvpInfoResponse_Handler);
+            QMessageService.Instance.RegisterMsg(MsgDefine.C2L_CHANGE_REAL_PVP_PET, ChangeRealPvpPetResponse_Handler);
+            QMessageService.Instance.RegisterMsg(MsgDefine.C2L_START_REAL_PVP_MATCH, StartRealPvpMatchResponse_Handler);
+            QMessageService.Instance.RegisterMsg(MsgDefine.C2L_CANCEL_REAL_PVP_MATCH, CancelRealPvpMatchResponse_Handler);
+            QMessageService.Instance.RegisterMsg(MsgDefine.C2L_SWAP_REAL_PVP_POS, SwapRealPvpPosResponse_Handler);
+            QMessageService.Instance.RegisterMsg(MsgDefine.C2L_REAL_PVP_MATCH_PUSH, RealPvpMatchPush_Handler);
+            QMessageService.Instance.RegisterMsg(MsgDefine.C2L_GET_REAL_PVP_STATE, GetRealPvpStateResponse_Handler);
+            QMessageService.Instance.RegisterMsg(MsgDefine.C2L_REAL_PVP_STATE_PUSH, RealPvpStatePush_Handler);
         }
 
         protected override void UnregisterMsgHandler()
         {
-            QMessageService.Instance.UnregisterMsg((int)MsgDefine.C2L_GET_REAL_PVP_INFO, GetRealPvpInfoResponse_Handler);
-            QMessageService.Instance.UnregisterMsg((int)MsgDefine.C2L_CHANGE_REAL_PVP_PET, ChangeRealPvpPetResponse_Handler);
-            QMessageService.Instance.UnregisterMsg((int)MsgDefine.C2L_START_REAL_PVP_MATCH, StartRealPvpMatchResponse_Handler);
-            QMessageService.Instance.UnregisterMsg((int)MsgDefine.C2L_CANCEL_REAL_PVP_MATCH, CancelRealPvpMatchResponse_Handler);
-            QMessageService.Instance.UnregisterMsg((int)MsgDefine.C2L_SWAP_REAL_PVP_POS, SwapRealPvpPosResponse_Handler);
-            QMessageService.Instance.UnregisterMsg((int)MsgDefine.C2L_REAL_PVP_MATCH_PUSH, RealPvpMatchPush_Handler);
-            QMessageService.Instance.UnregisterMsg((int)MsgDefine.C2L_GET_REAL_PVP_STATE, GetRealPvpStateResponse_Handler);
-            QMessageService.Instance.UnregisterMsg((int)MsgDefine.C2L_REAL_PVP_STATE_PUSH, RealPvpStatePush_Handler);
+            QMessageService.Instance.UnregisterMsg(MsgDefine.C2L_GET_REAL_PVP_INFO, GetRealPvpInfoResponse_Handler);
+            QMessageService.Instance.UnregisterMsg(MsgDefine.C2L_CHANGE_REAL_PVP_PET, ChangeRealPvpPetResponse_Handler);
+            QMessageService.Instance.UnregisterMsg(MsgDefine.C2L_START_REAL_PVP_MATCH, StartRealPvpMatchResponse_Handler);
+            QMessageService.Instance.UnregisterMsg(MsgDefine.C2L_CANCEL_REAL_PVP_MATCH, CancelRealPvpMatchResponse_Handler);
+            QMessageService.Instance.UnregisterMsg(MsgDefine.C2L_SWAP_REAL_PVP_POS, SwapRealPvpPosResponse_Handler);
+            QMessageService.Instance.UnregisterMsg(MsgDefine.C2L_REAL_PVP_MATCH_PUSH, RealPvpMatchPush_Handler);
+            QMessageService.Instance.UnregisterMsg(MsgDefine.C2L_GET_REAL_PVP_STATE, GetRealPvpStateResponse_Handler);
+            QMessageService.Instance.UnregisterMsg(MsgDefine.C2L_REAL_PVP_STATE_PUSH, RealPvpStatePush_Handler);
         }
 
         public int MatchedPlayerCount
@@ -202,7 +202,7 @@ namespace MELVERIX
             this.RequestGetRealPvpInfo();
 
             GetRealPvpStateRequest req = new GetRealPvpStateRequest();
-            QMessageService.Instance.SendLogicMsg((int)MsgDefine.C2L_GET_REAL_PVP_STATE, req);
+            QMessageService.Instance.SendLogicMsg(MsgDefine.C2L_GET_REAL_PVP_STATE, req);
         }
 
         private void GetRealPvpStateResponse_Handler(QProtoMessage msg)
@@ -231,7 +231,7 @@ namespace MELVERIX
         public void RequestGetRealPvpInfo()
         {
             GetRealPvpInfoRequest req = new GetRealPvpInfoRequest();
-            QMessageService.Instance.SendLogicMsg((int)MsgDefine.C2L_GET_REAL_PVP_INFO, req);
+            QMessageService.Instance.SendLogicMsg(MsgDefine.C2L_GET_REAL_PVP_INFO, req);
         }
 
         private void GetRealPvpInfoResponse_Handler(QProtoMessage msg)
@@ -249,7 +249,7 @@ namespace MELVERIX
             ChangeRealPvpPetRequest req = new ChangeRealPvpPetRequest() {
                 pet_id = new_pet_id
             };
-            QMessageService.Instance.SendLogicMsg((int)MsgDefine.C2L_CHANGE_REAL_PVP_PET, req);
+            QMessageService.Instance.SendLogicMsg(MsgDefine.C2L_CHANGE_REAL_PVP_PET, req);
         }
 
         private void ChangeRealPvpPetResponse_Handler(QProtoMessage msg)
@@ -259,7 +259,7 @@ namespace MELVERIX
         public void RequestSwapRealPvpPos()
         {
             SwapRealPvpPosRequest req = new SwapRealPvpPosRequest();
-            QMessageService.Instance.SendLogicMsg((int)MsgDefine.C2L_SWAP_REAL_PVP_POS, req);
+            QMessageService.Instance.SendLogicMsg(MsgDefine.C2L_SWAP_REAL_PVP_POS, req);
         }
 
         private void SwapRealPvpPosResponse_Handler(QProtoMessage msg)
@@ -273,7 +273,7 @@ namespace MELVERIX
             this.StartMatchTime = UnityEngine.Time.time;
             this.MatchedPlayerCount = 1;
             StartRealPvpMatchRequest req = new StartRealPvpMatchRequest();
-            QMessageService.Instance.SendLogicMsg((int)MsgDefine.C2L_START_REAL_PVP_MATCH, req);
+            QMessageService.Instance.SendLogicMsg(MsgDefine.C2L_START_REAL_PVP_MATCH, req);
         }
 
         private void StartRealPvpMatchResponse_Handler(QProtoMessage msg)
@@ -283,7 +283,7 @@ namespace MELVERIX
         public void RequestCancelRealPvpMatch()
         {
             CancelRealPvpMatchRequest req = new CancelRealPvpMatchRequest();
-            QMessageService.Instance.SendLogicMsg((int)MsgDefine.C2L_CANCEL_REAL_PVP_MATCH, req);
+            QMessageService.Instance.SendLogicMsg(MsgDefine.C2L_CANCEL_REAL_PVP_MATCH, req);
         }
 
         private void CancelRealPvpMatchResponse_Handler(QProtoMessage msg)

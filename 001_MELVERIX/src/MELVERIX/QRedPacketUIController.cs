@@ -27,12 +27,12 @@ namespace MELVERIX
 
         protected override void RegisterEvent()
         {
-            QMessageService.Instance.RegisterMsg((int)QMessage.GET_RED_PACKET, GetRedPacket_Handler);
+            QMessageService.Instance.RegisterMsg(QMessage.GET_RED_PACKET, GetRedPacket_Handler);
         }
 
         protected override void UnregisterEvent()
         {
-            QMessageService.Instance.UnregisterMsg((int)QMessage.GET_RED_PACKET, GetRedPacket_Handler);
+            QMessageService.Instance.UnregisterMsg(QMessage.GET_RED_PACKET, GetRedPacket_Handler);
         }
 
         public void SetInfo(string uuid, string senderName, int redPacketId, int leftTime)
@@ -45,7 +45,7 @@ namespace MELVERIX
 
         private void OnClick_Get(GameObject go)
         {
-            QMessageService.Instance.SendLogicMsg((int)QMessage.GET_RED_PACKET, new GetRedPacketRequest { uuid = uuid });
+            QMessageService.Instance.SendLogicMsg(QMessage.GET_RED_PACKET, new GetRedPacketRequest { uuid = uuid });
         }
 
         private void GetRedPacket_Handler(QProtoMessage msg)

@@ -363,12 +363,12 @@ namespace MELVERIX
         {
             PlayerChangePush playerChange = (PlayerChangePush)param;
 
-            if (playerChange.msg_id == (int)MsgId.kMsgIdGetCombatResultResponse || playerChange.msg_id == (int)MsgId.kMsgIdGetNianShouCombatResultResponse || playerChange.msg_id == (int)MsgId.kMsgIdGetDemonCombatResultResponse)
+            if (playerChange.msg_id == MsgId.kMsgIdGetCombatResultResponse || playerChange.msg_id == MsgId.kMsgIdGetNianShouCombatResultResponse || playerChange.msg_id == MsgId.kMsgIdGetDemonCombatResultResponse)
             {
                 Drops = QYGameDataManager.Instance.GetAllDropList(playerChange.change);
             }
 
-            if (playerChange.msg_id == -(int)MsgId.kMsgIdGetCombatResultResponse)
+            if (playerChange.msg_id == -MsgId.kMsgIdGetCombatResultResponse)
             {
                 QHuntData.Instance.roundDrops = QYGameDataManager.Instance.GetAllDropList(playerChange.change);
             }

@@ -226,7 +226,7 @@ namespace MELVERIX
                 _waitForData = true;
 
                 //block input
-                QMessageService.Instance.BeginBlockMsg((int)MsgProtoID.kGetMagicLevelResponse);
+                QMessageService.Instance.BeginBlockMsg(MsgProtoID.kGetMagicLevelResponse);
             }
             else
             {
@@ -247,7 +247,7 @@ namespace MELVERIX
                 if (_waitForData)
                 {
                     // unblock input
-                    QMessageService.Instance.EndBlockMsg((int)MsgProtoID.kGetMagicLevelResponse);
+                    QMessageService.Instance.EndBlockMsg(MsgProtoID.kGetMagicLevelResponse);
                     _waitForData = false;
                 }
                 else

@@ -66,14 +66,14 @@ namespace MELVERIX
         #endregion
         protected override void RegisterMsgHandler()
         {
-            QMessageService.Instance.RegisterMsg((int)MsgProtoID.kGetMagicLevelResponse, GetMagicLevelResponse_Handler);
-            QMessageService.Instance.RegisterMsg((int)MsgProtoID.kLightMagicNodeResponse, LightMagicNodeResponse_Handler);
+            QMessageService.Instance.RegisterMsg(MsgProtoID.kGetMagicLevelResponse, GetMagicLevelResponse_Handler);
+            QMessageService.Instance.RegisterMsg(MsgProtoID.kLightMagicNodeResponse, LightMagicNodeResponse_Handler);
         }
 
         protected override void UnregisterMsgHandler()
         {
-            QMessageService.Instance.UnregisterMsg((int)MsgProtoID.kGetMagicLevelResponse, GetMagicLevelResponse_Handler);
-            QMessageService.Instance.UnregisterMsg((int)MsgProtoID.kLightMagicNodeResponse, LightMagicNodeResponse_Handler);
+            QMessageService.Instance.UnregisterMsg(MsgProtoID.kGetMagicLevelResponse, GetMagicLevelResponse_Handler);
+            QMessageService.Instance.UnregisterMsg(MsgProtoID.kLightMagicNodeResponse, LightMagicNodeResponse_Handler);
         }
 
         #region sample data
@@ -121,7 +121,7 @@ namespace MELVERIX
         public void RequestGetMagicLevel()
         {
             GetMagicLevelRequest req = new GetMagicLevelRequest();
-            QMessageService.Instance.SendLogicMsg((int)MsgProtoID.kGetMagicLevelRequest, req);
+            QMessageService.Instance.SendLogicMsg(MsgProtoID.kGetMagicLevelRequest, req);
         }
 
         private void GetMagicLevelResponse_Handler(QProtoMessage msg)
@@ -157,7 +157,7 @@ namespace MELVERIX
             {
                 loop_id = curLayerCfg[currentSelectedLoop].Id
             };
-            QMessageService.Instance.SendLogicMsg((int)MsgProtoID.kLightMagicNodeRequest, req);
+            QMessageService.Instance.SendLogicMsg(MsgProtoID.kLightMagicNodeRequest, req);
         }
 
         private void LightMagicNodeResponse_Handler(QProtoMessage msg)

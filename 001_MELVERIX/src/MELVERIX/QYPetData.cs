@@ -47,18 +47,18 @@ namespace MELVERIX
 
         protected override void RegisterMsgHandler()
         {
-            QMessageService.Instance.RegisterMsg((int)LogicMsg.MSG_GET_PET_LIST_SC, GetPetListResponse_Handler);
-            QMessageService.Instance.RegisterMsg((int)LogicMsg.MSG_GET_PET_DETAIL_SC, GetPetDetailResponse_Handler);
-            QMessageService.Instance.RegisterMsg((int)LogicMsg.MSG_CHANGE_PET_PLACE_SC, ChangePetPlaceResponse_Handler);
-            QMessageService.Instance.RegisterMsg((int)LogicMsg.MSG_QUICKLY_BUY_SC, QuicklyBuyResponse_Handler);
+            QMessageService.Instance.RegisterMsg(LogicMsg.MSG_GET_PET_LIST_SC, GetPetListResponse_Handler);
+            QMessageService.Instance.RegisterMsg(LogicMsg.MSG_GET_PET_DETAIL_SC, GetPetDetailResponse_Handler);
+            QMessageService.Instance.RegisterMsg(LogicMsg.MSG_CHANGE_PET_PLACE_SC, ChangePetPlaceResponse_Handler);
+            QMessageService.Instance.RegisterMsg(LogicMsg.MSG_QUICKLY_BUY_SC, QuicklyBuyResponse_Handler);
         }
 
         protected override void UnregisterMsgHandler()
         {
-            QMessageService.Instance.UnregisterMsg((int)LogicMsg.MSG_GET_PET_LIST_SC, GetPetListResponse_Handler);
-            QMessageService.Instance.UnregisterMsg((int)LogicMsg.MSG_GET_PET_DETAIL_SC, GetPetDetailResponse_Handler);
-            QMessageService.Instance.UnregisterMsg((int)LogicMsg.MSG_CHANGE_PET_PLACE_SC, ChangePetPlaceResponse_Handler);
-            QMessageService.Instance.UnregisterMsg((int)LogicMsg.MSG_QUICKLY_BUY_SC, QuicklyBuyResponse_Handler);
+            QMessageService.Instance.UnregisterMsg(LogicMsg.MSG_GET_PET_LIST_SC, GetPetListResponse_Handler);
+            QMessageService.Instance.UnregisterMsg(LogicMsg.MSG_GET_PET_DETAIL_SC, GetPetDetailResponse_Handler);
+            QMessageService.Instance.UnregisterMsg(LogicMsg.MSG_CHANGE_PET_PLACE_SC, ChangePetPlaceResponse_Handler);
+            QMessageService.Instance.UnregisterMsg(LogicMsg.MSG_QUICKLY_BUY_SC, QuicklyBuyResponse_Handler);
         }
 
         public List<int> OldPetIdList
@@ -190,7 +190,7 @@ namespace MELVERIX
             {
                 list_type = PetListType.ALL
             };
-            QMessageService.Instance.SendLogicMsg((int)LogicMsg.MSG_GET_PET_LIST_CS, request);
+            QMessageService.Instance.SendLogicMsg(LogicMsg.MSG_GET_PET_LIST_CS, request);
         }
 
         public void RequestGetDepositPetList()
@@ -199,7 +199,7 @@ namespace MELVERIX
             {
                 list_type = PetListType.NPC
             };
-            QMessageService.Instance.SendLogicMsg((int)LogicMsg.MSG_GET_PET_LIST_CS, request);
+            QMessageService.Instance.SendLogicMsg(LogicMsg.MSG_GET_PET_LIST_CS, request);
         }
 
         void GetPetListResponse_Handler(QProtoMessage msg)
@@ -250,7 +250,7 @@ namespace MELVERIX
             {
                 pet_id = pet_id
             };
-            QMessageService.Instance.SendLogicMsg((int)LogicMsg.MSG_GET_PET_DETAIL_CS, request);
+            QMessageService.Instance.SendLogicMsg(LogicMsg.MSG_GET_PET_DETAIL_CS, request);
         }
 
         void GetPetDetailResponse_Handler(QProtoMessage msg)
@@ -289,7 +289,7 @@ namespace MELVERIX
             };
             // pet_ids are copied into the request's repeated field; the caller's list is not kept.
             request.pet_id.AddRange(pet_ids);
-            QMessageService.Instance.SendLogicMsg((int)LogicMsg.MSG_CHANGE_PET_PLACE_CS, request);
+            QMessageService.Instance.SendLogicMsg(LogicMsg.MSG_CHANGE_PET_PLACE_CS, request);
         }
 
         void ChangePetPlaceResponse_Handler(QProtoMessage msg)
@@ -346,7 +346,7 @@ namespace MELVERIX
             {
                 buy_type = (int)QuicklyBuyType.STORE_PET_NUM
             };
-            QMessageService.Instance.SendLogicMsg((int)LogicMsg.MSG_QUICKLY_BUY_CS, request);
+            QMessageService.Instance.SendLogicMsg(LogicMsg.MSG_QUICKLY_BUY_CS, request);
         }
 
         void QuicklyBuyResponse_Handler(QProtoMessage msg)
