@@ -123,7 +123,7 @@ namespace MELVERIX
         private void InitUIValue()
         {
             string txt = QLanguage.GetLangCustom("Guild_Donation_Desc");
-            MiscCfg miscCfg = CfgManager.GetConfigById<MiscCfg>((int)MiscCfgType.MISCCFG_GUILD_DONATION_MAX, false);
+            MiscCfg miscCfg = CfgManager.GetConfigById<MiscCfg>(MiscCfgType.MISCCFG_GUILD_DONATION_MAX, false);
             txt = txt.Replace("%1", _data.myselfDto.weekly_contribution.ToString());
             txt = txt.Replace("%2", miscCfg.Para1);
             // Integer percent of the weekly cap, truncated: 37 contributed of a 120 cap gives 3700
@@ -204,7 +204,7 @@ namespace MELVERIX
                 return false;
             }
 
-            MiscCfg miscCfg = CfgManager.GetConfigById<MiscCfg>((int)MiscCfgType.MISCCFG_GUILD_DONATION_MAX, false);
+            MiscCfg miscCfg = CfgManager.GetConfigById<MiscCfg>(MiscCfgType.MISCCFG_GUILD_DONATION_MAX, false);
            // Only the total already reached is compared, so one donation can take the weekly total
            // past the cap as long as the total before it was below the cap.
            if (_data.myselfDto.weekly_contribution >= int.Parse(miscCfg.Para1))

@@ -170,7 +170,7 @@ namespace MELVERIX
                     break;
                 case ProtoBuf.GuildEventType.START_DISMISS_GUILD_EVENT:
                     eventDesc = eventDesc.Replace(GUILD_PRESIDENT, data.masterDto.name);
-                    MiscCfg miscCfg = CfgManager.GetConfigById<MiscCfg>((int)MiscCfgType.MISCCFG_GUILD_DISMISS_COUNTDOWN_TIME, false);
+                    MiscCfg miscCfg = CfgManager.GetConfigById<MiscCfg>(MiscCfgType.MISCCFG_GUILD_DISMISS_COUNTDOWN_TIME, false);
                     // Para1 is taken as seconds and shown in hours: 86400 becomes "24", 5400
                     // becomes "1.5".
                     float time = int.Parse(miscCfg.Para1) / 3600f;

@@ -455,7 +455,7 @@ namespace MELVERIX
         void PlaySunEffect()
         {
             // 播放特效
-            QFxManager.FxInfo fxInfo = QFxManager.Instance.CreateFx("8_UI_Result_UE01", (int) EFxLifetime.UI_1_Sec, _effectTrans, Vector3.zero, Quaternion.identity, false);
+            QFxManager.FxInfo fxInfo = QFxManager.Instance.CreateFx("8_UI_Result_UE01", EFxLifetime.UI_1_Sec, _effectTrans, Vector3.zero, Quaternion.identity, false);
 
             // The effect is created under _effectTrans and then moved to the title's world
             // position. If creation fails, nothing else is done.
@@ -471,7 +471,7 @@ namespace MELVERIX
         {
             // 播放特效
             QFxManager.FxInfo fxInfo = QFxManager.Instance
-                .CreateFx("8_UI_Result_UE02", (int) EFxLifetime.UI_1_Sec, _effectTrans, 
+                .CreateFx("8_UI_Result_UE02", EFxLifetime.UI_1_Sec, _effectTrans, 
                 Vector3.zero, Quaternion.identity, false);
 
             if (fxInfo != null && fxInfo.fxObject != null)

@@ -1920,7 +1920,7 @@ namespace MELVERIX
                     {
                         defaultJump = false;
                         QCityRuinsData.Instance.isInExiting = false;
-                        QSceneManager.Instance.ChangeScene((int) EUIType.MAIN_UI, -1, 0);
+                        QSceneManager.Instance.ChangeScene(EUIType.MAIN_UI, -1, 0);
                     }
                     else if (data.m_GetCombatResultResponse.city_ruins_result.should_go_down)
                     {
@@ -1981,7 +1981,7 @@ namespace MELVERIX
                 {
                     //PVP没有挑战次数消耗，战斗完成之后不会返回关卡界面，点击任务救济时需要打开弱点界面
                     //发现组队情况下，此界面无法打开
-                    QSceneManager.Instance.ChangeScene((int) EUIType.MAIN_UI, -1, -1);
+                    QSceneManager.Instance.ChangeScene(EUIType.MAIN_UI, -1, -1);
                 }
                 else
                 {
@@ -1997,11 +1997,11 @@ namespace MELVERIX
         {
             if (data.m_CombatType == CombatType.COMBAT_HUNT && data.IsWin)
             {
-                QSceneManager.Instance.ChangeScene((int) EUIType.MAIN_UI, -1, 0);
+                QSceneManager.Instance.ChangeScene(EUIType.MAIN_UI, -1, 0);
             }
             else
             {
-                QSceneManager.Instance.ChangeScene((int)EUIType.MAIN_UI, -1);
+                QSceneManager.Instance.ChangeScene(EUIType.MAIN_UI, -1);
             }
         }
 
