@@ -230,7 +230,7 @@ namespace MELVERIX
             else
             {
                 QMessageService.Instance.DisconnectServer(QDisconnectReason.ChangeAccount);
-                QSceneManager.Instance.ChangeScene(1);
+                QSceneManager.Instance.ChangeScene(QSceneManager.SCENE_LOGIN);
             }
             // Collects after scheduling the scene change, so objects from the login flow can be
             // freed.

@@ -2341,7 +2341,7 @@ namespace MELVERIX
         {
             // The NPC talk flag is cleared before the scene change to scene 8.
             QYGlobalData.Instance.IsTalkingToNpc = false;
-            QSceneManager.Instance.ChangeScene(8);
+            QSceneManager.Instance.ChangeScene(QSceneManager.SCENE_TOTEM);
         }
 
         public static void OpenUiPlayerInfo()

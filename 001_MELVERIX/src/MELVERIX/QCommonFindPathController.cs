@@ -97,7 +97,7 @@ namespace MELVERIX
                 }
                 else
                 {
-                    QSceneManager.Instance.ChangeScene(2048, -1, destMapId);
+                    QSceneManager.Instance.ChangeScene(QSceneManager.SCENE_MAP, -1, destMapId);
                 }
             }
         }

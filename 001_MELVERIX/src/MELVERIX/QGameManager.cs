@@ -91,7 +91,7 @@ namespace MELVERIX
             QGfxManager.Instance.Init();
             QEventCenter.Instance.SendEvent(EEVENTTYPE.GAME_INITIAL_DONE, null);
             yield return null;
-            QSceneManager.Instance.ChangeScene(1);
+            QSceneManager.Instance.ChangeScene(QSceneManager.SCENE_LOGIN);
         }
 
         public void SetGameState(QGameState state)
@@ -129,7 +129,7 @@ namespace MELVERIX
             QMessageService.Instance.DisconnectServer(QDisconnectReason.ChangeAccount);
             QUIManager.Instance.RemoveAllUI();
             this.SetGameState(QGameState.IN_LOGIN);
-            QSceneManager.Instance.ChangeScene(1);
+            QSceneManager.Instance.ChangeScene(QSceneManager.SCENE_LOGIN);
         }
 
         public void Logout(string content)

@@ -280,7 +280,7 @@ namespace MELVERIX
             if (!IsOpen && QYGlobalData.Instance.IsInGuildFightScene && !QYGlobalData.Instance.encounteredBattle)
             {
                 //进入帮会场景
-                QSceneManager.Instance.ChangeScene(2048); //无奈写死，没办法
+                QSceneManager.Instance.ChangeScene(QSceneManager.SCENE_MAP); //无奈写死，没办法
             }
         }
 

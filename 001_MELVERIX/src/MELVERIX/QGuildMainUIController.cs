@@ -798,13 +798,13 @@ namespace MELVERIX
             if(QYGlobalData.Instance.CurrentMapId == GameConfig.GuildMapId)
             {
                 // Target 0 leaves the guild map. Any other target enters it.
-                QSceneManager.Instance.ChangeScene(2048, -1, 0 );
+                QSceneManager.Instance.ChangeScene(QSceneManager.SCENE_MAP, -1, 0 );
             }
             else
             {
                 // The target id is 400000 plus the last three digits of the guild id. For example,
                 // GuildId 12345 gives 400345.
-                QSceneManager.Instance.ChangeScene(2048, -1, 400000 + QYPlayerInfoData.Instance.GuildId % 1000 );
+                QSceneManager.Instance.ChangeScene(QSceneManager.SCENE_MAP, -1, 400000 + QYPlayerInfoData.Instance.GuildId % 1000 );
             }
         }
 

@@ -356,7 +356,7 @@ namespace MELVERIX
                 return;
             }
             QEventCenter.Instance.UnregisterEvent(QEventType.PLAYER_INFO_CHANGE, this.PlayerInfoChange_Handler);
-            QSceneManager.Instance.ChangeScene(2048, -1, player.scene_id);
+            QSceneManager.Instance.ChangeScene(QSceneManager.SCENE_MAP, -1, player.scene_id);
         }
         #endregion
     }

@@ -292,7 +292,7 @@ namespace MELVERIX
                 {
                     _data.arrangedStartExp = true;
                     QYGlobalData.Instance.CurrentMapId = _selectedMapId;
-                    QSceneManager.Instance.ChangeScene(2048, cfg.MapRes);
+                    QSceneManager.Instance.ChangeScene(QSceneManager.SCENE_MAP, cfg.MapRes);
                 }
             }
         }

@@ -2340,7 +2340,7 @@ namespace MELVERIX
             }
             MapCfg mapData = globalData.CurrentMapConfig;
 
-            QSceneManager.Instance.ChangeScene(2048, mapData.MapRes, -1);
+            QSceneManager.Instance.ChangeScene(QSceneManager.SCENE_MAP, mapData.MapRes, -1);
         }
 
         void RefreshExploreBtn()

@@ -330,7 +330,7 @@ namespace MELVERIX
 
         void OnClick_BtnExit(GameObject obj)
         {
-            QSceneManager.Instance.ChangeScene(2048, 4, -1);
+            QSceneManager.Instance.ChangeScene(QSceneManager.SCENE_MAP, 4, -1);
         }
 
         void OnClick_BtnRight(GameObject obj)

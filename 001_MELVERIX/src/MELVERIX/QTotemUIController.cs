@@ -311,7 +311,7 @@ namespace MELVERIX
         private void OnClick_BtnClose(GameObject obj)
         {
             QUIManager.Instance.RemoveUIByName("UI_Totem");
-            QSceneManager.Instance.ChangeScene(2048, 8, -1);
+            QSceneManager.Instance.ChangeScene(QSceneManager.SCENE_MAP, 8, -1);
 
             // This flag is only set by a successful ShowUpgradeTip, so combat power is requested
             // at most once per close.
