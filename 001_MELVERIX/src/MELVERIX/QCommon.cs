@@ -2364,7 +2364,7 @@ namespace MELVERIX
 
         public static void OpenUiPetInfo()
         {
-            int petInfoFunctionId = 210010;
+            int petInfoFunctionId = (int)FunctionId.PET;
             // A locked function shows "NO_Open" with the function's name in place of %1.
             bool hasOpen = QTaskDataNew.IsFunctionUnlock(petInfoFunctionId, 0, 0, QTaskDataNew.UnlockType.OnlyId);
             if (!hasOpen)
@@ -2542,7 +2542,7 @@ namespace MELVERIX
 
         private static void OnClickBuyEssenceGoSecretShop()
         {
-            int secretShopFunctionId = 210026;
+            int secretShopFunctionId = (int)FunctionId.SECRET_SHOP;
             // The function must be present in the unlocked function table, or the indexer throws.
             QTaskFunctionData.FunctionData funcData = QTaskFunctionData.Instance.m_UnlockFunctionGroupData[secretShopFunctionId];
             funcData.callback(secretShopFunctionId);

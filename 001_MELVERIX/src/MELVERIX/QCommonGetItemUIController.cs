@@ -114,7 +114,7 @@ namespace MELVERIX
                 bool enable = QTaskDataNew.IsFunctionUnlock(functionDataById.Id, 0, 0, QTaskDataNew.UnlockType.OnlyId);
                 // Function 210041 is additionally disabled where the current map cannot be
                 // explored.
-                if (functionDataById.Id == 210041)
+                if (functionDataById.Id == (int)FunctionId.EXPLORE)
                 {
                     enable &= QYGlobalData.Instance.CanExploreMap(QYGlobalData.Instance.CurrentMapId);
                 }
@@ -139,7 +139,7 @@ namespace MELVERIX
             switch (functionId)
             {
                 // Function 210049 is refused during combat.
-                case 210049:
+                case (int)FunctionId.HUNT:
                     if (QYGlobalData.Instance.encounteredBattle)
                     {
                         QGameModeManager.Instance.ShowForbidInCombatTips();

@@ -570,7 +570,7 @@ namespace MELVERIX
             QCollectionNpcData.Instance.RequestGetCollectionNpcList(mapId);
 
             //年兽
-            ActivitySummaryParam aSParam = QActivitySummaryData.Instance.FindParam2ByFunctionId(210072);
+            ActivitySummaryParam aSParam = QActivitySummaryData.Instance.FindParam2ByFunctionId((int)FunctionId.MONSTER_NIAN);
             if (aSParam.isUnlock && aSParam.isRealOpen)
             {
                 IList<CfgBase> listMonsterNianCfg = CfgManager.GetConfig<MonsterNianCfg>();

@@ -113,9 +113,9 @@ namespace MELVERIX
         protected override void PreInit()
         {
             data = QPetData.Instance;
-            UnlockEvolution = QTaskDataNew.IsFunctionUnlock(210005, 0, 0, QTaskDataNew.UnlockType.OnlyId);
-            UnlockSkillBook = QTaskDataNew.IsFunctionUnlock(210007, 0, 0, QTaskDataNew.UnlockType.OnlyId);
-            UnlockSpirit = QTaskDataNew.IsFunctionUnlock(210008, 0, 0, QTaskDataNew.UnlockType.OnlyId);
+            UnlockEvolution = QTaskDataNew.IsFunctionUnlock((int)FunctionId.PET_EVOLUTION, 0, 0, QTaskDataNew.UnlockType.OnlyId);
+            UnlockSkillBook = QTaskDataNew.IsFunctionUnlock((int)FunctionId.PET_SKILLBOOK, 0, 0, QTaskDataNew.UnlockType.OnlyId);
+            UnlockSpirit = QTaskDataNew.IsFunctionUnlock((int)FunctionId.PET_SPIRIT, 0, 0, QTaskDataNew.UnlockType.OnlyId);
             InitUI();
         }
 
@@ -558,7 +558,7 @@ namespace MELVERIX
             // The spirit slot is shown normally when the function is unlocked, when another
             // player's info is loaded, or when opened from chat. In all other cases it is drawn as
             // a black empty slot.
-            if (QTaskDataNew.IsFunctionUnlock(210008, 0, 0, QTaskDataNew.UnlockType.OnlyId) || QPlayerInfoData.Instance.OtherPlayerInfo != null
+            if (QTaskDataNew.IsFunctionUnlock((int)FunctionId.PET_SPIRIT, 0, 0, QTaskDataNew.UnlockType.OnlyId) || QPlayerInfoData.Instance.OtherPlayerInfo != null
              || isInChat)
 			{
                 if(m_PetDto.pet_spirit != null)

@@ -297,12 +297,12 @@ namespace MELVERIX
             // shows time until close. Both use the same activity id.
             if (!this.data.IsOpened)
             {
-                countdownController.SetCountDownTimeAux(QActivitySummaryData.Instance.GetLeftOpenTime(210038));
+                countdownController.SetCountDownTimeAux(QActivitySummaryData.Instance.GetLeftOpenTime((int)FunctionId.REAL_PVP));
                 this.CountdownTitle.text = QLanguage.GetLang(LangConfig.MISC_DESC1, 290001);
             }
             else
             {
-                this.closeCountdownController.SetCountDownTimeAux(QActivitySummaryData.Instance.GetLeftCloseTime(210038));
+                this.closeCountdownController.SetCountDownTimeAux(QActivitySummaryData.Instance.GetLeftCloseTime((int)FunctionId.REAL_PVP));
             }
         }
 

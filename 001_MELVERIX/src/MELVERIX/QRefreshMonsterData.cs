@@ -219,7 +219,7 @@ namespace MELVERIX
 		{
 			if (LastTime <= 0)
 			{
-				if ((QGameManager.Instance.GameState == QGameState.IN_GAME) && (QTaskDataNew.IsFunctionUnlock(210034, 0, 0, QTaskDataNew.UnlockType.OnlyId)))
+				if ((QGameManager.Instance.GameState == QGameState.IN_GAME) && (QTaskDataNew.IsFunctionUnlock((int)FunctionId.REFRESH_MONSTER, 0, 0, QTaskDataNew.UnlockType.OnlyId)))
 				{
 					string TipString = QLanguage.GetLangCustom("wild_Monster_Already_Refersh");
 					QEventCenter.Instance.SendEvent(EventTypes.FloatingText, TipString);
