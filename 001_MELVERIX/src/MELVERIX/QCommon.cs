@@ -544,8 +544,7 @@ namespace MELVERIX
         public static AnimationAnimStruct GetAnimationStruct(int animation_id, string animation_name)
         {
             AnimationCfg configCfg = CfgManager.GetConfigById<AnimationCfg>(animation_id);
-            AnimationAnimStruct animStruct = configCfg.GetAnimationAnim(animation_name);
-            return animStruct;
+            return configCfg.GetAnimationAnim(animation_name);
         }
 
         [ExportToLua]
@@ -882,8 +881,7 @@ namespace MELVERIX
         [ExportToLua]
         public static string GetSkillBookShortName(SkillBookCfg cfg)
         {
-            string shortname = QLanguage.GetLang(LangConfig.SKILLBOOK_SHORTNAME, cfg.Id);
-            return shortname;
+            return QLanguage.GetLang(LangConfig.SKILLBOOK_SHORTNAME, cfg.Id);
         }
 
         public static string GetSkillBookFragmentShortName(MaterialCfg cfg)

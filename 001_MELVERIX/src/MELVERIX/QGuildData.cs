@@ -790,8 +790,7 @@ namespace MELVERIX
         public int GetGuildDialogNpcId()
         {
             int currentId = GetCurrentDialogNpcId();
-            int npcId = CfgManager.GetConfigById<NpcLocationCfg>(currentId).NpcId;
-            return npcId;
+            return CfgManager.GetConfigById<NpcLocationCfg>(currentId).NpcId;
         }
 
         /// <summary>

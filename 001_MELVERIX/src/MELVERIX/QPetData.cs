@@ -550,8 +550,7 @@ namespace MELVERIX
             // Returns the selected pet's own list, not a copy. SelectedPet.petDto must be set.
             get
             {
-                List<SkillBookDto> book_list = SelectedPet.petDto.skill_books;
-                return book_list;
+                return SelectedPet.petDto.skill_books;
             }
         }
 
@@ -2001,8 +2000,7 @@ namespace MELVERIX
             } else if (quality == (int)SkillBookQuality.Super) {        // 金
                 xpNum = xpCfg.PetSkillXp4;
             }
-            string dst = dto.xp + "/" + xpNum;
-            return dst;
+            return dto.xp + "/" + xpNum;
         }
 
         /// <summary>
@@ -2083,8 +2081,7 @@ namespace MELVERIX
             {
                 cfg = CfgManager.GetConfigById<MaterialCfg>(dto.config_id, false);
             }
-            int xpNum = cfg.Para1;
-            return xpNum;
+            return cfg.Para1;
         }
         [ExportToLuaAttribute]
         public string GetSkillBookStarTips(int star, SkillBookCfg cfg)
@@ -2775,8 +2772,7 @@ namespace MELVERIX
             {
                 return null;
             }
-            ArrayList list = new ArrayList(petData.PetList);
-            return list;
+            return new ArrayList(petData.PetList);
         }
 
         [ExportToLuaAttribute]
@@ -2786,8 +2782,7 @@ namespace MELVERIX
             {
                 return null;
             }
-            ArrayList list = new ArrayList(petData.DepositPetList);
-            return list;
+            return new ArrayList(petData.DepositPetList);
         }
 
         [ExportToLuaAttribute]
@@ -2806,8 +2801,7 @@ namespace MELVERIX
             }
             if (petDto != null)
             {
-                ArrayList skillBooklist = new ArrayList(petDto.skill_books);
-                return skillBooklist;
+                return new ArrayList(petDto.skill_books);
             }
             return null;
         }
@@ -2970,8 +2964,7 @@ namespace MELVERIX
             }
             var cfg = CfgManager.GetConfigById<PokedexCfg>(petDto.pokedex.id, false);
             var list = cfg.Fashions.Split(';');
-            int model_id = int.Parse(list[petDto.pokedex.model_index]);
-            return model_id;
+            return int.Parse(list[petDto.pokedex.model_index]);
         }
 
         public int GetPetModelId(int petCfgId, int selcetModel)
@@ -2980,8 +2973,7 @@ namespace MELVERIX
             if (cfg != null)
             {
                 var list = cfg.Fashions.Split(';');
-                int model_id = int.Parse(list[selcetModel]);
-                return model_id;
+                return int.Parse(list[selcetModel]);
             }
             return 0;
         }
