@@ -28,7 +28,7 @@ namespace MELVERIX
             if (state == QChatVoice.REC_STATE_OVERTIME)
             {
                 chatService.voiceController.CancelRecordVoice();
-                QEventCenter.Instance.SendEvent(3125, null);
+                QEventCenter.Instance.SendEvent(QEventType.EVENT_LOGIC_CHAT_VOICE_OVERTIME, null);
             }
         }
 
@@ -39,7 +39,7 @@ namespace MELVERIX
         {
             QEventCenter.Instance.SendTimerActionEvent(3124, delegate(object newValue)
                 {
-                    QEventCenter.Instance.SendEvent(3126, resultStr);
+                    QEventCenter.Instance.SendEvent(QEventType.EVENT_LOGIC_CHAT_VOICE_ONTRANS_RESULT, resultStr);
                 }, null, 1.0f);
         }
 
@@ -50,7 +50,7 @@ namespace MELVERIX
             {
                 chatService.voiceController.CancelRecordVoice();
                 chatService.voiceController.CancelTranslating();
-                QEventCenter.Instance.SendEvent(3127, errMsg);
+                QEventCenter.Instance.SendEvent(QEventType.EVENT_LOGIC_CHAT_VOICE_ONERROR, errMsg);
             }
         }
 
@@ -62,7 +62,7 @@ namespace MELVERIX
             {
                 float vol = 0.0f;
                 if (float.TryParse(resultStr, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out vol))
-                    QEventCenter.Instance.SendEvent(3128, vol);
+                    QEventCenter.Instance.SendEvent(QEventType.EVENT_LOGIC_CHAT_VOICE_VOLUME, vol);
                 lastVolTime = Time.unscaledTime;
             }
         }

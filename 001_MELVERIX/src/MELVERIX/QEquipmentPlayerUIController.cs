@@ -88,21 +88,21 @@ namespace MELVERIX
 
             QEventCenter.Instance.RegisterEvent(5350, RefreshDiamondShow_Handler);
 
-            QEventCenter.Instance.RegisterEvent(3110, UpdatePlayerInfoData_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventType.EVENT_UI_PLAYER_DATA_CHANGE, UpdatePlayerInfoData_Handler);
         }
 
         protected override void UnregisterEvent()
         {
             QEventCenter.Instance.UnregisterEvent(5350, RefreshDiamondShow_Handler);
 
-            QEventCenter.Instance.UnregisterEvent(3110, UpdatePlayerInfoData_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventType.EVENT_UI_PLAYER_DATA_CHANGE, UpdatePlayerInfoData_Handler);
         }
 
         private void UpdatePlayerInfoData_Handler(object param)
         {
             // The recalculation goes through a 1-second timer event rather than running at once.
             // Events that arrive close together then lead to one delayed refresh.
-            QEventCenter.Instance.SendTimerHandlerEvent(9011, new QEventCenter.Event_Handler(UpdatePlayerInfoData), null, 1f);
+            QEventCenter.Instance.SendTimerHandlerEvent(QEventType.EVENT_UI_UPDATE_PLAYER_INFO_DELAY, new QEventCenter.Event_Handler(UpdatePlayerInfoData), null, 1f);
         }
 
         private void UpdatePlayerInfoData(object param)

@@ -146,12 +146,12 @@ namespace MELVERIX
                 UIEventListener.Get(HighPropLightBg[i]).onClick = OnClick_HighPropLightBg;
             }
 
-            QEventCenter.Instance.RegisterEvent(3111, UpdateDiamondInfo_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventType.EVENT_UI_UPDATE_PLAYER_INFO_DATA, UpdateDiamondInfo_Handler);
         }
 
         protected override void UnregisterEvent()
         {
-            QEventCenter.Instance.UnregisterEvent(3111, UpdateDiamondInfo_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventType.EVENT_UI_UPDATE_PLAYER_INFO_DATA, UpdateDiamondInfo_Handler);
         }
 
         #endregion

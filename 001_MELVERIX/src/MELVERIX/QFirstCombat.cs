@@ -176,22 +176,22 @@ namespace MELVERIX
         /// </summary>
         private void RegisterEvent()
         {
-            QEventCenter.Instance.RegisterEvent(2701, FirstCombatStart_Handler);
-            QEventCenter.Instance.RegisterEvent(2703, FirstCombatRoundEnd_Handler);
-            QEventCenter.Instance.RegisterEvent(2705, FirstCombatRemoveDialog_Handler);
-            QEventCenter.Instance.RegisterEvent(3108, EnterCutscene_Handler);
-            QEventCenter.Instance.RegisterEvent(3109, ExitCutscene_Handler);
-            QEventCenter.Instance.RegisterEvent(2708, ContinueCombat_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventType.EVENT_FIRST_COMBAT_START, FirstCombatStart_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventType.EVENT_FIRST_COMBAT_ROUND_END, FirstCombatRoundEnd_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventType.EVENT_FIRST_COMBAT_REMOVE_DIALOG, FirstCombatRemoveDialog_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventType.EVENT_LOGIC_ENTER_CUTSCENE, EnterCutscene_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventType.EVENT_LOGIC_EXIT_CUTSCENE, ExitCutscene_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventType.EVENT_FIRST_COMBAT_CONTINUE_COMBAT, ContinueCombat_Handler);
         }
 
         private void UnregisterEvent()
         {
-            QEventCenter.Instance.UnregisterEvent(2701, FirstCombatStart_Handler);
-            QEventCenter.Instance.UnregisterEvent(2705,FirstCombatRemoveDialog_Handler);
-            QEventCenter.Instance.UnregisterEvent(2703,FirstCombatRoundEnd_Handler);
-            QEventCenter.Instance.UnregisterEvent(3108, EnterCutscene_Handler);
-            QEventCenter.Instance.UnregisterEvent(3109, ExitCutscene_Handler);
-            QEventCenter.Instance.UnregisterEvent(2708, ContinueCombat_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventType.EVENT_FIRST_COMBAT_START, FirstCombatStart_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventType.EVENT_FIRST_COMBAT_REMOVE_DIALOG,FirstCombatRemoveDialog_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventType.EVENT_FIRST_COMBAT_ROUND_END,FirstCombatRoundEnd_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventType.EVENT_LOGIC_ENTER_CUTSCENE, EnterCutscene_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventType.EVENT_LOGIC_EXIT_CUTSCENE, ExitCutscene_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventType.EVENT_FIRST_COMBAT_CONTINUE_COMBAT, ContinueCombat_Handler);
         }
 
         public void SetFightController(QFightController fight)
@@ -343,7 +343,7 @@ namespace MELVERIX
                         buffTargets = new List<BuffTarget>(),
                         deathSummonCombaters = new List<DeathSummonCombaterDto>()
                     };
-                    QEventCenter.Instance.SendEvent(2702, data);
+                    QEventCenter.Instance.SendEvent(QEventType.EVENT_FIRST_COMBAT_ROUND_START, data);
                     break;
                 case QFirstCombatTaskType.TYPE_DIALOG:
                     // Each dialog is scheduled on its own timer using its own delay, so the order
@@ -368,7 +368,7 @@ namespace MELVERIX
                 case QFirstCombatTaskType.TYPE_SELECT_MAIN_TARGET:
                     break;
                 case QFirstCombatTaskType.TYPE_SHOW_SKILL_ICON:
-                    QEventCenter.Instance.SendEvent(2709, null);
+                    QEventCenter.Instance.SendEvent(QEventType.EVENT_FIRST_COMBAT_SHOW_SKILL_ICON, null);
                     break;
             }
         }
@@ -526,13 +526,13 @@ namespace MELVERIX
         [ExportToLuaAttribute]
         public void SelectSkill(int skill_id)
         {
-            QEventCenter.Instance.SendEvent(1507, skill_id);
+            QEventCenter.Instance.SendEvent(QEventType.EVENT_FIGHT_RECEIVE_PUSH_SKILL, skill_id);
         }
 
         [ExportToLuaAttribute]
         public void SelectMainTarget(int position_id)
         {
-            QEventCenter.Instance.SendEvent(2707, position_id);
+            QEventCenter.Instance.SendEvent(QEventType.EVENT_FIRST_COMBAT_SELECT_TARGET, position_id);
         }
 
         [ExportToLuaAttribute]

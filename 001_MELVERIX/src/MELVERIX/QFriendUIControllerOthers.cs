@@ -51,20 +51,20 @@ namespace MELVERIX
         {
             // Every event registered here must be unregistered with the same handler in
             // UnregisterEvent, or the handler keeps firing after the screen is removed.
-            QEventCenter.Instance.RegisterEvent(1325, UpdateOtherPlayerInfo_Handler);
-            QEventCenter.Instance.RegisterEvent(2353, AddFriendResponse_Handler);
-            QEventCenter.Instance.RegisterEvent(2355, AddBlackResponse_Handler);
-            QEventCenter.Instance.RegisterEvent(2354, RemoveFriendResponse_Handler);
-            QEventCenter.Instance.RegisterEvent(2356, RemoveBlackResponse_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventType.EVENT_LOGIC_OTHER_PLAYER_INFO, UpdateOtherPlayerInfo_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventType.EVENT_UI_FRIEND_ADD_FRIEND, AddFriendResponse_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventType.EVENT_UI_FRIEND_ADD_BLACK, AddBlackResponse_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventType.EVENT_UI_FRIEND_REMOVE_FRIEND, RemoveFriendResponse_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventType.EVENT_UI_FRIEND_REMOVE_BLACK, RemoveBlackResponse_Handler);
         }
 
         protected override void UnregisterEvent()
         {
-            QEventCenter.Instance.UnregisterEvent(1325, UpdateOtherPlayerInfo_Handler);
-            QEventCenter.Instance.UnregisterEvent(2353, AddFriendResponse_Handler);
-            QEventCenter.Instance.UnregisterEvent(2355, AddBlackResponse_Handler);
-            QEventCenter.Instance.UnregisterEvent(2354, RemoveFriendResponse_Handler);
-            QEventCenter.Instance.UnregisterEvent(2356, RemoveBlackResponse_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventType.EVENT_LOGIC_OTHER_PLAYER_INFO, UpdateOtherPlayerInfo_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventType.EVENT_UI_FRIEND_ADD_FRIEND, AddFriendResponse_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventType.EVENT_UI_FRIEND_ADD_BLACK, AddBlackResponse_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventType.EVENT_UI_FRIEND_REMOVE_FRIEND, RemoveFriendResponse_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventType.EVENT_UI_FRIEND_REMOVE_BLACK, RemoveBlackResponse_Handler);
         }
 
         protected override void DoDestroy()

@@ -67,7 +67,7 @@ namespace MELVERIX
 			QMessageService.Instance.RegisterMsg(MessageID.GetSpecificGuardianInfoResponseProtocol, GetSpecificGuardianInfoResponse_Handler);
 			QMessageService.Instance.RegisterMsg(MessageID.GetMapGuardianDailyRewardInfoResponseProtocol, GetMapGuardianDailyRewardInfoResponse_Handler);
 
-			QEventCenter.Instance.RegisterEvent(1604, LeaveBattle_Handler);
+			QEventCenter.Instance.RegisterEvent(QEventType.EVENT_MAP_LEAVE_BATTLE_SCENE, LeaveBattle_Handler);
 		}
 
 		protected override void UnregisterMsgHandler()
@@ -79,7 +79,7 @@ namespace MELVERIX
 			QMessageService.Instance.UnregisterMsg(MessageID.GetSpecificGuardianInfoResponseProtocol, GetSpecificGuardianInfoResponse_Handler);
 			QMessageService.Instance.UnregisterMsg(MessageID.GetMapGuardianDailyRewardInfoResponseProtocol, GetMapGuardianDailyRewardInfoResponse_Handler);
 
-			QEventCenter.Instance.UnregisterEvent(1604, LeaveBattle_Handler);
+			QEventCenter.Instance.UnregisterEvent(QEventType.EVENT_MAP_LEAVE_BATTLE_SCENE, LeaveBattle_Handler);
 		}
 
 		public static int MAP_GUARDIAN_NORMAL_COMMON_KEY { get { return 201999; } }
@@ -100,7 +100,7 @@ namespace MELVERIX
 			get { return guardianList; }
 			set { 
 				guardianList = value;
-				QEventCenter.Instance.SendEvent(1701);
+				QEventCenter.Instance.SendEvent(QEventType.EVENT_GUARDIAN_UPDATE_LIST);
 			}
 		}
 
@@ -110,7 +110,7 @@ namespace MELVERIX
 			get { return guardian; }
 			set { 
 				guardian = value; 
-				QEventCenter.Instance.SendEvent(1702); 
+				QEventCenter.Instance.SendEvent(QEventType.EVENT_GUARDIAN_UPDATE_INFO); 
 			}
 		}
 
@@ -120,7 +120,7 @@ namespace MELVERIX
 			get { return teamGuardianStateList; }
 			set { 
 				teamGuardianStateList = value; 
-				QEventCenter.Instance.SendEvent(1703); 
+				QEventCenter.Instance.SendEvent(QEventType.EVENT_GUARDIAN_UPDATE_TEAM_STATE); 
 			}
 		}
 
@@ -130,7 +130,7 @@ namespace MELVERIX
 			get { return dailyRewardInfo; }
 			set { 
 				dailyRewardInfo = value; 
-				QEventCenter.Instance.SendEvent(1705); 
+				QEventCenter.Instance.SendEvent(QEventType.EVENT_GUARDIAN_UPDATE_DAILY_REWARD); 
 			}
 		}
 
@@ -429,7 +429,7 @@ namespace MELVERIX
 			else
 			{
 				QUIManager.Instance.CreateUI("UI_GuardianSelect");
-				QEventCenter.Instance.SendEvent(1707, mapGuardianCfg);
+				QEventCenter.Instance.SendEvent(QEventType.EVENT_GUARDIAN_SELECTED_CURRENT_GUARDIAN, mapGuardianCfg);
 			}
 		}
 

@@ -35,12 +35,12 @@ namespace MELVERIX
             {
                 UIEventListener.Get(this.blessBtn[i].gameObject).onClick = new UIEventListener.VoidDelegate(this.OnClick_BtnBless);
             }
-            QEventCenter.Instance.RegisterEvent(2519, new QEventCenter.Event_Handler(this.OnGuildBlessGet_Handler));
+            QEventCenter.Instance.RegisterEvent(QEventType.EVENT_GUILD_BLESS, new QEventCenter.Event_Handler(this.OnGuildBlessGet_Handler));
         }
 
         protected override void UnregisterEvent()
         {
-            QEventCenter.Instance.UnregisterEvent(2519, new QEventCenter.Event_Handler(this.OnGuildBlessGet_Handler));
+            QEventCenter.Instance.UnregisterEvent(QEventType.EVENT_GUILD_BLESS, new QEventCenter.Event_Handler(this.OnGuildBlessGet_Handler));
         }
 
         private void InitUI()

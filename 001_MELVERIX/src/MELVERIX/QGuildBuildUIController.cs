@@ -73,18 +73,18 @@ namespace MELVERIX
             UIEventListener.Get(this.btnScienceValor.gameObject).onClick = new UIEventListener.VoidDelegate(this.OnClick_BtnGuildValor);
             UIEventListener.Get(this.btnScienceWit.gameObject).onClick = new UIEventListener.VoidDelegate(this.OnClick_BtnGuildWit);
             UIEventListener.Get(this.btnScienceJustice.gameObject).onClick = new UIEventListener.VoidDelegate(this.OnClick_BtnGuildJustice);
-            QEventCenter.Instance.RegisterEvent(2502, new QEventCenter.Event_Handler(this.OnGuildListGet_Handler));
+            QEventCenter.Instance.RegisterEvent(QEventType.EVENT_GUILD_LIST_SUCCESS, new QEventCenter.Event_Handler(this.OnGuildListGet_Handler));
             // Event 2528 refreshes the break-up buttons and countdown, and 2522 refreshes levels,
             // progress and costs.
-            QEventCenter.Instance.RegisterEvent(2528, new QEventCenter.Event_Handler(this.InitGuildStatus));
-            QEventCenter.Instance.RegisterEvent(2522, new QEventCenter.Event_Handler(this.InitUIValue));
+            QEventCenter.Instance.RegisterEvent(QEventType.EVENT_GUILD_STATUS_UPDATE, new QEventCenter.Event_Handler(this.InitGuildStatus));
+            QEventCenter.Instance.RegisterEvent(QEventType.EVENT_GUILD_INFO_UPDATE, new QEventCenter.Event_Handler(this.InitUIValue));
         }
 
         protected override void UnregisterEvent()
         {
-            QEventCenter.Instance.UnregisterEvent(2502, new QEventCenter.Event_Handler(this.OnGuildListGet_Handler));
-            QEventCenter.Instance.UnregisterEvent(2522, new QEventCenter.Event_Handler(this.InitUIValue));
-            QEventCenter.Instance.UnregisterEvent(2528, new QEventCenter.Event_Handler(this.InitGuildStatus));
+            QEventCenter.Instance.UnregisterEvent(QEventType.EVENT_GUILD_LIST_SUCCESS, new QEventCenter.Event_Handler(this.OnGuildListGet_Handler));
+            QEventCenter.Instance.UnregisterEvent(QEventType.EVENT_GUILD_INFO_UPDATE, new QEventCenter.Event_Handler(this.InitUIValue));
+            QEventCenter.Instance.UnregisterEvent(QEventType.EVENT_GUILD_STATUS_UPDATE, new QEventCenter.Event_Handler(this.InitGuildStatus));
         }
 
         private void InitUI()

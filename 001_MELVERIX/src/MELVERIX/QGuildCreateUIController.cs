@@ -115,25 +115,25 @@ namespace MELVERIX
 
             // Every event id registered here must be removed with the same handler in
             // UnregisterEvent.
-            QEventCenter.Instance.RegisterEvent(2501, OnGuildPrepareCreateSuccess_Handler);//公会预创建成功
-            QEventCenter.Instance.RegisterEvent(2502, OnGuildListGet_Handler);//公会列表获取成功
-            QEventCenter.Instance.RegisterEvent(2503, OnGuildPrepareListGet_Handler);//预创建公会列表获取成功
-            QEventCenter.Instance.RegisterEvent(2504, OnResponseCreateGuildSuccess_Handler);//响应创建公会成功
-            QEventCenter.Instance.RegisterEvent(2505, OnApplyGuildSuccess_Handler);//申公会成功
+            QEventCenter.Instance.RegisterEvent(QEventType.EVENT_GUILD_PREPARE_SUCCESS, OnGuildPrepareCreateSuccess_Handler);//公会预创建成功
+            QEventCenter.Instance.RegisterEvent(QEventType.EVENT_GUILD_LIST_SUCCESS, OnGuildListGet_Handler);//公会列表获取成功
+            QEventCenter.Instance.RegisterEvent(QEventType.EVENT_GUILD_PREPARE_LIST_SUCCESS, OnGuildPrepareListGet_Handler);//预创建公会列表获取成功
+            QEventCenter.Instance.RegisterEvent(QEventType.EVENT_GUILD_CREATE_SUCCESS, OnResponseCreateGuildSuccess_Handler);//响应创建公会成功
+            QEventCenter.Instance.RegisterEvent(QEventType.EVENT_GUILD_APPLY_SUCCESS, OnApplyGuildSuccess_Handler);//申公会成功
 
-            QEventCenter.Instance.RegisterEvent(2528, OnGuildStatus_Updata); // 公会这边收到推送转到公会信息界面
+            QEventCenter.Instance.RegisterEvent(QEventType.EVENT_GUILD_STATUS_UPDATE, OnGuildStatus_Updata); // 公会这边收到推送转到公会信息界面
 
         }
 
         protected override void UnregisterEvent()
         {
-            QEventCenter.Instance.UnregisterEvent(2501, OnGuildPrepareCreateSuccess_Handler);
-            QEventCenter.Instance.UnregisterEvent(2502, OnGuildListGet_Handler);
-            QEventCenter.Instance.UnregisterEvent(2503, OnGuildPrepareListGet_Handler);
-            QEventCenter.Instance.UnregisterEvent(2504, OnResponseCreateGuildSuccess_Handler);
-            QEventCenter.Instance.UnregisterEvent(2505, OnApplyGuildSuccess_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventType.EVENT_GUILD_PREPARE_SUCCESS, OnGuildPrepareCreateSuccess_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventType.EVENT_GUILD_LIST_SUCCESS, OnGuildListGet_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventType.EVENT_GUILD_PREPARE_LIST_SUCCESS, OnGuildPrepareListGet_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventType.EVENT_GUILD_CREATE_SUCCESS, OnResponseCreateGuildSuccess_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventType.EVENT_GUILD_APPLY_SUCCESS, OnApplyGuildSuccess_Handler);
 
-            QEventCenter.Instance.UnregisterEvent(2528, OnGuildStatus_Updata);
+            QEventCenter.Instance.UnregisterEvent(QEventType.EVENT_GUILD_STATUS_UPDATE, OnGuildStatus_Updata);
         }
 
         #region 界面

@@ -50,12 +50,12 @@ namespace MELVERIX
 
         protected override void RegisterEvent()
         {
-            QEventCenter.Instance.RegisterEvent(4305, refreshLimitCount);
+            QEventCenter.Instance.RegisterEvent(QEventType.EVENT_GUILD_FIGHT_QUICK_LIMIT, refreshLimitCount);
         }
 
         protected override void UnregisterEvent()
         {
-            QEventCenter.Instance.UnregisterEvent(4305, refreshLimitCount);
+            QEventCenter.Instance.UnregisterEvent(QEventType.EVENT_GUILD_FIGHT_QUICK_LIMIT, refreshLimitCount);
         }
 
         private void InitUI()

@@ -165,8 +165,8 @@ namespace MELVERIX
             QMessageService.Instance.RegisterMsg(6126, GuildFightWeeklyTop1Response_Handler);
             QMessageService.Instance.RegisterMsg(6125, GuildFightWeeklyTop1Push_Handler);
 
-            QEventCenter.Instance.RegisterEvent(4701, GuildFightOpenStateResponse_Handler);
-            QEventCenter.Instance.RegisterEvent(4702, GuildFightOpenStatePush_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventType.EVENT_GET_TIME_OPEN_ACTIVITY_STATE, GuildFightOpenStateResponse_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventType.EVENT_PUSH_TIME_OPEN_ACTIVITY_STATE, GuildFightOpenStatePush_Handler);
         }
 
         protected override void UnregisterMsgHandler()
@@ -177,8 +177,8 @@ namespace MELVERIX
             QMessageService.Instance.UnregisterMsg(6126, GuildFightWeeklyTop1Response_Handler);
             QMessageService.Instance.UnregisterMsg(6125, GuildFightWeeklyTop1Push_Handler);
 
-            QEventCenter.Instance.UnregisterEvent(4701, GuildFightOpenStateResponse_Handler);
-            QEventCenter.Instance.UnregisterEvent(4702, GuildFightOpenStatePush_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventType.EVENT_GET_TIME_OPEN_ACTIVITY_STATE, GuildFightOpenStateResponse_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventType.EVENT_PUSH_TIME_OPEN_ACTIVITY_STATE, GuildFightOpenStatePush_Handler);
         }
         #endregion
 
@@ -235,7 +235,7 @@ namespace MELVERIX
                     {
                         content = QLanguage.GetLangCustom("GuildFight_Notice_Normal_Start");
                     }
-                    QEventCenter.Instance.SendEvent(1104, content);
+                    QEventCenter.Instance.SendEvent(QEventType.EVENT_GET_NOTICE, content);
                 }
                 else 
                 {
@@ -246,7 +246,7 @@ namespace MELVERIX
                     if (warmupRivalEndDay == day)
                     {
                         content = QLanguage.GetLangCustom("GuildFight_Notice_Warmup_End");
-                        QEventCenter.Instance.SendEvent(1104, content);
+                        QEventCenter.Instance.SendEvent(QEventType.EVENT_GET_NOTICE, content);
                     }
                     else 
                     {
@@ -346,7 +346,7 @@ namespace MELVERIX
             {
                 string content = QLanguage.GetLangCustom("GuildFight_Notice_Normal_End");
                 content = content.Replace("%1", rsp.guild_info[0].guild_name);
-                QEventCenter.Instance.SendEvent(1104, content);
+                QEventCenter.Instance.SendEvent(QEventType.EVENT_GET_NOTICE, content);
                 NeedShowNotice = false;
             }
         }

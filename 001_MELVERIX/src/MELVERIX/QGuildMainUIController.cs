@@ -152,12 +152,12 @@ namespace MELVERIX
         {
             // Each RegisterEvent here needs a matching UnregisterEvent with the same id and
             // handler, or a destroyed window keeps receiving events.
-            QEventCenter.Instance.RegisterEvent(2506, OnGuildInfoGet_Handler);
-            QEventCenter.Instance.RegisterEvent(2528, OnGuildStatusUpdate);
+            QEventCenter.Instance.RegisterEvent(QEventType.EVENT_GUILD_GET_INFO_SUCCESS, OnGuildInfoGet_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventType.EVENT_GUILD_STATUS_UPDATE, OnGuildStatusUpdate);
             // Events 2522 and 2521 both only refresh the guild labels.
-            QEventCenter.Instance.RegisterEvent(2522, InitGuildInfo);
-            QEventCenter.Instance.RegisterEvent(2521, InitGuildInfo);
-            QEventCenter.Instance.RegisterEvent(2514, InitMergeGuildInfo);
+            QEventCenter.Instance.RegisterEvent(QEventType.EVENT_GUILD_INFO_UPDATE, InitGuildInfo);
+            QEventCenter.Instance.RegisterEvent(QEventType.EVENT_GUILD_MEMBER_UPDATE, InitGuildInfo);
+            QEventCenter.Instance.RegisterEvent(QEventType.EVENT_GUILD_MERGED_UPDATE, InitMergeGuildInfo);
         }
 
         void OnClickBtnHelp(GameObject obj)
@@ -184,16 +184,16 @@ namespace MELVERIX
             // The help UI is created first so that it is present when event 1031 delivers the page
             // to show.
             QUIManager.Instance.CreateUI("UI_Help");
-            QEventCenter.Instance.SendEvent(1031, (int)type);            
+            QEventCenter.Instance.SendEvent(QEventType.CORE_HELP_JUMP, (int)type);            
         }
 
         protected override void UnregisterEvent()
         {
-            QEventCenter.Instance.UnregisterEvent(2506, OnGuildInfoGet_Handler);
-            QEventCenter.Instance.UnregisterEvent(2528, OnGuildStatusUpdate);
-            QEventCenter.Instance.UnregisterEvent(2522, InitGuildInfo);
-            QEventCenter.Instance.UnregisterEvent(2521, InitGuildInfo);
-            QEventCenter.Instance.UnregisterEvent(2514, InitMergeGuildInfo);
+            QEventCenter.Instance.UnregisterEvent(QEventType.EVENT_GUILD_GET_INFO_SUCCESS, OnGuildInfoGet_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventType.EVENT_GUILD_STATUS_UPDATE, OnGuildStatusUpdate);
+            QEventCenter.Instance.UnregisterEvent(QEventType.EVENT_GUILD_INFO_UPDATE, InitGuildInfo);
+            QEventCenter.Instance.UnregisterEvent(QEventType.EVENT_GUILD_MEMBER_UPDATE, InitGuildInfo);
+            QEventCenter.Instance.UnregisterEvent(QEventType.EVENT_GUILD_MERGED_UPDATE, InitMergeGuildInfo);
         }
         
         /************************************************************************/
@@ -848,7 +848,7 @@ namespace MELVERIX
             // already hidden.
             if((flag & memberFlag) == 0)
             {
-                QEventCenter.Instance.SendEvent(2529, null);
+                QEventCenter.Instance.SendEvent(QEventType.EVENT_GUILD_MEMBER_LOST_POINT, null);
             }
 
             //公会

@@ -56,12 +56,12 @@ namespace MELVERIX
             // Clicking the background mask closes the popup.
             UIEventListener.Get(maskTrans.gameObject).onClick = OnClick_BtnCancle;
 
-            QEventCenter.Instance.RegisterEvent(2533, InitGuildInfo);
+            QEventCenter.Instance.RegisterEvent(QEventType.EVENT_OTHER_GUILD_INFO_GET, InitGuildInfo);
         }
 
         protected override void UnregisterEvent()
         {
-            QEventCenter.Instance.UnregisterEvent(2533, InitGuildInfo);
+            QEventCenter.Instance.UnregisterEvent(QEventType.EVENT_OTHER_GUILD_INFO_GET, InitGuildInfo);
         }
 
         private void InitUI()

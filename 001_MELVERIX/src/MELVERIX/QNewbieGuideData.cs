@@ -74,22 +74,22 @@ namespace MELVERIX
         {
             QMessageService.Instance.RegisterMsg(5816, Handler_GetNewGuides);
             QMessageService.Instance.RegisterMsg(2812, Handler_CompleteTaskResponse);
-            QEventCenter.Instance.RegisterEvent(3152, Handler_EnterSceneDone);
-            QEventCenter.Instance.RegisterEvent(3151, Handler_UIOpenedEvents);
-            QEventCenter.Instance.RegisterEvent(3153, Handler_UIAwakeEvents);
-            QEventCenter.Instance.RegisterEvent(3154, Handler_UICloseEvents);
-            QEventCenter.Instance.RegisterEvent(3120, Handler_InformEvents);
+            QEventCenter.Instance.RegisterEvent(QEventType.EVENT_GUIDE_SCENE_ENTER, Handler_EnterSceneDone);
+            QEventCenter.Instance.RegisterEvent(QEventType.EVENT_GUIDE_UI_CREATE, Handler_UIOpenedEvents);
+            QEventCenter.Instance.RegisterEvent(QEventType.EVENT_GUIDE_UI_AWAKE, Handler_UIAwakeEvents);
+            QEventCenter.Instance.RegisterEvent(QEventType.EVENT_GUIDE_UI_CLOSE, Handler_UICloseEvents);
+            QEventCenter.Instance.RegisterEvent(QEventType.EVENT_UI_NEWBIE_GUIDE_INFORM, Handler_InformEvents);
         }
 
         protected override void UnregisterMsgHandler()
         {
             QMessageService.Instance.UnregisterMsg(5816, Handler_GetNewGuides);
             QMessageService.Instance.UnregisterMsg(2812, Handler_CompleteTaskResponse);
-            QEventCenter.Instance.UnregisterEvent(3152, Handler_EnterSceneDone);
-            QEventCenter.Instance.UnregisterEvent(3151, Handler_UIOpenedEvents);
-            QEventCenter.Instance.UnregisterEvent(3153, Handler_UIAwakeEvents);
-            QEventCenter.Instance.UnregisterEvent(3154, Handler_UICloseEvents);
-            QEventCenter.Instance.UnregisterEvent(3120, Handler_InformEvents);
+            QEventCenter.Instance.UnregisterEvent(QEventType.EVENT_GUIDE_SCENE_ENTER, Handler_EnterSceneDone);
+            QEventCenter.Instance.UnregisterEvent(QEventType.EVENT_GUIDE_UI_CREATE, Handler_UIOpenedEvents);
+            QEventCenter.Instance.UnregisterEvent(QEventType.EVENT_GUIDE_UI_AWAKE, Handler_UIAwakeEvents);
+            QEventCenter.Instance.UnregisterEvent(QEventType.EVENT_GUIDE_UI_CLOSE, Handler_UICloseEvents);
+            QEventCenter.Instance.UnregisterEvent(QEventType.EVENT_UI_NEWBIE_GUIDE_INFORM, Handler_InformEvents);
         }
 
         // 刷新新手引导状态。
@@ -620,7 +620,7 @@ namespace MELVERIX
             {
                 // Re-sent as event 3120, which Handler_InformEvents turns into an OnInformed
                 // trigger. It is sent only while a guide runs.
-                QEventCenter.Instance.SendEvent(3120, eventName);
+                QEventCenter.Instance.SendEvent(QEventType.EVENT_UI_NEWBIE_GUIDE_INFORM, eventName);
             }
         }
     }

@@ -1720,11 +1720,11 @@ namespace MELVERIX
 
             if (skillbookOpt == SkillBookOpt.SkillBook_Equip)
             {
-                QEventCenter.Instance.SendEvent(5105, (int)SkillBookOpt.SkillBook_Equip);
+                QEventCenter.Instance.SendEvent(QEventType.EVENT_SKILLBOOK_EQUIP, (int)SkillBookOpt.SkillBook_Equip);
             }
             else if (skillbookOpt == SkillBookOpt.SkillBook_ManualEquip)
             {
-                QEventCenter.Instance.SendEvent(5106, (int)SkillBookOpt.SkillBook_ManualEquip);
+                QEventCenter.Instance.SendEvent(QEventType.EVENT_SKILLBOOK_MANUAL_EQUIP, (int)SkillBookOpt.SkillBook_ManualEquip);
             }
             // Reset only after the events are raised, so listeners can still see which operation
             // finished.
@@ -1752,7 +1752,7 @@ namespace MELVERIX
             {
                 QYPlayerInfoData.Instance.RequestCombatEffectivenessRequest();
             }
-            QEventCenter.Instance.SendEvent(5105, (int)SkillBookOpt.SkillBook_UnEquip);
+            QEventCenter.Instance.SendEvent(QEventType.EVENT_SKILLBOOK_EQUIP, (int)SkillBookOpt.SkillBook_UnEquip);
             skillbookOpt = SkillBookOpt.Null;
 
             IsNeedRereshAllSkillBook = true;
@@ -1792,7 +1792,7 @@ namespace MELVERIX
             QYBagData.Instance.RefreshBag((int)ProtoBuf.BagSystem.GOODS_BAG);
 
             QEventCenter.Instance.SendEvent(EventID.ADD_STAR_SKILLBOOK_RESPONSE);
-            QEventCenter.Instance.SendEvent(5108, (int)SkillBookOpt.SkillBook_UpStar);
+            QEventCenter.Instance.SendEvent(QEventType.EVENT_SKILLBOOK_UPSTAR, (int)SkillBookOpt.SkillBook_UpStar);
             skillbookOpt = SkillBookOpt.Null;
 
             IsNeedRereshAllSkillBook = true;
@@ -1815,7 +1815,7 @@ namespace MELVERIX
         {
             ProtoBuf.ComposeSkillBookResponse response = (ProtoBuf.ComposeSkillBookResponse)msg.Msg;
 
-            QEventCenter.Instance.SendEvent(5109, (int)SkillBookOpt.SkillBook_Compose);
+            QEventCenter.Instance.SendEvent(QEventType.EVENT_SKILLBOOK_COMPOSE, (int)SkillBookOpt.SkillBook_Compose);
             skillbookOpt = SkillBookOpt.Null;
             IsNeedRereshAllSkillBook = true;
         }

@@ -63,16 +63,16 @@ namespace MELVERIX
         {
             UIEventListener.Get(BtnHelp.gameObject).onClick = OnClickBtnHelp;
 
-            QEventCenter.Instance.RegisterEvent(2122, UpdatePetSpiritInfo_Handler);
-            QEventCenter.Instance.RegisterEvent(2123, EquipSpiritSuccess_Handler);
-            QEventCenter.Instance.RegisterEvent(2124, UnequipSpiritSuccess_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventType.EVENT_PET_UPDATE_SPIRIT_INFO, UpdatePetSpiritInfo_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventType.EVENT_PET_EQUIP_SPIRIT_SUCCESS, EquipSpiritSuccess_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventType.EVENT_PET_UNEQUIP_SPIRIT_SUCCESS, UnequipSpiritSuccess_Handler);
         }
 
         protected override void UnregisterEvent()
         {
-            QEventCenter.Instance.UnregisterEvent(2122, UpdatePetSpiritInfo_Handler);
-            QEventCenter.Instance.UnregisterEvent(2123, EquipSpiritSuccess_Handler);
-            QEventCenter.Instance.UnregisterEvent(2124, UnequipSpiritSuccess_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventType.EVENT_PET_UPDATE_SPIRIT_INFO, UpdatePetSpiritInfo_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventType.EVENT_PET_EQUIP_SPIRIT_SUCCESS, EquipSpiritSuccess_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventType.EVENT_PET_UNEQUIP_SPIRIT_SUCCESS, UnequipSpiritSuccess_Handler);
         }
         #endregion
 

@@ -73,14 +73,14 @@ namespace MELVERIX
             UIEventListener.Get(BtnHelp.gameObject).onClick = OnClickBtnHelp;
             EventDelegate.Add(BtnLikeSort.onChange, OnChange_BtnLikeSort);
 
-            QEventCenter.Instance.RegisterEvent(2121, UpdatePetUpgradeList_Handler);
-            QEventCenter.Instance.RegisterEvent(2125, LevelUpPetSpirit_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventType.EVENT_PET_UPDATE_PET_LIST, UpdatePetUpgradeList_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventType.EVENT_PET_LEVELUP_SPIRIT, LevelUpPetSpirit_Handler);
         }
 
         protected override void UnregisterEvent()
         {
-            QEventCenter.Instance.UnregisterEvent(2121, UpdatePetUpgradeList_Handler);
-            QEventCenter.Instance.UnregisterEvent(2125, LevelUpPetSpirit_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventType.EVENT_PET_UPDATE_PET_LIST, UpdatePetUpgradeList_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventType.EVENT_PET_LEVELUP_SPIRIT, LevelUpPetSpirit_Handler);
         }
         #endregion
 
@@ -350,7 +350,7 @@ namespace MELVERIX
             m_PetInfoTipsUIController.gameObject.SetActive(true);
             // The parent of the icon is the cell, whose name must parse as the row index.
             int it = int.Parse(obj.transform.parent.name);
-            QEventCenter.Instance.SendEvent(2114, spiritUpgradePetList[it]);
+            QEventCenter.Instance.SendEvent(QEventType.EVENT_PET_UPDATE_INFO, spiritUpgradePetList[it]);
         }
 
         private void OnClick_BtnGetPet(GameObject obj)

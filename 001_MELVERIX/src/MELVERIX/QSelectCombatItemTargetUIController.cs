@@ -153,7 +153,7 @@ namespace MELVERIX
             };
             // Both the cancel path and the use path report back with this event before the UI
             // closes. use_ok tells the listener which one happened.
-            QEventCenter.Instance.SendEvent(1560, data);
+            QEventCenter.Instance.SendEvent(QEventType.EVENT_FIGHT_SELECT_COMBAT_ITEM_TARGET, data);
         }
 
         public void FixedUpdate()

@@ -60,7 +60,7 @@ namespace MELVERIX
         {
             ChapterList = ((GetChapterListResponse)msg.Msg).chapter;
             UpdateProgress();
-            QEventCenter.Instance.SendEvent(2001);
+            QEventCenter.Instance.SendEvent(QEventType.EVENT_LEVEL_UPDATE_CHAPTER);
         }
 
         /// <summary>The first chapter with a level not yet cleared (easy), and the level before it.</summary>
@@ -192,7 +192,7 @@ namespace MELVERIX
                 level.challenge_count_left += chapter.hard_level.Contains(level) ? row.HardLevelNum : row.NormalLevelNum;
                 level.buy_count = response.buy_count;
             }
-            QEventCenter.Instance.SendEvent(2005);
+            QEventCenter.Instance.SendEvent(QEventType.EVENT_LEVEL_BUY_BATTLE_COUNT_SUCCESS);
         }
 
         /// <summary>A star box opened: the chapter keeps the stars claimed and the boxes refresh (event 2004).</summary>
@@ -201,7 +201,7 @@ namespace MELVERIX
             ClaimChapterStarRewardResponse response = (ClaimChapterStarRewardResponse)msg.Msg;
             ChapterDto chapter = ChapterList.Find(c => c.cfg_id == response.chapter_cfg_id);
             if (chapter != null && !chapter.claimed_star.Contains(response.star)) chapter.claimed_star.Add(response.star);
-            QEventCenter.Instance.SendEvent(2004);
+            QEventCenter.Instance.SendEvent(QEventType.EVENT_LEVEL_UPDATA_BOX);
         }
     }
 }

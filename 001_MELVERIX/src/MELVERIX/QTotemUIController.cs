@@ -107,14 +107,14 @@ namespace MELVERIX
         {
             // Each handler registered here must be removed with the same event id in
             // UnregisterEvent. Otherwise the destroyed controller keeps receiving events.
-            QEventCenter.Instance.RegisterEvent(2242, UpdateUI_Handler);
-            QEventCenter.Instance.RegisterEvent(3111, UpdatePlayerInfo_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventType.EVENT_UI_TOTEM_UPDATE_UI, UpdateUI_Handler);
+            QEventCenter.Instance.RegisterEvent(QEventType.EVENT_UI_UPDATE_PLAYER_INFO_DATA, UpdatePlayerInfo_Handler);
         }
 
         protected override void UnregisterEvent()
         {
-            QEventCenter.Instance.UnregisterEvent(2242, UpdateUI_Handler);
-            QEventCenter.Instance.UnregisterEvent(3111, UpdatePlayerInfo_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventType.EVENT_UI_TOTEM_UPDATE_UI, UpdateUI_Handler);
+            QEventCenter.Instance.UnregisterEvent(QEventType.EVENT_UI_UPDATE_PLAYER_INFO_DATA, UpdatePlayerInfo_Handler);
         }
         #endregion
 
@@ -365,7 +365,7 @@ namespace MELVERIX
 
             // Ring switching is done by the 2244/2245 handlers. This screen only gates the click
             // on _locked.
-            QEventCenter.Instance.SendEvent(2244, null);
+            QEventCenter.Instance.SendEvent(QEventType.EVENT_UI_TOTEM_LOOP_LEFT, null);
         }
 
         private void OnClick_BtnRight(GameObject obj)
@@ -375,7 +375,7 @@ namespace MELVERIX
                 return;
             }
 
-            QEventCenter.Instance.SendEvent(2245, null);
+            QEventCenter.Instance.SendEvent(QEventType.EVENT_UI_TOTEM_LOOP_RIGHT, null);
         }
 
         private void OnClick_ChangeLayer(GameObject obj)

@@ -232,7 +232,7 @@ namespace MELVERIX
 			QMessageService.Instance.RegisterMsg(6415, new QMessageService.Message_Handler(this.GetWeddingInfo_Handler));
 			QMessageService.Instance.RegisterMsg(1245, new QMessageService.Message_Handler(this.PushTimedNotice_Handler));
 			QMessageService.Instance.RegisterMsg(2525, new QMessageService.Message_Handler(this.AutionTradeItemFail_Handler));
-			QEventCenter.Instance.RegisterEvent(5504, new QEventCenter.Event_Handler(this.EnterMarryCutScene_Handler));
+			QEventCenter.Instance.RegisterEvent(QEventType.EVENT_ENTER_MARRY_CUTSCENE, new QEventCenter.Event_Handler(this.EnterMarryCutScene_Handler));
 		}
 
 		/// <summary>
@@ -248,7 +248,7 @@ namespace MELVERIX
 			QMessageService.Instance.UnregisterMsg(6415, new QMessageService.Message_Handler(this.GetWeddingInfo_Handler), null);
 			QMessageService.Instance.UnregisterMsg(1245, new QMessageService.Message_Handler(this.PushTimedNotice_Handler), null);
 			QMessageService.Instance.UnregisterMsg(2525, new QMessageService.Message_Handler(this.AutionTradeItemFail_Handler), null);
-			QEventCenter.Instance.UnregisterEvent(5504, new QEventCenter.Event_Handler(this.EnterMarryCutScene_Handler));
+			QEventCenter.Instance.UnregisterEvent(QEventType.EVENT_ENTER_MARRY_CUTSCENE, new QEventCenter.Event_Handler(this.EnterMarryCutScene_Handler));
 		}
 
 		public QMapController CurrentMap { get; set; }
@@ -462,7 +462,7 @@ namespace MELVERIX
 						QTaskDataNew.Instance.RequestGetTaskInfo();
 						break;
 					case 2323:
-						QEventCenter.Instance.SendEvent(1110, null);
+						QEventCenter.Instance.SendEvent(QEventType.EVENT_PLAYER_MOVE_ERROR, null);
 						break;
 					}
 				}
@@ -681,7 +681,7 @@ namespace MELVERIX
 			{
 				this.RequestGetWeddingInfo();
 				QYPlayerInfoData.Instance.RequestGetMyMarryInfo();
-				QEventCenter.Instance.SendTimerHandlerEvent(5502, new QEventCenter.Event_Handler(this.TimerMarryNotice_Handler), null, 1f, 1);
+				QEventCenter.Instance.SendTimerHandlerEvent(QEventType.EVENT_TIMER_MARRY_NOTICE, new QEventCenter.Event_Handler(this.TimerMarryNotice_Handler), null, 1f, 1);
 			}
 		}
 
@@ -696,7 +696,7 @@ namespace MELVERIX
 		{
 			GetWeddingInfoResponse getWeddingInfoResponse = (GetWeddingInfoResponse)msg.Msg;
 			this.ComingMarryOrder = getWeddingInfoResponse.marry_order;
-			QEventCenter.Instance.SendEvent(5410, null);
+			QEventCenter.Instance.SendEvent(QEventType.EVENT_MARRY_UPDATE_GUEST_HEADINFO, null);
 		}
 
 		[ExportToLua]
