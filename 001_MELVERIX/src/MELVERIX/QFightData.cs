@@ -62,25 +62,25 @@ namespace MELVERIX
 
 		protected override void RegisterMsgHandler()
 		{
-			QMessageService.Instance.RegisterMsg(5913, new QMessageService.Message_Handler(this.EndRoundResponse_Handler));
-			QMessageService.Instance.RegisterMsg(5928, new QMessageService.Message_Handler(this.EscapeResponse_Handler));
-			QMessageService.Instance.RegisterMsg(5932, new QMessageService.Message_Handler(this.ResumeCombat_Handler));
-			QMessageService.Instance.RegisterMsg(5936, new QMessageService.Message_Handler(this.PushSendBarrage_Handler));
-			QMessageService.Instance.RegisterMsg(5918, new QMessageService.Message_Handler(this.PushStartRun_Handler));
-			QMessageService.Instance.RegisterMsg(5914, new QMessageService.Message_Handler(this.UseSkillResponse_Handler));
-			QMessageService.Instance.RegisterMsg(5915, new QMessageService.Message_Handler(this.PushUseSkill_Handler));
-			QMessageService.Instance.RegisterMsg(5940, new QMessageService.Message_Handler(this.UseCombatItemResponse_Handler));
-			QMessageService.Instance.RegisterMsg(5942, new QMessageService.Message_Handler(this.PushUseCombatItem_Handler));
-			QMessageService.Instance.RegisterMsg(5943, new QMessageService.Message_Handler(this.PushSyncEventAttackState_Handler));
-			QMessageService.Instance.RegisterMsg(5911, new QMessageService.Message_Handler(this.PushStartRound_Handler));
-			QMessageService.Instance.RegisterMsg(5916, new QMessageService.Message_Handler(this.PushEndCombat_Handler));
-			QMessageService.Instance.RegisterMsg(5917, new QMessageService.Message_Handler(this.PushSyncCombat_Handler));
-			QMessageService.Instance.RegisterMsg(5924, new QMessageService.Message_Handler(this.PushSyncBuffEffect_Handler));
-			QMessageService.Instance.RegisterMsg(5925, new QMessageService.Message_Handler(this.PushSyncRemoveBuff_Handler));
-			QMessageService.Instance.RegisterMsg(5926, new QMessageService.Message_Handler(this.PushSyncFakeDeathBuff_Handler));
-			QMessageService.Instance.RegisterMsg(5927, new QMessageService.Message_Handler(this.PushSyncCombatRun_Handler));
-			QMessageService.Instance.RegisterMsg(5937, new QMessageService.Message_Handler(this.PushWatcherEnterIn_Handler));
-			QMessageService.Instance.RegisterMsg(5939, new QMessageService.Message_Handler(this.PushNotifyWatcherEndCombat_Handler));
+			QMessageService.Instance.RegisterMsg(QMessageTable.END_ROUND, new QMessageService.Message_Handler(this.EndRoundResponse_Handler));
+			QMessageService.Instance.RegisterMsg(QMessageTable.SURRENDER, new QMessageService.Message_Handler(this.EscapeResponse_Handler));
+			QMessageService.Instance.RegisterMsg(QMessageTable.RESUME_COMBAT, new QMessageService.Message_Handler(this.ResumeCombat_Handler));
+			QMessageService.Instance.RegisterMsg(QMessageTable.SEND_BARRAGE_PUSH, new QMessageService.Message_Handler(this.PushSendBarrage_Handler));
+			QMessageService.Instance.RegisterMsg(QMessageTable.START_RUN_PUSH, new QMessageService.Message_Handler(this.PushStartRun_Handler));
+			QMessageService.Instance.RegisterMsg(QMessageTable.USE_SKILL, new QMessageService.Message_Handler(this.UseSkillResponse_Handler));
+			QMessageService.Instance.RegisterMsg(QMessageTable.USE_SKILL_PUSH, new QMessageService.Message_Handler(this.PushUseSkill_Handler));
+			QMessageService.Instance.RegisterMsg(QMessageTable.USE_COMBAT_ITEM, new QMessageService.Message_Handler(this.UseCombatItemResponse_Handler));
+			QMessageService.Instance.RegisterMsg(QMessageTable.USE_COMBAT_ITEM_PUSH, new QMessageService.Message_Handler(this.PushUseCombatItem_Handler));
+			QMessageService.Instance.RegisterMsg(QMessageTable.SYNC_EVENT_ATTACK_STATE_PUSH, new QMessageService.Message_Handler(this.PushSyncEventAttackState_Handler));
+			QMessageService.Instance.RegisterMsg(QMessageTable.START_ROUND_PUSH, new QMessageService.Message_Handler(this.PushStartRound_Handler));
+			QMessageService.Instance.RegisterMsg(QMessageTable.END_COMBAT_PUSH, new QMessageService.Message_Handler(this.PushEndCombat_Handler));
+			QMessageService.Instance.RegisterMsg(QMessageTable.SYNC_COMBAT_PUSH, new QMessageService.Message_Handler(this.PushSyncCombat_Handler));
+			QMessageService.Instance.RegisterMsg(QMessageTable.SYNC_BUFF_EFFECT_PUSH, new QMessageService.Message_Handler(this.PushSyncBuffEffect_Handler));
+			QMessageService.Instance.RegisterMsg(QMessageTable.SYNC_REMOVE_BUFF_PUSH, new QMessageService.Message_Handler(this.PushSyncRemoveBuff_Handler));
+			QMessageService.Instance.RegisterMsg(QMessageTable.SYNC_FAKE_DEATH_BUFF_PUSH, new QMessageService.Message_Handler(this.PushSyncFakeDeathBuff_Handler));
+			QMessageService.Instance.RegisterMsg(QMessageTable.SYNC_COMBAT_RUN_PUSH, new QMessageService.Message_Handler(this.PushSyncCombatRun_Handler));
+			QMessageService.Instance.RegisterMsg(QMessageTable.WATCHER_ENTER_IN_PUSH, new QMessageService.Message_Handler(this.PushWatcherEnterIn_Handler));
+			QMessageService.Instance.RegisterMsg(QMessageTable.NOTIFY_WATCHER_END_COMBAT_PUSH, new QMessageService.Message_Handler(this.PushNotifyWatcherEndCombat_Handler));
 			QEventCenter.Instance.RegisterEvent(EEvent.Network_ReEnterGame_Success, new QEventCenter.Event_Handler(this.ReEnterGameSuccess_Handler));
 		}
 
@@ -88,25 +88,25 @@ namespace MELVERIX
 		{
 			// New delegates over the same target and method compare equal, so these calls remove
 			// the ones registered earlier.
-			QMessageService.Instance.UnregisterMsg(5913, new QMessageService.Message_Handler(this.EndRoundResponse_Handler));
-			QMessageService.Instance.UnregisterMsg(5928, new QMessageService.Message_Handler(this.EscapeResponse_Handler));
-			QMessageService.Instance.UnregisterMsg(5932, new QMessageService.Message_Handler(this.ResumeCombat_Handler));
-			QMessageService.Instance.UnregisterMsg(5936, new QMessageService.Message_Handler(this.PushSendBarrage_Handler));
-			QMessageService.Instance.UnregisterMsg(5918, new QMessageService.Message_Handler(this.PushStartRun_Handler));
-			QMessageService.Instance.UnregisterMsg(5914, new QMessageService.Message_Handler(this.UseSkillResponse_Handler));
-			QMessageService.Instance.UnregisterMsg(5915, new QMessageService.Message_Handler(this.PushUseSkill_Handler));
-			QMessageService.Instance.UnregisterMsg(5940, new QMessageService.Message_Handler(this.UseCombatItemResponse_Handler));
-			QMessageService.Instance.UnregisterMsg(5942, new QMessageService.Message_Handler(this.PushUseCombatItem_Handler));
-			QMessageService.Instance.UnregisterMsg(5943, new QMessageService.Message_Handler(this.PushSyncEventAttackState_Handler));
-			QMessageService.Instance.UnregisterMsg(5911, new QMessageService.Message_Handler(this.PushStartRound_Handler));
-			QMessageService.Instance.UnregisterMsg(5916, new QMessageService.Message_Handler(this.PushEndCombat_Handler));
-			QMessageService.Instance.UnregisterMsg(5917, new QMessageService.Message_Handler(this.PushSyncCombat_Handler));
-			QMessageService.Instance.UnregisterMsg(5924, new QMessageService.Message_Handler(this.PushSyncBuffEffect_Handler));
-			QMessageService.Instance.UnregisterMsg(5925, new QMessageService.Message_Handler(this.PushSyncRemoveBuff_Handler));
-			QMessageService.Instance.UnregisterMsg(5926, new QMessageService.Message_Handler(this.PushSyncFakeDeathBuff_Handler));
-			QMessageService.Instance.UnregisterMsg(5927, new QMessageService.Message_Handler(this.PushSyncCombatRun_Handler));
-			QMessageService.Instance.UnregisterMsg(5937, new QMessageService.Message_Handler(this.PushWatcherEnterIn_Handler));
-			QMessageService.Instance.UnregisterMsg(5939, new QMessageService.Message_Handler(this.PushNotifyWatcherEndCombat_Handler));
+			QMessageService.Instance.UnregisterMsg(QMessageTable.END_ROUND, new QMessageService.Message_Handler(this.EndRoundResponse_Handler));
+			QMessageService.Instance.UnregisterMsg(QMessageTable.SURRENDER, new QMessageService.Message_Handler(this.EscapeResponse_Handler));
+			QMessageService.Instance.UnregisterMsg(QMessageTable.RESUME_COMBAT, new QMessageService.Message_Handler(this.ResumeCombat_Handler));
+			QMessageService.Instance.UnregisterMsg(QMessageTable.SEND_BARRAGE_PUSH, new QMessageService.Message_Handler(this.PushSendBarrage_Handler));
+			QMessageService.Instance.UnregisterMsg(QMessageTable.START_RUN_PUSH, new QMessageService.Message_Handler(this.PushStartRun_Handler));
+			QMessageService.Instance.UnregisterMsg(QMessageTable.USE_SKILL, new QMessageService.Message_Handler(this.UseSkillResponse_Handler));
+			QMessageService.Instance.UnregisterMsg(QMessageTable.USE_SKILL_PUSH, new QMessageService.Message_Handler(this.PushUseSkill_Handler));
+			QMessageService.Instance.UnregisterMsg(QMessageTable.USE_COMBAT_ITEM, new QMessageService.Message_Handler(this.UseCombatItemResponse_Handler));
+			QMessageService.Instance.UnregisterMsg(QMessageTable.USE_COMBAT_ITEM_PUSH, new QMessageService.Message_Handler(this.PushUseCombatItem_Handler));
+			QMessageService.Instance.UnregisterMsg(QMessageTable.SYNC_EVENT_ATTACK_STATE_PUSH, new QMessageService.Message_Handler(this.PushSyncEventAttackState_Handler));
+			QMessageService.Instance.UnregisterMsg(QMessageTable.START_ROUND_PUSH, new QMessageService.Message_Handler(this.PushStartRound_Handler));
+			QMessageService.Instance.UnregisterMsg(QMessageTable.END_COMBAT_PUSH, new QMessageService.Message_Handler(this.PushEndCombat_Handler));
+			QMessageService.Instance.UnregisterMsg(QMessageTable.SYNC_COMBAT_PUSH, new QMessageService.Message_Handler(this.PushSyncCombat_Handler));
+			QMessageService.Instance.UnregisterMsg(QMessageTable.SYNC_BUFF_EFFECT_PUSH, new QMessageService.Message_Handler(this.PushSyncBuffEffect_Handler));
+			QMessageService.Instance.UnregisterMsg(QMessageTable.SYNC_REMOVE_BUFF_PUSH, new QMessageService.Message_Handler(this.PushSyncRemoveBuff_Handler));
+			QMessageService.Instance.UnregisterMsg(QMessageTable.SYNC_FAKE_DEATH_BUFF_PUSH, new QMessageService.Message_Handler(this.PushSyncFakeDeathBuff_Handler));
+			QMessageService.Instance.UnregisterMsg(QMessageTable.SYNC_COMBAT_RUN_PUSH, new QMessageService.Message_Handler(this.PushSyncCombatRun_Handler));
+			QMessageService.Instance.UnregisterMsg(QMessageTable.WATCHER_ENTER_IN_PUSH, new QMessageService.Message_Handler(this.PushWatcherEnterIn_Handler));
+			QMessageService.Instance.UnregisterMsg(QMessageTable.NOTIFY_WATCHER_END_COMBAT_PUSH, new QMessageService.Message_Handler(this.PushNotifyWatcherEndCombat_Handler));
 			QEventCenter.Instance.UnregisterEvent(EEvent.Network_ReEnterGame_Success, new QEventCenter.Event_Handler(this.ReEnterGameSuccess_Handler));
 		}
 
@@ -176,7 +176,7 @@ namespace MELVERIX
 				return;
 			}
 			StartCombatRequest startCombatRequest = new StartCombatRequest();
-			QMessageService.Instance.SendLogicMsg(5910, startCombatRequest);
+			QMessageService.Instance.SendLogicMsg(QMessageTable.START_COMBAT, startCombatRequest);
 		}
 
 		private void PushStartRun_Handler(QProtoMessage msg)
@@ -310,7 +310,7 @@ namespace MELVERIX
 				return;
 			}
 			ConfirmReceivedStartRoundRequest confirmReceivedStartRoundRequest = new ConfirmReceivedStartRoundRequest();
-			QMessageService.Instance.SendLogicMsg(5930, confirmReceivedStartRoundRequest);
+			QMessageService.Instance.SendLogicMsg(QMessageTable.CONFIRM_RECEIVED_START_ROUND, confirmReceivedStartRoundRequest);
 		}
 
 		public void RequestEndRound(bool b_delay)
@@ -350,7 +350,7 @@ namespace MELVERIX
 			{
 				round_id = this.RoundId
 			};
-			QMessageService.Instance.SendLogicMsg(5913, endRoundRequest);
+			QMessageService.Instance.SendLogicMsg(QMessageTable.END_ROUND, endRoundRequest);
 		}
 
 		private void EndRoundResponse_Handler(QProtoMessage msg)
@@ -372,7 +372,7 @@ namespace MELVERIX
 				skill_id = skill_id,
 				main_target_position = this.MainTargetId
 			};
-			QMessageService.Instance.SendLogicMsg(5914, useSkillRequest);
+			QMessageService.Instance.SendLogicMsg(QMessageTable.USE_SKILL, useSkillRequest);
 		}
 
 		private void UseSkillResponse_Handler(QProtoMessage msg)
@@ -408,7 +408,7 @@ namespace MELVERIX
 				item_cfg_id = combatItemCfgId,
 				main_target_position = targetPosId
 			};
-			QMessageService.Instance.SendLogicMsg(5940, useCombatItemRequest);
+			QMessageService.Instance.SendLogicMsg(QMessageTable.USE_COMBAT_ITEM, useCombatItemRequest);
 		}
 
 		private void UseCombatItemResponse_Handler(QProtoMessage msg)
@@ -452,7 +452,7 @@ namespace MELVERIX
 			{
 				position = this.MainTargetId
 			};
-			QMessageService.Instance.SendLogicMsg(5929, changeMainTargetRequest);
+			QMessageService.Instance.SendLogicMsg(QMessageTable.CHANGE_MAIN_TARGET, changeMainTargetRequest);
 		}
 
 		public void RequestEnableAI(bool isHosting)
@@ -461,7 +461,7 @@ namespace MELVERIX
 			{
 				enabled = isHosting
 			};
-			QMessageService.Instance.SendLogicMsg(5919, enableAiRequest);
+			QMessageService.Instance.SendLogicMsg(QMessageTable.ENABLE_AI, enableAiRequest);
 		}
 
 		public void RequestSendBarrage(string _text, int _color_id)
@@ -473,7 +473,7 @@ namespace MELVERIX
 				color_id = _color_id
 			};
 			sendBarrageRequest.barrage = barrage;
-			QMessageService.Instance.SendLogicMsg(5935, sendBarrageRequest);
+			QMessageService.Instance.SendLogicMsg(QMessageTable.SEND_BARRAGE, sendBarrageRequest);
 		}
 
 		private void PushSendBarrage_Handler(QProtoMessage msg)
@@ -498,7 +498,7 @@ namespace MELVERIX
 				return;
 			}
 			SurrenderRequest surrenderRequest = new SurrenderRequest();
-			QMessageService.Instance.SendLogicMsg(5928, surrenderRequest);
+			QMessageService.Instance.SendLogicMsg(QMessageTable.SURRENDER, surrenderRequest);
 		}
 
 		private void EscapeResponse_Handler(QProtoMessage msg)
@@ -664,7 +664,7 @@ namespace MELVERIX
 				stage = this.WaveIndex - 1,
 				join_combat_type = (int)QYGlobalData.Instance.CombatInfo.joinCombatType
 			};
-			QMessageService.Instance.SendLogicMsg(5932, resumeCombatRequest);
+			QMessageService.Instance.SendLogicMsg(QMessageTable.RESUME_COMBAT, resumeCombatRequest);
 		}
 
 		private void ResumeCombat_Handler(QProtoMessage msg)

@@ -54,14 +54,14 @@ namespace MELVERIX
         {
             base.RegisterEvent();
 
-            QMessageService.Instance.RegisterMsg(5922, ChallengeCombatResponse_Handler);
+            QMessageService.Instance.RegisterMsg(QMessageTable.CHALLENGE_COMBAT, ChallengeCombatResponse_Handler);
         }
 
         protected override void UnregisterEvent()
         {
             base.UnregisterEvent();
 
-            QMessageService.Instance.UnregisterMsg(5922, ChallengeCombatResponse_Handler);
+            QMessageService.Instance.UnregisterMsg(QMessageTable.CHALLENGE_COMBAT, ChallengeCombatResponse_Handler);
         }
 
         protected override void LoadUI()

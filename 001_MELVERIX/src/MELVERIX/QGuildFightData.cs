@@ -159,11 +159,11 @@ namespace MELVERIX
         #region
         protected override void RegisterMsgHandler()
         {
-            QMessageService.Instance.RegisterMsg(6113, GuildFightTopGuildInfo_Handler);
-            QMessageService.Instance.RegisterMsg(6112, GuildFightRivalInfo_Handler);
+            QMessageService.Instance.RegisterMsg(QMessageTable.GET_GUILD_FIGHT_TOP_GUILD_INFO, GuildFightTopGuildInfo_Handler);
+            QMessageService.Instance.RegisterMsg(QMessageTable.GET_GUILD_FIGHT_RIVAL_INFO, GuildFightRivalInfo_Handler);
 
-            QMessageService.Instance.RegisterMsg(6126, GuildFightWeeklyTop1Response_Handler);
-            QMessageService.Instance.RegisterMsg(6125, GuildFightWeeklyTop1Push_Handler);
+            QMessageService.Instance.RegisterMsg(QMessageTable.GET_GUILD_FIGHT_FIRST_GUILD_ID, GuildFightWeeklyTop1Response_Handler);
+            QMessageService.Instance.RegisterMsg(QMessageTable.SEND_GUILD_FIGHT_FIRST_GUILD_ID_PUSH, GuildFightWeeklyTop1Push_Handler);
 
             QEventCenter.Instance.RegisterEvent(QEventType.EVENT_GET_TIME_OPEN_ACTIVITY_STATE, GuildFightOpenStateResponse_Handler);
             QEventCenter.Instance.RegisterEvent(QEventType.EVENT_PUSH_TIME_OPEN_ACTIVITY_STATE, GuildFightOpenStatePush_Handler);
@@ -171,11 +171,11 @@ namespace MELVERIX
 
         protected override void UnregisterMsgHandler()
         {
-            QMessageService.Instance.UnregisterMsg(6113, GuildFightTopGuildInfo_Handler);
-            QMessageService.Instance.UnregisterMsg(6112, GuildFightRivalInfo_Handler);
+            QMessageService.Instance.UnregisterMsg(QMessageTable.GET_GUILD_FIGHT_TOP_GUILD_INFO, GuildFightTopGuildInfo_Handler);
+            QMessageService.Instance.UnregisterMsg(QMessageTable.GET_GUILD_FIGHT_RIVAL_INFO, GuildFightRivalInfo_Handler);
 
-            QMessageService.Instance.UnregisterMsg(6126, GuildFightWeeklyTop1Response_Handler);
-            QMessageService.Instance.UnregisterMsg(6125, GuildFightWeeklyTop1Push_Handler);
+            QMessageService.Instance.UnregisterMsg(QMessageTable.GET_GUILD_FIGHT_FIRST_GUILD_ID, GuildFightWeeklyTop1Response_Handler);
+            QMessageService.Instance.UnregisterMsg(QMessageTable.SEND_GUILD_FIGHT_FIRST_GUILD_ID_PUSH, GuildFightWeeklyTop1Push_Handler);
 
             QEventCenter.Instance.UnregisterEvent(QEventType.EVENT_GET_TIME_OPEN_ACTIVITY_STATE, GuildFightOpenStateResponse_Handler);
             QEventCenter.Instance.UnregisterEvent(QEventType.EVENT_PUSH_TIME_OPEN_ACTIVITY_STATE, GuildFightOpenStatePush_Handler);
@@ -185,7 +185,7 @@ namespace MELVERIX
         public void RequestGuildFightRivalInfo()
         {
             GetGuildFightRivalInfoRequest req = new GetGuildFightRivalInfoRequest();
-            QMessageService.Instance.SendLogicMsg(6112, req);
+            QMessageService.Instance.SendLogicMsg(QMessageTable.GET_GUILD_FIGHT_RIVAL_INFO, req);
         }
 
         private void GuildFightRivalInfo_Handler(QProtoMessage msg)
@@ -311,7 +311,7 @@ namespace MELVERIX
         public void RequestGuildFightWeeklyTop1()
         { 
             GetGuildFightFirstGuildIdRequest req = new GetGuildFightFirstGuildIdRequest();
-            QMessageService.Instance.SendLogicMsg(6126, req);
+            QMessageService.Instance.SendLogicMsg(QMessageTable.GET_GUILD_FIGHT_FIRST_GUILD_ID, req);
         }
 
         private void GuildFightWeeklyTop1Response_Handler(QProtoMessage msg)
@@ -333,7 +333,7 @@ namespace MELVERIX
         { 
             GetGuildFightTopGuildInfoRequest req = new GetGuildFightTopGuildInfoRequest();
             req.type = type;
-            QMessageService.Instance.SendLogicMsg(6113, req);
+            QMessageService.Instance.SendLogicMsg(QMessageTable.GET_GUILD_FIGHT_TOP_GUILD_INFO, req);
         }
 
         private void GuildFightTopGuildInfo_Handler(QProtoMessage msg)

@@ -72,8 +72,8 @@ namespace MELVERIX
 
         protected override void RegisterMsgHandler()
         {
-            QMessageService.Instance.RegisterMsg(5816, Handler_GetNewGuides);
-            QMessageService.Instance.RegisterMsg(2812, Handler_CompleteTaskResponse);
+            QMessageService.Instance.RegisterMsg(QMessageTable.GET_NEWBIE_GUIDE_INFO, Handler_GetNewGuides);
+            QMessageService.Instance.RegisterMsg(QMessageTable.COMPLETE_TASK, Handler_CompleteTaskResponse);
             QEventCenter.Instance.RegisterEvent(QEventType.EVENT_GUIDE_SCENE_ENTER, Handler_EnterSceneDone);
             QEventCenter.Instance.RegisterEvent(QEventType.EVENT_GUIDE_UI_CREATE, Handler_UIOpenedEvents);
             QEventCenter.Instance.RegisterEvent(QEventType.EVENT_GUIDE_UI_AWAKE, Handler_UIAwakeEvents);
@@ -83,8 +83,8 @@ namespace MELVERIX
 
         protected override void UnregisterMsgHandler()
         {
-            QMessageService.Instance.UnregisterMsg(5816, Handler_GetNewGuides);
-            QMessageService.Instance.UnregisterMsg(2812, Handler_CompleteTaskResponse);
+            QMessageService.Instance.UnregisterMsg(QMessageTable.GET_NEWBIE_GUIDE_INFO, Handler_GetNewGuides);
+            QMessageService.Instance.UnregisterMsg(QMessageTable.COMPLETE_TASK, Handler_CompleteTaskResponse);
             QEventCenter.Instance.UnregisterEvent(QEventType.EVENT_GUIDE_SCENE_ENTER, Handler_EnterSceneDone);
             QEventCenter.Instance.UnregisterEvent(QEventType.EVENT_GUIDE_UI_CREATE, Handler_UIOpenedEvents);
             QEventCenter.Instance.UnregisterEvent(QEventType.EVENT_GUIDE_UI_AWAKE, Handler_UIAwakeEvents);
@@ -149,7 +149,7 @@ namespace MELVERIX
         public void Request_GetNewGuides()
         {
             var request = new GetNewbieGuideInfoRequest();
-            QMessageService.Instance.SendLogicMsg(5816, request);
+            QMessageService.Instance.SendLogicMsg(QMessageTable.GET_NEWBIE_GUIDE_INFO, request);
         }
         // 获得所有新引导。
         private void Handler_GetNewGuides(QProtoMessage msg)
@@ -184,7 +184,7 @@ namespace MELVERIX
             { 
                 guide_id = id 
             };
-            QMessageService.Instance.SendLogicMsg(5814, request);
+            QMessageService.Instance.SendLogicMsg(QMessageTable.COMPLETE_NEWBIE_GUIDE, request);
         }
         private void Handler_CompleteTaskResponse(QProtoMessage msg)
         {

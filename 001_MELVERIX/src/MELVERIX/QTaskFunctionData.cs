@@ -95,14 +95,14 @@ namespace MELVERIX
 		/// </summary>
 		protected override void RegisterMsgHandler()
 		{
-			QMessageService.Instance.RegisterMsg(6064, OpenVirtualBattleUiResponse_handler);
-			QMessageService.Instance.RegisterMsg(6071, OpenVirtualBattleUiPush_handler);
+			QMessageService.Instance.RegisterMsg(QMessageTable.OPEN_VIRTUAL_BATTLE_UI, OpenVirtualBattleUiResponse_handler);
+			QMessageService.Instance.RegisterMsg(QMessageTable.OPEN_VIRTUAL_BATTLE_UI_PUSH, OpenVirtualBattleUiPush_handler);
 		}
 
 		protected override void UnregisterMsgHandler()
 		{
-			QMessageService.Instance.UnregisterMsg(6064, OpenVirtualBattleUiResponse_handler);
-			QMessageService.Instance.UnregisterMsg(6071, OpenVirtualBattleUiPush_handler);
+			QMessageService.Instance.UnregisterMsg(QMessageTable.OPEN_VIRTUAL_BATTLE_UI, OpenVirtualBattleUiResponse_handler);
+			QMessageService.Instance.UnregisterMsg(QMessageTable.OPEN_VIRTUAL_BATTLE_UI_PUSH, OpenVirtualBattleUiPush_handler);
 		}
 
 		/// <summary>
@@ -777,7 +777,7 @@ namespace MELVERIX
 			OpenVirtualBattleUiRequest msg = new OpenVirtualBattleUiRequest();
 			msg.open = IsOpen;
 			// Sent under the same id that OpenVirtualBattleUiResponse_handler is registered for.
-			QMessageService.Instance.SendLogicMsg(6064, msg);
+			QMessageService.Instance.SendLogicMsg(QMessageTable.OPEN_VIRTUAL_BATTLE_UI, msg);
 		}
 		
 		private void OpenVirtualBattleUiResponse_handler(QProtoMessage msg)

@@ -225,13 +225,13 @@ namespace MELVERIX
 
 		protected override void RegisterMsgHandler()
 		{
-			QMessageService.Instance.RegisterMsg(1024, new QMessageService.Message_Handler(this.PushError_Handler));
-			QMessageService.Instance.RegisterMsg(3115, new QMessageService.Message_Handler(this.GetServerTimeResponse_Handler));
-			QMessageService.Instance.RegisterMsg(6135, new QMessageService.Message_Handler(this.GetMergeServerInfoResponse_Handler));
-			QMessageService.Instance.RegisterMsg(1745, new QMessageService.Message_Handler(this.CreateSpark_Handler));
-			QMessageService.Instance.RegisterMsg(6415, new QMessageService.Message_Handler(this.GetWeddingInfo_Handler));
-			QMessageService.Instance.RegisterMsg(1245, new QMessageService.Message_Handler(this.PushTimedNotice_Handler));
-			QMessageService.Instance.RegisterMsg(2525, new QMessageService.Message_Handler(this.AutionTradeItemFail_Handler));
+			QMessageService.Instance.RegisterMsg(QMessageTable.ERROR_PUSH, new QMessageService.Message_Handler(this.PushError_Handler));
+			QMessageService.Instance.RegisterMsg(QMessageTable.GET_SERVER_TIME, new QMessageService.Message_Handler(this.GetServerTimeResponse_Handler));
+			QMessageService.Instance.RegisterMsg(QMessageTable.GET_MERGE_SERVER_INFO, new QMessageService.Message_Handler(this.GetMergeServerInfoResponse_Handler));
+			QMessageService.Instance.RegisterMsg(QMessageTable.FIRE_FLOWER_PUSH, new QMessageService.Message_Handler(this.CreateSpark_Handler));
+			QMessageService.Instance.RegisterMsg(QMessageTable.GET_WEDDING_INFO, new QMessageService.Message_Handler(this.GetWeddingInfo_Handler));
+			QMessageService.Instance.RegisterMsg(QMessageTable.TIMED_NOTICE_PUSH, new QMessageService.Message_Handler(this.PushTimedNotice_Handler));
+			QMessageService.Instance.RegisterMsg(QMessageTable.AUCTION_TRADE_ITEM_FAIL_PUSH, new QMessageService.Message_Handler(this.AutionTradeItemFail_Handler));
 			QEventCenter.Instance.RegisterEvent(QEventType.EVENT_ENTER_MARRY_CUTSCENE, new QEventCenter.Event_Handler(this.EnterMarryCutScene_Handler));
 		}
 
@@ -241,13 +241,13 @@ namespace MELVERIX
 		/// </summary>
 		protected override void UnregisterMsgHandler()
 		{
-			QMessageService.Instance.UnregisterMsg(1024, new QMessageService.Message_Handler(this.PushError_Handler), null);
-			QMessageService.Instance.UnregisterMsg(3115, new QMessageService.Message_Handler(this.GetServerTimeResponse_Handler), null);
-			QMessageService.Instance.UnregisterMsg(6135, new QMessageService.Message_Handler(this.GetMergeServerInfoResponse_Handler), null);
-			QMessageService.Instance.UnregisterMsg(1745, new QMessageService.Message_Handler(this.CreateSpark_Handler), null);
-			QMessageService.Instance.UnregisterMsg(6415, new QMessageService.Message_Handler(this.GetWeddingInfo_Handler), null);
-			QMessageService.Instance.UnregisterMsg(1245, new QMessageService.Message_Handler(this.PushTimedNotice_Handler), null);
-			QMessageService.Instance.UnregisterMsg(2525, new QMessageService.Message_Handler(this.AutionTradeItemFail_Handler), null);
+			QMessageService.Instance.UnregisterMsg(QMessageTable.ERROR_PUSH, new QMessageService.Message_Handler(this.PushError_Handler), null);
+			QMessageService.Instance.UnregisterMsg(QMessageTable.GET_SERVER_TIME, new QMessageService.Message_Handler(this.GetServerTimeResponse_Handler), null);
+			QMessageService.Instance.UnregisterMsg(QMessageTable.GET_MERGE_SERVER_INFO, new QMessageService.Message_Handler(this.GetMergeServerInfoResponse_Handler), null);
+			QMessageService.Instance.UnregisterMsg(QMessageTable.FIRE_FLOWER_PUSH, new QMessageService.Message_Handler(this.CreateSpark_Handler), null);
+			QMessageService.Instance.UnregisterMsg(QMessageTable.GET_WEDDING_INFO, new QMessageService.Message_Handler(this.GetWeddingInfo_Handler), null);
+			QMessageService.Instance.UnregisterMsg(QMessageTable.TIMED_NOTICE_PUSH, new QMessageService.Message_Handler(this.PushTimedNotice_Handler), null);
+			QMessageService.Instance.UnregisterMsg(QMessageTable.AUCTION_TRADE_ITEM_FAIL_PUSH, new QMessageService.Message_Handler(this.AutionTradeItemFail_Handler), null);
 			QEventCenter.Instance.UnregisterEvent(QEventType.EVENT_ENTER_MARRY_CUTSCENE, new QEventCenter.Event_Handler(this.EnterMarryCutScene_Handler));
 		}
 
@@ -497,7 +497,7 @@ namespace MELVERIX
 
 		public void RequestGetServerTime()
 		{
-			QMessageService.Instance.SendLogicMsg(3115, new GetServerTimeRequest());
+			QMessageService.Instance.SendLogicMsg(QMessageTable.GET_SERVER_TIME, new GetServerTimeRequest());
 		}
 
 		private void GetServerTimeResponse_Handler(QProtoMessage msg)
@@ -520,7 +520,7 @@ namespace MELVERIX
 
 		public void RequestMergeServer()
 		{
-			QMessageService.Instance.SendLogicMsg(6135, new GetMergeServerInfoRequest());
+			QMessageService.Instance.SendLogicMsg(QMessageTable.GET_MERGE_SERVER_INFO, new GetMergeServerInfoRequest());
 		}
 
 		private void GetMergeServerInfoResponse_Handler(QProtoMessage msg)
@@ -689,7 +689,7 @@ namespace MELVERIX
 		{
 			GetWeddingInfoRequest getWeddingInfoRequest = new GetWeddingInfoRequest();
 			getWeddingInfoRequest.type = 1;
-			QMessageService.Instance.SendLogicMsg(6415, getWeddingInfoRequest);
+			QMessageService.Instance.SendLogicMsg(QMessageTable.GET_WEDDING_INFO, getWeddingInfoRequest);
 		}
 
 		private void GetWeddingInfo_Handler(QProtoMessage msg)
