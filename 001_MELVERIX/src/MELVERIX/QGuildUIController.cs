@@ -181,7 +181,7 @@ namespace MELVERIX
             // between are what get sent.
             req.new_name = inputGuildRename.value;
             // 5128 is the logic message id the server handles as a guild rename request.
-            QMessageService.Instance.SendLogicMsg(QMessageTable.RENAME_GUILD, (object)req);
+            QMessageService.Instance.SendLogicMsg(QMessageTable.RENAME_GUILD, req);
             QUIManager.Instance.RemoveUIByName("UI_GuildName");
         }
         private void ONClickClose(GameObject button)
