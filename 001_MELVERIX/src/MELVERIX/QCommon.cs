@@ -2304,7 +2304,7 @@ namespace MELVERIX
                     {
                         // The answer screen unlocks by player level alone. The required level
                         // comes from Para1 of the misc config.
-                        MiscCfg miscCfg = CfgManager.GetConfigById<MiscCfg>((int)(QMiscCfg.CFG_UNLOCK_ANSW_LEVEL));
+                        MiscCfg miscCfg = CfgManager.GetConfigById<MiscCfg>(QMiscCfg.CFG_UNLOCK_ANSW_LEVEL);
                         if (miscCfg != null)
                         {
                             bool hasOpen = QTaskDataNew.IsFunctionUnlock(210061, int.Parse(miscCfg.Para1), 0, QTaskDataNew.UnlockType.OnlyPlayerLv);

@@ -73,14 +73,14 @@ namespace MELVERIX
 
         protected override void RegisterEvent()
         {
-            QEventCenter.Instance.RegisterEvent((ushort)EEvents.ON_FORMATION_INFO_CHANGE, OnUpdataFormationInfo);
-            QEventCenter.Instance.RegisterEvent((ushort) EEvents.ON_PET_RELEASE_DONE, OnPetReleaseDone_Handler);
+            QEventCenter.Instance.RegisterEvent(EEvents.ON_FORMATION_INFO_CHANGE, OnUpdataFormationInfo);
+            QEventCenter.Instance.RegisterEvent(EEvents.ON_PET_RELEASE_DONE, OnPetReleaseDone_Handler);
         }
 
         protected override void UnregisterEvent()
         {
-            QEventCenter.Instance.UnregisterEvent((ushort)EEvents.ON_FORMATION_INFO_CHANGE, OnUpdataFormationInfo);
-            QEventCenter.Instance.UnregisterEvent((ushort)EEvents.ON_PET_RELEASE_DONE, OnPetReleaseDone_Handler);
+            QEventCenter.Instance.UnregisterEvent(EEvents.ON_FORMATION_INFO_CHANGE, OnUpdataFormationInfo);
+            QEventCenter.Instance.UnregisterEvent(EEvents.ON_PET_RELEASE_DONE, OnPetReleaseDone_Handler);
         }
 
         private void InitUI()
@@ -321,7 +321,7 @@ namespace MELVERIX
                 // it.
                 if (pet.formation_slot < 0)
                 {
-                    QEventCenter.Instance.SendEvent((ushort)EEvents.ON_CLICK_PET_INFO, pet);
+                    QEventCenter.Instance.SendEvent(EEvents.ON_CLICK_PET_INFO, pet);
                     UIWidget wdg = obj.transform.parent.GetComponent<UIWidget>();
                     wdg.alpha = 0.5F;
                 }
@@ -382,7 +382,7 @@ namespace MELVERIX
 
                 PetDto pet = petList[selectedIndex];
 
-                QEventCenter.Instance.SendEvent((ushort)EEvents.ON_SELECT_PET_IN_FORMATION, pet);
+                QEventCenter.Instance.SendEvent(EEvents.ON_SELECT_PET_IN_FORMATION, pet);
             }
         }
 

@@ -58,25 +58,25 @@ namespace MELVERIX
 		}
 		protected override void RegisterMsgHandler ()
 		{ 
-            QMessageService.Instance.RegisterMsg((ushort)opCodes.GET_FRIEND_INFO_RESPONSE, GetFriendInfoResponse_Handler);
-            QMessageService.Instance.RegisterMsg((ushort)opCodes.ADD_FRIEND_RESPONSE, AddFriendListResponse_Handler);
-            QMessageService.Instance.RegisterMsg((ushort)opCodes.ADD_BLACKLIST_RESPONSE, AddBlackListResponse_Handler);
-            QMessageService.Instance.RegisterMsg((ushort)opCodes.FRIEND_PUSH, FriendPush_Handler);
-            QMessageService.Instance.RegisterMsg((ushort)opCodes.REMOVE_FRIEND_RESPONSE, RemoveFriendResponse_Handler);
-            QMessageService.Instance.RegisterMsg((ushort)opCodes.REMOVE_BLACKLIST_RESPONSE, RemoveBlacklistResponse_Handler);
-            QMessageService.Instance.RegisterMsg((ushort)opCodes.FIND_FRIEND_RESPONSE, SearchFriendResponse_Handler);
-            QMessageService.Instance.RegisterMsg((ushort)opCodes.RENAME_PUSH, PushRename_Handler);
+            QMessageService.Instance.RegisterMsg(opCodes.GET_FRIEND_INFO_RESPONSE, GetFriendInfoResponse_Handler);
+            QMessageService.Instance.RegisterMsg(opCodes.ADD_FRIEND_RESPONSE, AddFriendListResponse_Handler);
+            QMessageService.Instance.RegisterMsg(opCodes.ADD_BLACKLIST_RESPONSE, AddBlackListResponse_Handler);
+            QMessageService.Instance.RegisterMsg(opCodes.FRIEND_PUSH, FriendPush_Handler);
+            QMessageService.Instance.RegisterMsg(opCodes.REMOVE_FRIEND_RESPONSE, RemoveFriendResponse_Handler);
+            QMessageService.Instance.RegisterMsg(opCodes.REMOVE_BLACKLIST_RESPONSE, RemoveBlacklistResponse_Handler);
+            QMessageService.Instance.RegisterMsg(opCodes.FIND_FRIEND_RESPONSE, SearchFriendResponse_Handler);
+            QMessageService.Instance.RegisterMsg(opCodes.RENAME_PUSH, PushRename_Handler);
 		}
 		protected override void UnregisterMsgHandler ()
 		{
-            QMessageService.Instance.UnregisterMsg((ushort)opCodes.GET_FRIEND_INFO_RESPONSE, GetFriendInfoResponse_Handler);
-            QMessageService.Instance.UnregisterMsg((ushort)opCodes.ADD_FRIEND_RESPONSE, AddFriendListResponse_Handler);
-            QMessageService.Instance.UnregisterMsg((ushort)opCodes.ADD_BLACKLIST_RESPONSE, AddBlackListResponse_Handler);
-            QMessageService.Instance.UnregisterMsg((ushort)opCodes.FRIEND_PUSH, FriendPush_Handler);
-            QMessageService.Instance.UnregisterMsg((ushort)opCodes.REMOVE_FRIEND_RESPONSE, RemoveFriendResponse_Handler);
-            QMessageService.Instance.UnregisterMsg((ushort)opCodes.REMOVE_BLACKLIST_RESPONSE, RemoveBlacklistResponse_Handler);
-            QMessageService.Instance.UnregisterMsg((ushort)opCodes.FIND_FRIEND_RESPONSE, SearchFriendResponse_Handler);
-            QMessageService.Instance.UnregisterMsg((ushort)opCodes.RENAME_PUSH, PushRename_Handler);
+            QMessageService.Instance.UnregisterMsg(opCodes.GET_FRIEND_INFO_RESPONSE, GetFriendInfoResponse_Handler);
+            QMessageService.Instance.UnregisterMsg(opCodes.ADD_FRIEND_RESPONSE, AddFriendListResponse_Handler);
+            QMessageService.Instance.UnregisterMsg(opCodes.ADD_BLACKLIST_RESPONSE, AddBlackListResponse_Handler);
+            QMessageService.Instance.UnregisterMsg(opCodes.FRIEND_PUSH, FriendPush_Handler);
+            QMessageService.Instance.UnregisterMsg(opCodes.REMOVE_FRIEND_RESPONSE, RemoveFriendResponse_Handler);
+            QMessageService.Instance.UnregisterMsg(opCodes.REMOVE_BLACKLIST_RESPONSE, RemoveBlacklistResponse_Handler);
+            QMessageService.Instance.UnregisterMsg(opCodes.FIND_FRIEND_RESPONSE, SearchFriendResponse_Handler);
+            QMessageService.Instance.UnregisterMsg(opCodes.RENAME_PUSH, PushRename_Handler);
 		}
         
 		public Dictionary<int, List<FriendDto>> m_DtoList
@@ -128,7 +128,7 @@ namespace MELVERIX
 		public void RequestGetFriendInfo()
 		{
 			GetFriendInfoRequest msg = new GetFriendInfoRequest();
-			QMessageService.Instance.SendLogicMsg((ushort)opCodes.GET_FRIEND_INFO_REQUEST, msg);
+			QMessageService.Instance.SendLogicMsg(opCodes.GET_FRIEND_INFO_REQUEST, msg);
 		}
 		private void GetFriendInfoResponse_Handler(QProtoMessage msg)
 		{
@@ -167,7 +167,7 @@ namespace MELVERIX
 			}
 			AddFriendRequest msg = new AddFriendRequest();
 			msg.player_id = player_id;
-			QMessageService.Instance.SendLogicMsg((ushort)opCodes.ADD_FRIEND_REQUEST, msg);
+			QMessageService.Instance.SendLogicMsg(opCodes.ADD_FRIEND_REQUEST, msg);
 		}
 		private void AddFriendListResponse_Handler(QProtoMessage msg)
 		{
@@ -227,7 +227,7 @@ namespace MELVERIX
 			}
 			AddBlacklistRequest msg = new AddBlacklistRequest();
 			msg.player_id = player_id;
-			QMessageService.Instance.SendLogicMsg((ushort)opCodes.ADD_BLACKLIST_REQUEST, msg);
+			QMessageService.Instance.SendLogicMsg(opCodes.ADD_BLACKLIST_REQUEST, msg);
 		}
 		private void AddBlackListResponse_Handler(QProtoMessage msg)
 		{
@@ -246,7 +246,7 @@ namespace MELVERIX
 		{
 			RemoveFriendRequest msg = new RemoveFriendRequest();
 			msg.player_id = player_id;
-			QMessageService.Instance.SendLogicMsg((ushort)opCodes.REMOVE_FRIEND_REQUEST, msg);
+			QMessageService.Instance.SendLogicMsg(opCodes.REMOVE_FRIEND_REQUEST, msg);
 		}
 		private void RemoveFriendResponse_Handler(QProtoMessage msg)
 		{
@@ -269,7 +269,7 @@ namespace MELVERIX
 		{
 			RemoveBlacklistRequest msg = new RemoveBlacklistRequest();
 			msg.player_id = player_id;
-			QMessageService.Instance.SendLogicMsg((ushort)opCodes.REMOVE_BLACKLIST_REQUEST, msg);
+			QMessageService.Instance.SendLogicMsg(opCodes.REMOVE_BLACKLIST_REQUEST, msg);
 		}
 		private void RemoveBlacklistResponse_Handler(QProtoMessage msg)
 		{
@@ -292,7 +292,7 @@ namespace MELVERIX
 			}
 			FindFriendRequest msg = new FindFriendRequest();
 			msg.player_name = name;
-			QMessageService.Instance.SendLogicMsg((ushort)opCodes.FIND_FRIEND_REQUEST, msg);
+			QMessageService.Instance.SendLogicMsg(opCodes.FIND_FRIEND_REQUEST, msg);
 		}
 		private void SearchFriendResponse_Handler(QProtoMessage msg)
 		{

@@ -1109,7 +1109,7 @@ namespace MELVERIX
                     lastCampFireLevel = campFireLevel;
                     QMapController map = QYGlobalData.Instance.CurrentMap;
                     Transform trans = map.transform.Find("Root/CampPoint");
-                    QFxManager.FxInfo fxInfoTemp = QFxManager.Instance.CreateFx("2_GongHui_huo_6", (int)QFxManager.QFxType.DONGTAI, true);
+                    QFxManager.FxInfo fxInfoTemp = QFxManager.Instance.CreateFx("2_GongHui_huo_6", QFxManager.QFxType.DONGTAI, true);
                     if (fxInfoTemp != null && fxInfoTemp.fxObject != null && trans != null)
                     {
                         fxInfoTemp.fxObject.transform.position = trans.position;
@@ -1120,7 +1120,7 @@ namespace MELVERIX
                         GameObject obj = GameObject.Find(fxName);
                         if (obj != null)
                             continue;
-                        QFxManager.FxInfo fxInfo = QFxManager.Instance.CreateFx(fxName, (int)QFxManager.QFxType.DONGTAI);
+                        QFxManager.FxInfo fxInfo = QFxManager.Instance.CreateFx(fxName, QFxManager.QFxType.DONGTAI);
                         if (fxInfo != null && fxInfo.fxObject != null)
                         {
                             if (trans != null)

@@ -294,9 +294,9 @@ namespace MELVERIX
             if (QYPlayerInfoData.Instance.TransformationInfo.transfer_cfg_id > 0 &&
                 globalData.CurrentMapConfig.IsTransformation == (int)QYGlobalData.MountCanUseState.CanUse)
             {
-                if (globalData.ContainsMountState((int)QYGlobalData.MountState.CanRide))
+                if (globalData.ContainsMountState(QYGlobalData.MountState.CanRide))
                 {
-                    globalData.SetMountState((int)QYGlobalData.MountState.CanNotRide);
+                    globalData.SetMountState(QYGlobalData.MountState.CanNotRide);
                     QMapData.Instance.RequestRideMount(false);
                 }
             }
@@ -447,7 +447,7 @@ namespace MELVERIX
             QEventCenter.Instance.RegisterEvent(QEventId.MOUNT_OPERATION, MountOperation_Handler);
             QEventCenter.Instance.RegisterEvent(QEventId.MAP_CHANGE_TRANSFORMATION, TransformationPush_Handler);            
 
-            QMessageService.Instance.RegisterMsg((int)ProtoBuf.CmdID.EN_RIDE_MOUNT_PUSH, RideMountPush_Handler);
+            QMessageService.Instance.RegisterMsg(ProtoBuf.CmdID.EN_RIDE_MOUNT_PUSH, RideMountPush_Handler);
         }
 
         protected override void UnregisterEvent()
@@ -495,7 +495,7 @@ namespace MELVERIX
             QEventCenter.Instance.UnregisterEvent(QEventId.MOUNT_OPERATION, MountOperation_Handler);
             QEventCenter.Instance.UnregisterEvent(QEventId.MAP_CHANGE_TRANSFORMATION, TransformationPush_Handler);            
 
-            QMessageService.Instance.UnregisterMsg((int)ProtoBuf.CmdID.EN_RIDE_MOUNT_PUSH, RideMountPush_Handler);
+            QMessageService.Instance.UnregisterMsg(ProtoBuf.CmdID.EN_RIDE_MOUNT_PUSH, RideMountPush_Handler);
         }
 
         void PlayerGetExpCreateFX_Handler(object obj)
@@ -3102,11 +3102,11 @@ namespace MELVERIX
         {
             if (globalData.ContainsMountState((int)QYGlobalData.MountCanUseState.CanUse))
             {
-                if (globalData.ContainsMountState((int)QYGlobalData.MountState.CanRide))
+                if (globalData.ContainsMountState(QYGlobalData.MountState.CanRide))
                 {
                     player.RideOnMount(QYPlayerInfoData.Instance.PlayerInfo.public_info.mount_cfg_id);
                 }
-                else if (globalData.ContainsMountState((int)QYGlobalData.MountState.CanNotRide))
+                else if (globalData.ContainsMountState(QYGlobalData.MountState.CanNotRide))
                 {
                     player.GetDownMount();
                 }
@@ -3127,7 +3127,7 @@ namespace MELVERIX
                 if (false == isManual)
                 {
                     if (globalData.ContainsMountState((int)QYGlobalData.MountCanUseState.CanUse) &&
-                        globalData.ContainsMountState((int)QYGlobalData.MountState.CanRide))
+                        globalData.ContainsMountState(QYGlobalData.MountState.CanRide))
                     {
                         player.RideOnMount(mountId);
                         QMapData.Instance.RequestRideMount(true);
@@ -3135,17 +3135,17 @@ namespace MELVERIX
                 }
                 else if (globalData.ContainsMountState((int)QYGlobalData.MountCanUseState.CanUse))
                 {
-                    if (globalData.ContainsMountState((int)QYGlobalData.MountState.MountSkilling))
+                    if (globalData.ContainsMountState(QYGlobalData.MountState.MountSkilling))
                     {
                         player.GetDownMount();
                         QMapData.Instance.RequestRideMount(false);
                     }
-                    else if (globalData.ContainsMountState((int)QYGlobalData.MountState.CanRide))
+                    else if (globalData.ContainsMountState(QYGlobalData.MountState.CanRide))
                     {
                         player.RideOnMount(mountId, true);
                         QMapData.Instance.RequestRideMount(true);
                     }
-                    else if (globalData.ContainsMountState((int)QYGlobalData.MountState.CanNotRide))
+                    else if (globalData.ContainsMountState(QYGlobalData.MountState.CanNotRide))
                     {
                         player.GetDownMount();
                         QMapData.Instance.RequestRideMount(false);
@@ -3206,9 +3206,9 @@ namespace MELVERIX
             {
                 if (push.now_statues.transfer_cfg_id > 0 &&
                     globalData.ContainsMountState((int)QYGlobalData.MountCanUseState.CanUse) &&
-                    globalData.ContainsMountState((int)QYGlobalData.MountState.CanRide))
+                    globalData.ContainsMountState(QYGlobalData.MountState.CanRide))
                 {
-                    globalData.SetMountState((int)QYGlobalData.MountState.CanNotRide);
+                    globalData.SetMountState(QYGlobalData.MountState.CanNotRide);
                     DoMountOpration(true);
                 }
                 player.SetTransformation(push.now_statues.transfer_cfg_id);

@@ -1680,7 +1680,7 @@ namespace MELVERIX
             request.pet_id = pet_id;
             request.skill_book_id = equip_skill_book.id;
             request.replace_slot = slot;
-            QMessageService.Instance.SendLogicMsg((int)ProtoBuf.MsgID.MSG_EQUIP_SKILLBOOK_REQUEST, request);
+            QMessageService.Instance.SendLogicMsg(ProtoBuf.MsgID.MSG_EQUIP_SKILLBOOK_REQUEST, request);
         }
         [ExportToLuaAttribute]
         public void RequestEquipSkillBook(int pet_id, int skill_book_id, int slot = 0)
@@ -1704,7 +1704,7 @@ namespace MELVERIX
 
             request.skill_book_id = skill_book_id;
             request.replace_slot = slot;
-            QMessageService.Instance.SendLogicMsg((int)ProtoBuf.MsgID.MSG_EQUIP_SKILLBOOK_REQUEST, request);
+            QMessageService.Instance.SendLogicMsg(ProtoBuf.MsgID.MSG_EQUIP_SKILLBOOK_REQUEST, request);
         }
 
         private void EquipSkillBookResponse_Handler(QProtoMessage msg)
@@ -1742,7 +1742,7 @@ namespace MELVERIX
             ProtoBuf.UnequipSkillBookRequest request = new ProtoBuf.UnequipSkillBookRequest();
             request.pet_id = pet_id;
             request.skill_book_id = skill_book_id;
-            QMessageService.Instance.SendLogicMsg((int)ProtoBuf.MsgID.MSG_UNEQUIP_SKILLBOOK_REQUEST, request);
+            QMessageService.Instance.SendLogicMsg(ProtoBuf.MsgID.MSG_UNEQUIP_SKILLBOOK_REQUEST, request);
         }
 
         private void UnequipSkillBookResponse_Handler(QProtoMessage msg)
@@ -1775,7 +1775,7 @@ namespace MELVERIX
             {
                 request.ate_skill_book_id = ate_skill_book_id;
             }
-            QMessageService.Instance.SendLogicMsg((int)ProtoBuf.MsgID.MSG_ADD_STAR_SKILLBOOK_REQUEST, request);
+            QMessageService.Instance.SendLogicMsg(ProtoBuf.MsgID.MSG_ADD_STAR_SKILLBOOK_REQUEST, request);
         }
 
         /// <summary>
@@ -1808,7 +1808,7 @@ namespace MELVERIX
             ProtoBuf.ComposeSkillBookRequest request = new ProtoBuf.ComposeSkillBookRequest();
             request.skill_book_id_1 = skill_book_id_1;
             request.skill_book_id_2 = skill_book_id_2;
-            QMessageService.Instance.SendLogicMsg((int)ProtoBuf.MsgID.MSG_COMPOSE_SKILLBOOK_REQUEST, request);
+            QMessageService.Instance.SendLogicMsg(ProtoBuf.MsgID.MSG_COMPOSE_SKILLBOOK_REQUEST, request);
         }
 
         private void ComposeSkillBookResponse_Handler(QProtoMessage msg)
@@ -3067,7 +3067,7 @@ namespace MELVERIX
         public void RequestOpenPetTargetPanel()
         {
             ProtoBuf.OpenPetTargetPanelRequest request = new ProtoBuf.OpenPetTargetPanelRequest();
-            QMessageService.Instance.SendLogicMsg((int)ProtoBuf.MsgID.MSG_OPEN_PET_TARGET_PANEL_REQUEST, request);
+            QMessageService.Instance.SendLogicMsg(ProtoBuf.MsgID.MSG_OPEN_PET_TARGET_PANEL_REQUEST, request);
         }
 
         private bool hasRemind = false;

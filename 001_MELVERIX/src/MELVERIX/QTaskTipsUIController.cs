@@ -49,7 +49,7 @@ namespace MELVERIX
         {
             taskDataNew = QTaskDataNew.Instance;
             huntData = QHuntData.Instance;
-            MiscCfg cfg = CfgManager.GetConfigById<MiscCfg>((int)MiscData.ID.TASKTIPS_COLOR_OTHER);
+            MiscCfg cfg = CfgManager.GetConfigById<MiscCfg>(MiscData.ID.TASKTIPS_COLOR_OTHER);
             ColorStringOther = cfg.Para1;
             InitUI();
         }
@@ -150,7 +150,7 @@ namespace MELVERIX
 
             // int.Parse throws if Para1 is not an integer, which would stop InitUI partway through
             // with some cells missing.
-            int guildLevel = int.Parse(CfgManager.GetConfigById<MiscCfg>((int)MiscData.ID.GUILD_TASK_REQUIRED_LEVEL).Para1);
+            int guildLevel = int.Parse(CfgManager.GetConfigById<MiscCfg>(MiscData.ID.GUILD_TASK_REQUIRED_LEVEL).Para1);
             // A guild member whose status is past WAITING_FOR_ADD gets a guild cell, but no
             // text is written here. Its labels keep the template text until
             // RefreshGuildTaskInfo runs.
@@ -247,7 +247,7 @@ namespace MELVERIX
 
             // Colouring wraps the finished title, so any text added to the title must be added
             // before this line.
-            MiscCfg cfg = CfgManager.GetConfigById<MiscCfg>((int)MiscData.ID.TASKTIPS_COLOR_TASK);
+            MiscCfg cfg = CfgManager.GetConfigById<MiscCfg>(MiscData.ID.TASKTIPS_COLOR_TASK);
             title.text = QCommon.GetColorString(title.text, cfg.Para1);
 
             // The highlight plays only when earlier text exists and it differs. The first fill,
@@ -300,12 +300,12 @@ namespace MELVERIX
                     // count is coloured as still in progress.
                     if (nCurCount == nMaxCount)
                     {
-                        MiscCfg cfg = CfgManager.GetConfigById<MiscCfg>((int)MiscData.ID.TASKTIPS_COLOR_PROGRESS_COMPLETE);
+                        MiscCfg cfg = CfgManager.GetConfigById<MiscCfg>(MiscData.ID.TASKTIPS_COLOR_PROGRESS_COMPLETE);
                         color = cfg.Para1;
                     }
                     else
                     {
-                        MiscCfg cfg = CfgManager.GetConfigById<MiscCfg>((int)MiscData.ID.TASKTIPS_COLOR_PROGRESS);
+                        MiscCfg cfg = CfgManager.GetConfigById<MiscCfg>(MiscData.ID.TASKTIPS_COLOR_PROGRESS);
                         color = cfg.Para1;
                     }
                     content.text = QCommon.GetColorString(content.text, color);
@@ -494,7 +494,7 @@ namespace MELVERIX
             title.text = QCommon.GetColorString(QLanguage.GetLangCustom("TaskTips_GuildInfo"), ColorStringOther);
             progressLabel.gameObject.SetActive(false);
 
-            int guildLevel = int.Parse(CfgManager.GetConfigById<MiscCfg>((int)MiscData.ID.GUILD_TASK_REQUIRED_LEVEL).Para1);
+            int guildLevel = int.Parse(CfgManager.GetConfigById<MiscCfg>(MiscData.ID.GUILD_TASK_REQUIRED_LEVEL).Para1);
             // The level check comes first, so a low-level player sees the level requirement even
             // when guild data exists. This early return skips the highlight check at the end.
             if (QYPlayerInfoData.Instance.Level < guildLevel)
