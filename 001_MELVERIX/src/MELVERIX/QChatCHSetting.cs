@@ -174,7 +174,7 @@ namespace MELVERIX
                 if (cfg != null)
                 {
                     // Keyed by cfg.Id, which was looked up by filter id i.
-                    channelSend[cfg.Id] = (int)cfg.SendChannelTag;
+                    channelSend[cfg.Id] = cfg.SendChannelTag;
                 }
             }
         }

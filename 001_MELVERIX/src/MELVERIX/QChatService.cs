@@ -35,7 +35,7 @@ namespace MELVERIX
                 {
                     if (chat != null)
                     {
-                        return (int)chat.player_id;
+                        return chat.player_id;
                     }
                     else
                     {
@@ -218,7 +218,7 @@ namespace MELVERIX
         /// </summary>
         public static string GetChannelName(ChatChannelCfg cfg)
         {
-            return QLanguage.GetLang(LangConfig.CHATCHANNEL_NAME, (int)cfg.Id);
+            return QLanguage.GetLang(LangConfig.CHATCHANNEL_NAME, cfg.Id);
         }
 
         public void Init()

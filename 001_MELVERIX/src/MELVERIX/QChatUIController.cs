@@ -625,7 +625,7 @@ namespace MELVERIX {
 		/// </summary>
 		void HLShowPlayerInfo( SELLERIX_ChatItem.ChildItem item, object value ){
 			QChatService.ChatMessageData msg = (QChatService.ChatMessageData)item.pdata.owner.data;
-			if( (int)msg.type == (int)QChatService.ChatMessageType.ChatObject ){
+			if( msg.type == (int)QChatService.ChatMessageType.ChatObject ){
 				if( msg.chat.channel == ChannelType.CHANNEL_FRIEND || msg.chat.channel == ChannelType.CHANNEL_PRIVATE ){
 					if( QYPlayerInfoData.Instance.IsSelf( msg.chat.player_id ) ){
 						this.ShowPlayerInfoBar( msg.targetPlayer.id, msg.targetPlayer.name, msg.targetPlayer.pro, msg.targetPlayer.vip, true );

@@ -287,7 +287,7 @@ namespace MELVERIX
                             var lkInfo = data.chat.hyper_link[i];
                             // A link running past the end of the text is skipped, and its text
                             // stays inside the following plain run.
-                            if (((int)lkInfo.start_index + (int)lkInfo.length) > content.Length)
+                            if ((lkInfo.start_index + lkInfo.length) > content.Length)
                             {
                                 Debug.LogWarning("Chat : lk.start_index + lk.length > content.Length lk_info: " + lkInfo.start_index + ", " + lkInfo.length + " content: " + content);
                                 continue;
@@ -295,7 +295,7 @@ namespace MELVERIX
                             string unlinkTxtPart = string.Empty;
                             if (lkInfo.start_index > startIdx)
                             {
-                                int txtLength = (int)lkInfo.start_index - startIdx;
+                                int txtLength = lkInfo.start_index - startIdx;
                                 if (txtLength > (content.Length - startIdx))
                                 {
                                     txtLength = content.Length - startIdx;
@@ -306,12 +306,12 @@ namespace MELVERIX
                             unlinkTxtPart = string.Empty;
                             if ((lkInfo.start_index >= 0) && (lkInfo.start_index < content.Length))
                             {
-                                int txtLength = (int)lkInfo.length;
+                                int txtLength = lkInfo.length;
                                 if (txtLength > (content.Length - lkInfo.start_index))
                                 {
                                     txtLength = content.Length - lkInfo.start_index;
                                 }
-                                unlinkTxtPart = content.Substring((int)lkInfo.start_index, txtLength);
+                                unlinkTxtPart = content.Substring(lkInfo.start_index, txtLength);
                             }
 
                             #region 超链兼容阶段
@@ -323,7 +323,7 @@ namespace MELVERIX
                             #endregion
                             // The next plain run starts right after this link; links are assumed
                             // to be in increasing order.
-                            startIdx = (int)lkInfo.start_index + (int)lkInfo.length;
+                            startIdx = lkInfo.start_index + lkInfo.length;
                         }
                     }
                 }

@@ -328,7 +328,7 @@ namespace MELVERIX
                     var equipmentCfg = CfgManager.GetConfigById<EquipmentCfg>(configId);
                     // The slot comes from the config's EquipType, not from the item's list
                     // position. A partly filled list still lands each item in its own slot.
-                    QCommon.SetIconSprite(EquipmentIcon[equipmentCfg.EquipType - 1], (int)equipmentCfg.Icon, "atlas_equipment_icon");
+                    QCommon.SetIconSprite(EquipmentIcon[equipmentCfg.EquipType - 1], equipmentCfg.Icon, "atlas_equipment_icon");
                     QCommon.SetBorderSprite(EquipmentBorder[equipmentCfg.EquipType - 1], equipmentCfg.QualityIcon);
                 }
             }

@@ -424,7 +424,7 @@ namespace MELVERIX
 
                 EquipmentDto record = equipments[data.SelectedEquipmentIndex];
                 EquipmentCfg cfg = CfgManager.GetConfigById<EquipmentCfg>(record.config_id);
-                Top_Icon.SetIconSprite((int)cfg.Icon, "atlas_equipment_icon");
+                Top_Icon.SetIconSprite(cfg.Icon, "atlas_equipment_icon");
                 Top_Icon_Border.SetBorderSprite(cfg.QualityIcon, null);
                 Top_Name.text = QLanguage.GetLang(LangConfig.EQUIPMENT_NAME, cfg.Id);
                 // Only the last digit of QualityIcon is passed as the quality for the name colour.

@@ -235,7 +235,7 @@ namespace MELVERIX
                         // The count drops at once, before the server replies, so repeated clicks
                         // see the lower number. It is rebuilt from the bag when BAG_DATA_CHANGE
                         // arrives.
-                        cell.lblCount.text = (int.Parse(cell.lblCount.text) - (int)donationCfg.ItemNum).ToString();
+                        cell.lblCount.text = (int.Parse(cell.lblCount.text) - donationCfg.ItemNum).ToString();
                     }
                 }
             }

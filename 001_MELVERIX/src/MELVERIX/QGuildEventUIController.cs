@@ -144,7 +144,7 @@ namespace MELVERIX
                 case ProtoBuf.GuildEventType.CONTIRBUTE:
                     // Only the contribution reward is filled in; a cfg_id with no matching config
                     // throws on donationCfg.
-                    GuildDonationCfg donationCfg = CfgManager.GetConfigById<GuildDonationCfg>((int)dto.contribute.cfg_id, false);
+                    GuildDonationCfg donationCfg = CfgManager.GetConfigById<GuildDonationCfg>(dto.contribute.cfg_id, false);
                     eventDesc = eventDesc.Replace(EXECUTOR, dto.contribute.name);
                     eventDesc = eventDesc.Replace(REWARD, donationCfg.ContributionReward.ToString());
                     break;

@@ -579,7 +579,7 @@ namespace MELVERIX
                     MonsterNianCfg monsterNianCfg = (MonsterNianCfg)listMonsterNianCfg[i];
                     if (mapId == monsterNianCfg.Map)
                     {
-                        CreateNpc(monsterNianCfg.Id, (int)monsterNianCfg.Location, QActorType.MONSTER_NIAN);
+                        CreateNpc(monsterNianCfg.Id, monsterNianCfg.Location, QActorType.MONSTER_NIAN);
                     }
                 }
                 QMapData.Instance.RequestGetMonsterNianState();

@@ -506,7 +506,7 @@ namespace MELVERIX
             else
             {
                 string tempStr = "  +";
-                PetQualificationLibCfg tempCfg = CfgManager.GetConfigById<PetQualificationLibCfg>((int)m_PetCfg.QualificationList);
+                PetQualificationLibCfg tempCfg = CfgManager.GetConfigById<PetQualificationLibCfg>(m_PetCfg.QualificationList);
                 if (tempCfg != null)
                 {
                     tempStr += tempCfg.Desc;
@@ -566,7 +566,7 @@ namespace MELVERIX
                     PetSpiritBg.gameObject.SetActive(false);
                     PetSpiritIcon.gameObject.SetActive(true);
                     PetSpiritCfg tempCfg = CfgManager.GetConfigById<PetSpiritCfg>(m_PetDto.pet_spirit.cfg_id);
-                    QCommon.SetIconSprite(PetSpiritIcon, (int)tempCfg.Icon, "atlas_guardian_spirit_icon");
+                    QCommon.SetIconSprite(PetSpiritIcon, tempCfg.Icon, "atlas_guardian_spirit_icon");
                     QCommon.SetBorderSprite(PetSpiritBorder, tempCfg.Quality, null);
                 }
                 else
@@ -747,7 +747,7 @@ namespace MELVERIX
                 if (skillBook != null)
                 {
                     SkillBookCfg skillBookCfg = CfgManager.GetConfigById<SkillBookCfg>(skillBook.config_id);
-                    QCommon.SetIconSprite(icon, (int)skillBookCfg.Icon, "atlas_skillbook_icon");
+                    QCommon.SetIconSprite(icon, skillBookCfg.Icon, "atlas_skillbook_icon");
                     QCommon.SetBorderSprite(innerBorder, skillBookCfg.Quality, "atlas_skillbook_icon");
                     QCommon.SetBorderSprite(outlineBorder, skillBookCfg.Quality, null);
                     name.text = QCommon.GetSkillBookShortName(skillBookCfg);

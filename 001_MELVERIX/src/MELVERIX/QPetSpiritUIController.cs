@@ -296,7 +296,7 @@ namespace MELVERIX
             var bind = item.Find("Binding");
             var equipped = item.Find("Equipped");
 
-            QCommon.SetIconSprite(icon, (int)config.Icon, "atlas_guardian_spirit_icon");
+            QCommon.SetIconSprite(icon, config.Icon, "atlas_guardian_spirit_icon");
             QCommon.SetBorderSprite(border, config.QualityIcon);
             bind.gameObject.SetActive(dto.bound);
             equipped.gameObject.SetActive(dto.is_equipped);

@@ -56,7 +56,7 @@ namespace MELVERIX
 
             UISprite icon = anchor_br.Find("Icon").GetComponent<UISprite>();
             UILabel count_lb = icon.transform.Find("Count").GetComponent<UILabel>();
-            QCommon.SetIconSprite(icon, (int) combatItemCfg.Icon, "atlas_material_icon");
+            QCommon.SetIconSprite(icon, combatItemCfg.Icon, "atlas_material_icon");
             // A count of 1 or less shows no number.
             count_lb.text = combatItemDto.count > 1 ? combatItemDto.count.ToString() : string.Empty;
             btn_cancel.Find("Label").GetComponent<UILabel>().text = QLanguage.GetLangCustom("Common_Cancel");

@@ -752,7 +752,7 @@ namespace MELVERIX
                 
                 Transform Pos = child.Find("Pos");
 
-                AnimationCfg actorCfg = CfgManager.GetConfigById<AnimationCfg>((int)levelCfg.ModelId);
+                AnimationCfg actorCfg = CfgManager.GetConfigById<AnimationCfg>(levelCfg.ModelId);
                 if (actorCfg != null)
                 {
                     ActorBase actor = QActorManager.Instance.CreateMonster(null, actorCfg, false);
@@ -1021,15 +1021,15 @@ namespace MELVERIX
             _currentLevel = levelIndex;
             if (_Data.isHard)
             {
-                hardLevel = (int)_currentLevel; 
+                hardLevel = _currentLevel; 
             }
             else
             {
-                normalLevel = (int)_currentLevel;
+                normalLevel = _currentLevel;
             }
             setLevelChoseState(levelIndex);
 
-            LevelDto levelDto = _Data.GetlevelDto(chapterLevelDto, (int)_currentLevel);
+            LevelDto levelDto = _Data.GetlevelDto(chapterLevelDto, _currentLevel);
             ChapterLevelCfg levelCfg = CfgManager.GetConfigById<ChapterLevelCfg>(levelDto.cfg_id);
 
             int reward1 = 0;
@@ -1161,7 +1161,7 @@ namespace MELVERIX
         /// </summary>
         bool checkCanBeAttack(int levelIndex, int buttonType)
         {
-            LevelDto levelDto = _Data.GetlevelDto(chapterLevelDto, (int)levelIndex);
+            LevelDto levelDto = _Data.GetlevelDto(chapterLevelDto, levelIndex);
             ChapterLevelCfg levelCfg = CfgManager.GetConfigById<ChapterLevelCfg>(levelDto.cfg_id);
 
             if (buttonType == Sweep && _Data.needLevel > QYPlayerInfoData.Instance.Level)

@@ -67,9 +67,9 @@ namespace MELVERIX
 				if (i < cnt)
 				{
 					var v = dto.signet_property[i];
-					labels[i].text = QLanguage.GetLang(LangConfig.SIGNETDESC_TITLE, (int)v.signetAttribute) + " " +
-									 QLanguage.GetLang(LangConfig.SIGNETDESC_DESC, (int)v.signetAttribute).Replace("%1", v.signetValue.ToString());
-					labels[i].color = QCommon.GetQualityColor((int)v.signetQuality);
+					labels[i].text = QLanguage.GetLang(LangConfig.SIGNETDESC_TITLE, v.signetAttribute) + " " +
+									 QLanguage.GetLang(LangConfig.SIGNETDESC_DESC, v.signetAttribute).Replace("%1", v.signetValue.ToString());
+					labels[i].color = QCommon.GetQualityColor(v.signetQuality);
 				}
 				else
 				{

@@ -375,7 +375,7 @@ namespace MELVERIX
                     {
                         // 宠物成员.
                         PetCfg petCfg = CfgManager.GetConfigById<PetCfg>(petMember.cfg_id);
-                        QCommon.SetIconSprite(actor_containers_icon_image[j], (int)petCfg.Icon, "atlas_pet_icon");
+                        QCommon.SetIconSprite(actor_containers_icon_image[j], petCfg.Icon, "atlas_pet_icon");
                         QCommon.SetBorderSprite(actor_containers_icon_border[j], petCfg.Quality);
                         Transform trans = actor_containers_icon_image[j].transform.GetChildByPrefixName("CfgId");
                         if (trans != null)

@@ -216,7 +216,7 @@ namespace MELVERIX
                 // Follows Config, so a profession change also refreshes the animation config.
                 if (null == _animCfg || _animCfg.Id != Config.Model)
                 {
-                    _animCfg = CfgManager.GetConfigById<AnimationCfg>((int)Config.Model);
+                    _animCfg = CfgManager.GetConfigById<AnimationCfg>(Config.Model);
                 }
                 return _animCfg;
             }
