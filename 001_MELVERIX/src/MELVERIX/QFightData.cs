@@ -530,7 +530,7 @@ namespace MELVERIX
 				QEventCenter.Instance.SendTimerHandlerEvent(EEvent.Fight_DelayCombatEnd, new QEventCenter.Event_Handler(this.DoEndCombatPush), endCombatPush, 1f, 1);
 				return;
 			}
-			this.DoEndCombatPush((object)endCombatPush);
+			this.DoEndCombatPush(endCombatPush);
 		}
 
 		private void DoEndCombatPush(object param)
