@@ -47,7 +47,7 @@ namespace UnityEngine
     {
         static string assets;
 
-        /// <summary>The Assets folder: env MELVERIX_ASSETS, else 001_MELVERIX/Assets found walking up from the program.</summary>
+        /// <summary>The Assets folder: env MELVERIX_ASSETS, else Assets found walking up from the program.</summary>
         public static string dataPath
         {
             get
@@ -58,7 +58,7 @@ namespace UnityEngine
                 foreach (string start in new[] { AppContext.BaseDirectory, Directory.GetCurrentDirectory() })
                     for (DirectoryInfo d = new DirectoryInfo(start); d != null; d = d.Parent)
                     {
-                        string p = Path.Combine(d.FullName, "001_MELVERIX", "Assets");
+                        string p = Path.Combine(d.FullName, "Assets");
                         if (Directory.Exists(p)) return assets = p;
                         if (d.Name == "Assets" && Directory.Exists(Path.Combine(d.FullName, "Resources"))) return assets = d.FullName;
                     }
