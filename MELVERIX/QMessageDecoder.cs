@@ -55,8 +55,9 @@ namespace MELVERIX
 			// len are left over from an earlier message.
 			if (len != length)
 			{ 
-				QDebug.Log(DEBUG_LEVEL.ERROR, "Receive Message Length ERROR MsgLength: " + length + " Receive Length: " + len, DEBUG_CATEGORY.NETWORK, true);
-				throw new InvalidDataException("Receive Message Length ERROR MsgLength: " + length + " Receive Length: " + len);
+				string error = "Receive Message Length ERROR MsgLength: " + length + " Receive Length: " + len;
+				QDebug.Log(DEBUG_LEVEL.ERROR, error, DEBUG_CATEGORY.NETWORK, true);
+				throw new InvalidDataException(error);
 			}
 
             QProtoMessage qm = QProtoMessage.Create();
