@@ -342,11 +342,12 @@ namespace LuaInterface
 		[MonoPInvokeCallback(typeof(LuaCSFunction))]
 		static int DoTask(IntPtr L)
 		{
-			LuaScriptMgr.CheckArgsCount(L, 3);
+			LuaScriptMgr.CheckArgsCount(L, 4);
 			MELVERIX.QFirstCombat obj = (MELVERIX.QFirstCombat)LuaScriptMgr.GetNetObjectSelf(L, 1, "MELVERIX.QFirstCombat");
 			string param0 = LuaScriptMgr.GetLuaString(L, 2);
 			float param1 = (float)LuaScriptMgr.GetNumber(L, 3);
-			obj.DoTask(param0, param1);
+			float param2 = (float)LuaScriptMgr.GetNumber(L, 4);
+			obj.DoTask(param0, param1, param2);
 			return 0;
 		}
 

@@ -435,12 +435,13 @@ namespace MELVERIX
         /// 添加任务
         /// </summary>
         [ExportToLuaAttribute]
-        public void DoTask(string _lua_function, float _start_time)
+        public void DoTask(string _lua_function, float _start_time, float _duration)
         {
             QFirstCombatTask task = new QFirstCombatTask
             {
                 lua_function = _lua_function,
-                start_time = _start_time
+                start_time = _start_time,
+                duration = _duration
             };
             TaskList.Add(task);
         }

@@ -18,8 +18,8 @@ end
 
 -- Queues the battle's tasks when the combat starts.
 function FirstCombat.Scheduler()
-    combat():DoTask("FirstCombat.Attack", 1)
-    combat():DoTask("FirstCombat.End", 3)
+    combat():DoTask("FirstCombat.Attack", 1, 0)
+    combat():DoTask("FirstCombat.End", 3, 0)
 end
 
 -- The player casts the first skill on the enemy.
