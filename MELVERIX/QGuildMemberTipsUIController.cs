@@ -498,8 +498,8 @@ namespace MELVERIX
 
         /// <summary>
         /// Formal members are the total minus trainees. For example, 50 members with 10 trainees
-        /// gives 40, which is checked against MemberLimit. The trainee count is also checked
-        /// against TraineeLimit.
+        /// gives 40, which is checked against MemberLimit. A promotion lowers the trainee count, so
+        /// TraineeLimit is not checked.
         /// </summary>
         private bool CanAgree()
         {
@@ -507,13 +507,6 @@ namespace MELVERIX
             if (data.guildDto.basic_info.member_num - data.guildDto.basic_info.trainee_num >= cfg.MemberLimit)
             {
                 QCommon.CreateAutoTips(QLanguage.GetLangCustom("Guild_MemeberCount_Max"),
-                    (int)QCommonHintType.eTipsDelayTime, 1);
-                return false;
-            }
-
-            if (data.guildDto.basic_info.trainee_num >= cfg.TraineeLimit)
-            {
-                QCommon.CreateAutoTips(QLanguage.GetLangCustom("Guild_TraineeMemeberCount_Max"),
                     (int)QCommonHintType.eTipsDelayTime, 1);
                 return false;
             }
