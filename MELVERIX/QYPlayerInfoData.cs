@@ -579,12 +579,12 @@ namespace MELVERIX
             }
             set
             {
-                // Sent only when the level changes. It is sent before the new value is stored, so
-                // listeners reading VipLevel during the event see the old level.
+                // Sent only when the level changes, after the new value is stored, so listeners
+                // reading VipLevel during the event see the new level.
                 if (null != _playerInfo && _playerInfo.vip_level != value)
                 {
-                    QEventCenter.Instance.SendEvent(QEventType.VIP_LEVEL_CHANGE);
                     _playerInfo.vip_level = value;
+                    QEventCenter.Instance.SendEvent(QEventType.VIP_LEVEL_CHANGE);
                     
                 }
             }
