@@ -191,12 +191,11 @@ namespace MELVERIX
                     if (dict.ContainsKey(key1))
                     {
                         cache = dict[key1];
-                        res += key1;
                         foreach (string item in cache)
                         {
                             if (MatchString(src, index + 2, item))
                             {
-                                res += item;
+                                res += key1 + item;
                                 return true;
                             }
                         }
